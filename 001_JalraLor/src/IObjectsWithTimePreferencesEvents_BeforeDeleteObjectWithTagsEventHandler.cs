@@ -1,0 +1,11 @@
+namespace JalraLor
+{
+	using System;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Gets the object before it is deleted, through its tags view.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void IObjectsWithTimePreferencesEvents_BeforeDeleteObjectWithTagsEventHandler([In, MarshalAs(UnmanagedType.Interface)] IObjectWithTags Object);
+}
