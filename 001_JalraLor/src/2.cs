@@ -2,6 +2,10 @@ namespace JalraLor
 {
 	internal sealed partial class ISuitabilityEvents_EventProvider : global::JalraLor.ISuitabilityEvents_Event, global::System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Runs lazily on the first subscription, and again after the last subscriber leaves. It
 		/// looks up the server's outgoing interface by this IID and starts an empty list of sink
@@ -197,6 +201,10 @@ namespace JalraLor
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class IObjectWithWeekPatternEvents_SinkHelper : global::JalraLor.IObjectWithWeekPatternEvents
 	{
+		public int m_dwCookie;
+		public IObjectWithWeekPatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IObjectWithWeekPatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		public void AfterModify(string text)
 		{
 			if (this.m_AfterModifyDelegate != null)

@@ -4,6 +4,10 @@ namespace JalraLor
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class IJourneyEvents_SinkHelper : global::JalraLor.IJourneyEvents
 	{
+		public int m_dwCookie;
+		public IJourneyEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IJourneyEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Forwards the server's callback only if this helper was created for AfterModify.
 		/// </summary>
@@ -33,6 +37,10 @@ namespace JalraLor
 	}
 	internal sealed partial class IJourneyEvents_EventProvider : global::System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Creates the connection point and list on first use, or again after the last subscriber
 		/// was removed.

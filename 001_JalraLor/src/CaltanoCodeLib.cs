@@ -7,6 +7,50 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class ISuitabilityGroupsEvents_SinkHelper : ISuitabilityGroupsEvents {
+		public int m_dwCookie;
+		public ISuitabilityGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+		public ISuitabilityGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+		public ISuitabilityGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+		public ISuitabilityGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+		public ISuitabilityGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+		public ISuitabilityGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+		public ISuitabilityGroupsEvents_AfterCreateSuitabilityGroupEventHandler m_AfterCreateSuitabilityGroupDelegate;
+		public ISuitabilityGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+		public ISuitabilityGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+		public ISuitabilityGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+		public ISuitabilityGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+		public ISuitabilityGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+		public ISuitabilityGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+		public ISuitabilityGroupsEvents_AfterDeleteSuitabilityGroupEventHandler m_AfterDeleteSuitabilityGroupDelegate;
+		public ISuitabilityGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+		public ISuitabilityGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+		public ISuitabilityGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+		public ISuitabilityGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+		public ISuitabilityGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+		public ISuitabilityGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+		public ISuitabilityGroupsEvents_AfterModifySuitabilityGroupEventHandler m_AfterModifySuitabilityGroupDelegate;
+		public ISuitabilityGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+		public ISuitabilityGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+		public ISuitabilityGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+		public ISuitabilityGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+		public ISuitabilityGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+		public ISuitabilityGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+		public ISuitabilityGroupsEvents_BeforeCreateSuitabilityGroupEventHandler m_BeforeCreateSuitabilityGroupDelegate;
+		public ISuitabilityGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+		public ISuitabilityGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+		public ISuitabilityGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+		public ISuitabilityGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+		public ISuitabilityGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+		public ISuitabilityGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+		public ISuitabilityGroupsEvents_BeforeDeleteSuitabilityGroupEventHandler m_BeforeDeleteSuitabilityGroupDelegate;
+		public ISuitabilityGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+		public ISuitabilityGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+		public ISuitabilityGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+		public ISuitabilityGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+		public ISuitabilityGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+		public ISuitabilityGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+		public ISuitabilityGroupsEvents_BeforeModifySuitabilityGroupEventHandler m_BeforeModifySuitabilityGroupDelegate;
+
 		/// <summary>
 		/// Each sink is created for a single handler, so on any sink most delegates stay null and
 		/// those events are dropped by the null check.
@@ -110,6 +154,10 @@ namespace JalraLor
 	}
 
 	sealed partial class IModuleEvents_EventProvider : IModuleEvents_Event, IDisposable {
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds the server's connection point for the module event interface and starts an empty
 		/// sink list; the GUID bytes name that interface and must match it.
@@ -120,6 +168,16 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IModuleEvents_AfterModifyEventHandler IModuleEvents_Event.AfterModify {
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IModuleEvents_BeforeModifyEventHandler IModuleEvents_Event.BeforeModify {
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -227,6 +285,23 @@ namespace JalraLor
 		/// </summary>
 		public IModuleEvents_EventProvider(object aConnectionPointContainer) {
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) aConnectionPointContainer;
+		}
+
+		public void Finalize() {
+			lock (this) {
+				try {
+					if (m_ConnectionPoint != null) {
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index) {
+							IModuleEvents_SinkHelper helper = (IModuleEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception) {
+				}
+			}
 		}
 
 		/// <summary>

@@ -7,6 +7,10 @@ namespace JalraLor
 
 	internal sealed partial class IActivitiesEvents_EventProvider : IActivitiesEvents_Event, System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up the server's connection point for this event interface and starts an empty
 		/// helper list. It runs only while m_ConnectionPoint is null, which is before the first
@@ -29,6 +33,474 @@ namespace JalraLor
 		}
 
 
+
+		event IActivitiesEvents_AfterCreateActivityEventHandler IActivitiesEvents_Event.AfterCreateActivity
+		{
+			add { add_AfterCreateActivity(value); }
+			remove { remove_AfterCreateActivity(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateActivityOrTemplateEventHandler IActivitiesEvents_Event.AfterCreateActivityOrTemplate
+		{
+			add { add_AfterCreateActivityOrTemplate(value); }
+			remove { remove_AfterCreateActivityOrTemplate(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithDictionaryEventHandler IActivitiesEvents_Event.AfterCreateObjectWithDictionary
+		{
+			add { add_AfterCreateObjectWithDictionary(value); }
+			remove { remove_AfterCreateObjectWithDictionary(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithIdEventHandler IActivitiesEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithNameEventHandler IActivitiesEvents_Event.AfterCreateObjectWithName
+		{
+			add { add_AfterCreateObjectWithName(value); }
+			remove { remove_AfterCreateObjectWithName(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithProblemsEventHandler IActivitiesEvents_Event.AfterCreateObjectWithProblems
+		{
+			add { add_AfterCreateObjectWithProblems(value); }
+			remove { remove_AfterCreateObjectWithProblems(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithSizeEventHandler IActivitiesEvents_Event.AfterCreateObjectWithSize
+		{
+			add { add_AfterCreateObjectWithSize(value); }
+			remove { remove_AfterCreateObjectWithSize(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithTagsEventHandler IActivitiesEvents_Event.AfterCreateObjectWithTags
+		{
+			add { add_AfterCreateObjectWithTags(value); }
+			remove { remove_AfterCreateObjectWithTags(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithTimePreferencesEventHandler IActivitiesEvents_Event.AfterCreateObjectWithTimePreferences
+		{
+			add { add_AfterCreateObjectWithTimePreferences(value); }
+			remove { remove_AfterCreateObjectWithTimePreferences(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithUserTextEventHandler IActivitiesEvents_Event.AfterCreateObjectWithUserText
+		{
+			add { add_AfterCreateObjectWithUserText(value); }
+			remove { remove_AfterCreateObjectWithUserText(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithWeekPatternEventHandler IActivitiesEvents_Event.AfterCreateObjectWithWeekPattern
+		{
+			add { add_AfterCreateObjectWithWeekPattern(value); }
+			remove { remove_AfterCreateObjectWithWeekPattern(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateObjectWithZoneEventHandler IActivitiesEvents_Event.AfterCreateObjectWithZone
+		{
+			add { add_AfterCreateObjectWithZone(value); }
+			remove { remove_AfterCreateObjectWithZone(value); }
+		}
+
+		event IActivitiesEvents_AfterCreateSchedulableObjectEventHandler IActivitiesEvents_Event.AfterCreateSchedulableObject
+		{
+			add { add_AfterCreateSchedulableObject(value); }
+			remove { remove_AfterCreateSchedulableObject(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteActivityEventHandler IActivitiesEvents_Event.AfterDeleteActivity
+		{
+			add { add_AfterDeleteActivity(value); }
+			remove { remove_AfterDeleteActivity(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteActivityOrTemplateEventHandler IActivitiesEvents_Event.AfterDeleteActivityOrTemplate
+		{
+			add { add_AfterDeleteActivityOrTemplate(value); }
+			remove { remove_AfterDeleteActivityOrTemplate(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithDictionaryEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithDictionary
+		{
+			add { add_AfterDeleteObjectWithDictionary(value); }
+			remove { remove_AfterDeleteObjectWithDictionary(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithIdEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithNameEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithName
+		{
+			add { add_AfterDeleteObjectWithName(value); }
+			remove { remove_AfterDeleteObjectWithName(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithProblemsEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithProblems
+		{
+			add { add_AfterDeleteObjectWithProblems(value); }
+			remove { remove_AfterDeleteObjectWithProblems(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithSizeEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithSize
+		{
+			add { add_AfterDeleteObjectWithSize(value); }
+			remove { remove_AfterDeleteObjectWithSize(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithTagsEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithTags
+		{
+			add { add_AfterDeleteObjectWithTags(value); }
+			remove { remove_AfterDeleteObjectWithTags(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithTimePreferencesEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithTimePreferences
+		{
+			add { add_AfterDeleteObjectWithTimePreferences(value); }
+			remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithUserTextEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithUserText
+		{
+			add { add_AfterDeleteObjectWithUserText(value); }
+			remove { remove_AfterDeleteObjectWithUserText(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithWeekPatternEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithWeekPattern
+		{
+			add { add_AfterDeleteObjectWithWeekPattern(value); }
+			remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteObjectWithZoneEventHandler IActivitiesEvents_Event.AfterDeleteObjectWithZone
+		{
+			add { add_AfterDeleteObjectWithZone(value); }
+			remove { remove_AfterDeleteObjectWithZone(value); }
+		}
+
+		event IActivitiesEvents_AfterDeleteSchedulableObjectEventHandler IActivitiesEvents_Event.AfterDeleteSchedulableObject
+		{
+			add { add_AfterDeleteSchedulableObject(value); }
+			remove { remove_AfterDeleteSchedulableObject(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyActivityEventHandler IActivitiesEvents_Event.AfterModifyActivity
+		{
+			add { add_AfterModifyActivity(value); }
+			remove { remove_AfterModifyActivity(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyActivityOrTemplateEventHandler IActivitiesEvents_Event.AfterModifyActivityOrTemplate
+		{
+			add { add_AfterModifyActivityOrTemplate(value); }
+			remove { remove_AfterModifyActivityOrTemplate(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithDictionaryEventHandler IActivitiesEvents_Event.AfterModifyObjectWithDictionary
+		{
+			add { add_AfterModifyObjectWithDictionary(value); }
+			remove { remove_AfterModifyObjectWithDictionary(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithIdEventHandler IActivitiesEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithNameEventHandler IActivitiesEvents_Event.AfterModifyObjectWithName
+		{
+			add { add_AfterModifyObjectWithName(value); }
+			remove { remove_AfterModifyObjectWithName(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithProblemsEventHandler IActivitiesEvents_Event.AfterModifyObjectWithProblems
+		{
+			add { add_AfterModifyObjectWithProblems(value); }
+			remove { remove_AfterModifyObjectWithProblems(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithSizeEventHandler IActivitiesEvents_Event.AfterModifyObjectWithSize
+		{
+			add { add_AfterModifyObjectWithSize(value); }
+			remove { remove_AfterModifyObjectWithSize(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithTagsEventHandler IActivitiesEvents_Event.AfterModifyObjectWithTags
+		{
+			add { add_AfterModifyObjectWithTags(value); }
+			remove { remove_AfterModifyObjectWithTags(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithTimePreferencesEventHandler IActivitiesEvents_Event.AfterModifyObjectWithTimePreferences
+		{
+			add { add_AfterModifyObjectWithTimePreferences(value); }
+			remove { remove_AfterModifyObjectWithTimePreferences(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithUserTextEventHandler IActivitiesEvents_Event.AfterModifyObjectWithUserText
+		{
+			add { add_AfterModifyObjectWithUserText(value); }
+			remove { remove_AfterModifyObjectWithUserText(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithWeekPatternEventHandler IActivitiesEvents_Event.AfterModifyObjectWithWeekPattern
+		{
+			add { add_AfterModifyObjectWithWeekPattern(value); }
+			remove { remove_AfterModifyObjectWithWeekPattern(value); }
+		}
+
+		event IActivitiesEvents_AfterModifyObjectWithZoneEventHandler IActivitiesEvents_Event.AfterModifyObjectWithZone
+		{
+			add { add_AfterModifyObjectWithZone(value); }
+			remove { remove_AfterModifyObjectWithZone(value); }
+		}
+
+		event IActivitiesEvents_AfterModifySchedulableObjectEventHandler IActivitiesEvents_Event.AfterModifySchedulableObject
+		{
+			add { add_AfterModifySchedulableObject(value); }
+			remove { remove_AfterModifySchedulableObject(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateActivityEventHandler IActivitiesEvents_Event.BeforeCreateActivity
+		{
+			add { add_BeforeCreateActivity(value); }
+			remove { remove_BeforeCreateActivity(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateActivityOrTemplateEventHandler IActivitiesEvents_Event.BeforeCreateActivityOrTemplate
+		{
+			add { add_BeforeCreateActivityOrTemplate(value); }
+			remove { remove_BeforeCreateActivityOrTemplate(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithDictionaryEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithDictionary
+		{
+			add { add_BeforeCreateObjectWithDictionary(value); }
+			remove { remove_BeforeCreateObjectWithDictionary(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithIdEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithNameEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithName
+		{
+			add { add_BeforeCreateObjectWithName(value); }
+			remove { remove_BeforeCreateObjectWithName(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithProblemsEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithProblems
+		{
+			add { add_BeforeCreateObjectWithProblems(value); }
+			remove { remove_BeforeCreateObjectWithProblems(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithSizeEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithSize
+		{
+			add { add_BeforeCreateObjectWithSize(value); }
+			remove { remove_BeforeCreateObjectWithSize(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithTagsEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithTags
+		{
+			add { add_BeforeCreateObjectWithTags(value); }
+			remove { remove_BeforeCreateObjectWithTags(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithTimePreferencesEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithTimePreferences
+		{
+			add { add_BeforeCreateObjectWithTimePreferences(value); }
+			remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithUserTextEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithUserText
+		{
+			add { add_BeforeCreateObjectWithUserText(value); }
+			remove { remove_BeforeCreateObjectWithUserText(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithWeekPatternEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithWeekPattern
+		{
+			add { add_BeforeCreateObjectWithWeekPattern(value); }
+			remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateObjectWithZoneEventHandler IActivitiesEvents_Event.BeforeCreateObjectWithZone
+		{
+			add { add_BeforeCreateObjectWithZone(value); }
+			remove { remove_BeforeCreateObjectWithZone(value); }
+		}
+
+		event IActivitiesEvents_BeforeCreateSchedulableObjectEventHandler IActivitiesEvents_Event.BeforeCreateSchedulableObject
+		{
+			add { add_BeforeCreateSchedulableObject(value); }
+			remove { remove_BeforeCreateSchedulableObject(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteActivityEventHandler IActivitiesEvents_Event.BeforeDeleteActivity
+		{
+			add { add_BeforeDeleteActivity(value); }
+			remove { remove_BeforeDeleteActivity(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteActivityOrTemplateEventHandler IActivitiesEvents_Event.BeforeDeleteActivityOrTemplate
+		{
+			add { add_BeforeDeleteActivityOrTemplate(value); }
+			remove { remove_BeforeDeleteActivityOrTemplate(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithDictionaryEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithDictionary
+		{
+			add { add_BeforeDeleteObjectWithDictionary(value); }
+			remove { remove_BeforeDeleteObjectWithDictionary(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithIdEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithNameEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithName
+		{
+			add { add_BeforeDeleteObjectWithName(value); }
+			remove { remove_BeforeDeleteObjectWithName(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithProblemsEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithProblems
+		{
+			add { add_BeforeDeleteObjectWithProblems(value); }
+			remove { remove_BeforeDeleteObjectWithProblems(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithSizeEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithSize
+		{
+			add { add_BeforeDeleteObjectWithSize(value); }
+			remove { remove_BeforeDeleteObjectWithSize(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithTagsEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithTags
+		{
+			add { add_BeforeDeleteObjectWithTags(value); }
+			remove { remove_BeforeDeleteObjectWithTags(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithTimePreferences
+		{
+			add { add_BeforeDeleteObjectWithTimePreferences(value); }
+			remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithUserTextEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithUserText
+		{
+			add { add_BeforeDeleteObjectWithUserText(value); }
+			remove { remove_BeforeDeleteObjectWithUserText(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithWeekPatternEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithWeekPattern
+		{
+			add { add_BeforeDeleteObjectWithWeekPattern(value); }
+			remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteObjectWithZoneEventHandler IActivitiesEvents_Event.BeforeDeleteObjectWithZone
+		{
+			add { add_BeforeDeleteObjectWithZone(value); }
+			remove { remove_BeforeDeleteObjectWithZone(value); }
+		}
+
+		event IActivitiesEvents_BeforeDeleteSchedulableObjectEventHandler IActivitiesEvents_Event.BeforeDeleteSchedulableObject
+		{
+			add { add_BeforeDeleteSchedulableObject(value); }
+			remove { remove_BeforeDeleteSchedulableObject(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyActivityEventHandler IActivitiesEvents_Event.BeforeModifyActivity
+		{
+			add { add_BeforeModifyActivity(value); }
+			remove { remove_BeforeModifyActivity(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyActivityOrTemplateEventHandler IActivitiesEvents_Event.BeforeModifyActivityOrTemplate
+		{
+			add { add_BeforeModifyActivityOrTemplate(value); }
+			remove { remove_BeforeModifyActivityOrTemplate(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithDictionaryEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithDictionary
+		{
+			add { add_BeforeModifyObjectWithDictionary(value); }
+			remove { remove_BeforeModifyObjectWithDictionary(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithIdEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithNameEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithName
+		{
+			add { add_BeforeModifyObjectWithName(value); }
+			remove { remove_BeforeModifyObjectWithName(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithProblemsEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithProblems
+		{
+			add { add_BeforeModifyObjectWithProblems(value); }
+			remove { remove_BeforeModifyObjectWithProblems(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithSizeEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithSize
+		{
+			add { add_BeforeModifyObjectWithSize(value); }
+			remove { remove_BeforeModifyObjectWithSize(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithTagsEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithTags
+		{
+			add { add_BeforeModifyObjectWithTags(value); }
+			remove { remove_BeforeModifyObjectWithTags(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithTimePreferencesEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithTimePreferences
+		{
+			add { add_BeforeModifyObjectWithTimePreferences(value); }
+			remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithUserTextEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithUserText
+		{
+			add { add_BeforeModifyObjectWithUserText(value); }
+			remove { remove_BeforeModifyObjectWithUserText(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithWeekPatternEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithWeekPattern
+		{
+			add { add_BeforeModifyObjectWithWeekPattern(value); }
+			remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifyObjectWithZoneEventHandler IActivitiesEvents_Event.BeforeModifyObjectWithZone
+		{
+			add { add_BeforeModifyObjectWithZone(value); }
+			remove { remove_BeforeModifyObjectWithZone(value); }
+		}
+
+		event IActivitiesEvents_BeforeModifySchedulableObjectEventHandler IActivitiesEvents_Event.BeforeModifySchedulableObject
+		{
+			add { add_BeforeModifySchedulableObject(value); }
+			remove { remove_BeforeModifySchedulableObject(value); }
+		}
 
 		/// <summary>
 		/// Subscribes the handler to BeforeDeleteObjectWithZone by advising a new sink on the
@@ -5613,6 +6085,29 @@ namespace JalraLor
 			// IConnectionPointContainer. A null container passes the cast and fails only on the
 			// first add.
 			m_ConnectionPointContainer = (IConnectionPointContainer) container;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IActivitiesEvents_SinkHelper helper = (IActivitiesEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

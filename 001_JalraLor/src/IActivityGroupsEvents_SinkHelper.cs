@@ -7,6 +7,50 @@ namespace JalraLor
     public sealed partial class IActivityGroupsEvents_SinkHelper
         : JalraLor.IActivityGroupsEvents
     {
+        public int m_dwCookie;
+        public IActivityGroupsEvents_AfterCreateActivityGroupEventHandler m_AfterCreateActivityGroupDelegate;
+        public IActivityGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public IActivityGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IActivityGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IActivityGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IActivityGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IActivityGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IActivityGroupsEvents_AfterDeleteActivityGroupEventHandler m_AfterDeleteActivityGroupDelegate;
+        public IActivityGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public IActivityGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IActivityGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IActivityGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IActivityGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IActivityGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IActivityGroupsEvents_AfterModifyActivityGroupEventHandler m_AfterModifyActivityGroupDelegate;
+        public IActivityGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public IActivityGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IActivityGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IActivityGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IActivityGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IActivityGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IActivityGroupsEvents_BeforeCreateActivityGroupEventHandler m_BeforeCreateActivityGroupDelegate;
+        public IActivityGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public IActivityGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IActivityGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IActivityGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IActivityGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IActivityGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IActivityGroupsEvents_BeforeDeleteActivityGroupEventHandler m_BeforeDeleteActivityGroupDelegate;
+        public IActivityGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public IActivityGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IActivityGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IActivityGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IActivityGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IActivityGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IActivityGroupsEvents_BeforeModifyActivityGroupEventHandler m_BeforeModifyActivityGroupDelegate;
+        public IActivityGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public IActivityGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IActivityGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IActivityGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IActivityGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IActivityGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         /// <summary>
         /// Every event method has the same shape: if a handler is attached for that event, the
         /// arguments go to it unchanged; if not, the call returns at once without doing anything.

@@ -10,6 +10,10 @@ namespace JalraLor {
         IActivityOrTemplatesEvents_Event, 
         IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Finds the connection point for the event interface and starts an empty helper list. It
         /// runs only while m_ConnectionPoint is null: before the first subscription, and again
@@ -52,6 +56,402 @@ namespace JalraLor {
             // A fresh list every time is needed because removing the last helper sets the list to
             // null, and the add that follows Init calls Add on it.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateActivityOrTemplateEventHandler IActivityOrTemplatesEvents_Event.AfterCreateActivityOrTemplate
+        {
+            add { add_AfterCreateActivityOrTemplate(value); }
+            remove { remove_AfterCreateActivityOrTemplate(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithDictionaryEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithIdEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithNameEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithSizeEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithSize
+        {
+            add { add_AfterCreateObjectWithSize(value); }
+            remove { remove_AfterCreateObjectWithSize(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithTagsEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithTimePreferencesEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithTimePreferences
+        {
+            add { add_AfterCreateObjectWithTimePreferences(value); }
+            remove { remove_AfterCreateObjectWithTimePreferences(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithUserTextEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithWeekPatternEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithWeekPattern
+        {
+            add { add_AfterCreateObjectWithWeekPattern(value); }
+            remove { remove_AfterCreateObjectWithWeekPattern(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateObjectWithZoneEventHandler IActivityOrTemplatesEvents_Event.AfterCreateObjectWithZone
+        {
+            add { add_AfterCreateObjectWithZone(value); }
+            remove { remove_AfterCreateObjectWithZone(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterCreateSchedulableObjectEventHandler IActivityOrTemplatesEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteActivityOrTemplateEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteActivityOrTemplate
+        {
+            add { add_AfterDeleteActivityOrTemplate(value); }
+            remove { remove_AfterDeleteActivityOrTemplate(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithDictionaryEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithIdEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithNameEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithSizeEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithSize
+        {
+            add { add_AfterDeleteObjectWithSize(value); }
+            remove { remove_AfterDeleteObjectWithSize(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithTagsEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithTimePreferencesEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithTimePreferences
+        {
+            add { add_AfterDeleteObjectWithTimePreferences(value); }
+            remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithUserTextEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithWeekPatternEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithWeekPattern
+        {
+            add { add_AfterDeleteObjectWithWeekPattern(value); }
+            remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteObjectWithZoneEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteObjectWithZone
+        {
+            add { add_AfterDeleteObjectWithZone(value); }
+            remove { remove_AfterDeleteObjectWithZone(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterDeleteSchedulableObjectEventHandler IActivityOrTemplatesEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyActivityOrTemplateEventHandler IActivityOrTemplatesEvents_Event.AfterModifyActivityOrTemplate
+        {
+            add { add_AfterModifyActivityOrTemplate(value); }
+            remove { remove_AfterModifyActivityOrTemplate(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithDictionaryEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithIdEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithNameEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithSizeEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithSize
+        {
+            add { add_AfterModifyObjectWithSize(value); }
+            remove { remove_AfterModifyObjectWithSize(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithTagsEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithTimePreferencesEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithTimePreferences
+        {
+            add { add_AfterModifyObjectWithTimePreferences(value); }
+            remove { remove_AfterModifyObjectWithTimePreferences(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithUserTextEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithWeekPatternEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithWeekPattern
+        {
+            add { add_AfterModifyObjectWithWeekPattern(value); }
+            remove { remove_AfterModifyObjectWithWeekPattern(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifyObjectWithZoneEventHandler IActivityOrTemplatesEvents_Event.AfterModifyObjectWithZone
+        {
+            add { add_AfterModifyObjectWithZone(value); }
+            remove { remove_AfterModifyObjectWithZone(value); }
+        }
+
+        event IActivityOrTemplatesEvents_AfterModifySchedulableObjectEventHandler IActivityOrTemplatesEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateActivityOrTemplateEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateActivityOrTemplate
+        {
+            add { add_BeforeCreateActivityOrTemplate(value); }
+            remove { remove_BeforeCreateActivityOrTemplate(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithDictionaryEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithIdEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithNameEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithSizeEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithSize
+        {
+            add { add_BeforeCreateObjectWithSize(value); }
+            remove { remove_BeforeCreateObjectWithSize(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithTagsEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithTimePreferencesEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithTimePreferences
+        {
+            add { add_BeforeCreateObjectWithTimePreferences(value); }
+            remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithUserTextEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithWeekPatternEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithWeekPattern
+        {
+            add { add_BeforeCreateObjectWithWeekPattern(value); }
+            remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateObjectWithZoneEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateObjectWithZone
+        {
+            add { add_BeforeCreateObjectWithZone(value); }
+            remove { remove_BeforeCreateObjectWithZone(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeCreateSchedulableObjectEventHandler IActivityOrTemplatesEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteActivityOrTemplateEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteActivityOrTemplate
+        {
+            add { add_BeforeDeleteActivityOrTemplate(value); }
+            remove { remove_BeforeDeleteActivityOrTemplate(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithDictionaryEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithIdEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithNameEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithSizeEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithSize
+        {
+            add { add_BeforeDeleteObjectWithSize(value); }
+            remove { remove_BeforeDeleteObjectWithSize(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithTagsEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithTimePreferences
+        {
+            add { add_BeforeDeleteObjectWithTimePreferences(value); }
+            remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithUserTextEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithWeekPatternEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithWeekPattern
+        {
+            add { add_BeforeDeleteObjectWithWeekPattern(value); }
+            remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteObjectWithZoneEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteObjectWithZone
+        {
+            add { add_BeforeDeleteObjectWithZone(value); }
+            remove { remove_BeforeDeleteObjectWithZone(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeDeleteSchedulableObjectEventHandler IActivityOrTemplatesEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyActivityOrTemplateEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyActivityOrTemplate
+        {
+            add { add_BeforeModifyActivityOrTemplate(value); }
+            remove { remove_BeforeModifyActivityOrTemplate(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithDictionaryEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithIdEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithNameEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithSizeEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithSize
+        {
+            add { add_BeforeModifyObjectWithSize(value); }
+            remove { remove_BeforeModifyObjectWithSize(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithTagsEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithTimePreferencesEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithTimePreferences
+        {
+            add { add_BeforeModifyObjectWithTimePreferences(value); }
+            remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithUserTextEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithWeekPatternEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithWeekPattern
+        {
+            add { add_BeforeModifyObjectWithWeekPattern(value); }
+            remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifyObjectWithZoneEventHandler IActivityOrTemplatesEvents_Event.BeforeModifyObjectWithZone
+        {
+            add { add_BeforeModifyObjectWithZone(value); }
+            remove { remove_BeforeModifyObjectWithZone(value); }
+        }
+
+        event IActivityOrTemplatesEvents_BeforeModifySchedulableObjectEventHandler IActivityOrTemplatesEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
         }
 
         /// <summary>
@@ -4485,6 +4885,29 @@ namespace JalraLor {
         /// made here, because Init waits for the first add.
         /// </summary>
         public IActivityOrTemplatesEvents_EventProvider(object RCWToWrap) => this.m_ConnectionPointContainer = (IConnectionPointContainer)RCWToWrap;
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IActivityOrTemplatesEvents_SinkHelper helper = (IActivityOrTemplatesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
 
         public void Dispose()
         {

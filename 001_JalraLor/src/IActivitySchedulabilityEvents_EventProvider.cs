@@ -6,6 +6,10 @@ namespace JalraLor
 {
 	internal sealed partial class IActivitySchedulabilityEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds the connection point for this GUID and resets the helper list; it also runs again
 		/// after a full teardown.
@@ -120,6 +124,29 @@ namespace JalraLor
 		{
 		    this.m_ConnectionPointContainer = (IConnectionPointContainer)obj;
 		}
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IActivitySchedulabilityEvents_SinkHelper helper = (IActivitySchedulabilityEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Calls Finalize directly, then suppresses it, so the cleanup runs only once.
 		/// </summary>

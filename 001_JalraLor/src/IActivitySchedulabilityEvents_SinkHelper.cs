@@ -6,6 +6,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IActivitySchedulabilityEvents_SinkHelper : IActivitySchedulabilityEvents
 	{
+		public int m_dwCookie;
+		public IActivitySchedulabilityEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IActivitySchedulabilityEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Forwards the server's notification to the subscriber, if this helper was created for
 		/// AfterModify.

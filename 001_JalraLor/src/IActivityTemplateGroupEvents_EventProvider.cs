@@ -8,6 +8,10 @@ namespace JalraLor
 
     internal sealed partial class IActivityTemplateGroupEvents_EventProvider : IActivityTemplateGroupEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Lazily binds to the source's connection point; called from each add_ method while the
         /// lock is held, so it runs once per period during which at least one handler is
@@ -26,6 +30,18 @@ namespace JalraLor
             // A fresh list replaces any previous one because remove_ methods null it out once the
             // last sink has been unadvised.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IActivityTemplateGroupEvents_AfterModifyEventHandler IActivityTemplateGroupEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IActivityTemplateGroupEvents_BeforeModifyEventHandler IActivityTemplateGroupEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IActivityTemplateGroupEvents_AfterModifyEventHandler value)
@@ -164,6 +180,29 @@ namespace JalraLor
         public IActivityTemplateGroupEvents_EventProvider(object pUnk)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) pUnk;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IActivityTemplateGroupEvents_SinkHelper helper = (IActivityTemplateGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

@@ -4,6 +4,10 @@ namespace JalraLor
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)] 	
 	public sealed partial class IActivityTemplateGroupEvents_SinkHelper : IActivityTemplateGroupEvents
 	{
+		public int m_dwCookie;
+		public IActivityTemplateGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IActivityTemplateGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		#region IActivityTemplateGroupEvents Members
 		/// <summary>
 		/// Ignored when no handler is set. Each sink carries only the delegate of the event it was

@@ -1,5 +1,9 @@
 namespace JalraLor {
     internal sealed partial class IActivityTemplateGroupsEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for the events interface and starts an empty sink list.
         /// Both fields are set together here and cleared together in the remove methods, so a null

@@ -4,6 +4,50 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IActivityTemplateGroupsEvents_SinkHelper : global::System.Object, JalraLor.IActivityTemplateGroupsEvents
     {
+        public int m_dwCookie;
+        public IActivityTemplateGroupsEvents_AfterCreateActivityTemplateGroupEventHandler m_AfterCreateActivityTemplateGroupDelegate;
+        public IActivityTemplateGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public IActivityTemplateGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IActivityTemplateGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IActivityTemplateGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IActivityTemplateGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IActivityTemplateGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IActivityTemplateGroupsEvents_AfterDeleteActivityTemplateGroupEventHandler m_AfterDeleteActivityTemplateGroupDelegate;
+        public IActivityTemplateGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public IActivityTemplateGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IActivityTemplateGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IActivityTemplateGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IActivityTemplateGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IActivityTemplateGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IActivityTemplateGroupsEvents_AfterModifyActivityTemplateGroupEventHandler m_AfterModifyActivityTemplateGroupDelegate;
+        public IActivityTemplateGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public IActivityTemplateGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IActivityTemplateGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IActivityTemplateGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IActivityTemplateGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IActivityTemplateGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IActivityTemplateGroupsEvents_BeforeCreateActivityTemplateGroupEventHandler m_BeforeCreateActivityTemplateGroupDelegate;
+        public IActivityTemplateGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public IActivityTemplateGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IActivityTemplateGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IActivityTemplateGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IActivityTemplateGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IActivityTemplateGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IActivityTemplateGroupsEvents_BeforeDeleteActivityTemplateGroupEventHandler m_BeforeDeleteActivityTemplateGroupDelegate;
+        public IActivityTemplateGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public IActivityTemplateGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IActivityTemplateGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IActivityTemplateGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IActivityTemplateGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IActivityTemplateGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IActivityTemplateGroupsEvents_BeforeModifyActivityTemplateGroupEventHandler m_BeforeModifyActivityTemplateGroupDelegate;
+        public IActivityTemplateGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public IActivityTemplateGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IActivityTemplateGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IActivityTemplateGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IActivityTemplateGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IActivityTemplateGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         #region Client implementation
         #region 
         /// <summary>

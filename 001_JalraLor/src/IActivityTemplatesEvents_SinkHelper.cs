@@ -44,16 +44,10 @@ namespace JalraLor
 
 
         /// <summary>
-        /// Every handler type in this class returns void, so a multicast delegate runs all of its
-        /// targets in order, and no result flows back to the server.
-        /// </summary>
-        public delegate void BeforeModifyObjectWithIdEventHandler(IObjectWithId a, string b);
-
-        /// <summary>
         /// Public fields, not events. Plain assignment replaces every attached target, so use +=
         /// and -= to add to or remove from an existing chain.
         /// </summary>
-        public BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
 
         /// <summary>
         /// Same pattern as the other Before Modify methods. A null field drops the call, otherwise
@@ -69,9 +63,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyObjectWithNameEventHandler(IObjectWithName a, string b);
-
-        public BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
 
         public void BeforeModifyObjectWithSize(IObjectWithSize a, string b)
         {
@@ -83,9 +75,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyObjectWithSizeEventHandler(IObjectWithSize a, string b);
-
-        public BeforeModifyObjectWithSizeEventHandler m_BeforeModifyObjectWithSizeDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithSizeEventHandler m_BeforeModifyObjectWithSizeDelegate;
 
         /// <summary>
         /// Before-change notification for tagged objects. Nothing is filtered or copied here.
@@ -100,9 +90,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyObjectWithTagsEventHandler(IObjectWithTags a, string b);
-
-        public BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
 
         /// <summary>
         /// Before-change notification for objects with time preferences. The arguments are
@@ -118,9 +106,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyObjectWithTimePreferencesEventHandler(IObjectWithTimePreferences a, string b);
-
-        public BeforeModifyObjectWithTimePreferencesEventHandler m_BeforeModifyObjectWithTimePreferencesDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithTimePreferencesEventHandler m_BeforeModifyObjectWithTimePreferencesDelegate;
 
         public void BeforeModifyObjectWithUserText(IObjectWithUserText a, string b)
         {
@@ -132,9 +118,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyObjectWithUserTextEventHandler(IObjectWithUserText a, string b);
-
-        public BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
 
         /// <summary>
         /// Before-change notification for objects with a week pattern. A null handler means the
@@ -150,9 +134,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyObjectWithWeekPatternEventHandler(IObjectWithWeekPattern a, string b);
-
-        public BeforeModifyObjectWithWeekPatternEventHandler m_BeforeModifyObjectWithWeekPatternDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithWeekPatternEventHandler m_BeforeModifyObjectWithWeekPatternDelegate;
 
         public void BeforeModifyObjectWithZone(IObjectWithZone a, string b)
         {
@@ -164,9 +146,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyObjectWithZoneEventHandler(IObjectWithZone a, string b);
-
-        public BeforeModifyObjectWithZoneEventHandler m_BeforeModifyObjectWithZoneDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithZoneEventHandler m_BeforeModifyObjectWithZoneDelegate;
 
         /// <summary>
         /// Before-change notification for schedulable objects, forwarded as received.
@@ -181,9 +161,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifySchedulableObjectEventHandler(ISchedulableObject a, string b);
-
-        public BeforeModifySchedulableObjectEventHandler m_BeforeModifySchedulableObjectDelegate;
+        public IActivityTemplatesEvents_BeforeModifySchedulableObjectEventHandler m_BeforeModifySchedulableObjectDelegate;
 
         /// <summary>
         /// After-create notifications pass only the object, with no second string. Handlers for
@@ -199,13 +177,11 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateActivityOrTemplateEventHandler(IActivityOrTemplate a);
-
         /// <summary>
         /// Assigning null here detaches every target at once. Later notifications of this kind are
         /// then ignored.
         /// </summary>
-        public AfterCreateActivityOrTemplateEventHandler m_AfterCreateActivityOrTemplateDelegate;
+        public IActivityTemplatesEvents_AfterCreateActivityOrTemplateEventHandler m_AfterCreateActivityOrTemplateDelegate;
 
         /// <summary>
         /// This is the only After Create method typed with the concrete ActivityTemplate class
@@ -221,9 +197,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateActivityTemplateEventHandler(ActivityTemplate a);
-
-        public AfterCreateActivityTemplateEventHandler m_AfterCreateActivityTemplateDelegate;
+        public IActivityTemplatesEvents_AfterCreateActivityTemplateEventHandler m_AfterCreateActivityTemplateDelegate;
 
         /// <summary>
         /// After-create notification for objects with a dictionary, forwarded unchanged.
@@ -238,9 +212,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithDictionaryEventHandler(IObjectWithDictionary a);
-
-        public AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
 
         public void AfterCreateObjectWithId(IObjectWithId a)
         {
@@ -252,9 +224,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithIdEventHandler(IObjectWithId a);
-
-        public AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
 
         public void AfterCreateObjectWithName(IObjectWithName a)
         {
@@ -266,9 +236,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithNameEventHandler(IObjectWithName a);
-
-        public AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
 
         public void AfterCreateObjectWithSize(IObjectWithSize a)
         {
@@ -280,9 +248,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithSizeEventHandler(IObjectWithSize a);
-
-        public AfterCreateObjectWithSizeEventHandler m_AfterCreateObjectWithSizeDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithSizeEventHandler m_AfterCreateObjectWithSizeDelegate;
 
         public void AfterCreateObjectWithTags(IObjectWithTags a)
         {
@@ -294,9 +260,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithTagsEventHandler(IObjectWithTags a);
-
-        public AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
 
         public void AfterCreateObjectWithTimePreferences(IObjectWithTimePreferences a)
         {
@@ -308,9 +272,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithTimePreferencesEventHandler(IObjectWithTimePreferences a);
-
-        public AfterCreateObjectWithTimePreferencesEventHandler m_AfterCreateObjectWithTimePreferencesDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithTimePreferencesEventHandler m_AfterCreateObjectWithTimePreferencesDelegate;
 
         public void AfterCreateObjectWithUserText(IObjectWithUserText a)
         {
@@ -322,9 +284,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithUserTextEventHandler(IObjectWithUserText a);
-
-        public AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
 
         public void AfterCreateObjectWithWeekPattern(IObjectWithWeekPattern a)
         {
@@ -336,9 +296,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithWeekPatternEventHandler(IObjectWithWeekPattern a);
-
-        public AfterCreateObjectWithWeekPatternEventHandler m_AfterCreateObjectWithWeekPatternDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithWeekPatternEventHandler m_AfterCreateObjectWithWeekPatternDelegate;
 
         public void AfterCreateObjectWithZone(IObjectWithZone a)
         {
@@ -350,9 +308,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateObjectWithZoneEventHandler(IObjectWithZone a);
-
-        public AfterCreateObjectWithZoneEventHandler m_AfterCreateObjectWithZoneDelegate;
+        public IActivityTemplatesEvents_AfterCreateObjectWithZoneEventHandler m_AfterCreateObjectWithZoneDelegate;
 
         /// <summary>
         /// After-create notification for schedulable objects. Without a handler it is ignored.
@@ -367,9 +323,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterCreateSchedulableObjectEventHandler(ISchedulableObject a);
-
-        public AfterCreateSchedulableObjectEventHandler m_AfterCreateSchedulableObjectDelegate;
+        public IActivityTemplatesEvents_AfterCreateSchedulableObjectEventHandler m_AfterCreateSchedulableObjectDelegate;
 
         /// <summary>
         /// After-delete methods receive two strings and no object reference. Handlers get no object
@@ -385,13 +339,11 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteActivityOrTemplateEventHandler(string a, string b);
-
         /// <summary>
         /// With several targets attached, a throwing target stops the chain. Targets after it do
         /// not run for that notification.
         /// </summary>
-        public AfterDeleteActivityOrTemplateEventHandler m_AfterDeleteActivityOrTemplateDelegate;
+        public IActivityTemplatesEvents_AfterDeleteActivityOrTemplateEventHandler m_AfterDeleteActivityOrTemplateDelegate;
 
         /// <summary>
         /// After-delete notification for activity templates. It carries the same two-string shape
@@ -407,9 +359,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteActivityTemplateEventHandler(string a, string b);
-
-        public AfterDeleteActivityTemplateEventHandler m_AfterDeleteActivityTemplateDelegate;
+        public IActivityTemplatesEvents_AfterDeleteActivityTemplateEventHandler m_AfterDeleteActivityTemplateDelegate;
 
         public void AfterDeleteObjectWithDictionary(string a, string b)
         {
@@ -421,9 +371,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithDictionaryEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
 
         /// <summary>
         /// After-delete notification for objects with an id. Both strings pass straight to the
@@ -439,9 +387,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithIdEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
 
         public void AfterDeleteObjectWithName(string a, string b)
         {
@@ -453,9 +399,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithNameEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
 
         public void AfterDeleteObjectWithSize(string a, string b)
         {
@@ -467,9 +411,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithSizeEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithSizeEventHandler m_AfterDeleteObjectWithSizeDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithSizeEventHandler m_AfterDeleteObjectWithSizeDelegate;
 
         public void AfterDeleteObjectWithTags(string a, string b)
         {
@@ -481,9 +423,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithTagsEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
 
         public void AfterDeleteObjectWithTimePreferences(string a, string b)
         {
@@ -495,9 +435,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithTimePreferencesEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithTimePreferencesEventHandler m_AfterDeleteObjectWithTimePreferencesDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithTimePreferencesEventHandler m_AfterDeleteObjectWithTimePreferencesDelegate;
 
         public void AfterDeleteObjectWithUserText(string a, string b)
         {
@@ -509,9 +447,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithUserTextEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
 
         public void AfterDeleteObjectWithWeekPattern(string a, string b)
         {
@@ -523,9 +459,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithWeekPatternEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithWeekPatternEventHandler m_AfterDeleteObjectWithWeekPatternDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithWeekPatternEventHandler m_AfterDeleteObjectWithWeekPatternDelegate;
 
         public void AfterDeleteObjectWithZone(string a, string b)
         {
@@ -537,9 +471,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteObjectWithZoneEventHandler(string a, string b);
-
-        public AfterDeleteObjectWithZoneEventHandler m_AfterDeleteObjectWithZoneDelegate;
+        public IActivityTemplatesEvents_AfterDeleteObjectWithZoneEventHandler m_AfterDeleteObjectWithZoneDelegate;
 
         /// <summary>
         /// After-delete notification for schedulable objects. It is dropped when no handler is
@@ -555,9 +487,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterDeleteSchedulableObjectEventHandler(string a, string b);
-
-        public AfterDeleteSchedulableObjectEventHandler m_AfterDeleteSchedulableObjectDelegate;
+        public IActivityTemplatesEvents_AfterDeleteSchedulableObjectEventHandler m_AfterDeleteSchedulableObjectDelegate;
 
         /// <summary>
         /// After-modify notifications carry the changed object plus a string, the same shape as the
@@ -573,9 +503,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyActivityOrTemplateEventHandler(IActivityOrTemplate a, string b);
-
-        public AfterModifyActivityOrTemplateEventHandler m_AfterModifyActivityOrTemplateDelegate;
+        public IActivityTemplatesEvents_AfterModifyActivityOrTemplateEventHandler m_AfterModifyActivityOrTemplateDelegate;
 
         /// <summary>
         /// After-modify notification typed with the concrete ActivityTemplate class.
@@ -590,9 +518,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyActivityTemplateEventHandler(ActivityTemplate a, string b);
-
-        public AfterModifyActivityTemplateEventHandler m_AfterModifyActivityTemplateDelegate;
+        public IActivityTemplatesEvents_AfterModifyActivityTemplateEventHandler m_AfterModifyActivityTemplateDelegate;
 
         /// <summary>
         /// After-modify notification for objects with a dictionary.
@@ -607,9 +533,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithDictionaryEventHandler(IObjectWithDictionary a, string b);
-
-        public AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
 
         public void AfterModifyObjectWithId(IObjectWithId a, string b)
         {
@@ -621,9 +545,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithIdEventHandler(IObjectWithId a, string b);
-
-        public AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
 
         public void AfterModifyObjectWithName(IObjectWithName a, string b)
         {
@@ -635,9 +557,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithNameEventHandler(IObjectWithName a, string b);
-
-        public AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
 
         public void AfterModifyObjectWithSize(IObjectWithSize a, string b)
         {
@@ -649,9 +569,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithSizeEventHandler(IObjectWithSize a, string b);
-
-        public AfterModifyObjectWithSizeEventHandler m_AfterModifyObjectWithSizeDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithSizeEventHandler m_AfterModifyObjectWithSizeDelegate;
 
         public void AfterModifyObjectWithTags(IObjectWithTags a, string b)
         {
@@ -663,9 +581,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithTagsEventHandler(IObjectWithTags a, string b);
-
-        public AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
 
         public void AfterModifyObjectWithTimePreferences(IObjectWithTimePreferences a, string b)
         {
@@ -677,9 +593,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithTimePreferencesEventHandler(IObjectWithTimePreferences a, string b);
-
-        public AfterModifyObjectWithTimePreferencesEventHandler m_AfterModifyObjectWithTimePreferencesDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithTimePreferencesEventHandler m_AfterModifyObjectWithTimePreferencesDelegate;
 
         public void AfterModifyObjectWithUserText(IObjectWithUserText a, string b)
         {
@@ -691,9 +605,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithUserTextEventHandler(IObjectWithUserText a, string b);
-
-        public AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
 
         public void AfterModifyObjectWithWeekPattern(IObjectWithWeekPattern a, string b)
         {
@@ -705,9 +617,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithWeekPatternEventHandler(IObjectWithWeekPattern a, string b);
-
-        public AfterModifyObjectWithWeekPatternEventHandler m_AfterModifyObjectWithWeekPatternDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithWeekPatternEventHandler m_AfterModifyObjectWithWeekPatternDelegate;
 
         public void AfterModifyObjectWithZone(IObjectWithZone a, string b)
         {
@@ -719,9 +629,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifyObjectWithZoneEventHandler(IObjectWithZone a, string b);
-
-        public AfterModifyObjectWithZoneEventHandler m_AfterModifyObjectWithZoneDelegate;
+        public IActivityTemplatesEvents_AfterModifyObjectWithZoneEventHandler m_AfterModifyObjectWithZoneDelegate;
 
         /// <summary>
         /// After-modify notification for schedulable objects, forwarded unchanged.
@@ -736,9 +644,7 @@ namespace JalraLor
         }
 
 
-        public delegate void AfterModifySchedulableObjectEventHandler(ISchedulableObject a, string b);
-
-        public AfterModifySchedulableObjectEventHandler m_AfterModifySchedulableObjectDelegate;
+        public IActivityTemplatesEvents_AfterModifySchedulableObjectEventHandler m_AfterModifySchedulableObjectDelegate;
 
         /// <summary>
         /// Before-create notifications take the object alone, matching the After Create shape.
@@ -753,9 +659,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateActivityOrTemplateEventHandler(IActivityOrTemplate a);
-
-        public BeforeCreateActivityOrTemplateEventHandler m_BeforeCreateActivityOrTemplateDelegate;
+        public IActivityTemplatesEvents_BeforeCreateActivityOrTemplateEventHandler m_BeforeCreateActivityOrTemplateDelegate;
 
         /// <summary>
         /// Before-create notification for activity templates, typed with the concrete class.
@@ -770,9 +674,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateActivityTemplateEventHandler(ActivityTemplate a);
-
-        public BeforeCreateActivityTemplateEventHandler m_BeforeCreateActivityTemplateDelegate;
+        public IActivityTemplatesEvents_BeforeCreateActivityTemplateEventHandler m_BeforeCreateActivityTemplateDelegate;
 
         public void BeforeCreateObjectWithDictionary(IObjectWithDictionary a)
         {
@@ -784,9 +686,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithDictionaryEventHandler(IObjectWithDictionary a);
-
-        public BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
 
         public void BeforeCreateObjectWithId(IObjectWithId a)
         {
@@ -798,9 +698,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithIdEventHandler(IObjectWithId a);
-
-        public BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
 
         public void BeforeCreateObjectWithName(IObjectWithName a)
         {
@@ -812,9 +710,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithNameEventHandler(IObjectWithName a);
-
-        public BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
 
         public void BeforeCreateObjectWithSize(IObjectWithSize a)
         {
@@ -826,9 +722,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithSizeEventHandler(IObjectWithSize a);
-
-        public BeforeCreateObjectWithSizeEventHandler m_BeforeCreateObjectWithSizeDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithSizeEventHandler m_BeforeCreateObjectWithSizeDelegate;
 
         public void BeforeCreateObjectWithTags(IObjectWithTags a)
         {
@@ -840,9 +734,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithTagsEventHandler(IObjectWithTags a);
-
-        public BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
 
         public void BeforeCreateObjectWithTimePreferences(IObjectWithTimePreferences a)
         {
@@ -854,9 +746,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithTimePreferencesEventHandler(IObjectWithTimePreferences a);
-
-        public BeforeCreateObjectWithTimePreferencesEventHandler m_BeforeCreateObjectWithTimePreferencesDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithTimePreferencesEventHandler m_BeforeCreateObjectWithTimePreferencesDelegate;
 
         public void BeforeCreateObjectWithUserText(IObjectWithUserText a)
         {
@@ -868,9 +758,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithUserTextEventHandler(IObjectWithUserText a);
-
-        public BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
 
         public void BeforeCreateObjectWithWeekPattern(IObjectWithWeekPattern a)
         {
@@ -882,9 +770,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithWeekPatternEventHandler(IObjectWithWeekPattern a);
-
-        public BeforeCreateObjectWithWeekPatternEventHandler m_BeforeCreateObjectWithWeekPatternDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithWeekPatternEventHandler m_BeforeCreateObjectWithWeekPatternDelegate;
 
         public void BeforeCreateObjectWithZone(IObjectWithZone a)
         {
@@ -896,9 +782,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateObjectWithZoneEventHandler(IObjectWithZone a);
-
-        public BeforeCreateObjectWithZoneEventHandler m_BeforeCreateObjectWithZoneDelegate;
+        public IActivityTemplatesEvents_BeforeCreateObjectWithZoneEventHandler m_BeforeCreateObjectWithZoneDelegate;
 
         /// <summary>
         /// Before-create notification for schedulable objects.
@@ -913,9 +797,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeCreateSchedulableObjectEventHandler(ISchedulableObject a);
-
-        public BeforeCreateSchedulableObjectEventHandler m_BeforeCreateSchedulableObjectDelegate;
+        public IActivityTemplatesEvents_BeforeCreateSchedulableObjectEventHandler m_BeforeCreateSchedulableObjectDelegate;
 
         /// <summary>
         /// Before-delete methods still receive the object, unlike After Delete, which receives only
@@ -931,9 +813,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteActivityOrTemplateEventHandler(IActivityOrTemplate a);
-
-        public BeforeDeleteActivityOrTemplateEventHandler m_BeforeDeleteActivityOrTemplateDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteActivityOrTemplateEventHandler m_BeforeDeleteActivityOrTemplateDelegate;
 
         /// <summary>
         /// Before-delete notification for activity templates, typed with the concrete class.
@@ -948,9 +828,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteActivityTemplateEventHandler(ActivityTemplate a);
-
-        public BeforeDeleteActivityTemplateEventHandler m_BeforeDeleteActivityTemplateDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteActivityTemplateEventHandler m_BeforeDeleteActivityTemplateDelegate;
 
         public void BeforeDeleteObjectWithDictionary(IObjectWithDictionary a)
         {
@@ -962,9 +840,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithDictionaryEventHandler(IObjectWithDictionary a);
-
-        public BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
 
         public void BeforeDeleteObjectWithId(IObjectWithId a)
         {
@@ -976,9 +852,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithIdEventHandler(IObjectWithId a);
-
-        public BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
 
         public void BeforeDeleteObjectWithName(IObjectWithName a)
         {
@@ -990,9 +864,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithNameEventHandler(IObjectWithName a);
-
-        public BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
 
         public void BeforeDeleteObjectWithSize(IObjectWithSize a)
         {
@@ -1004,9 +876,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithSizeEventHandler(IObjectWithSize a);
-
-        public BeforeDeleteObjectWithSizeEventHandler m_BeforeDeleteObjectWithSizeDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithSizeEventHandler m_BeforeDeleteObjectWithSizeDelegate;
 
         public void BeforeDeleteObjectWithTags(IObjectWithTags a)
         {
@@ -1018,9 +888,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithTagsEventHandler(IObjectWithTags a);
-
-        public BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
 
         public void BeforeDeleteObjectWithTimePreferences(IObjectWithTimePreferences a)
         {
@@ -1032,9 +900,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithTimePreferencesEventHandler(IObjectWithTimePreferences a);
-
-        public BeforeDeleteObjectWithTimePreferencesEventHandler m_BeforeDeleteObjectWithTimePreferencesDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler m_BeforeDeleteObjectWithTimePreferencesDelegate;
 
         public void BeforeDeleteObjectWithUserText(IObjectWithUserText a)
         {
@@ -1046,9 +912,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithUserTextEventHandler(IObjectWithUserText a);
-
-        public BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
 
         public void BeforeDeleteObjectWithWeekPattern(IObjectWithWeekPattern a)
         {
@@ -1060,9 +924,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithWeekPatternEventHandler(IObjectWithWeekPattern a);
-
-        public BeforeDeleteObjectWithWeekPatternEventHandler m_BeforeDeleteObjectWithWeekPatternDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithWeekPatternEventHandler m_BeforeDeleteObjectWithWeekPatternDelegate;
 
         public void BeforeDeleteObjectWithZone(IObjectWithZone a)
         {
@@ -1074,9 +936,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteObjectWithZoneEventHandler(IObjectWithZone a);
-
-        public BeforeDeleteObjectWithZoneEventHandler m_BeforeDeleteObjectWithZoneDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteObjectWithZoneEventHandler m_BeforeDeleteObjectWithZoneDelegate;
 
         /// <summary>
         /// Before-delete notification for schedulable objects. A null handler ignores it.
@@ -1091,9 +951,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeDeleteSchedulableObjectEventHandler(ISchedulableObject a);
-
-        public BeforeDeleteSchedulableObjectEventHandler m_BeforeDeleteSchedulableObjectDelegate;
+        public IActivityTemplatesEvents_BeforeDeleteSchedulableObjectEventHandler m_BeforeDeleteSchedulableObjectDelegate;
 
         /// <summary>
         /// Before-modify notification for activities or templates, with the accompanying string.
@@ -1108,9 +966,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyActivityOrTemplateEventHandler(IActivityOrTemplate a, string b);
-
-        public BeforeModifyActivityOrTemplateEventHandler m_BeforeModifyActivityOrTemplateDelegate;
+        public IActivityTemplatesEvents_BeforeModifyActivityOrTemplateEventHandler m_BeforeModifyActivityOrTemplateDelegate;
 
         /// <summary>
         /// Before-modify notification typed with the concrete ActivityTemplate class.
@@ -1125,9 +981,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyActivityTemplateEventHandler(ActivityTemplate a, string b);
-
-        public BeforeModifyActivityTemplateEventHandler m_BeforeModifyActivityTemplateDelegate;
+        public IActivityTemplatesEvents_BeforeModifyActivityTemplateEventHandler m_BeforeModifyActivityTemplateDelegate;
 
         /// <summary>
         /// Before-modify notification for objects with a dictionary. It is the last interface
@@ -1143,9 +997,7 @@ namespace JalraLor
         }
 
 
-        public delegate void BeforeModifyObjectWithDictionaryEventHandler(IObjectWithDictionary a, string b);
-
-        public BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IActivityTemplatesEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
 
 
         /// <summary>

@@ -5,6 +5,10 @@ namespace JalraLor
     [ComVisible(false)]
     internal sealed partial class IActivityTypesEvents_EventProvider : IActivityTypesEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private static readonly System.Guid EventsInterfaceId = new System.Guid("61b85c5f-721c-48cc-97c2-ee39f04e45bc");
 
         public IActivityTypesEvents_EventProvider(object connectionPointContainer)

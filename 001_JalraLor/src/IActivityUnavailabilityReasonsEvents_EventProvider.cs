@@ -5,6 +5,10 @@ namespace JalraLor
 {
 	internal sealed partial class IActivityUnavailabilityReasonsEvents_EventProvider : System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds the server's connection point for this event interface and starts an empty sink
 		/// list. This runs on the first add, and again on any add after the last remove has

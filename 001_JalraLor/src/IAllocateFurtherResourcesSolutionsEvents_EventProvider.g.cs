@@ -6,6 +6,10 @@ namespace JalraLor
     
     internal sealed partial class IAllocateFurtherResourcesSolutionsEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         private void Init()
         {
@@ -1139,6 +1143,29 @@ namespace JalraLor
         public IAllocateFurtherResourcesSolutionsEvents_EventProvider(object connectionPointContainerObject)
         {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainerObject));
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IAllocateFurtherResourcesSolutionsEvents_SinkHelper helper = (IAllocateFurtherResourcesSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

@@ -6,6 +6,10 @@ namespace JalraLor
 
  internal sealed partial class IApplicationsEvents_EventProvider : IApplicationsEvents_Event, IDisposable
  {
+  private System.Collections.ArrayList m_aEventSinkHelpers;
+  private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+  private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
   /// <summary>
   /// Looks up the server's connection point for this event interface by its fixed interface ID and
   /// starts an empty helper list. It runs lazily from the first add_ call, and again after the last
@@ -22,6 +26,78 @@ namespace JalraLor
    m_aEventSinkHelpers = new System.Collections.ArrayList();
   }
 
+
+  event IApplicationsEvents_AfterCreateApplicationEventHandler IApplicationsEvents_Event.AfterCreateApplication
+  {
+   add { add_AfterCreateApplication(value); }
+   remove { remove_AfterCreateApplication(value); }
+  }
+
+  event IApplicationsEvents_AfterCreateObjectWithIdEventHandler IApplicationsEvents_Event.AfterCreateObjectWithId
+  {
+   add { add_AfterCreateObjectWithId(value); }
+   remove { remove_AfterCreateObjectWithId(value); }
+  }
+
+  event IApplicationsEvents_AfterDeleteApplicationEventHandler IApplicationsEvents_Event.AfterDeleteApplication
+  {
+   add { add_AfterDeleteApplication(value); }
+   remove { remove_AfterDeleteApplication(value); }
+  }
+
+  event IApplicationsEvents_AfterDeleteObjectWithIdEventHandler IApplicationsEvents_Event.AfterDeleteObjectWithId
+  {
+   add { add_AfterDeleteObjectWithId(value); }
+   remove { remove_AfterDeleteObjectWithId(value); }
+  }
+
+  event IApplicationsEvents_AfterModifyApplicationEventHandler IApplicationsEvents_Event.AfterModifyApplication
+  {
+   add { add_AfterModifyApplication(value); }
+   remove { remove_AfterModifyApplication(value); }
+  }
+
+  event IApplicationsEvents_AfterModifyObjectWithIdEventHandler IApplicationsEvents_Event.AfterModifyObjectWithId
+  {
+   add { add_AfterModifyObjectWithId(value); }
+   remove { remove_AfterModifyObjectWithId(value); }
+  }
+
+  event IApplicationsEvents_BeforeCreateApplicationEventHandler IApplicationsEvents_Event.BeforeCreateApplication
+  {
+   add { add_BeforeCreateApplication(value); }
+   remove { remove_BeforeCreateApplication(value); }
+  }
+
+  event IApplicationsEvents_BeforeCreateObjectWithIdEventHandler IApplicationsEvents_Event.BeforeCreateObjectWithId
+  {
+   add { add_BeforeCreateObjectWithId(value); }
+   remove { remove_BeforeCreateObjectWithId(value); }
+  }
+
+  event IApplicationsEvents_BeforeDeleteApplicationEventHandler IApplicationsEvents_Event.BeforeDeleteApplication
+  {
+   add { add_BeforeDeleteApplication(value); }
+   remove { remove_BeforeDeleteApplication(value); }
+  }
+
+  event IApplicationsEvents_BeforeDeleteObjectWithIdEventHandler IApplicationsEvents_Event.BeforeDeleteObjectWithId
+  {
+   add { add_BeforeDeleteObjectWithId(value); }
+   remove { remove_BeforeDeleteObjectWithId(value); }
+  }
+
+  event IApplicationsEvents_BeforeModifyApplicationEventHandler IApplicationsEvents_Event.BeforeModifyApplication
+  {
+   add { add_BeforeModifyApplication(value); }
+   remove { remove_BeforeModifyApplication(value); }
+  }
+
+  event IApplicationsEvents_BeforeModifyObjectWithIdEventHandler IApplicationsEvents_Event.BeforeModifyObjectWithId
+  {
+   add { add_BeforeModifyObjectWithId(value); }
+   remove { remove_BeforeModifyObjectWithId(value); }
+  }
 
   public void add_AfterCreateApplication(IApplicationsEvents_AfterCreateApplicationEventHandler obj)
   {
@@ -600,6 +676,29 @@ namespace JalraLor
    m_ConnectionPointContainer = (IConnectionPointContainer)container;
   }
 
+
+  public void Finalize()
+  {
+   lock (this)
+   {
+    try
+    {
+     if (m_ConnectionPoint != null)
+     {
+      int count = m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+       IApplicationsEvents_SinkHelper helper = (IApplicationsEvents_SinkHelper)m_aEventSinkHelpers[index];
+       m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+      }
+      System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+     }
+    }
+    catch (System.Exception)
+    {
+    }
+   }
+  }
 
   /// <summary>
   /// Runs the finalizer logic now, then suppresses the finalizer so that the cleanup does not run a

@@ -4,6 +4,56 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IAvailabilityPatternsEvents_SinkHelper : IAvailabilityPatternsEvents
     {
+        public int m_dwCookie;
+        public IAvailabilityPatternsEvents_AfterCreateAvailabilityPatternEventHandler m_AfterCreateAvailabilityPatternDelegate;
+        public IAvailabilityPatternsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IAvailabilityPatternsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IAvailabilityPatternsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IAvailabilityPatternsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IAvailabilityPatternsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IAvailabilityPatternsEvents_AfterCreateObjectWithWeekPatternEventHandler m_AfterCreateObjectWithWeekPatternDelegate;
+        public IAvailabilityPatternsEvents_AfterCreateSchedulableObjectEventHandler m_AfterCreateSchedulableObjectDelegate;
+        public IAvailabilityPatternsEvents_AfterDeleteAvailabilityPatternEventHandler m_AfterDeleteAvailabilityPatternDelegate;
+        public IAvailabilityPatternsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IAvailabilityPatternsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IAvailabilityPatternsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IAvailabilityPatternsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IAvailabilityPatternsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IAvailabilityPatternsEvents_AfterDeleteObjectWithWeekPatternEventHandler m_AfterDeleteObjectWithWeekPatternDelegate;
+        public IAvailabilityPatternsEvents_AfterDeleteSchedulableObjectEventHandler m_AfterDeleteSchedulableObjectDelegate;
+        public IAvailabilityPatternsEvents_AfterModifyAvailabilityPatternEventHandler m_AfterModifyAvailabilityPatternDelegate;
+        public IAvailabilityPatternsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IAvailabilityPatternsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IAvailabilityPatternsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IAvailabilityPatternsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IAvailabilityPatternsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IAvailabilityPatternsEvents_AfterModifyObjectWithWeekPatternEventHandler m_AfterModifyObjectWithWeekPatternDelegate;
+        public IAvailabilityPatternsEvents_AfterModifySchedulableObjectEventHandler m_AfterModifySchedulableObjectDelegate;
+        public IAvailabilityPatternsEvents_BeforeCreateAvailabilityPatternEventHandler m_BeforeCreateAvailabilityPatternDelegate;
+        public IAvailabilityPatternsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IAvailabilityPatternsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IAvailabilityPatternsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IAvailabilityPatternsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IAvailabilityPatternsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IAvailabilityPatternsEvents_BeforeCreateObjectWithWeekPatternEventHandler m_BeforeCreateObjectWithWeekPatternDelegate;
+        public IAvailabilityPatternsEvents_BeforeCreateSchedulableObjectEventHandler m_BeforeCreateSchedulableObjectDelegate;
+        public IAvailabilityPatternsEvents_BeforeDeleteAvailabilityPatternEventHandler m_BeforeDeleteAvailabilityPatternDelegate;
+        public IAvailabilityPatternsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IAvailabilityPatternsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IAvailabilityPatternsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IAvailabilityPatternsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IAvailabilityPatternsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IAvailabilityPatternsEvents_BeforeDeleteObjectWithWeekPatternEventHandler m_BeforeDeleteObjectWithWeekPatternDelegate;
+        public IAvailabilityPatternsEvents_BeforeDeleteSchedulableObjectEventHandler m_BeforeDeleteSchedulableObjectDelegate;
+        public IAvailabilityPatternsEvents_BeforeModifyAvailabilityPatternEventHandler m_BeforeModifyAvailabilityPatternDelegate;
+        public IAvailabilityPatternsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IAvailabilityPatternsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IAvailabilityPatternsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IAvailabilityPatternsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IAvailabilityPatternsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public IAvailabilityPatternsEvents_BeforeModifyObjectWithWeekPatternEventHandler m_BeforeModifyObjectWithWeekPatternDelegate;
+        public IAvailabilityPatternsEvents_BeforeModifySchedulableObjectEventHandler m_BeforeModifySchedulableObjectDelegate;
+
         /// <summary>
         /// Each method here forwards one notification to the single delegate this helper was
         /// created for. Every other notification finds a null delegate and is ignored. This

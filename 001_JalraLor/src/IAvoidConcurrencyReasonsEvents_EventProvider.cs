@@ -8,6 +8,10 @@ namespace JalraLor
     // 
     internal sealed partial class IAvoidConcurrencyReasonsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         // 
         // Called on first subscription to initialize the class.
         // 

@@ -4,6 +4,10 @@ namespace JalraLor {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IBlockingActivityDetailEvents_SinkHelper : IBlockingActivityDetailEvents {
+        public int m_dwCookie;
+        public IBlockingActivityDetailEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IBlockingActivityDetailEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the server through the advised connection; with no AfterModify handler on this
         /// helper the event is ignored.

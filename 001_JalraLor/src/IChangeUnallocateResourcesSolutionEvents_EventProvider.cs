@@ -6,6 +6,10 @@ namespace JalraLor
 {
     internal sealed partial class IChangeUnallocateResourcesSolutionEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for the event interface on the server and creates the list
         /// of sinks. Called lazily, so nothing is connected until the first handler is added.
@@ -134,6 +138,29 @@ namespace JalraLor
         public IChangeUnallocateResourcesSolutionEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IChangeUnallocateResourcesSolutionEvents_SinkHelper helper = (IChangeUnallocateResourcesSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

@@ -5,6 +5,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IChangeUnallocateResourcesSolutionEvents_SinkHelper : JalraLor.IChangeUnallocateResourcesSolutionEvents
     {
+        public int m_dwCookie;
+        public IChangeUnallocateResourcesSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IChangeUnallocateResourcesSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards the server's argument only when this sink was made for AfterModify; otherwise
         /// the notification is dropped.

@@ -8,6 +8,10 @@ namespace JalraLor
 
     internal sealed partial class IConstraintEvents_EventProvider : IConstraintEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily on the first add, and again after the last handler is removed and the
         /// connection point has been released.
@@ -24,6 +28,18 @@ namespace JalraLor
             // A fresh list is created each time the connection point is reacquired, because
             // removing the last sink sets both to null.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IConstraintEvents_AfterModifyEventHandler IConstraintEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IConstraintEvents_BeforeModifyEventHandler IConstraintEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -171,6 +187,29 @@ namespace JalraLor
         public IConstraintEvents_EventProvider(object o)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer)o;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IConstraintEvents_SinkHelper helper = (IConstraintEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

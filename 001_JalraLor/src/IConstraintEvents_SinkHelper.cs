@@ -5,6 +5,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IConstraintEvents_SinkHelper : IConstraintEvents
     {
+        public int m_dwCookie;
+        public IConstraintEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IConstraintEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Sink methods are called by the server through the connection point; each sink holds only
         /// one delegate, so every other method on it finds null and does nothing.

@@ -6,6 +6,10 @@ namespace JalraLor
 
  internal sealed partial class IConstraintProfileEvents_EventProvider : IConstraintProfileEvents_Event, IDisposable
  {
+  private System.Collections.ArrayList m_aEventSinkHelpers;
+  private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+  private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
   /// <summary>
   /// Same lazy setup as the application events provider, but using the interface ID of the
   /// constraint profile event interface.
@@ -21,6 +25,18 @@ namespace JalraLor
    m_aEventSinkHelpers = new System.Collections.ArrayList();
   }
 
+
+  event IConstraintProfileEvents_AfterModifyEventHandler IConstraintProfileEvents_Event.AfterModify
+  {
+   add { add_AfterModify(value); }
+   remove { remove_AfterModify(value); }
+  }
+
+  event IConstraintProfileEvents_BeforeModifyEventHandler IConstraintProfileEvents_Event.BeforeModify
+  {
+   add { add_BeforeModify(value); }
+   remove { remove_BeforeModify(value); }
+  }
 
   public void add_AfterModify(IConstraintProfileEvents_AfterModifyEventHandler obj)
   {
@@ -127,6 +143,29 @@ namespace JalraLor
    m_ConnectionPointContainer = (IConnectionPointContainer)container;
   }
 
+
+  public void Finalize()
+  {
+   lock (this)
+   {
+    try
+    {
+     if (m_ConnectionPoint != null)
+     {
+      int count = m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+       IConstraintProfileEvents_SinkHelper helper = (IConstraintProfileEvents_SinkHelper)m_aEventSinkHelpers[index];
+       m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+      }
+      System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+     }
+    }
+    catch (System.Exception)
+    {
+    }
+   }
+  }
 
   /// <summary>
   /// Runs the finalizer cleanup directly and suppresses the finalizer so that it does not run

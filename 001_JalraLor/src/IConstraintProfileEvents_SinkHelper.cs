@@ -8,6 +8,10 @@ namespace JalraLor
  [TypeLibType(TypeLibTypeFlags.FHidden)]
  public sealed partial class IConstraintProfileEvents_SinkHelper : IConstraintProfileEvents
  {
+  public int m_dwCookie;
+  public IConstraintProfileEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+  public IConstraintProfileEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
   /// <summary>
   /// Called by the server through the connection point. It forwards to the single delegate held by
   /// this helper, and does nothing if that helper was created for the other event.

@@ -4,6 +4,14 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IConstraintsEvents_SinkHelper : IConstraintsEvents
     {
+        public int m_dwCookie;
+        public IConstraintsEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IConstraintsEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IConstraintsEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IConstraintsEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IConstraintsEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IConstraintsEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+
         /// <summary>
         /// The provider sets the cookie and exactly one of these delegate slots after advising. The
         /// rest stay null.

@@ -4,6 +4,10 @@ namespace JalraLor {
     using System;
 
     internal sealed partial class ICostBandsEvents_EventProvider : ICostBandsEvents_Event, IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// The provider holds one connection point and a list of sink helpers, with one helper for
         /// each registered delegate. Init looks up the connection point on the container passed to
@@ -25,6 +29,186 @@ namespace JalraLor {
             // next add rebuilds both.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event ICostBandsEvents_AfterCreateCostBandEventHandler ICostBandsEvents_Event.AfterCreateCostBand {
+            add { add_AfterCreateCostBand(value); }
+            remove { remove_AfterCreateCostBand(value); }
+        }
+
+        event ICostBandsEvents_AfterCreateObjectWithDictionaryEventHandler ICostBandsEvents_Event.AfterCreateObjectWithDictionary {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ICostBandsEvents_AfterCreateObjectWithIdEventHandler ICostBandsEvents_Event.AfterCreateObjectWithId {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ICostBandsEvents_AfterCreateObjectWithNameEventHandler ICostBandsEvents_Event.AfterCreateObjectWithName {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ICostBandsEvents_AfterCreateObjectWithTagsEventHandler ICostBandsEvents_Event.AfterCreateObjectWithTags {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ICostBandsEvents_AfterCreateObjectWithUserTextEventHandler ICostBandsEvents_Event.AfterCreateObjectWithUserText {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ICostBandsEvents_AfterDeleteCostBandEventHandler ICostBandsEvents_Event.AfterDeleteCostBand {
+            add { add_AfterDeleteCostBand(value); }
+            remove { remove_AfterDeleteCostBand(value); }
+        }
+
+        event ICostBandsEvents_AfterDeleteObjectWithDictionaryEventHandler ICostBandsEvents_Event.AfterDeleteObjectWithDictionary {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ICostBandsEvents_AfterDeleteObjectWithIdEventHandler ICostBandsEvents_Event.AfterDeleteObjectWithId {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ICostBandsEvents_AfterDeleteObjectWithNameEventHandler ICostBandsEvents_Event.AfterDeleteObjectWithName {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ICostBandsEvents_AfterDeleteObjectWithTagsEventHandler ICostBandsEvents_Event.AfterDeleteObjectWithTags {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ICostBandsEvents_AfterDeleteObjectWithUserTextEventHandler ICostBandsEvents_Event.AfterDeleteObjectWithUserText {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ICostBandsEvents_AfterModifyCostBandEventHandler ICostBandsEvents_Event.AfterModifyCostBand {
+            add { add_AfterModifyCostBand(value); }
+            remove { remove_AfterModifyCostBand(value); }
+        }
+
+        event ICostBandsEvents_AfterModifyObjectWithDictionaryEventHandler ICostBandsEvents_Event.AfterModifyObjectWithDictionary {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ICostBandsEvents_AfterModifyObjectWithIdEventHandler ICostBandsEvents_Event.AfterModifyObjectWithId {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ICostBandsEvents_AfterModifyObjectWithNameEventHandler ICostBandsEvents_Event.AfterModifyObjectWithName {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ICostBandsEvents_AfterModifyObjectWithTagsEventHandler ICostBandsEvents_Event.AfterModifyObjectWithTags {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ICostBandsEvents_AfterModifyObjectWithUserTextEventHandler ICostBandsEvents_Event.AfterModifyObjectWithUserText {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ICostBandsEvents_BeforeCreateCostBandEventHandler ICostBandsEvents_Event.BeforeCreateCostBand {
+            add { add_BeforeCreateCostBand(value); }
+            remove { remove_BeforeCreateCostBand(value); }
+        }
+
+        event ICostBandsEvents_BeforeCreateObjectWithDictionaryEventHandler ICostBandsEvents_Event.BeforeCreateObjectWithDictionary {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ICostBandsEvents_BeforeCreateObjectWithIdEventHandler ICostBandsEvents_Event.BeforeCreateObjectWithId {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ICostBandsEvents_BeforeCreateObjectWithNameEventHandler ICostBandsEvents_Event.BeforeCreateObjectWithName {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ICostBandsEvents_BeforeCreateObjectWithTagsEventHandler ICostBandsEvents_Event.BeforeCreateObjectWithTags {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ICostBandsEvents_BeforeCreateObjectWithUserTextEventHandler ICostBandsEvents_Event.BeforeCreateObjectWithUserText {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ICostBandsEvents_BeforeDeleteCostBandEventHandler ICostBandsEvents_Event.BeforeDeleteCostBand {
+            add { add_BeforeDeleteCostBand(value); }
+            remove { remove_BeforeDeleteCostBand(value); }
+        }
+
+        event ICostBandsEvents_BeforeDeleteObjectWithDictionaryEventHandler ICostBandsEvents_Event.BeforeDeleteObjectWithDictionary {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ICostBandsEvents_BeforeDeleteObjectWithIdEventHandler ICostBandsEvents_Event.BeforeDeleteObjectWithId {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ICostBandsEvents_BeforeDeleteObjectWithNameEventHandler ICostBandsEvents_Event.BeforeDeleteObjectWithName {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ICostBandsEvents_BeforeDeleteObjectWithTagsEventHandler ICostBandsEvents_Event.BeforeDeleteObjectWithTags {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ICostBandsEvents_BeforeDeleteObjectWithUserTextEventHandler ICostBandsEvents_Event.BeforeDeleteObjectWithUserText {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ICostBandsEvents_BeforeModifyCostBandEventHandler ICostBandsEvents_Event.BeforeModifyCostBand {
+            add { add_BeforeModifyCostBand(value); }
+            remove { remove_BeforeModifyCostBand(value); }
+        }
+
+        event ICostBandsEvents_BeforeModifyObjectWithDictionaryEventHandler ICostBandsEvents_Event.BeforeModifyObjectWithDictionary {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ICostBandsEvents_BeforeModifyObjectWithIdEventHandler ICostBandsEvents_Event.BeforeModifyObjectWithId {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ICostBandsEvents_BeforeModifyObjectWithNameEventHandler ICostBandsEvents_Event.BeforeModifyObjectWithName {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ICostBandsEvents_BeforeModifyObjectWithTagsEventHandler ICostBandsEvents_Event.BeforeModifyObjectWithTags {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ICostBandsEvents_BeforeModifyObjectWithUserTextEventHandler ICostBandsEvents_Event.BeforeModifyObjectWithUserText {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
         /// <summary>
         /// Registers one delegate for AfterCreateCostBand. Every call advises a new sink helper
         /// with the server. Adding the same delegate twice therefore gives two helpers, two cookies

@@ -10,6 +10,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class ICoursesEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point lazily, on the first subscription or the first one after
         /// the last removal. It pairs a new connection point with a new, empty helper list. The
@@ -2878,6 +2882,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ICoursesEvents_SinkHelper helper = (ICoursesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs Finalize directly, then tells the runtime not to run this object's finalizer again.
         /// Subscriptions made after Dispose would go through Init once more.

@@ -18,6 +18,15 @@ public interface IDepartment
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     void MakeManual();
 
+    [DispId(0)]
+    string Name
+    {
+        [DispId(0)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+    }
+
     /// <summary>
     /// Default values on the optional parameters only take effect for callers that omit the
     /// arguments at compile time.

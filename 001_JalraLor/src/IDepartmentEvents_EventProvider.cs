@@ -7,6 +7,10 @@ namespace JalraLor
 {
 	internal sealed partial class IDepartmentEvents_EventProvider : IDepartmentEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
@@ -32,6 +36,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out connectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)(object)connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IDepartmentEvents_AfterModifyEventHandler IDepartmentEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IDepartmentEvents_BeforeModifyEventHandler IDepartmentEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -159,6 +175,29 @@ namespace JalraLor
 		public IDepartmentEvents_EventProvider(object container)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IDepartmentEvents_SinkHelper helper = (IDepartmentEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

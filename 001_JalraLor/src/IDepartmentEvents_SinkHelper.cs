@@ -5,6 +5,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IDepartmentEvents_SinkHelper : IDepartmentEvents
 	{
+		public int m_dwCookie;
+		public IDepartmentEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IDepartmentEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Called by the COM component through the sink interface; a helper carries only the one
 		/// delegate it was created for, so the other method is a no-op.

@@ -9,8 +9,12 @@ namespace JalraLor
 {
     #region class IDepartmentGroupsEvents_EventProvider
 
-    internal sealed partial class IDepartmentGroupsEvents_EventProvider : IDisposable
+    internal sealed partial class IDepartmentGroupsEvents_EventProvider : IDepartmentGroupsEvents_Event, IDisposable
     {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
         /// <summary>
         /// Looks up the server's connection point for the event interface named by this GUID and
         /// starts an empty helper list. It runs lazily from the first add_ call, and again after
@@ -34,6 +38,258 @@ namespace JalraLor
             // scans it from the start, so the cost of a removal grows with the total number of
             // subscriptions, not the number for one event.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IDepartmentGroupsEvents_AfterCreateDepartmentGroupEventHandler IDepartmentGroupsEvents_Event.AfterCreateDepartmentGroup
+        {
+            add { add_AfterCreateDepartmentGroup(value); }
+            remove { remove_AfterCreateDepartmentGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterCreateGroupEventHandler IDepartmentGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IDepartmentGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterCreateObjectWithIdEventHandler IDepartmentGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterCreateObjectWithNameEventHandler IDepartmentGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterCreateObjectWithTagsEventHandler IDepartmentGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterCreateObjectWithUserTextEventHandler IDepartmentGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterDeleteDepartmentGroupEventHandler IDepartmentGroupsEvents_Event.AfterDeleteDepartmentGroup
+        {
+            add { add_AfterDeleteDepartmentGroup(value); }
+            remove { remove_AfterDeleteDepartmentGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterDeleteGroupEventHandler IDepartmentGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IDepartmentGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterDeleteObjectWithIdEventHandler IDepartmentGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterDeleteObjectWithNameEventHandler IDepartmentGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterDeleteObjectWithTagsEventHandler IDepartmentGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IDepartmentGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterModifyDepartmentGroupEventHandler IDepartmentGroupsEvents_Event.AfterModifyDepartmentGroup
+        {
+            add { add_AfterModifyDepartmentGroup(value); }
+            remove { remove_AfterModifyDepartmentGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterModifyGroupEventHandler IDepartmentGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IDepartmentGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterModifyObjectWithIdEventHandler IDepartmentGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterModifyObjectWithNameEventHandler IDepartmentGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterModifyObjectWithTagsEventHandler IDepartmentGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IDepartmentGroupsEvents_AfterModifyObjectWithUserTextEventHandler IDepartmentGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeCreateDepartmentGroupEventHandler IDepartmentGroupsEvents_Event.BeforeCreateDepartmentGroup
+        {
+            add { add_BeforeCreateDepartmentGroup(value); }
+            remove { remove_BeforeCreateDepartmentGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeCreateGroupEventHandler IDepartmentGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IDepartmentGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeCreateObjectWithIdEventHandler IDepartmentGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeCreateObjectWithNameEventHandler IDepartmentGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeCreateObjectWithTagsEventHandler IDepartmentGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IDepartmentGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeDeleteDepartmentGroupEventHandler IDepartmentGroupsEvents_Event.BeforeDeleteDepartmentGroup
+        {
+            add { add_BeforeDeleteDepartmentGroup(value); }
+            remove { remove_BeforeDeleteDepartmentGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeDeleteGroupEventHandler IDepartmentGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IDepartmentGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeDeleteObjectWithIdEventHandler IDepartmentGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeDeleteObjectWithNameEventHandler IDepartmentGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IDepartmentGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IDepartmentGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeModifyDepartmentGroupEventHandler IDepartmentGroupsEvents_Event.BeforeModifyDepartmentGroup
+        {
+            add { add_BeforeModifyDepartmentGroup(value); }
+            remove { remove_BeforeModifyDepartmentGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeModifyGroupEventHandler IDepartmentGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IDepartmentGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeModifyObjectWithIdEventHandler IDepartmentGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeModifyObjectWithNameEventHandler IDepartmentGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeModifyObjectWithTagsEventHandler IDepartmentGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IDepartmentGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IDepartmentGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
 
         #region Event AfterCreateDepartmentGroup

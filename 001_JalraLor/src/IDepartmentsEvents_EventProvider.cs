@@ -1,5 +1,9 @@
 namespace JalraLor {
   internal sealed partial class IDepartmentsEvents_EventProvider : System.IDisposable, IDepartmentsEvents_Event {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Connects to the server's event source. This runs only while m_ConnectionPoint is null: the
     /// first time, and again after the last subscription was removed and both fields were cleared.
@@ -45,6 +49,246 @@ namespace JalraLor {
       // otherwise call Add on null.
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
+    event IDepartmentsEvents_AfterCreateDepartmentEventHandler IDepartmentsEvents_Event.AfterCreateDepartment {
+      add { add_AfterCreateDepartment(value); }
+      remove { remove_AfterCreateDepartment(value); }
+    }
+
+    event IDepartmentsEvents_AfterCreateObjectWithDictionaryEventHandler IDepartmentsEvents_Event.AfterCreateObjectWithDictionary {
+      add { add_AfterCreateObjectWithDictionary(value); }
+      remove { remove_AfterCreateObjectWithDictionary(value); }
+    }
+
+    event IDepartmentsEvents_AfterCreateObjectWithIdEventHandler IDepartmentsEvents_Event.AfterCreateObjectWithId {
+      add { add_AfterCreateObjectWithId(value); }
+      remove { remove_AfterCreateObjectWithId(value); }
+    }
+
+    event IDepartmentsEvents_AfterCreateObjectWithNameEventHandler IDepartmentsEvents_Event.AfterCreateObjectWithName {
+      add { add_AfterCreateObjectWithName(value); }
+      remove { remove_AfterCreateObjectWithName(value); }
+    }
+
+    event IDepartmentsEvents_AfterCreateObjectWithTagsEventHandler IDepartmentsEvents_Event.AfterCreateObjectWithTags {
+      add { add_AfterCreateObjectWithTags(value); }
+      remove { remove_AfterCreateObjectWithTags(value); }
+    }
+
+    event IDepartmentsEvents_AfterCreateObjectWithUserTextEventHandler IDepartmentsEvents_Event.AfterCreateObjectWithUserText {
+      add { add_AfterCreateObjectWithUserText(value); }
+      remove { remove_AfterCreateObjectWithUserText(value); }
+    }
+
+    event IDepartmentsEvents_AfterCreateObjectWithZoneEventHandler IDepartmentsEvents_Event.AfterCreateObjectWithZone {
+      add { add_AfterCreateObjectWithZone(value); }
+      remove { remove_AfterCreateObjectWithZone(value); }
+    }
+
+    event IDepartmentsEvents_AfterCreateSchedulableObjectEventHandler IDepartmentsEvents_Event.AfterCreateSchedulableObject {
+      add { add_AfterCreateSchedulableObject(value); }
+      remove { remove_AfterCreateSchedulableObject(value); }
+    }
+
+    event IDepartmentsEvents_AfterDeleteDepartmentEventHandler IDepartmentsEvents_Event.AfterDeleteDepartment {
+      add { add_AfterDeleteDepartment(value); }
+      remove { remove_AfterDeleteDepartment(value); }
+    }
+
+    event IDepartmentsEvents_AfterDeleteObjectWithDictionaryEventHandler IDepartmentsEvents_Event.AfterDeleteObjectWithDictionary {
+      add { add_AfterDeleteObjectWithDictionary(value); }
+      remove { remove_AfterDeleteObjectWithDictionary(value); }
+    }
+
+    event IDepartmentsEvents_AfterDeleteObjectWithIdEventHandler IDepartmentsEvents_Event.AfterDeleteObjectWithId {
+      add { add_AfterDeleteObjectWithId(value); }
+      remove { remove_AfterDeleteObjectWithId(value); }
+    }
+
+    event IDepartmentsEvents_AfterDeleteObjectWithNameEventHandler IDepartmentsEvents_Event.AfterDeleteObjectWithName {
+      add { add_AfterDeleteObjectWithName(value); }
+      remove { remove_AfterDeleteObjectWithName(value); }
+    }
+
+    event IDepartmentsEvents_AfterDeleteObjectWithTagsEventHandler IDepartmentsEvents_Event.AfterDeleteObjectWithTags {
+      add { add_AfterDeleteObjectWithTags(value); }
+      remove { remove_AfterDeleteObjectWithTags(value); }
+    }
+
+    event IDepartmentsEvents_AfterDeleteObjectWithUserTextEventHandler IDepartmentsEvents_Event.AfterDeleteObjectWithUserText {
+      add { add_AfterDeleteObjectWithUserText(value); }
+      remove { remove_AfterDeleteObjectWithUserText(value); }
+    }
+
+    event IDepartmentsEvents_AfterDeleteObjectWithZoneEventHandler IDepartmentsEvents_Event.AfterDeleteObjectWithZone {
+      add { add_AfterDeleteObjectWithZone(value); }
+      remove { remove_AfterDeleteObjectWithZone(value); }
+    }
+
+    event IDepartmentsEvents_AfterDeleteSchedulableObjectEventHandler IDepartmentsEvents_Event.AfterDeleteSchedulableObject {
+      add { add_AfterDeleteSchedulableObject(value); }
+      remove { remove_AfterDeleteSchedulableObject(value); }
+    }
+
+    event IDepartmentsEvents_AfterModifyDepartmentEventHandler IDepartmentsEvents_Event.AfterModifyDepartment {
+      add { add_AfterModifyDepartment(value); }
+      remove { remove_AfterModifyDepartment(value); }
+    }
+
+    event IDepartmentsEvents_AfterModifyObjectWithDictionaryEventHandler IDepartmentsEvents_Event.AfterModifyObjectWithDictionary {
+      add { add_AfterModifyObjectWithDictionary(value); }
+      remove { remove_AfterModifyObjectWithDictionary(value); }
+    }
+
+    event IDepartmentsEvents_AfterModifyObjectWithIdEventHandler IDepartmentsEvents_Event.AfterModifyObjectWithId {
+      add { add_AfterModifyObjectWithId(value); }
+      remove { remove_AfterModifyObjectWithId(value); }
+    }
+
+    event IDepartmentsEvents_AfterModifyObjectWithNameEventHandler IDepartmentsEvents_Event.AfterModifyObjectWithName {
+      add { add_AfterModifyObjectWithName(value); }
+      remove { remove_AfterModifyObjectWithName(value); }
+    }
+
+    event IDepartmentsEvents_AfterModifyObjectWithTagsEventHandler IDepartmentsEvents_Event.AfterModifyObjectWithTags {
+      add { add_AfterModifyObjectWithTags(value); }
+      remove { remove_AfterModifyObjectWithTags(value); }
+    }
+
+    event IDepartmentsEvents_AfterModifyObjectWithUserTextEventHandler IDepartmentsEvents_Event.AfterModifyObjectWithUserText {
+      add { add_AfterModifyObjectWithUserText(value); }
+      remove { remove_AfterModifyObjectWithUserText(value); }
+    }
+
+    event IDepartmentsEvents_AfterModifyObjectWithZoneEventHandler IDepartmentsEvents_Event.AfterModifyObjectWithZone {
+      add { add_AfterModifyObjectWithZone(value); }
+      remove { remove_AfterModifyObjectWithZone(value); }
+    }
+
+    event IDepartmentsEvents_AfterModifySchedulableObjectEventHandler IDepartmentsEvents_Event.AfterModifySchedulableObject {
+      add { add_AfterModifySchedulableObject(value); }
+      remove { remove_AfterModifySchedulableObject(value); }
+    }
+
+    event IDepartmentsEvents_BeforeCreateDepartmentEventHandler IDepartmentsEvents_Event.BeforeCreateDepartment {
+      add { add_BeforeCreateDepartment(value); }
+      remove { remove_BeforeCreateDepartment(value); }
+    }
+
+    event IDepartmentsEvents_BeforeCreateObjectWithDictionaryEventHandler IDepartmentsEvents_Event.BeforeCreateObjectWithDictionary {
+      add { add_BeforeCreateObjectWithDictionary(value); }
+      remove { remove_BeforeCreateObjectWithDictionary(value); }
+    }
+
+    event IDepartmentsEvents_BeforeCreateObjectWithIdEventHandler IDepartmentsEvents_Event.BeforeCreateObjectWithId {
+      add { add_BeforeCreateObjectWithId(value); }
+      remove { remove_BeforeCreateObjectWithId(value); }
+    }
+
+    event IDepartmentsEvents_BeforeCreateObjectWithNameEventHandler IDepartmentsEvents_Event.BeforeCreateObjectWithName {
+      add { add_BeforeCreateObjectWithName(value); }
+      remove { remove_BeforeCreateObjectWithName(value); }
+    }
+
+    event IDepartmentsEvents_BeforeCreateObjectWithTagsEventHandler IDepartmentsEvents_Event.BeforeCreateObjectWithTags {
+      add { add_BeforeCreateObjectWithTags(value); }
+      remove { remove_BeforeCreateObjectWithTags(value); }
+    }
+
+    event IDepartmentsEvents_BeforeCreateObjectWithUserTextEventHandler IDepartmentsEvents_Event.BeforeCreateObjectWithUserText {
+      add { add_BeforeCreateObjectWithUserText(value); }
+      remove { remove_BeforeCreateObjectWithUserText(value); }
+    }
+
+    event IDepartmentsEvents_BeforeCreateObjectWithZoneEventHandler IDepartmentsEvents_Event.BeforeCreateObjectWithZone {
+      add { add_BeforeCreateObjectWithZone(value); }
+      remove { remove_BeforeCreateObjectWithZone(value); }
+    }
+
+    event IDepartmentsEvents_BeforeCreateSchedulableObjectEventHandler IDepartmentsEvents_Event.BeforeCreateSchedulableObject {
+      add { add_BeforeCreateSchedulableObject(value); }
+      remove { remove_BeforeCreateSchedulableObject(value); }
+    }
+
+    event IDepartmentsEvents_BeforeDeleteDepartmentEventHandler IDepartmentsEvents_Event.BeforeDeleteDepartment {
+      add { add_BeforeDeleteDepartment(value); }
+      remove { remove_BeforeDeleteDepartment(value); }
+    }
+
+    event IDepartmentsEvents_BeforeDeleteObjectWithDictionaryEventHandler IDepartmentsEvents_Event.BeforeDeleteObjectWithDictionary {
+      add { add_BeforeDeleteObjectWithDictionary(value); }
+      remove { remove_BeforeDeleteObjectWithDictionary(value); }
+    }
+
+    event IDepartmentsEvents_BeforeDeleteObjectWithIdEventHandler IDepartmentsEvents_Event.BeforeDeleteObjectWithId {
+      add { add_BeforeDeleteObjectWithId(value); }
+      remove { remove_BeforeDeleteObjectWithId(value); }
+    }
+
+    event IDepartmentsEvents_BeforeDeleteObjectWithNameEventHandler IDepartmentsEvents_Event.BeforeDeleteObjectWithName {
+      add { add_BeforeDeleteObjectWithName(value); }
+      remove { remove_BeforeDeleteObjectWithName(value); }
+    }
+
+    event IDepartmentsEvents_BeforeDeleteObjectWithTagsEventHandler IDepartmentsEvents_Event.BeforeDeleteObjectWithTags {
+      add { add_BeforeDeleteObjectWithTags(value); }
+      remove { remove_BeforeDeleteObjectWithTags(value); }
+    }
+
+    event IDepartmentsEvents_BeforeDeleteObjectWithUserTextEventHandler IDepartmentsEvents_Event.BeforeDeleteObjectWithUserText {
+      add { add_BeforeDeleteObjectWithUserText(value); }
+      remove { remove_BeforeDeleteObjectWithUserText(value); }
+    }
+
+    event IDepartmentsEvents_BeforeDeleteObjectWithZoneEventHandler IDepartmentsEvents_Event.BeforeDeleteObjectWithZone {
+      add { add_BeforeDeleteObjectWithZone(value); }
+      remove { remove_BeforeDeleteObjectWithZone(value); }
+    }
+
+    event IDepartmentsEvents_BeforeDeleteSchedulableObjectEventHandler IDepartmentsEvents_Event.BeforeDeleteSchedulableObject {
+      add { add_BeforeDeleteSchedulableObject(value); }
+      remove { remove_BeforeDeleteSchedulableObject(value); }
+    }
+
+    event IDepartmentsEvents_BeforeModifyDepartmentEventHandler IDepartmentsEvents_Event.BeforeModifyDepartment {
+      add { add_BeforeModifyDepartment(value); }
+      remove { remove_BeforeModifyDepartment(value); }
+    }
+
+    event IDepartmentsEvents_BeforeModifyObjectWithDictionaryEventHandler IDepartmentsEvents_Event.BeforeModifyObjectWithDictionary {
+      add { add_BeforeModifyObjectWithDictionary(value); }
+      remove { remove_BeforeModifyObjectWithDictionary(value); }
+    }
+
+    event IDepartmentsEvents_BeforeModifyObjectWithIdEventHandler IDepartmentsEvents_Event.BeforeModifyObjectWithId {
+      add { add_BeforeModifyObjectWithId(value); }
+      remove { remove_BeforeModifyObjectWithId(value); }
+    }
+
+    event IDepartmentsEvents_BeforeModifyObjectWithNameEventHandler IDepartmentsEvents_Event.BeforeModifyObjectWithName {
+      add { add_BeforeModifyObjectWithName(value); }
+      remove { remove_BeforeModifyObjectWithName(value); }
+    }
+
+    event IDepartmentsEvents_BeforeModifyObjectWithTagsEventHandler IDepartmentsEvents_Event.BeforeModifyObjectWithTags {
+      add { add_BeforeModifyObjectWithTags(value); }
+      remove { remove_BeforeModifyObjectWithTags(value); }
+    }
+
+    event IDepartmentsEvents_BeforeModifyObjectWithUserTextEventHandler IDepartmentsEvents_Event.BeforeModifyObjectWithUserText {
+      add { add_BeforeModifyObjectWithUserText(value); }
+      remove { remove_BeforeModifyObjectWithUserText(value); }
+    }
+
+    event IDepartmentsEvents_BeforeModifyObjectWithZoneEventHandler IDepartmentsEvents_Event.BeforeModifyObjectWithZone {
+      add { add_BeforeModifyObjectWithZone(value); }
+      remove { remove_BeforeModifyObjectWithZone(value); }
+    }
+
+    event IDepartmentsEvents_BeforeModifySchedulableObjectEventHandler IDepartmentsEvents_Event.BeforeModifySchedulableObject {
+      add { add_BeforeModifySchedulableObject(value); }
+      remove { remove_BeforeModifySchedulableObject(value); }
+    }
+
     /// <summary>
     /// Subscribes one handler to AfterCreateDepartment. Every call makes its own sink helper and
     /// its own Advise, so three subscriptions mean three connections on the server side. Adding the
@@ -2590,6 +2834,23 @@ namespace JalraLor {
       // add.
       m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
     }
+    public void Finalize() {
+      lock (this) {
+        try {
+          if (m_ConnectionPoint != null) {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index) {
+              IDepartmentsEvents_SinkHelper helper = (IDepartmentsEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception) {
+        }
+      }
+    }
+
     /// <summary>
     /// Runs the finalization work at once rather than leaving it to the garbage collector.
     /// </summary>

@@ -2,6 +2,10 @@ namespace JalraLor
 {
   internal sealed partial class IECPPathwayEvents_EventProvider : IECPPathwayEvents_Event, global::System.IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Runs only when no connection point is held, and only under the instance lock taken by an add
     /// accessor. It finds the event interface's connection point and starts an empty sink list.
@@ -190,6 +194,29 @@ namespace JalraLor
     public IECPPathwayEvents_EventProvider(object container)
     {
       m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+    }
+
+    public void Finalize()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IECPPathwayEvents_SinkHelper helper = (IECPPathwayEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
     }
 
     public void Dispose()

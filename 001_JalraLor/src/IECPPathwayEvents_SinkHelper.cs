@@ -4,6 +4,10 @@ namespace JalraLor
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public sealed partial class IECPPathwayEvents_SinkHelper : IECPPathwayEvents
   {
+    public int m_dwCookie;
+    public IECPPathwayEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public IECPPathwayEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     /// <summary>
     /// The server calls this after the model document changes. Nothing happens when no handler is
     /// attached, so a sink created only for BeforeModify ignores this call.

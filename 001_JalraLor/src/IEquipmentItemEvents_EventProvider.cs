@@ -7,6 +7,10 @@ namespace JalraLor
 {
 	internal sealed partial class IEquipmentItemEvents_EventProvider : IEquipmentItemEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
@@ -32,6 +36,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out connectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)(object)connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IEquipmentItemEvents_AfterModifyEventHandler IEquipmentItemEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IEquipmentItemEvents_BeforeModifyEventHandler IEquipmentItemEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -163,6 +179,29 @@ namespace JalraLor
 		public IEquipmentItemEvents_EventProvider(object container)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IEquipmentItemEvents_SinkHelper helper = (IEquipmentItemEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

@@ -5,6 +5,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IEquipmentItemEvents_SinkHelper : IEquipmentItemEvents
 	{
+		public int m_dwCookie;
+		public IEquipmentItemEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IEquipmentItemEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Runs when the component raises the event; if the helper was created for a different
 		/// event, its delegate is null and the call does nothing.

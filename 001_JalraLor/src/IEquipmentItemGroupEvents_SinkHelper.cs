@@ -4,6 +4,10 @@ namespace JalraLor {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IEquipmentItemGroupEvents_SinkHelper : IEquipmentItemGroupEvents {
+        public int m_dwCookie;
+        public IEquipmentItemGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IEquipmentItemGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Raised by the server through Advise; with no AfterModify handler on this helper the
         /// event is ignored.

@@ -7,6 +7,10 @@ namespace JalraLor
 {
     internal sealed partial class IEquipmentItemGroupsEvents_EventProvider : IDisposable
     {
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Runs lazily from the first add, and again from the next add after the last remove
 		/// released everything. It fetches the connection point for the event interface from the
@@ -2294,6 +2298,29 @@ namespace JalraLor
 			// this cast throws InvalidCastException.
 			m_ConnectionPointContainer = (IConnectionPointContainer) RCWInstance;
 		}
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IEquipmentItemGroupsEvents_SinkHelper helper = (IEquipmentItemGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose() 
 		{
 			// Runs the finalizer's cleanup directly, then suppresses finalization so the garbage

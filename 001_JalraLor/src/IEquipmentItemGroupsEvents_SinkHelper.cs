@@ -4,6 +4,50 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IEquipmentItemGroupsEvents_SinkHelper : IEquipmentItemGroupsEvents
     {
+        public int m_dwCookie;
+        public IEquipmentItemGroupsEvents_AfterCreateEquipmentItemGroupEventHandler m_AfterCreateEquipmentItemGroupDelegate;
+        public IEquipmentItemGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public IEquipmentItemGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IEquipmentItemGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IEquipmentItemGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IEquipmentItemGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IEquipmentItemGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IEquipmentItemGroupsEvents_AfterDeleteEquipmentItemGroupEventHandler m_AfterDeleteEquipmentItemGroupDelegate;
+        public IEquipmentItemGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public IEquipmentItemGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IEquipmentItemGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IEquipmentItemGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IEquipmentItemGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IEquipmentItemGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IEquipmentItemGroupsEvents_AfterModifyEquipmentItemGroupEventHandler m_AfterModifyEquipmentItemGroupDelegate;
+        public IEquipmentItemGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public IEquipmentItemGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IEquipmentItemGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IEquipmentItemGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IEquipmentItemGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IEquipmentItemGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IEquipmentItemGroupsEvents_BeforeCreateEquipmentItemGroupEventHandler m_BeforeCreateEquipmentItemGroupDelegate;
+        public IEquipmentItemGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public IEquipmentItemGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IEquipmentItemGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IEquipmentItemGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IEquipmentItemGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IEquipmentItemGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IEquipmentItemGroupsEvents_BeforeDeleteEquipmentItemGroupEventHandler m_BeforeDeleteEquipmentItemGroupDelegate;
+        public IEquipmentItemGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public IEquipmentItemGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IEquipmentItemGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IEquipmentItemGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IEquipmentItemGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IEquipmentItemGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IEquipmentItemGroupsEvents_BeforeModifyEquipmentItemGroupEventHandler m_BeforeModifyEquipmentItemGroupDelegate;
+        public IEquipmentItemGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public IEquipmentItemGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IEquipmentItemGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IEquipmentItemGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IEquipmentItemGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IEquipmentItemGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         public void AfterCreateEquipmentItemGroup(EquipmentItemGroup a)
         {
             // The null check is what lets a notification arrive for an event nobody has

@@ -2,8 +2,12 @@ namespace JalraLor
 {
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     internal sealed partial class IEquipmentItemsEvents_EventProvider : 
-            global::System.IDisposable
+            IEquipmentItemsEvents_Event, global::System.IDisposable
     {
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private global::System.Collections.ArrayList m_aEventSinkHelpers;
+
         
         /// <summary>
         /// Each handler gets its own sink helper and its own Advise cookie, and every event kind
@@ -42,6 +46,618 @@ namespace JalraLor
             // The list is created only after the lookup succeeded. Init only runs after the list
             // was emptied and nulled, so no live helper is dropped here.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IEquipmentItemsEvents_AfterCreateEquipmentItemEventHandler IEquipmentItemsEvents_Event.AfterCreateEquipmentItem
+        {
+            add { add_AfterCreateEquipmentItem(value); }
+            remove { remove_AfterCreateEquipmentItem(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithConstraintProfileEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithConstraintProfile
+        {
+            add { add_AfterCreateObjectWithConstraintProfile(value); }
+            remove { remove_AfterCreateObjectWithConstraintProfile(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithDictionaryEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithIdEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithNameEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithProblemsEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithProblems
+        {
+            add { add_AfterCreateObjectWithProblems(value); }
+            remove { remove_AfterCreateObjectWithProblems(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithTagsEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithTimePreferencesEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithTimePreferences
+        {
+            add { add_AfterCreateObjectWithTimePreferences(value); }
+            remove { remove_AfterCreateObjectWithTimePreferences(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithUserTextEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithWeekPatternEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithWeekPattern
+        {
+            add { add_AfterCreateObjectWithWeekPattern(value); }
+            remove { remove_AfterCreateObjectWithWeekPattern(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateObjectWithZoneEventHandler IEquipmentItemsEvents_Event.AfterCreateObjectWithZone
+        {
+            add { add_AfterCreateObjectWithZone(value); }
+            remove { remove_AfterCreateObjectWithZone(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateResourceEventHandler IEquipmentItemsEvents_Event.AfterCreateResource
+        {
+            add { add_AfterCreateResource(value); }
+            remove { remove_AfterCreateResource(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateResourceWithConcurrencyAvoidanceEventHandler IEquipmentItemsEvents_Event.AfterCreateResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterCreateResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterCreateResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateResourceWithSharingEventHandler IEquipmentItemsEvents_Event.AfterCreateResourceWithSharing
+        {
+            add { add_AfterCreateResourceWithSharing(value); }
+            remove { remove_AfterCreateResourceWithSharing(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateResourceWithSuitabilitiesEventHandler IEquipmentItemsEvents_Event.AfterCreateResourceWithSuitabilities
+        {
+            add { add_AfterCreateResourceWithSuitabilities(value); }
+            remove { remove_AfterCreateResourceWithSuitabilities(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateResourceWithTimeConstraintsEventHandler IEquipmentItemsEvents_Event.AfterCreateResourceWithTimeConstraints
+        {
+            add { add_AfterCreateResourceWithTimeConstraints(value); }
+            remove { remove_AfterCreateResourceWithTimeConstraints(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterCreateSchedulableObjectEventHandler IEquipmentItemsEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteEquipmentItemEventHandler IEquipmentItemsEvents_Event.AfterDeleteEquipmentItem
+        {
+            add { add_AfterDeleteEquipmentItem(value); }
+            remove { remove_AfterDeleteEquipmentItem(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithConstraintProfileEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithConstraintProfile
+        {
+            add { add_AfterDeleteObjectWithConstraintProfile(value); }
+            remove { remove_AfterDeleteObjectWithConstraintProfile(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithDictionaryEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithIdEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithNameEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithProblemsEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithProblems
+        {
+            add { add_AfterDeleteObjectWithProblems(value); }
+            remove { remove_AfterDeleteObjectWithProblems(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithTagsEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithTimePreferencesEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithTimePreferences
+        {
+            add { add_AfterDeleteObjectWithTimePreferences(value); }
+            remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithUserTextEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithWeekPatternEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithWeekPattern
+        {
+            add { add_AfterDeleteObjectWithWeekPattern(value); }
+            remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteObjectWithZoneEventHandler IEquipmentItemsEvents_Event.AfterDeleteObjectWithZone
+        {
+            add { add_AfterDeleteObjectWithZone(value); }
+            remove { remove_AfterDeleteObjectWithZone(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteResourceEventHandler IEquipmentItemsEvents_Event.AfterDeleteResource
+        {
+            add { add_AfterDeleteResource(value); }
+            remove { remove_AfterDeleteResource(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteResourceWithConcurrencyAvoidanceEventHandler IEquipmentItemsEvents_Event.AfterDeleteResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterDeleteResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterDeleteResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteResourceWithSharingEventHandler IEquipmentItemsEvents_Event.AfterDeleteResourceWithSharing
+        {
+            add { add_AfterDeleteResourceWithSharing(value); }
+            remove { remove_AfterDeleteResourceWithSharing(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteResourceWithSuitabilitiesEventHandler IEquipmentItemsEvents_Event.AfterDeleteResourceWithSuitabilities
+        {
+            add { add_AfterDeleteResourceWithSuitabilities(value); }
+            remove { remove_AfterDeleteResourceWithSuitabilities(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteResourceWithTimeConstraintsEventHandler IEquipmentItemsEvents_Event.AfterDeleteResourceWithTimeConstraints
+        {
+            add { add_AfterDeleteResourceWithTimeConstraints(value); }
+            remove { remove_AfterDeleteResourceWithTimeConstraints(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterDeleteSchedulableObjectEventHandler IEquipmentItemsEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyEquipmentItemEventHandler IEquipmentItemsEvents_Event.AfterModifyEquipmentItem
+        {
+            add { add_AfterModifyEquipmentItem(value); }
+            remove { remove_AfterModifyEquipmentItem(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithConstraintProfileEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithConstraintProfile
+        {
+            add { add_AfterModifyObjectWithConstraintProfile(value); }
+            remove { remove_AfterModifyObjectWithConstraintProfile(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithDictionaryEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithIdEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithNameEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithProblemsEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithProblems
+        {
+            add { add_AfterModifyObjectWithProblems(value); }
+            remove { remove_AfterModifyObjectWithProblems(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithTagsEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithTimePreferencesEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithTimePreferences
+        {
+            add { add_AfterModifyObjectWithTimePreferences(value); }
+            remove { remove_AfterModifyObjectWithTimePreferences(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithUserTextEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithWeekPatternEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithWeekPattern
+        {
+            add { add_AfterModifyObjectWithWeekPattern(value); }
+            remove { remove_AfterModifyObjectWithWeekPattern(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyObjectWithZoneEventHandler IEquipmentItemsEvents_Event.AfterModifyObjectWithZone
+        {
+            add { add_AfterModifyObjectWithZone(value); }
+            remove { remove_AfterModifyObjectWithZone(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyResourceEventHandler IEquipmentItemsEvents_Event.AfterModifyResource
+        {
+            add { add_AfterModifyResource(value); }
+            remove { remove_AfterModifyResource(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyResourceWithConcurrencyAvoidanceEventHandler IEquipmentItemsEvents_Event.AfterModifyResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterModifyResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterModifyResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyResourceWithSharingEventHandler IEquipmentItemsEvents_Event.AfterModifyResourceWithSharing
+        {
+            add { add_AfterModifyResourceWithSharing(value); }
+            remove { remove_AfterModifyResourceWithSharing(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyResourceWithSuitabilitiesEventHandler IEquipmentItemsEvents_Event.AfterModifyResourceWithSuitabilities
+        {
+            add { add_AfterModifyResourceWithSuitabilities(value); }
+            remove { remove_AfterModifyResourceWithSuitabilities(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifyResourceWithTimeConstraintsEventHandler IEquipmentItemsEvents_Event.AfterModifyResourceWithTimeConstraints
+        {
+            add { add_AfterModifyResourceWithTimeConstraints(value); }
+            remove { remove_AfterModifyResourceWithTimeConstraints(value); }
+        }
+
+        event IEquipmentItemsEvents_AfterModifySchedulableObjectEventHandler IEquipmentItemsEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateEquipmentItemEventHandler IEquipmentItemsEvents_Event.BeforeCreateEquipmentItem
+        {
+            add { add_BeforeCreateEquipmentItem(value); }
+            remove { remove_BeforeCreateEquipmentItem(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithConstraintProfileEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithConstraintProfile
+        {
+            add { add_BeforeCreateObjectWithConstraintProfile(value); }
+            remove { remove_BeforeCreateObjectWithConstraintProfile(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithDictionaryEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithIdEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithNameEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithProblemsEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithProblems
+        {
+            add { add_BeforeCreateObjectWithProblems(value); }
+            remove { remove_BeforeCreateObjectWithProblems(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithTagsEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithTimePreferencesEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithTimePreferences
+        {
+            add { add_BeforeCreateObjectWithTimePreferences(value); }
+            remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithUserTextEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithWeekPatternEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithWeekPattern
+        {
+            add { add_BeforeCreateObjectWithWeekPattern(value); }
+            remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateObjectWithZoneEventHandler IEquipmentItemsEvents_Event.BeforeCreateObjectWithZone
+        {
+            add { add_BeforeCreateObjectWithZone(value); }
+            remove { remove_BeforeCreateObjectWithZone(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateResourceEventHandler IEquipmentItemsEvents_Event.BeforeCreateResource
+        {
+            add { add_BeforeCreateResource(value); }
+            remove { remove_BeforeCreateResource(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateResourceWithConcurrencyAvoidanceEventHandler IEquipmentItemsEvents_Event.BeforeCreateResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeCreateResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeCreateResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateResourceWithSharingEventHandler IEquipmentItemsEvents_Event.BeforeCreateResourceWithSharing
+        {
+            add { add_BeforeCreateResourceWithSharing(value); }
+            remove { remove_BeforeCreateResourceWithSharing(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateResourceWithSuitabilitiesEventHandler IEquipmentItemsEvents_Event.BeforeCreateResourceWithSuitabilities
+        {
+            add { add_BeforeCreateResourceWithSuitabilities(value); }
+            remove { remove_BeforeCreateResourceWithSuitabilities(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateResourceWithTimeConstraintsEventHandler IEquipmentItemsEvents_Event.BeforeCreateResourceWithTimeConstraints
+        {
+            add { add_BeforeCreateResourceWithTimeConstraints(value); }
+            remove { remove_BeforeCreateResourceWithTimeConstraints(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeCreateSchedulableObjectEventHandler IEquipmentItemsEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteEquipmentItemEventHandler IEquipmentItemsEvents_Event.BeforeDeleteEquipmentItem
+        {
+            add { add_BeforeDeleteEquipmentItem(value); }
+            remove { remove_BeforeDeleteEquipmentItem(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithConstraintProfileEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithConstraintProfile
+        {
+            add { add_BeforeDeleteObjectWithConstraintProfile(value); }
+            remove { remove_BeforeDeleteObjectWithConstraintProfile(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithDictionaryEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithIdEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithNameEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithProblemsEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithProblems
+        {
+            add { add_BeforeDeleteObjectWithProblems(value); }
+            remove { remove_BeforeDeleteObjectWithProblems(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithTagsEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithTimePreferences
+        {
+            add { add_BeforeDeleteObjectWithTimePreferences(value); }
+            remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithUserTextEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithWeekPatternEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithWeekPattern
+        {
+            add { add_BeforeDeleteObjectWithWeekPattern(value); }
+            remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteObjectWithZoneEventHandler IEquipmentItemsEvents_Event.BeforeDeleteObjectWithZone
+        {
+            add { add_BeforeDeleteObjectWithZone(value); }
+            remove { remove_BeforeDeleteObjectWithZone(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteResourceEventHandler IEquipmentItemsEvents_Event.BeforeDeleteResource
+        {
+            add { add_BeforeDeleteResource(value); }
+            remove { remove_BeforeDeleteResource(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteResourceWithConcurrencyAvoidanceEventHandler IEquipmentItemsEvents_Event.BeforeDeleteResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeDeleteResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeDeleteResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteResourceWithSharingEventHandler IEquipmentItemsEvents_Event.BeforeDeleteResourceWithSharing
+        {
+            add { add_BeforeDeleteResourceWithSharing(value); }
+            remove { remove_BeforeDeleteResourceWithSharing(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteResourceWithSuitabilitiesEventHandler IEquipmentItemsEvents_Event.BeforeDeleteResourceWithSuitabilities
+        {
+            add { add_BeforeDeleteResourceWithSuitabilities(value); }
+            remove { remove_BeforeDeleteResourceWithSuitabilities(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteResourceWithTimeConstraintsEventHandler IEquipmentItemsEvents_Event.BeforeDeleteResourceWithTimeConstraints
+        {
+            add { add_BeforeDeleteResourceWithTimeConstraints(value); }
+            remove { remove_BeforeDeleteResourceWithTimeConstraints(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeDeleteSchedulableObjectEventHandler IEquipmentItemsEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyEquipmentItemEventHandler IEquipmentItemsEvents_Event.BeforeModifyEquipmentItem
+        {
+            add { add_BeforeModifyEquipmentItem(value); }
+            remove { remove_BeforeModifyEquipmentItem(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithConstraintProfileEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithConstraintProfile
+        {
+            add { add_BeforeModifyObjectWithConstraintProfile(value); }
+            remove { remove_BeforeModifyObjectWithConstraintProfile(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithDictionaryEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithIdEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithNameEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithProblemsEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithProblems
+        {
+            add { add_BeforeModifyObjectWithProblems(value); }
+            remove { remove_BeforeModifyObjectWithProblems(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithTagsEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithTimePreferencesEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithTimePreferences
+        {
+            add { add_BeforeModifyObjectWithTimePreferences(value); }
+            remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithUserTextEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithWeekPatternEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithWeekPattern
+        {
+            add { add_BeforeModifyObjectWithWeekPattern(value); }
+            remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyObjectWithZoneEventHandler IEquipmentItemsEvents_Event.BeforeModifyObjectWithZone
+        {
+            add { add_BeforeModifyObjectWithZone(value); }
+            remove { remove_BeforeModifyObjectWithZone(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyResourceEventHandler IEquipmentItemsEvents_Event.BeforeModifyResource
+        {
+            add { add_BeforeModifyResource(value); }
+            remove { remove_BeforeModifyResource(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyResourceWithConcurrencyAvoidanceEventHandler IEquipmentItemsEvents_Event.BeforeModifyResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeModifyResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeModifyResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyResourceWithSharingEventHandler IEquipmentItemsEvents_Event.BeforeModifyResourceWithSharing
+        {
+            add { add_BeforeModifyResourceWithSharing(value); }
+            remove { remove_BeforeModifyResourceWithSharing(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyResourceWithSuitabilitiesEventHandler IEquipmentItemsEvents_Event.BeforeModifyResourceWithSuitabilities
+        {
+            add { add_BeforeModifyResourceWithSuitabilities(value); }
+            remove { remove_BeforeModifyResourceWithSuitabilities(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifyResourceWithTimeConstraintsEventHandler IEquipmentItemsEvents_Event.BeforeModifyResourceWithTimeConstraints
+        {
+            add { add_BeforeModifyResourceWithTimeConstraints(value); }
+            remove { remove_BeforeModifyResourceWithTimeConstraints(value); }
+        }
+
+        event IEquipmentItemsEvents_BeforeModifySchedulableObjectEventHandler IEquipmentItemsEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
         }
         
         public void add_BeforeCreateResourceWithConcurrencyAvoidance(IEquipmentItemsEvents_BeforeCreateResourceWithConcurrencyAvoidanceEventHandler handler)

@@ -9,6 +9,10 @@ namespace JalraLor
 
     internal sealed partial class IGroupsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Resolves the connection point for the event interface and starts an empty helper list.
         /// It runs lazily from every add_ method, under the instance lock, whenever no connection

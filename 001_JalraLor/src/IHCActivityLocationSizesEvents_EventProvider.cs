@@ -13,6 +13,10 @@ namespace JalraLor
     [ComVisible(false)]
     internal sealed partial class IHCActivityLocationSizesEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Every add_ and remove_ method here carries Synchronized, which locks on this instance
         /// for the whole call. Adds and removes for all events are therefore serialized against
@@ -912,6 +916,29 @@ namespace JalraLor
             // leaves it null, so the next add tries the lookup again.
             m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCActivityLocationSizesEvents_SinkHelper helper = (IHCActivityLocationSizesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

@@ -7,6 +7,10 @@ namespace JalraLor
     
     internal sealed partial class IHCAvoidConcurrenciesEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects on first use. It is called only from an add method, under the lock, and only
         /// when no connection point is held.

@@ -4,6 +4,26 @@ namespace JalraLor
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 public sealed partial class IHCAvoidOverBookingsEvents_SinkHelper : IHCAvoidOverBookingsEvents
 {
+    public int m_dwCookie;
+    public IHCAvoidOverBookingsEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_AfterCreateHCAvoidOverBookingEventHandler m_AfterCreateHCAvoidOverBookingDelegate;
+    public IHCAvoidOverBookingsEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_AfterDeleteHCAvoidOverBookingEventHandler m_AfterDeleteHCAvoidOverBookingDelegate;
+    public IHCAvoidOverBookingsEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_AfterModifyHCAvoidOverBookingEventHandler m_AfterModifyHCAvoidOverBookingDelegate;
+    public IHCAvoidOverBookingsEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeCreateHCAvoidOverBookingEventHandler m_BeforeCreateHCAvoidOverBookingDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeDeleteHCAvoidOverBookingEventHandler m_BeforeDeleteHCAvoidOverBookingDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeModifyHCAvoidOverBookingEventHandler m_BeforeModifyHCAvoidOverBookingDelegate;
+    public IHCAvoidOverBookingsEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
     /// <summary>
     /// One helper serves all eighteen constraint events, but the provider fills only the delegate
     /// for the event being subscribed, so every other event on this sink does nothing.

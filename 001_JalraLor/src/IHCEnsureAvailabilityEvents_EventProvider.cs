@@ -8,6 +8,10 @@ namespace JalraLor
 
     internal sealed partial class IHCEnsureAvailabilityEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily on the first add, and again after the last handler is removed, since that
         /// resets the connection point and list to null.
@@ -164,6 +168,29 @@ namespace JalraLor
         }
         
         #region IDisposable Members
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCEnsureAvailabilityEvents_SinkHelper helper = (IHCEnsureAvailabilityEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
 
         public void Dispose()
         {

@@ -3,6 +3,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IHCEnsureAvailabilityEvents_SinkHelper : IHCEnsureAvailabilityEvents
     {
+        public int m_dwCookie;
+        public IHCEnsureAvailabilityEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCEnsureAvailabilityEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the COM source through the connection point; with no delegate set the event is
         /// ignored.

@@ -7,6 +7,26 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IHCEnsureResourceMatchsEvents_SinkHelper : IHCEnsureResourceMatchsEvents
     {
+        public int m_dwCookie;
+        public IHCEnsureResourceMatchsEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_AfterCreateHCEnsureResourceMatchEventHandler m_AfterCreateHCEnsureResourceMatchDelegate;
+        public IHCEnsureResourceMatchsEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_AfterDeleteHCEnsureResourceMatchEventHandler m_AfterDeleteHCEnsureResourceMatchDelegate;
+        public IHCEnsureResourceMatchsEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_AfterModifyHCEnsureResourceMatchEventHandler m_AfterModifyHCEnsureResourceMatchDelegate;
+        public IHCEnsureResourceMatchsEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeCreateHCEnsureResourceMatchEventHandler m_BeforeCreateHCEnsureResourceMatchDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeDeleteHCEnsureResourceMatchEventHandler m_BeforeDeleteHCEnsureResourceMatchDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeModifyHCEnsureResourceMatchEventHandler m_BeforeModifyHCEnsureResourceMatchDelegate;
+        public IHCEnsureResourceMatchsEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
         /// <summary>
         /// Starts with no connection cookie and no handlers, so every notification is ignored until
         /// the owning code stores a cookie and assigns handlers to these fields.

@@ -7,6 +7,10 @@ namespace JalraLor
 
     internal sealed partial class IHCEnsureSequencingsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point and starts an empty helper list. It runs lazily from an
         /// add_ method, on the first subscription and again after the last removal has released the
@@ -981,6 +985,29 @@ namespace JalraLor
         }
 
         #region IDisposable Members
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCEnsureSequencingsEvents_SinkHelper helper = (IHCEnsureSequencingsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
 
         public void Dispose()
         {

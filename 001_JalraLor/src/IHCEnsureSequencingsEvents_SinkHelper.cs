@@ -4,6 +4,26 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IHCEnsureSequencingsEvents_SinkHelper : JalraLor.IHCEnsureSequencingsEvents
     {
+        public int m_dwCookie;
+        public IHCEnsureSequencingsEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCEnsureSequencingsEvents_AfterCreateHCEnsureSequencingEventHandler m_AfterCreateHCEnsureSequencingDelegate;
+        public IHCEnsureSequencingsEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCEnsureSequencingsEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCEnsureSequencingsEvents_AfterDeleteHCEnsureSequencingEventHandler m_AfterDeleteHCEnsureSequencingDelegate;
+        public IHCEnsureSequencingsEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCEnsureSequencingsEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCEnsureSequencingsEvents_AfterModifyHCEnsureSequencingEventHandler m_AfterModifyHCEnsureSequencingDelegate;
+        public IHCEnsureSequencingsEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCEnsureSequencingsEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCEnsureSequencingsEvents_BeforeCreateHCEnsureSequencingEventHandler m_BeforeCreateHCEnsureSequencingDelegate;
+        public IHCEnsureSequencingsEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCEnsureSequencingsEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCEnsureSequencingsEvents_BeforeDeleteHCEnsureSequencingEventHandler m_BeforeDeleteHCEnsureSequencingDelegate;
+        public IHCEnsureSequencingsEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCEnsureSequencingsEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCEnsureSequencingsEvents_BeforeModifyHCEnsureSequencingEventHandler m_BeforeModifyHCEnsureSequencingDelegate;
+        public IHCEnsureSequencingsEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
         /// <summary>
         /// The class is sealed, hidden from the type library and exposes no class interface, so COM
         /// reaches it only through the IHCEnsureSequencingsEvents interface it implements.

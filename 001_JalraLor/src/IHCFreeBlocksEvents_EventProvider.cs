@@ -6,6 +6,10 @@ namespace JalraLor
 {
 	internal sealed partial class IHCFreeBlocksEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Subscribes a handler to AfterCreateConstraint. Each call advises its own sink helper
 		/// with its own cookie, so N handlers across all events mean N advised sinks on one
@@ -3234,6 +3238,29 @@ namespace JalraLor
 			// A fresh list is made here. Init runs only while m_ConnectionPoint is null, and the
 			// list is cleared at the same moment as that field.
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IHCFreeBlocksEvents_SinkHelper helper = (IHCFreeBlocksEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

@@ -6,6 +6,10 @@ namespace JalraLor
 
     sealed internal partial class IHCMaximumHoursEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for one event interface and starts an empty sink list. It
         /// is called only from the add methods, with the lock held and m_ConnectionPoint null.
@@ -4292,6 +4296,29 @@ namespace JalraLor
         }
 
         #endregion
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCMaximumHoursEvents_SinkHelper helper = (IHCMaximumHoursEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
 
         public void Dispose()
         {

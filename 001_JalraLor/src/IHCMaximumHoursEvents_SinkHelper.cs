@@ -8,6 +8,68 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IHCMaximumHoursEvents_SinkHelper : IHCMaximumHoursEvents
     {
+        public int m_dwCookie;
+        public IHCMaximumHoursEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterCreateHCMaximumHourEventHandler m_AfterCreateHCMaximumHourDelegate;
+        public IHCMaximumHoursEvents_AfterCreateHCTimeConstraintEventHandler m_AfterCreateHCTimeConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterCreateHCUserCreatableEventHandler m_AfterCreateHCUserCreatableDelegate;
+        public IHCMaximumHoursEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IHCMaximumHoursEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IHCMaximumHoursEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IHCMaximumHoursEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IHCMaximumHoursEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteHCMaximumHourEventHandler m_AfterDeleteHCMaximumHourDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteHCTimeConstraintEventHandler m_AfterDeleteHCTimeConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteHCUserCreatableEventHandler m_AfterDeleteHCUserCreatableDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IHCMaximumHoursEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IHCMaximumHoursEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterModifyHCMaximumHourEventHandler m_AfterModifyHCMaximumHourDelegate;
+        public IHCMaximumHoursEvents_AfterModifyHCTimeConstraintEventHandler m_AfterModifyHCTimeConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterModifyHCUserCreatableEventHandler m_AfterModifyHCUserCreatableDelegate;
+        public IHCMaximumHoursEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCMaximumHoursEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IHCMaximumHoursEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IHCMaximumHoursEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IHCMaximumHoursEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IHCMaximumHoursEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateHCMaximumHourEventHandler m_BeforeCreateHCMaximumHourDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateHCTimeConstraintEventHandler m_BeforeCreateHCTimeConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateHCUserCreatableEventHandler m_BeforeCreateHCUserCreatableDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IHCMaximumHoursEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteHCMaximumHourEventHandler m_BeforeDeleteHCMaximumHourDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteHCTimeConstraintEventHandler m_BeforeDeleteHCTimeConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteHCUserCreatableEventHandler m_BeforeDeleteHCUserCreatableDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IHCMaximumHoursEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyHCMaximumHourEventHandler m_BeforeModifyHCMaximumHourDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyHCTimeConstraintEventHandler m_BeforeModifyHCTimeConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyHCUserCreatableEventHandler m_BeforeModifyHCUserCreatableDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IHCMaximumHoursEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         #region IHCMaximumHoursEvents Members
 
 

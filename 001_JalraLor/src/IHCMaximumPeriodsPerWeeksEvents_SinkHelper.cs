@@ -6,6 +6,26 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IHCMaximumPeriodsPerWeeksEvents_SinkHelper : IHCMaximumPeriodsPerWeeksEvents
 	{
+		public int m_dwCookie;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterCreateHCMaximumPeriodsPerWeekEventHandler m_AfterCreateHCMaximumPeriodsPerWeekDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterDeleteHCMaximumPeriodsPerWeekEventHandler m_AfterDeleteHCMaximumPeriodsPerWeekDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterModifyHCMaximumPeriodsPerWeekEventHandler m_AfterModifyHCMaximumPeriodsPerWeekDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeCreateHCMaximumPeriodsPerWeekEventHandler m_BeforeCreateHCMaximumPeriodsPerWeekDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeDeleteHCMaximumPeriodsPerWeekEventHandler m_BeforeDeleteHCMaximumPeriodsPerWeekDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeModifyHCMaximumPeriodsPerWeekEventHandler m_BeforeModifyHCMaximumPeriodsPerWeekDelegate;
+		public IHCMaximumPeriodsPerWeeksEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
 		/// <summary>
 		/// Each method receives one COM event and forwards its arguments unchanged to the matching
 		/// delegate slot. The only logic is the null check.
@@ -174,9 +194,8 @@ namespace JalraLor
 
 		internal IHCMaximumPeriodsPerWeeksEvents_SinkHelper()
 		{
-			// The cookie starts at 0 and the fields are declared in another part of this partial
-			// class; the constructor is internal, so only code in this assembly can create the
-			// sink.
+			// The cookie starts at 0; the constructor is internal, so only code in this assembly
+			// can create the sink.
 			m_dwCookie = 0;
 			// Assigning null to every slot leaves all events unsubscribed until handlers are
 			// attached.

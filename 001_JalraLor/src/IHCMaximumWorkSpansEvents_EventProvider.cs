@@ -17,6 +17,10 @@ namespace JalraLor {
 
     internal sealed partial class IHCMaximumWorkSpansEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         #region Private members
 

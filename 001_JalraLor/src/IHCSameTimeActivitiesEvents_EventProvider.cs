@@ -6,6 +6,10 @@ namespace JalraLor
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
 	internal sealed partial class IHCSameTimeActivitiesEvents_EventProvider : global::System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up the server's connection point for this event interface by its interface id and
 		/// starts an empty helper list. It runs only from the add methods, and only while no
@@ -1097,6 +1101,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoint;
 		}
 		
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IHCSameTimeActivitiesEvents_SinkHelper helper = (IHCSameTimeActivitiesEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Runs the finalizer's cleanup now, then suppresses finalization so the same cleanup does
 		/// not run a second time.

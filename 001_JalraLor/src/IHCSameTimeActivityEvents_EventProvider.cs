@@ -9,6 +9,10 @@ namespace JalraLor
 {
 internal sealed partial class IHCSameTimeActivityEvents_EventProvider : IDisposable
 {
+	private System.Collections.ArrayList m_aEventSinkHelpers;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 	/// <summary>
 	/// Resolves the connection point on first use; called under the instance lock from the add
 	/// methods, so it runs again after the last handler is removed.

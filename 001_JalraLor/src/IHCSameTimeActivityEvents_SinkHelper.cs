@@ -6,6 +6,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IHCSameTimeActivityEvents_SinkHelper : IHCSameTimeActivityEvents {
+        public int m_dwCookie;
+        public IHCSameTimeActivityEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCSameTimeActivityEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         public void AfterModify(string strId) {
             // Only one delegate field is set per helper, so the null check turns events the helper

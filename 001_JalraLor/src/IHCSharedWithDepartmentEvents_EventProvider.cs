@@ -3,6 +3,10 @@ namespace JalraLor
 	#region EventProvider source class implementation.
 	internal sealed partial class IHCSharedWithDepartmentEvents_EventProvider : System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		#region Checked Event Initialization/Uninitialization and add/remove methods.
 
 		/// <summary>
@@ -141,6 +145,29 @@ namespace JalraLor
 		public IHCSharedWithDepartmentEvents_EventProvider(object RCW)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) RCW;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IHCSharedWithDepartmentEvents_SinkHelper helper = (IHCSharedWithDepartmentEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

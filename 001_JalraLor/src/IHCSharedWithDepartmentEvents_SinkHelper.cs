@@ -4,6 +4,10 @@ namespace JalraLor
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)] 	
 	public sealed partial class IHCSharedWithDepartmentEvents_SinkHelper : IHCSharedWithDepartmentEvents
 	{
+		public int m_dwCookie;
+		public IHCSharedWithDepartmentEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IHCSharedWithDepartmentEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		#region IHCSharedWithDepartmentEvents Members
 		/// <summary>
 		/// Calls from the server are dropped when no handler is set, because each sink carries only

@@ -5,6 +5,10 @@ namespace JalraLor
 
 internal sealed partial class IHCSharedWithDepartmentsEvents_EventProvider : System.IDisposable
 {
+	private System.Collections.ArrayList m_aEventSinkHelpers;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 	/// <summary>
 	/// Looks up the event connection point and creates an empty helper list. It runs lazily on the
 	/// first add, and again on any add after the last remove released the connection point.
@@ -1010,6 +1014,29 @@ internal sealed partial class IHCSharedWithDepartmentsEvents_EventProvider : Sys
 		m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPC;
 	}
 	
+	public void Finalize()
+	{
+		lock (this)
+		{
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						IHCSharedWithDepartmentsEvents_SinkHelper helper = (IHCSharedWithDepartmentsEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+	}
+
 	public void Dispose()
 	{
 		// Cleanup runs explicitly here. Suppressing finalization afterwards keeps it from running

@@ -2,6 +2,10 @@ namespace JalraLor
 {
     internal sealed partial class IHCSuggestedTimesEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
 		/// Initializes a new instance of the <see cref="IHCSuggestedTimesEvents_EventProvider"/> class.
 		/// </summary>
@@ -1184,6 +1188,29 @@ namespace JalraLor
 			// together.
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCSuggestedTimesEvents_SinkHelper helper = (IHCSuggestedTimesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
 
         /// <summary>
         /// Dispose()

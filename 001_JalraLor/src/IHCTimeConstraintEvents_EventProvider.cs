@@ -4,6 +4,8 @@ namespace JalraLor
 	[System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class IHCTimeConstraintEvents_SinkHelper : IHCTimeConstraintEvents
 	{
+		public int m_dwCookie;
+
 		/// <summary>
 		/// The server calls this after a modify and passes one string. The call is forwarded only
 		/// when an AfterModify handler was stored in this helper.
@@ -46,6 +48,10 @@ namespace JalraLor
 
 	internal sealed partial class IHCTimeConstraintEvents_EventProvider : IHCTimeConstraintEvents_Event, System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// This looks up the connection point for this event interface, using the interface ID
 		/// built from the byte array. It also starts an empty helper list. It runs lazily on the
@@ -79,6 +85,18 @@ namespace JalraLor
 			this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)comicp);
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList ();
 			return ;
+		}
+
+		event IHCTimeConstraintEvents_AfterModifyEventHandler IHCTimeConstraintEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IHCTimeConstraintEvents_BeforeModifyEventHandler IHCTimeConstraintEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -205,6 +223,29 @@ namespace JalraLor
 			return ;
 		}
 
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IHCTimeConstraintEvents_SinkHelper helper = (IHCTimeConstraintEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
 
 		/// <summary>
 		/// SuppressFinalize follows the Finalize call, so the finalizer does not run a second time.

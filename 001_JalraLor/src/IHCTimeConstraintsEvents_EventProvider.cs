@@ -1,5 +1,9 @@
 namespace JalraLor {
     internal sealed partial class IHCTimeConstraintsEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Asks the event source for the connection point of the events interface named by this
         /// GUID. This runs only from AddSink, under the lock, and only when no connection point is
@@ -437,6 +441,23 @@ namespace JalraLor {
         public IHCTimeConstraintsEvents_EventProvider(object eventSource) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)eventSource;
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IHCTimeConstraintsEvents_SinkHelper helper = (IHCTimeConstraintsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Dispose runs the same cleanup as finalization and then suppresses the finalizer, so that
         /// cleanup does not run a second time when the object is collected.

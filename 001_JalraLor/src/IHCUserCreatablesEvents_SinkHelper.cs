@@ -8,6 +8,56 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IHCUserCreatablesEvents_SinkHelper : IHCUserCreatablesEvents
     {
+        public int m_dwCookie;
+        public IHCUserCreatablesEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCUserCreatablesEvents_AfterCreateHCUserCreatableEventHandler m_AfterCreateHCUserCreatableDelegate;
+        public IHCUserCreatablesEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCUserCreatablesEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IHCUserCreatablesEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IHCUserCreatablesEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IHCUserCreatablesEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IHCUserCreatablesEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IHCUserCreatablesEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCUserCreatablesEvents_AfterDeleteHCUserCreatableEventHandler m_AfterDeleteHCUserCreatableDelegate;
+        public IHCUserCreatablesEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCUserCreatablesEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IHCUserCreatablesEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IHCUserCreatablesEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IHCUserCreatablesEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IHCUserCreatablesEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IHCUserCreatablesEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCUserCreatablesEvents_AfterModifyHCUserCreatableEventHandler m_AfterModifyHCUserCreatableDelegate;
+        public IHCUserCreatablesEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCUserCreatablesEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IHCUserCreatablesEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IHCUserCreatablesEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IHCUserCreatablesEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IHCUserCreatablesEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IHCUserCreatablesEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCUserCreatablesEvents_BeforeCreateHCUserCreatableEventHandler m_BeforeCreateHCUserCreatableDelegate;
+        public IHCUserCreatablesEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCUserCreatablesEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IHCUserCreatablesEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IHCUserCreatablesEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IHCUserCreatablesEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IHCUserCreatablesEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IHCUserCreatablesEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCUserCreatablesEvents_BeforeDeleteHCUserCreatableEventHandler m_BeforeDeleteHCUserCreatableDelegate;
+        public IHCUserCreatablesEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCUserCreatablesEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IHCUserCreatablesEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IHCUserCreatablesEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IHCUserCreatablesEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IHCUserCreatablesEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IHCUserCreatablesEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCUserCreatablesEvents_BeforeModifyHCUserCreatableEventHandler m_BeforeModifyHCUserCreatableDelegate;
+        public IHCUserCreatablesEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+        public IHCUserCreatablesEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IHCUserCreatablesEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IHCUserCreatablesEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IHCUserCreatablesEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IHCUserCreatablesEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         #region IHCUserCreatablesEvents_SinkHelper.IHCUserCreatablesEvents Members
 
         /// <summary>

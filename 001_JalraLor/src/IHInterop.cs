@@ -7,6 +7,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IHCMaximumPeriodsPerWeekEvents_SinkHelper : IHCMaximumPeriodsPerWeekEvents
     {
+        public int m_dwCookie;
+        public IHCMaximumPeriodsPerWeekEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCMaximumPeriodsPerWeekEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         /// Each sink holds only one handler, so a sink made for BeforeModify leaves this delegate
@@ -48,6 +52,10 @@ namespace JalraLor
     
     internal sealed partial class IHCMaximumPeriodsPerWeekEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Called lazily on the first subscription, and again after the last one is removed,
@@ -227,6 +235,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(TheContainer));
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCMaximumPeriodsPerWeekEvents_SinkHelper helper = (IHCMaximumPeriodsPerWeekEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         // IDisposable implementation
         public void Dispose()
         {
@@ -243,6 +274,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IHCUserCreatableEvents_SinkHelper : IHCUserCreatableEvents
     {
+        public int m_dwCookie;
+        public IHCUserCreatableEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCUserCreatableEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         public void AfterModify(string argument)
         {
@@ -272,6 +307,10 @@ namespace JalraLor
     
     internal sealed partial class IHCUserCreatableEvents_EventProvider : IHCUserCreatableEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Same lazy setup as the other provider, but for the user-creatable event interface. It
@@ -302,6 +341,18 @@ namespace JalraLor
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
+
+        event IHCUserCreatableEvents_AfterModifyEventHandler IHCUserCreatableEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCUserCreatableEvents_BeforeModifyEventHandler IHCUserCreatableEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
 
         /// <summary>
         /// Each call advises a separate sink, so duplicate handlers are each invoked and each need
@@ -438,6 +489,29 @@ namespace JalraLor
         public IHCUserCreatableEvents_EventProvider(object TheContainer)
         {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(TheContainer));
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCUserCreatableEvents_SinkHelper helper = (IHCUserCreatableEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         // IDisposable implementation

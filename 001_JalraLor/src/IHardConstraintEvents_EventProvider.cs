@@ -4,6 +4,8 @@ namespace JalraLor
 	[System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public sealed partial class IHardConstraintEvents_SinkHelper : IHardConstraintEvents
 	{
+		public int m_dwCookie;
+
 		/// <summary>
 		/// This forwards the after-modify string to the stored handler, but only if this helper was
 		/// created for AfterModify.
@@ -48,6 +50,10 @@ namespace JalraLor
 
 	internal sealed partial class IHardConstraintEvents_EventProvider : IHardConstraintEvents_Event, System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// This runs lazily: on the first add, or after the last removal has set the connection
 		/// point to null. It finds this interface's connection point and resets the helper list.
@@ -78,6 +84,18 @@ namespace JalraLor
 			this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)comicp);
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList ();
 			return ;
+		}
+
+		event IHardConstraintEvents_AfterModifyEventHandler IHardConstraintEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IHardConstraintEvents_BeforeModifyEventHandler IHardConstraintEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -201,6 +219,29 @@ namespace JalraLor
 			return ;
 		}
 
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IHardConstraintEvents_SinkHelper helper = (IHardConstraintEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
 
 		/// <summary>
 		/// Finalize runs first, and then the finalizer is suppressed so the same cleanup is not

@@ -7,6 +7,10 @@ namespace JalraLor
 
     internal sealed partial class IHardConstraintsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Init runs lazily on the first add, so no connection point is looked up until some
         /// handler subscribes; callers hold the lock on this instance.
@@ -897,6 +901,29 @@ namespace JalraLor
         {
             //  Query for the container's Connection Point container interface
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHardConstraintsEvents_SinkHelper helper = (IHardConstraintsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

@@ -8,6 +8,10 @@ namespace JalraLor
 
     internal sealed partial class IIncludeActivitySCsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Lazily opens the connection point for this event interface, and again after the last
         /// handler of any event is removed.
@@ -426,6 +430,29 @@ namespace JalraLor
         }
         
         #region IDisposable Members
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IIncludeActivitySCsEvents_SinkHelper helper = (IIncludeActivitySCsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
 
         /// <summary>
         /// Finalize performs cleanup, and suppression stops the GC running it a second time.

@@ -3,6 +3,14 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IIncludeActivitySCsEvents_SinkHelper : IIncludeActivitySCsEvents
     {
+        public int m_dwCookie;
+        public IIncludeActivitySCsEvents_AfterCreateIncludeActivitySCEventHandler m_AfterCreateIncludeActivitySCDelegate;
+        public IIncludeActivitySCsEvents_AfterDeleteIncludeActivitySCEventHandler m_AfterDeleteIncludeActivitySCDelegate;
+        public IIncludeActivitySCsEvents_AfterModifyIncludeActivitySCEventHandler m_AfterModifyIncludeActivitySCDelegate;
+        public IIncludeActivitySCsEvents_BeforeCreateIncludeActivitySCEventHandler m_BeforeCreateIncludeActivitySCDelegate;
+        public IIncludeActivitySCsEvents_BeforeDeleteIncludeActivitySCEventHandler m_BeforeDeleteIncludeActivitySCDelegate;
+        public IIncludeActivitySCsEvents_BeforeModifyIncludeActivitySCEventHandler m_BeforeModifyIncludeActivitySCDelegate;
+
         /// <summary>
         /// The server passes the entry being created; with no delegate set the call does nothing.
         /// </summary>

@@ -6,6 +6,10 @@ using COMTypes = System.Runtime.InteropServices.ComTypes;
 namespace JalraLor { 
 internal sealed partial class IIncludeCollegeSCsEvents_EventProvider : global::System.IDisposable
 {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Looks up the connection point lazily, on the first subscription, and again after the last
     /// subscription released it. The list is recreated here because removal sets it to null along

@@ -5,6 +5,13 @@ namespace JalraLor {
 [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed partial class IIncludeCollegeSCsEvents_SinkHelper : global::JalraLor.IIncludeCollegeSCsEvents
 {
+    public int m_dwCookie;
+    public IIncludeCollegeSCsEvents_AfterCreateIncludeCollegeSCEventHandler m_AfterCreateIncludeCollegeSCDelegate;
+    public IIncludeCollegeSCsEvents_AfterDeleteIncludeCollegeSCEventHandler m_AfterDeleteIncludeCollegeSCDelegate;
+    public IIncludeCollegeSCsEvents_AfterModifyIncludeCollegeSCEventHandler m_AfterModifyIncludeCollegeSCDelegate;
+    public IIncludeCollegeSCsEvents_BeforeCreateIncludeCollegeSCEventHandler m_BeforeCreateIncludeCollegeSCDelegate;
+    public IIncludeCollegeSCsEvents_BeforeDeleteIncludeCollegeSCEventHandler m_BeforeDeleteIncludeCollegeSCDelegate;
+    public IIncludeCollegeSCsEvents_BeforeModifyIncludeCollegeSCEventHandler m_BeforeModifyIncludeCollegeSCDelegate;
 
     /// <summary>
     /// Each sink helper carries at most one delegate, set by the provider's add method, so this

@@ -7,6 +7,14 @@ namespace JalraLor
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IIncludeLocationSCsEvents_SinkHelper : IIncludeLocationSCsEvents
 	{
+		public int m_dwCookie;
+		public IIncludeLocationSCsEvents_AfterCreateIncludeLocationSCEventHandler m_AfterCreateIncludeLocationSCDelegate;
+		public IIncludeLocationSCsEvents_AfterDeleteIncludeLocationSCEventHandler m_AfterDeleteIncludeLocationSCDelegate;
+		public IIncludeLocationSCsEvents_AfterModifyIncludeLocationSCEventHandler m_AfterModifyIncludeLocationSCDelegate;
+		public IIncludeLocationSCsEvents_BeforeCreateIncludeLocationSCEventHandler m_BeforeCreateIncludeLocationSCDelegate;
+		public IIncludeLocationSCsEvents_BeforeDeleteIncludeLocationSCEventHandler m_BeforeDeleteIncludeLocationSCDelegate;
+		public IIncludeLocationSCsEvents_BeforeModifyIncludeLocationSCEventHandler m_BeforeModifyIncludeLocationSCDelegate;
+
 		/// <summary>
 		/// The server passes the created object; the subscriber receives it only if this helper
 		/// holds the AfterCreate delegate.

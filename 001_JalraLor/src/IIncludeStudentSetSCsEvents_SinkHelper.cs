@@ -8,6 +8,14 @@ namespace JalraLor {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IIncludeStudentSetSCsEvents_SinkHelper : IIncludeStudentSetSCsEvents
     {
+        public int m_dwCookie;
+        public IIncludeStudentSetSCsEvents_AfterCreateIncludeStudentSetSCEventHandler m_AfterCreateIncludeStudentSetSCDelegate;
+        public IIncludeStudentSetSCsEvents_AfterDeleteIncludeStudentSetSCEventHandler m_AfterDeleteIncludeStudentSetSCDelegate;
+        public IIncludeStudentSetSCsEvents_AfterModifyIncludeStudentSetSCEventHandler m_AfterModifyIncludeStudentSetSCDelegate;
+        public IIncludeStudentSetSCsEvents_BeforeCreateIncludeStudentSetSCEventHandler m_BeforeCreateIncludeStudentSetSCDelegate;
+        public IIncludeStudentSetSCsEvents_BeforeDeleteIncludeStudentSetSCEventHandler m_BeforeDeleteIncludeStudentSetSCDelegate;
+        public IIncludeStudentSetSCsEvents_BeforeModifyIncludeStudentSetSCEventHandler m_BeforeModifyIncludeStudentSetSCDelegate;
+
         /// <summary>
         /// One helper of this type can hold any of the six delegates; each callback runs only its
         /// own, and a null delegate drops the event.

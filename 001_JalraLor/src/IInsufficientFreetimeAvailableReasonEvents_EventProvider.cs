@@ -7,6 +7,10 @@ namespace JalraLor {
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IInsufficientFreetimeAvailableReasonEvents_SinkHelper : IInsufficientFreetimeAvailableReasonEvents
 	{
+		public int m_dwCookie;
+		public IInsufficientFreetimeAvailableReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IInsufficientFreetimeAvailableReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Called by the server through the sink. It forwards the name to the one handler this sink
 		/// holds, and does nothing if none is set.
@@ -43,6 +47,10 @@ namespace JalraLor {
 
 	internal sealed partial class IInsufficientFreetimeAvailableReasonEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds the connection point for this event interface. The GUID bytes must match the
 		/// outgoing interface the server advertises.
@@ -155,6 +163,29 @@ namespace JalraLor {
 		public IInsufficientFreetimeAvailableReasonEvents_EventProvider(Object container)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IInsufficientFreetimeAvailableReasonEvents_SinkHelper helper = (IInsufficientFreetimeAvailableReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

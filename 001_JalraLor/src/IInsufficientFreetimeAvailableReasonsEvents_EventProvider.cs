@@ -4,6 +4,10 @@ namespace JalraLor
 
     internal sealed partial class IInsufficientFreetimeAvailableReasonsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         /// <summary>
         /// Looks up the server's connection point for the event interface identified below and

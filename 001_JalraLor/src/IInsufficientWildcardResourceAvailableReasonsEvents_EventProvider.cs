@@ -10,6 +10,10 @@ using System.Collections;
 [ComVisible(false)]
 internal sealed partial class IInsufficientWildcardResourceAvailableReasonsEvents_EventProvider : IDisposable
 {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Every event on this provider shares one connection point, found lazily here on the first
     /// subscription and again after the last one releases it. Each subscription gets its own sink
@@ -1102,6 +1106,29 @@ internal sealed partial class IInsufficientWildcardResourceAvailableReasonsEvent
            // IConnectionPointContainer.
            m_ConnectionPointContainer = (IConnectionPointContainer) a_Container;
     }
+	public void Finalize()
+	{
+		lock (this)
+		{
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						IInsufficientWildcardResourceAvailableReasonsEvents_SinkHelper helper = (IInsufficientWildcardResourceAvailableReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+	}
+
 	public void Dispose()
 	{
 		// Finalize is run directly, and SuppressFinalize then keeps the runtime from running it a

@@ -8,6 +8,26 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IInsufficientWildcardResourceAvailableReasonsEvents_SinkHelper : IInsufficientWildcardResourceAvailableReasonsEvents
     {
+        public int m_dwCookie;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterCreateInsufficientWildcardResourceAvailableReasonEventHandler m_AfterCreateInsufficientWildcardResourceAvailableReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterCreateResourceReasonEventHandler m_AfterCreateResourceReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterDeleteInsufficientWildcardResourceAvailableReasonEventHandler m_AfterDeleteInsufficientWildcardResourceAvailableReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterDeleteResourceReasonEventHandler m_AfterDeleteResourceReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterModifyInsufficientWildcardResourceAvailableReasonEventHandler m_AfterModifyInsufficientWildcardResourceAvailableReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterModifyResourceReasonEventHandler m_AfterModifyResourceReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeCreateInsufficientWildcardResourceAvailableReasonEventHandler m_BeforeCreateInsufficientWildcardResourceAvailableReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeCreateResourceReasonEventHandler m_BeforeCreateResourceReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeDeleteInsufficientWildcardResourceAvailableReasonEventHandler m_BeforeDeleteInsufficientWildcardResourceAvailableReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeDeleteResourceReasonEventHandler m_BeforeDeleteResourceReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeModifyInsufficientWildcardResourceAvailableReasonEventHandler m_BeforeModifyInsufficientWildcardResourceAvailableReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeModifyResourceReasonEventHandler m_BeforeModifyResourceReasonDelegate;
+        public IInsufficientWildcardResourceAvailableReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
+
         /// <summary>
         /// Each member below is invoked by the COM server through the connection-point sink and
         /// forwards to the delegate field of the same name, when one is set. With no delegate set,

@@ -20,6 +20,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class ILeaveActivityUnderResourcedsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Looks up the connection point for the event interface on the container passed to the
@@ -1976,6 +1980,29 @@ namespace JalraLor
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(TypedObjectToProcessEventsFor));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ILeaveActivityUnderResourcedsEvents_SinkHelper helper = (ILeaveActivityUnderResourcedsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             this.Finalize();

@@ -5,6 +5,32 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ILeaveActivityUnderResourcedsEvents_SinkHelper : ILeaveActivityUnderResourcedsEvents
     {
+        public int m_dwCookie;
+        public ILeaveActivityUnderResourcedsEvents_AfterCreateLeaveActivityUnderResourcedEventHandler m_AfterCreateLeaveActivityUnderResourcedDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterCreateOverBookingSolutionEventHandler m_AfterCreateOverBookingSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterCreateOverBookingSolutionByActivityEventHandler m_AfterCreateOverBookingSolutionByActivityDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterCreateProblemSolutionEventHandler m_AfterCreateProblemSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterDeleteLeaveActivityUnderResourcedEventHandler m_AfterDeleteLeaveActivityUnderResourcedDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterDeleteOverBookingSolutionEventHandler m_AfterDeleteOverBookingSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterDeleteOverBookingSolutionByActivityEventHandler m_AfterDeleteOverBookingSolutionByActivityDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterDeleteProblemSolutionEventHandler m_AfterDeleteProblemSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterModifyLeaveActivityUnderResourcedEventHandler m_AfterModifyLeaveActivityUnderResourcedDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterModifyOverBookingSolutionEventHandler m_AfterModifyOverBookingSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterModifyOverBookingSolutionByActivityEventHandler m_AfterModifyOverBookingSolutionByActivityDelegate;
+        public ILeaveActivityUnderResourcedsEvents_AfterModifyProblemSolutionEventHandler m_AfterModifyProblemSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeCreateLeaveActivityUnderResourcedEventHandler m_BeforeCreateLeaveActivityUnderResourcedDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeCreateOverBookingSolutionEventHandler m_BeforeCreateOverBookingSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeCreateOverBookingSolutionByActivityEventHandler m_BeforeCreateOverBookingSolutionByActivityDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeCreateProblemSolutionEventHandler m_BeforeCreateProblemSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeDeleteLeaveActivityUnderResourcedEventHandler m_BeforeDeleteLeaveActivityUnderResourcedDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeDeleteOverBookingSolutionEventHandler m_BeforeDeleteOverBookingSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeDeleteOverBookingSolutionByActivityEventHandler m_BeforeDeleteOverBookingSolutionByActivityDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeDeleteProblemSolutionEventHandler m_BeforeDeleteProblemSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeModifyLeaveActivityUnderResourcedEventHandler m_BeforeModifyLeaveActivityUnderResourcedDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeModifyOverBookingSolutionEventHandler m_BeforeModifyOverBookingSolutionDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeModifyOverBookingSolutionByActivityEventHandler m_BeforeModifyOverBookingSolutionByActivityDelegate;
+        public ILeaveActivityUnderResourcedsEvents_BeforeModifyProblemSolutionEventHandler m_BeforeModifyProblemSolutionDelegate;
+
         /// <summary>
         /// The server calls these methods on one sink object. Each sink carries the delegate for
         /// only the event it was created for, and the null checks make every other method do

@@ -7,6 +7,50 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ILocationGroupsEvents_SinkHelper : ILocationGroupsEvents
     {
+        public int m_dwCookie;
+        public ILocationGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public ILocationGroupsEvents_AfterCreateLocationGroupEventHandler m_AfterCreateLocationGroupDelegate;
+        public ILocationGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public ILocationGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public ILocationGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public ILocationGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public ILocationGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public ILocationGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public ILocationGroupsEvents_AfterDeleteLocationGroupEventHandler m_AfterDeleteLocationGroupDelegate;
+        public ILocationGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public ILocationGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public ILocationGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public ILocationGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public ILocationGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public ILocationGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public ILocationGroupsEvents_AfterModifyLocationGroupEventHandler m_AfterModifyLocationGroupDelegate;
+        public ILocationGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public ILocationGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public ILocationGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public ILocationGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public ILocationGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public ILocationGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public ILocationGroupsEvents_BeforeCreateLocationGroupEventHandler m_BeforeCreateLocationGroupDelegate;
+        public ILocationGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public ILocationGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public ILocationGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public ILocationGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public ILocationGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public ILocationGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public ILocationGroupsEvents_BeforeDeleteLocationGroupEventHandler m_BeforeDeleteLocationGroupDelegate;
+        public ILocationGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public ILocationGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public ILocationGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public ILocationGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public ILocationGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public ILocationGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public ILocationGroupsEvents_BeforeModifyLocationGroupEventHandler m_BeforeModifyLocationGroupDelegate;
+        public ILocationGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public ILocationGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public ILocationGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public ILocationGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public ILocationGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         /// <summary>
         /// Each method here is called by the COM component when the matching server event fires,
         /// and passes its arguments unchanged to the handler stored in the field of the same name.

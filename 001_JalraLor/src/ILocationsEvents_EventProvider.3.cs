@@ -15,7 +15,7 @@ namespace JalraLor
 		/// Every event below follows the same pattern, differing only in which sink delegate field
 		/// it sets and compares. Changes to the add/remove logic must be made in all of them alike.
 		/// </summary>
-		public event ILocationsEvents_AfterCreateResourceWithSharingEventHandler AfterCreateResourceWithSharing
+		event ILocationsEvents_AfterCreateResourceWithSharingEventHandler ILocationsEvents_Event.AfterCreateResourceWithSharing
 		{
 			// Adding a handler connects it to the server's connection point, creating the
 			// connection if needed.
@@ -99,7 +99,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterCreateResourceWithSuitabilitiesEventHandler AfterCreateResourceWithSuitabilities
+		event ILocationsEvents_AfterCreateResourceWithSuitabilitiesEventHandler ILocationsEvents_Event.AfterCreateResourceWithSuitabilities
 		{
 			add
 			{
@@ -149,7 +149,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterCreateResourceWithTimeConstraintsEventHandler AfterCreateResourceWithTimeConstraints
+		event ILocationsEvents_AfterCreateResourceWithTimeConstraintsEventHandler ILocationsEvents_Event.AfterCreateResourceWithTimeConstraints
 		{
 			add
 			{
@@ -195,7 +195,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterCreateSchedulableObjectEventHandler AfterCreateSchedulableObject
+		event ILocationsEvents_AfterCreateSchedulableObjectEventHandler ILocationsEvents_Event.AfterCreateSchedulableObject
 		{
 			add
 			{
@@ -243,7 +243,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterCreateTravelPositionEventHandler AfterCreateTravelPosition
+		event ILocationsEvents_AfterCreateTravelPositionEventHandler ILocationsEvents_Event.AfterCreateTravelPosition
 		{
 			add
 			{
@@ -289,7 +289,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteLocationEventHandler AfterDeleteLocation
+		event ILocationsEvents_AfterDeleteLocationEventHandler ILocationsEvents_Event.AfterDeleteLocation
 		{
 			add
 			{
@@ -337,7 +337,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithConstraintProfileEventHandler AfterDeleteObjectWithConstraintProfile
+		event ILocationsEvents_AfterDeleteObjectWithConstraintProfileEventHandler ILocationsEvents_Event.AfterDeleteObjectWithConstraintProfile
 		{
 			add
 			{
@@ -385,7 +385,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithDictionaryEventHandler AfterDeleteObjectWithDictionary
+		event ILocationsEvents_AfterDeleteObjectWithDictionaryEventHandler ILocationsEvents_Event.AfterDeleteObjectWithDictionary
 		{
 			add
 			{
@@ -431,7 +431,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithIdEventHandler AfterDeleteObjectWithId
+		event ILocationsEvents_AfterDeleteObjectWithIdEventHandler ILocationsEvents_Event.AfterDeleteObjectWithId
 		{
 			add
 			{
@@ -479,7 +479,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithNameEventHandler AfterDeleteObjectWithName
+		event ILocationsEvents_AfterDeleteObjectWithNameEventHandler ILocationsEvents_Event.AfterDeleteObjectWithName
 		{
 			add
 			{
@@ -525,7 +525,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithProblemsEventHandler AfterDeleteObjectWithProblems
+		event ILocationsEvents_AfterDeleteObjectWithProblemsEventHandler ILocationsEvents_Event.AfterDeleteObjectWithProblems
 		{
 			add
 			{
@@ -573,7 +573,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithTagsEventHandler AfterDeleteObjectWithTags
+		event ILocationsEvents_AfterDeleteObjectWithTagsEventHandler ILocationsEvents_Event.AfterDeleteObjectWithTags
 		{
 			add
 			{
@@ -619,7 +619,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithTimePreferencesEventHandler AfterDeleteObjectWithTimePreferences
+		event ILocationsEvents_AfterDeleteObjectWithTimePreferencesEventHandler ILocationsEvents_Event.AfterDeleteObjectWithTimePreferences
 		{
 			add
 			{
@@ -665,7 +665,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithUserTextEventHandler AfterDeleteObjectWithUserText
+		event ILocationsEvents_AfterDeleteObjectWithUserTextEventHandler ILocationsEvents_Event.AfterDeleteObjectWithUserText
 		{
 			add
 			{
@@ -711,7 +711,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithWeekPatternEventHandler AfterDeleteObjectWithWeekPattern
+		event ILocationsEvents_AfterDeleteObjectWithWeekPatternEventHandler ILocationsEvents_Event.AfterDeleteObjectWithWeekPattern
 		{
 			add
 			{
@@ -757,7 +757,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteObjectWithZoneEventHandler AfterDeleteObjectWithZone
+		event ILocationsEvents_AfterDeleteObjectWithZoneEventHandler ILocationsEvents_Event.AfterDeleteObjectWithZone
 		{
 			add
 			{
@@ -803,7 +803,7 @@ namespace JalraLor
 			}
 		}
 
-		public event ILocationsEvents_AfterDeleteResourceEventHandler AfterDeleteResource
+		event ILocationsEvents_AfterDeleteResourceEventHandler ILocationsEvents_Event.AfterDeleteResource
 		{
 			add
 			{

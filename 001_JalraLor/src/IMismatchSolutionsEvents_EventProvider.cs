@@ -2,6 +2,10 @@ using System;
 
 namespace JalraLor {
     internal sealed partial class IMismatchSolutionsEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Each subscription gets its own sink and its own Advise call, so one sink carries exactly
         /// one delegate and the server keeps one cookie per handler. Subscribing the same handler

@@ -4,6 +4,10 @@ using System.Runtime.InteropServices.ComTypes;
 namespace JalraLor
 {
 internal sealed partial class IModuleGroupsEvents_EventProvider : IDisposable {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Connection-point plumbing for the events below. Every add advises a new sink helper on one
     /// connection point; every remove unadvises one sink. When the last sink is gone the connection
@@ -2377,6 +2381,23 @@ internal sealed partial class IModuleGroupsEvents_EventProvider : IDisposable {
         // InvalidCastException. A null container passes the cast and fails only when Init uses it.
         m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container);
     }
+    public void Finalize() {
+        lock (this) {
+            try {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index) {
+                        IModuleGroupsEvents_SinkHelper helper = (IModuleGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+        }
+    }
+
     public void Dispose() {
         Finalize();
         // SuppressFinalize comes after the cleanup call, so if that call throws, the object stays

@@ -6,6 +6,10 @@ namespace JalraLor
 {
 	internal sealed partial class IModulesEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds the server's connection point for this event interface and starts an empty sink
 		/// list. It runs only while m_ConnectionPoint is null: on the first subscription, and again
@@ -3899,6 +3903,29 @@ namespace JalraLor
 			this.m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IModulesEvents_SinkHelper helper = (IModulesEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
 
 		/// <summary>
 		/// Runs the finalization cleanup now, then suppresses the finalizer so the garbage

@@ -7,6 +7,26 @@ namespace JalraLor {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IMoreThanMaximumReasonsEvents_SinkHelper : IMoreThanMaximumReasonsEvents {
+        public int m_dwCookie;
+        public IMoreThanMaximumReasonsEvents_AfterCreateMoreThanMaximumReasonEventHandler m_AfterCreateMoreThanMaximumReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_AfterCreateSequencingReasonEventHandler m_AfterCreateSequencingReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_AfterDeleteMoreThanMaximumReasonEventHandler m_AfterDeleteMoreThanMaximumReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_AfterDeleteSequencingReasonEventHandler m_AfterDeleteSequencingReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_AfterModifyMoreThanMaximumReasonEventHandler m_AfterModifyMoreThanMaximumReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_AfterModifySequencingReasonEventHandler m_AfterModifySequencingReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeCreateMoreThanMaximumReasonEventHandler m_BeforeCreateMoreThanMaximumReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeCreateSequencingReasonEventHandler m_BeforeCreateSequencingReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeDeleteMoreThanMaximumReasonEventHandler m_BeforeDeleteMoreThanMaximumReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeDeleteSequencingReasonEventHandler m_BeforeDeleteSequencingReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeModifyMoreThanMaximumReasonEventHandler m_BeforeModifyMoreThanMaximumReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeModifySequencingReasonEventHandler m_BeforeModifySequencingReasonDelegate;
+        public IMoreThanMaximumReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
+
         /// <summary>
         /// Each handler runs only when its delegate field is non-null; with no subscriber the COM
         /// call returns without doing anything, so the server never sees a failure for an unhandled

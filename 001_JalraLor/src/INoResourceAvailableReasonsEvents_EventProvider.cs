@@ -6,6 +6,10 @@ namespace JalraLor
     
     internal sealed partial class INoResourceAvailableReasonsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects lazily. The first add_ after construction runs this, and so does the first add_
         /// after the last remove_ has torn the connection down. The out value is copied into the
@@ -1021,6 +1025,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            INoResourceAvailableReasonsEvents_SinkHelper helper = (INoResourceAvailableReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Leaves the teardown to Finalize, then suppresses the finalizer so the collector does not
         /// run it a second time.

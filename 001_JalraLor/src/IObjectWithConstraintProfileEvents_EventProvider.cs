@@ -6,6 +6,10 @@ namespace JalraLor
 {
 	internal sealed partial class IObjectWithConstraintProfileEvents_EventProvider : IObjectWithConstraintProfileEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Lazily binds to the connection point named by this GUID; it is called again once the
 		/// last subscriber leaves.
@@ -17,6 +21,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventInterface, out tmp);
 			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IObjectWithConstraintProfileEvents_AfterModifyEventHandler IObjectWithConstraintProfileEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IObjectWithConstraintProfileEvents_BeforeModifyEventHandler IObjectWithConstraintProfileEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -120,6 +136,29 @@ namespace JalraLor
 		{
 		    this.m_ConnectionPointContainer = (IConnectionPointContainer)obj;
 		}
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IObjectWithConstraintProfileEvents_SinkHelper helper = (IObjectWithConstraintProfileEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			this.Finalize();

@@ -6,6 +6,10 @@ namespace JalraLor
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IObjectWithConstraintProfileEvents_SinkHelper : IObjectWithConstraintProfileEvents
 	{
+		public int m_dwCookie;
+		public IObjectWithConstraintProfileEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IObjectWithConstraintProfileEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Calls the subscriber only if this helper was created for the AfterModify event.
 		/// </summary>

@@ -7,6 +7,10 @@ namespace JalraLor
 
   internal sealed partial class IObjectWithIdEvents_EventProvider : IObjectWithIdEvents_Event, IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
     /// <summary>
     /// Runs lazily on the first subscription and again after the last handler is removed, since
@@ -23,6 +27,18 @@ namespace JalraLor
       // The list holds every advised sink for both events, so after-modify and before-modify
       // handlers share one connection point.
       m_aEventSinkHelpers = new global::System.Collections.ArrayList ();
+    }
+
+    event IObjectWithIdEvents_AfterModifyEventHandler IObjectWithIdEvents_Event.AfterModify
+    {
+      add { add_AfterModify(value); }
+      remove { remove_AfterModify(value); }
+    }
+
+    event IObjectWithIdEvents_BeforeModifyEventHandler IObjectWithIdEvents_Event.BeforeModify
+    {
+      add { add_BeforeModify(value); }
+      remove { remove_BeforeModify(value); }
     }
 
     public void add_AfterModify (IObjectWithIdEvents_AfterModifyEventHandler handler)
@@ -156,6 +172,29 @@ namespace JalraLor
       : base ()
     {
       m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+    }
+
+    public void Finalize()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IObjectWithIdEvents_SinkHelper helper = (IObjectWithIdEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
     }
 
     public void Dispose ()

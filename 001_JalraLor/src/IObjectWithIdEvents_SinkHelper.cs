@@ -7,6 +7,10 @@ namespace JalraLor
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public sealed partial class IObjectWithIdEvents_SinkHelper : IObjectWithIdEvents
   {
+    public int m_dwCookie;
+    public IObjectWithIdEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public IObjectWithIdEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     /// <summary>
     /// Called by the COM server through the connection point; does nothing when this sink was
     /// advised only for BeforeModify.

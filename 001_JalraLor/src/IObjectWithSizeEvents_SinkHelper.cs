@@ -6,6 +6,10 @@ namespace JalraLor
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IObjectWithSizeEvents_SinkHelper : IObjectWithSizeEvents
 	{
+		public int m_dwCookie;
+		public IObjectWithSizeEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IObjectWithSizeEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Called by the server through the sink interface; the server passes the string straight
 		/// to the subscriber.

@@ -6,6 +6,10 @@ using COMTypes = System.Runtime.InteropServices.ComTypes;
 namespace JalraLor { 
 internal sealed partial class IObjectWithTagsEvents_EventProvider : global::JalraLor.IObjectWithTagsEvents_Event, global::System.IDisposable
 {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Runs on the first subscription and again after the last one released the connection point,
     /// recreating the helper list that removal set to null.

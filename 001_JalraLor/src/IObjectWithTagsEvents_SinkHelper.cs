@@ -5,6 +5,9 @@ namespace JalraLor {
 [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed partial class IObjectWithTagsEvents_SinkHelper : global::JalraLor.IObjectWithTagsEvents
 {
+    public int m_dwCookie;
+    public IObjectWithTagsEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public IObjectWithTagsEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
     /// <summary>
     /// Forwards only when this helper was made for AfterModify; a helper made for BeforeModify

@@ -8,6 +8,10 @@ namespace JalraLor
 {
 	internal sealed partial class IObjectWithTimePreferencesEvents_EventProvider : IObjectWithTimePreferencesEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds the connection point for the IID below and starts an empty helper list. Runs on
 		/// the first add, and after the last removal has reset both fields.
@@ -19,6 +23,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref iidInterface, out pConnectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IObjectWithTimePreferencesEvents_AfterModifyEventHandler IObjectWithTimePreferencesEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IObjectWithTimePreferencesEvents_BeforeModifyEventHandler IObjectWithTimePreferencesEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -134,6 +150,29 @@ namespace JalraLor
 		public IObjectWithTimePreferencesEvents_EventProvider(Object pConnectionPointContainer)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)pConnectionPointContainer;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IObjectWithTimePreferencesEvents_SinkHelper helper = (IObjectWithTimePreferencesEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

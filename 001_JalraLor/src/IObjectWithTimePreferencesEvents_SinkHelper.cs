@@ -8,6 +8,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IObjectWithTimePreferencesEvents_SinkHelper : IObjectWithTimePreferencesEvents
 	{
+		public int m_dwCookie;
+		public IObjectWithTimePreferencesEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IObjectWithTimePreferencesEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// The server calls every advised sink for every event, so a sink added for BeforeModify
 		/// reaches here with a null delegate and does nothing.

@@ -17,6 +17,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IObjectWithUserTextEvents_SinkHelper : IObjectWithUserTextEvents
     {
+        public int m_dwCookie;
+        public IObjectWithUserTextEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IObjectWithUserTextEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards the server's notification to this helper's one handler; ignored when that
         /// handler is null.
@@ -51,6 +55,10 @@ namespace JalraLor
 
     internal sealed partial class IObjectWithUserTextEvents_EventProvider : IObjectWithUserTextEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs on the first add and after the last remove has cleared the connection point and
         /// list.
@@ -64,6 +72,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = (IConnectionPoint)tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IObjectWithUserTextEvents_AfterModifyEventHandler IObjectWithUserTextEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IObjectWithUserTextEvents_BeforeModifyEventHandler IObjectWithUserTextEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -191,6 +211,29 @@ namespace JalraLor
         public IObjectWithUserTextEvents_EventProvider(Object container)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IObjectWithUserTextEvents_SinkHelper helper = (IObjectWithUserTextEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

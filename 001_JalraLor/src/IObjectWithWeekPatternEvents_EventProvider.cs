@@ -2,6 +2,10 @@ namespace JalraLor
 {
 	internal sealed partial class IObjectWithWeekPatternEvents_EventProvider : global::JalraLor.IObjectWithWeekPatternEvents_Event, global::System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Same lazy setup as the other providers, but with this interface's IID. It runs on the
 		/// first add and again after the last remove.

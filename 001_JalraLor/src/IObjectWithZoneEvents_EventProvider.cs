@@ -9,6 +9,10 @@ namespace JalraLor
 
     internal sealed partial class IObjectWithZoneEvents_EventProvider : IObjectWithZoneEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily from the first add_ call, so the event source is looked up only when someone
         /// actually subscribes, and again after the last handler has been removed.
@@ -26,6 +30,18 @@ namespace JalraLor
             // Each subscribed handler gets its own sink helper, kept here with its cookie so the
             // removal loop can find it again.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IObjectWithZoneEvents_AfterModifyEventHandler IObjectWithZoneEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IObjectWithZoneEvents_BeforeModifyEventHandler IObjectWithZoneEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IObjectWithZoneEvents_AfterModifyEventHandler value)

@@ -9,6 +9,10 @@ namespace JalraLor
 {
 	internal sealed partial class IObjectsWithConstraintProfileEvents_EventProvider : IObjectsWithConstraintProfileEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// The connection point is looked up lazily on the first subscription and again after the
 		/// last unsubscribe has released it.
@@ -896,6 +900,29 @@ namespace JalraLor
 			// The cast throws InvalidCastException if the source object does not implement
 			// IConnectionPointContainer.
 			m_ConnectionPointContainer = (IConnectionPointContainer)pcpc;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IObjectsWithConstraintProfileEvents_SinkHelper helper = (IObjectsWithConstraintProfileEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		public void Dispose()

@@ -7,6 +7,10 @@ namespace JalraLor
 
     internal sealed partial class IObjectsWithNameEvents_EventProvider : IObjectsWithNameEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for the event interface identified by the GUID below and
         /// creates an empty helper list. Every caller shown holds the lock and calls it only while
@@ -28,6 +32,186 @@ namespace JalraLor
             // A new list is made on every Init, because the previous one was set to null when its
             // connection point was released.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IObjectsWithNameEvents_AfterCreateObjectWithDictionaryEventHandler IObjectsWithNameEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterCreateObjectWithIdEventHandler IObjectsWithNameEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterCreateObjectWithNameEventHandler IObjectsWithNameEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterCreateObjectWithTagsEventHandler IObjectsWithNameEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterCreateObjectWithUserTextEventHandler IObjectsWithNameEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterDeleteObjectWithDictionaryEventHandler IObjectsWithNameEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithNameEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterDeleteObjectWithNameEventHandler IObjectsWithNameEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterDeleteObjectWithTagsEventHandler IObjectsWithNameEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterDeleteObjectWithUserTextEventHandler IObjectsWithNameEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterModifyObjectWithDictionaryEventHandler IObjectsWithNameEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterModifyObjectWithIdEventHandler IObjectsWithNameEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterModifyObjectWithNameEventHandler IObjectsWithNameEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterModifyObjectWithTagsEventHandler IObjectsWithNameEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IObjectsWithNameEvents_AfterModifyObjectWithUserTextEventHandler IObjectsWithNameEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeCreateObjectWithDictionaryEventHandler IObjectsWithNameEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithNameEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeCreateObjectWithNameEventHandler IObjectsWithNameEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeCreateObjectWithTagsEventHandler IObjectsWithNameEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeCreateObjectWithUserTextEventHandler IObjectsWithNameEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeDeleteObjectWithDictionaryEventHandler IObjectsWithNameEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithNameEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeDeleteObjectWithNameEventHandler IObjectsWithNameEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeDeleteObjectWithTagsEventHandler IObjectsWithNameEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeDeleteObjectWithUserTextEventHandler IObjectsWithNameEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeModifyObjectWithDictionaryEventHandler IObjectsWithNameEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithNameEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeModifyObjectWithNameEventHandler IObjectsWithNameEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeModifyObjectWithTagsEventHandler IObjectsWithNameEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IObjectsWithNameEvents_BeforeModifyObjectWithUserTextEventHandler IObjectsWithNameEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
 
         /// <summary>
@@ -805,6 +989,29 @@ namespace JalraLor
             finally
             {
                 Monitor.Exit(this);
+            }
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IObjectsWithNameEvents_SinkHelper helper = (IObjectsWithNameEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
             }
         }
 

@@ -6,6 +6,7 @@ namespace JalraLor
     /// Event form of the sink interface, so .NET code can use += and -= instead of implementing the
     /// sink itself.
     /// </summary>
+    [ComEventInterface(typeof(IObjectsWithProblemsEvents), typeof(IObjectsWithProblemsEvents_EventProvider))]
     [TypeLibType((short) 0x10), ComVisible(false)]
     public interface IObjectsWithProblemsEvents_Event
     {

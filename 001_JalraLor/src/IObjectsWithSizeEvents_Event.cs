@@ -6,6 +6,7 @@ namespace JalraLor
     /// Event wrapper over IObjectsWithSizeEvents for .NET subscribers; every event name must match
     /// a sink method for the bridge to route it.
     /// </summary>
+    [ComEventInterface(typeof(IObjectsWithSizeEvents), typeof(IObjectsWithSizeEvents_EventProvider))]
     [ComVisible(false), TypeLibType((short) 0x10)]
     public interface IObjectsWithSizeEvents_Event
     {

@@ -8,6 +8,7 @@ namespace JalraLor
     /// ComVisible(false) keeps it out of any exported type library, so only managed code subscribes
     /// through it.
     /// </summary>
+    [ComEventInterface(typeof(IObjectsWithTimePreferencesEvents), typeof(IObjectsWithTimePreferencesEvents_EventProvider))]
     [TypeLibType(16), ComVisible(false)]
     public interface IObjectsWithTimePreferencesEvents_Event
     { 

@@ -13,6 +13,10 @@ namespace JalraLor
 	sealed internal partial class IObjectsWithTimePreferencesEvents_EventProvider :
 		IObjectsWithTimePreferencesEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up this event interface's connection point on the container and starts an empty
 		/// helper list. It is called only under the lock and only while m_ConnectionPoint is null,
@@ -39,6 +43,258 @@ namespace JalraLor
 				new ArrayList();
 		}
 
+
+		event IObjectsWithTimePreferencesEvents_AfterCreateObjectWithDictionaryEventHandler IObjectsWithTimePreferencesEvents_Event.AfterCreateObjectWithDictionary
+		{
+			add { add_AfterCreateObjectWithDictionary(value); }
+			remove { remove_AfterCreateObjectWithDictionary(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterCreateObjectWithIdEventHandler IObjectsWithTimePreferencesEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterCreateObjectWithNameEventHandler IObjectsWithTimePreferencesEvents_Event.AfterCreateObjectWithName
+		{
+			add { add_AfterCreateObjectWithName(value); }
+			remove { remove_AfterCreateObjectWithName(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterCreateObjectWithTagsEventHandler IObjectsWithTimePreferencesEvents_Event.AfterCreateObjectWithTags
+		{
+			add { add_AfterCreateObjectWithTags(value); }
+			remove { remove_AfterCreateObjectWithTags(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterCreateObjectWithTimePreferencesEventHandler IObjectsWithTimePreferencesEvents_Event.AfterCreateObjectWithTimePreferences
+		{
+			add { add_AfterCreateObjectWithTimePreferences(value); }
+			remove { remove_AfterCreateObjectWithTimePreferences(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterCreateObjectWithUserTextEventHandler IObjectsWithTimePreferencesEvents_Event.AfterCreateObjectWithUserText
+		{
+			add { add_AfterCreateObjectWithUserText(value); }
+			remove { remove_AfterCreateObjectWithUserText(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterCreateObjectWithWeekPatternEventHandler IObjectsWithTimePreferencesEvents_Event.AfterCreateObjectWithWeekPattern
+		{
+			add { add_AfterCreateObjectWithWeekPattern(value); }
+			remove { remove_AfterCreateObjectWithWeekPattern(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterDeleteObjectWithDictionaryEventHandler IObjectsWithTimePreferencesEvents_Event.AfterDeleteObjectWithDictionary
+		{
+			add { add_AfterDeleteObjectWithDictionary(value); }
+			remove { remove_AfterDeleteObjectWithDictionary(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithTimePreferencesEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterDeleteObjectWithNameEventHandler IObjectsWithTimePreferencesEvents_Event.AfterDeleteObjectWithName
+		{
+			add { add_AfterDeleteObjectWithName(value); }
+			remove { remove_AfterDeleteObjectWithName(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterDeleteObjectWithTagsEventHandler IObjectsWithTimePreferencesEvents_Event.AfterDeleteObjectWithTags
+		{
+			add { add_AfterDeleteObjectWithTags(value); }
+			remove { remove_AfterDeleteObjectWithTags(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterDeleteObjectWithTimePreferencesEventHandler IObjectsWithTimePreferencesEvents_Event.AfterDeleteObjectWithTimePreferences
+		{
+			add { add_AfterDeleteObjectWithTimePreferences(value); }
+			remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterDeleteObjectWithUserTextEventHandler IObjectsWithTimePreferencesEvents_Event.AfterDeleteObjectWithUserText
+		{
+			add { add_AfterDeleteObjectWithUserText(value); }
+			remove { remove_AfterDeleteObjectWithUserText(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterDeleteObjectWithWeekPatternEventHandler IObjectsWithTimePreferencesEvents_Event.AfterDeleteObjectWithWeekPattern
+		{
+			add { add_AfterDeleteObjectWithWeekPattern(value); }
+			remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterModifyObjectWithDictionaryEventHandler IObjectsWithTimePreferencesEvents_Event.AfterModifyObjectWithDictionary
+		{
+			add { add_AfterModifyObjectWithDictionary(value); }
+			remove { remove_AfterModifyObjectWithDictionary(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterModifyObjectWithIdEventHandler IObjectsWithTimePreferencesEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterModifyObjectWithNameEventHandler IObjectsWithTimePreferencesEvents_Event.AfterModifyObjectWithName
+		{
+			add { add_AfterModifyObjectWithName(value); }
+			remove { remove_AfterModifyObjectWithName(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterModifyObjectWithTagsEventHandler IObjectsWithTimePreferencesEvents_Event.AfterModifyObjectWithTags
+		{
+			add { add_AfterModifyObjectWithTags(value); }
+			remove { remove_AfterModifyObjectWithTags(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterModifyObjectWithTimePreferencesEventHandler IObjectsWithTimePreferencesEvents_Event.AfterModifyObjectWithTimePreferences
+		{
+			add { add_AfterModifyObjectWithTimePreferences(value); }
+			remove { remove_AfterModifyObjectWithTimePreferences(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterModifyObjectWithUserTextEventHandler IObjectsWithTimePreferencesEvents_Event.AfterModifyObjectWithUserText
+		{
+			add { add_AfterModifyObjectWithUserText(value); }
+			remove { remove_AfterModifyObjectWithUserText(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_AfterModifyObjectWithWeekPatternEventHandler IObjectsWithTimePreferencesEvents_Event.AfterModifyObjectWithWeekPattern
+		{
+			add { add_AfterModifyObjectWithWeekPattern(value); }
+			remove { remove_AfterModifyObjectWithWeekPattern(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeCreateObjectWithDictionaryEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeCreateObjectWithDictionary
+		{
+			add { add_BeforeCreateObjectWithDictionary(value); }
+			remove { remove_BeforeCreateObjectWithDictionary(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeCreateObjectWithNameEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeCreateObjectWithName
+		{
+			add { add_BeforeCreateObjectWithName(value); }
+			remove { remove_BeforeCreateObjectWithName(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeCreateObjectWithTagsEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeCreateObjectWithTags
+		{
+			add { add_BeforeCreateObjectWithTags(value); }
+			remove { remove_BeforeCreateObjectWithTags(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeCreateObjectWithTimePreferencesEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeCreateObjectWithTimePreferences
+		{
+			add { add_BeforeCreateObjectWithTimePreferences(value); }
+			remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeCreateObjectWithUserTextEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeCreateObjectWithUserText
+		{
+			add { add_BeforeCreateObjectWithUserText(value); }
+			remove { remove_BeforeCreateObjectWithUserText(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeCreateObjectWithWeekPatternEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeCreateObjectWithWeekPattern
+		{
+			add { add_BeforeCreateObjectWithWeekPattern(value); }
+			remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeDeleteObjectWithDictionaryEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeDeleteObjectWithDictionary
+		{
+			add { add_BeforeDeleteObjectWithDictionary(value); }
+			remove { remove_BeforeDeleteObjectWithDictionary(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeDeleteObjectWithNameEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeDeleteObjectWithName
+		{
+			add { add_BeforeDeleteObjectWithName(value); }
+			remove { remove_BeforeDeleteObjectWithName(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeDeleteObjectWithTagsEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeDeleteObjectWithTags
+		{
+			add { add_BeforeDeleteObjectWithTags(value); }
+			remove { remove_BeforeDeleteObjectWithTags(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeDeleteObjectWithTimePreferences
+		{
+			add { add_BeforeDeleteObjectWithTimePreferences(value); }
+			remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeDeleteObjectWithUserTextEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeDeleteObjectWithUserText
+		{
+			add { add_BeforeDeleteObjectWithUserText(value); }
+			remove { remove_BeforeDeleteObjectWithUserText(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeDeleteObjectWithWeekPatternEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeDeleteObjectWithWeekPattern
+		{
+			add { add_BeforeDeleteObjectWithWeekPattern(value); }
+			remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeModifyObjectWithDictionaryEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeModifyObjectWithDictionary
+		{
+			add { add_BeforeModifyObjectWithDictionary(value); }
+			remove { remove_BeforeModifyObjectWithDictionary(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeModifyObjectWithNameEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeModifyObjectWithName
+		{
+			add { add_BeforeModifyObjectWithName(value); }
+			remove { remove_BeforeModifyObjectWithName(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeModifyObjectWithTagsEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeModifyObjectWithTags
+		{
+			add { add_BeforeModifyObjectWithTags(value); }
+			remove { remove_BeforeModifyObjectWithTags(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeModifyObjectWithTimePreferencesEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeModifyObjectWithTimePreferences
+		{
+			add { add_BeforeModifyObjectWithTimePreferences(value); }
+			remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeModifyObjectWithUserTextEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeModifyObjectWithUserText
+		{
+			add { add_BeforeModifyObjectWithUserText(value); }
+			remove { remove_BeforeModifyObjectWithUserText(value); }
+		}
+
+		event IObjectsWithTimePreferencesEvents_BeforeModifyObjectWithWeekPatternEventHandler IObjectsWithTimePreferencesEvents_Event.BeforeModifyObjectWithWeekPattern
+		{
+			add { add_BeforeModifyObjectWithWeekPattern(value); }
+			remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+		}
 
 		/// <summary>
 		/// Subscribes one handler. Each call creates its own sink and its own Advise registration,
@@ -2239,6 +2495,29 @@ namespace JalraLor
 		{
 			m_ConnectionPointContainer =
 				(IConnectionPointContainer)container;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IObjectsWithTimePreferencesEvents_SinkHelper helper = (IObjectsWithTimePreferencesEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

@@ -9,6 +9,10 @@ namespace JalraLor
  
   internal sealed partial class IObjectsWithWeekPatternEvents_EventProvider : IObjectsWithWeekPatternEvents_Event, System.IDisposable
   { 
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
  
  
     /// <summary>
@@ -34,6 +38,222 @@ namespace JalraLor
     } 
  
  
+    event IObjectsWithWeekPatternEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithWeekPatternEvents_Event.BeforeCreateObjectWithId
+    {
+      add { add_BeforeCreateObjectWithId(value); }
+      remove { remove_BeforeCreateObjectWithId(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterCreateObjectWithIdEventHandler IObjectsWithWeekPatternEvents_Event.AfterCreateObjectWithId
+    {
+      add { add_AfterCreateObjectWithId(value); }
+      remove { remove_AfterCreateObjectWithId(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeCreateObjectWithNameEventHandler IObjectsWithWeekPatternEvents_Event.BeforeCreateObjectWithName
+    {
+      add { add_BeforeCreateObjectWithName(value); }
+      remove { remove_BeforeCreateObjectWithName(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterCreateObjectWithNameEventHandler IObjectsWithWeekPatternEvents_Event.AfterCreateObjectWithName
+    {
+      add { add_AfterCreateObjectWithName(value); }
+      remove { remove_AfterCreateObjectWithName(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeCreateObjectWithTagsEventHandler IObjectsWithWeekPatternEvents_Event.BeforeCreateObjectWithTags
+    {
+      add { add_BeforeCreateObjectWithTags(value); }
+      remove { remove_BeforeCreateObjectWithTags(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterCreateObjectWithTagsEventHandler IObjectsWithWeekPatternEvents_Event.AfterCreateObjectWithTags
+    {
+      add { add_AfterCreateObjectWithTags(value); }
+      remove { remove_AfterCreateObjectWithTags(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeCreateObjectWithUserTextEventHandler IObjectsWithWeekPatternEvents_Event.BeforeCreateObjectWithUserText
+    {
+      add { add_BeforeCreateObjectWithUserText(value); }
+      remove { remove_BeforeCreateObjectWithUserText(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterCreateObjectWithUserTextEventHandler IObjectsWithWeekPatternEvents_Event.AfterCreateObjectWithUserText
+    {
+      add { add_AfterCreateObjectWithUserText(value); }
+      remove { remove_AfterCreateObjectWithUserText(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeCreateObjectWithDictionaryEventHandler IObjectsWithWeekPatternEvents_Event.BeforeCreateObjectWithDictionary
+    {
+      add { add_BeforeCreateObjectWithDictionary(value); }
+      remove { remove_BeforeCreateObjectWithDictionary(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterCreateObjectWithDictionaryEventHandler IObjectsWithWeekPatternEvents_Event.AfterCreateObjectWithDictionary
+    {
+      add { add_AfterCreateObjectWithDictionary(value); }
+      remove { remove_AfterCreateObjectWithDictionary(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeCreateObjectWithWeekPatternEventHandler IObjectsWithWeekPatternEvents_Event.BeforeCreateObjectWithWeekPattern
+    {
+      add { add_BeforeCreateObjectWithWeekPattern(value); }
+      remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterCreateObjectWithWeekPatternEventHandler IObjectsWithWeekPatternEvents_Event.AfterCreateObjectWithWeekPattern
+    {
+      add { add_AfterCreateObjectWithWeekPattern(value); }
+      remove { remove_AfterCreateObjectWithWeekPattern(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithWeekPatternEvents_Event.BeforeDeleteObjectWithId
+    {
+      add { add_BeforeDeleteObjectWithId(value); }
+      remove { remove_BeforeDeleteObjectWithId(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithWeekPatternEvents_Event.AfterDeleteObjectWithId
+    {
+      add { add_AfterDeleteObjectWithId(value); }
+      remove { remove_AfterDeleteObjectWithId(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeDeleteObjectWithNameEventHandler IObjectsWithWeekPatternEvents_Event.BeforeDeleteObjectWithName
+    {
+      add { add_BeforeDeleteObjectWithName(value); }
+      remove { remove_BeforeDeleteObjectWithName(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterDeleteObjectWithNameEventHandler IObjectsWithWeekPatternEvents_Event.AfterDeleteObjectWithName
+    {
+      add { add_AfterDeleteObjectWithName(value); }
+      remove { remove_AfterDeleteObjectWithName(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeDeleteObjectWithTagsEventHandler IObjectsWithWeekPatternEvents_Event.BeforeDeleteObjectWithTags
+    {
+      add { add_BeforeDeleteObjectWithTags(value); }
+      remove { remove_BeforeDeleteObjectWithTags(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterDeleteObjectWithTagsEventHandler IObjectsWithWeekPatternEvents_Event.AfterDeleteObjectWithTags
+    {
+      add { add_AfterDeleteObjectWithTags(value); }
+      remove { remove_AfterDeleteObjectWithTags(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeDeleteObjectWithUserTextEventHandler IObjectsWithWeekPatternEvents_Event.BeforeDeleteObjectWithUserText
+    {
+      add { add_BeforeDeleteObjectWithUserText(value); }
+      remove { remove_BeforeDeleteObjectWithUserText(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterDeleteObjectWithUserTextEventHandler IObjectsWithWeekPatternEvents_Event.AfterDeleteObjectWithUserText
+    {
+      add { add_AfterDeleteObjectWithUserText(value); }
+      remove { remove_AfterDeleteObjectWithUserText(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeDeleteObjectWithDictionaryEventHandler IObjectsWithWeekPatternEvents_Event.BeforeDeleteObjectWithDictionary
+    {
+      add { add_BeforeDeleteObjectWithDictionary(value); }
+      remove { remove_BeforeDeleteObjectWithDictionary(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterDeleteObjectWithDictionaryEventHandler IObjectsWithWeekPatternEvents_Event.AfterDeleteObjectWithDictionary
+    {
+      add { add_AfterDeleteObjectWithDictionary(value); }
+      remove { remove_AfterDeleteObjectWithDictionary(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeDeleteObjectWithWeekPatternEventHandler IObjectsWithWeekPatternEvents_Event.BeforeDeleteObjectWithWeekPattern
+    {
+      add { add_BeforeDeleteObjectWithWeekPattern(value); }
+      remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterDeleteObjectWithWeekPatternEventHandler IObjectsWithWeekPatternEvents_Event.AfterDeleteObjectWithWeekPattern
+    {
+      add { add_AfterDeleteObjectWithWeekPattern(value); }
+      remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithWeekPatternEvents_Event.BeforeModifyObjectWithId
+    {
+      add { add_BeforeModifyObjectWithId(value); }
+      remove { remove_BeforeModifyObjectWithId(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterModifyObjectWithIdEventHandler IObjectsWithWeekPatternEvents_Event.AfterModifyObjectWithId
+    {
+      add { add_AfterModifyObjectWithId(value); }
+      remove { remove_AfterModifyObjectWithId(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeModifyObjectWithNameEventHandler IObjectsWithWeekPatternEvents_Event.BeforeModifyObjectWithName
+    {
+      add { add_BeforeModifyObjectWithName(value); }
+      remove { remove_BeforeModifyObjectWithName(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterModifyObjectWithNameEventHandler IObjectsWithWeekPatternEvents_Event.AfterModifyObjectWithName
+    {
+      add { add_AfterModifyObjectWithName(value); }
+      remove { remove_AfterModifyObjectWithName(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeModifyObjectWithTagsEventHandler IObjectsWithWeekPatternEvents_Event.BeforeModifyObjectWithTags
+    {
+      add { add_BeforeModifyObjectWithTags(value); }
+      remove { remove_BeforeModifyObjectWithTags(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterModifyObjectWithTagsEventHandler IObjectsWithWeekPatternEvents_Event.AfterModifyObjectWithTags
+    {
+      add { add_AfterModifyObjectWithTags(value); }
+      remove { remove_AfterModifyObjectWithTags(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeModifyObjectWithUserTextEventHandler IObjectsWithWeekPatternEvents_Event.BeforeModifyObjectWithUserText
+    {
+      add { add_BeforeModifyObjectWithUserText(value); }
+      remove { remove_BeforeModifyObjectWithUserText(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterModifyObjectWithUserTextEventHandler IObjectsWithWeekPatternEvents_Event.AfterModifyObjectWithUserText
+    {
+      add { add_AfterModifyObjectWithUserText(value); }
+      remove { remove_AfterModifyObjectWithUserText(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeModifyObjectWithDictionaryEventHandler IObjectsWithWeekPatternEvents_Event.BeforeModifyObjectWithDictionary
+    {
+      add { add_BeforeModifyObjectWithDictionary(value); }
+      remove { remove_BeforeModifyObjectWithDictionary(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterModifyObjectWithDictionaryEventHandler IObjectsWithWeekPatternEvents_Event.AfterModifyObjectWithDictionary
+    {
+      add { add_AfterModifyObjectWithDictionary(value); }
+      remove { remove_AfterModifyObjectWithDictionary(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_BeforeModifyObjectWithWeekPatternEventHandler IObjectsWithWeekPatternEvents_Event.BeforeModifyObjectWithWeekPattern
+    {
+      add { add_BeforeModifyObjectWithWeekPattern(value); }
+      remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+    }
+
+    event IObjectsWithWeekPatternEvents_AfterModifyObjectWithWeekPatternEventHandler IObjectsWithWeekPatternEvents_Event.AfterModifyObjectWithWeekPattern
+    {
+      add { add_AfterModifyObjectWithWeekPattern(value); }
+      remove { remove_AfterModifyObjectWithWeekPattern(value); }
+    }
+
     /// <summary>
     /// Subscribe accessor for AfterCreateObjectWithDictionary. Under the instance lock it finds the
     /// connection point if needed, then advises a new helper that carries only this handler.

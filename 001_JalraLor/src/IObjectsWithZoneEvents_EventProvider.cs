@@ -8,6 +8,10 @@ namespace JalraLor
 {
     internal sealed partial class IObjectsWithZoneEvents_EventProvider : IObjectsWithZoneEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's connection point for this event interface and starts an empty sink
         /// list. It runs only from an add while m_ConnectionPoint is null: on the first
@@ -30,6 +34,222 @@ namespace JalraLor
             // held, and the last removal nulls the list together with the point.
             this.m_aEventSinkHelpers = new ArrayList();
         }
+        event IObjectsWithZoneEvents_AfterCreateObjectWithDictionaryEventHandler IObjectsWithZoneEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterCreateObjectWithIdEventHandler IObjectsWithZoneEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterCreateObjectWithNameEventHandler IObjectsWithZoneEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterCreateObjectWithTagsEventHandler IObjectsWithZoneEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterCreateObjectWithUserTextEventHandler IObjectsWithZoneEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterCreateObjectWithZoneEventHandler IObjectsWithZoneEvents_Event.AfterCreateObjectWithZone
+        {
+            add { add_AfterCreateObjectWithZone(value); }
+            remove { remove_AfterCreateObjectWithZone(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterDeleteObjectWithDictionaryEventHandler IObjectsWithZoneEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithZoneEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterDeleteObjectWithNameEventHandler IObjectsWithZoneEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterDeleteObjectWithTagsEventHandler IObjectsWithZoneEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterDeleteObjectWithUserTextEventHandler IObjectsWithZoneEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterDeleteObjectWithZoneEventHandler IObjectsWithZoneEvents_Event.AfterDeleteObjectWithZone
+        {
+            add { add_AfterDeleteObjectWithZone(value); }
+            remove { remove_AfterDeleteObjectWithZone(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterModifyObjectWithDictionaryEventHandler IObjectsWithZoneEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterModifyObjectWithIdEventHandler IObjectsWithZoneEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterModifyObjectWithNameEventHandler IObjectsWithZoneEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterModifyObjectWithTagsEventHandler IObjectsWithZoneEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterModifyObjectWithUserTextEventHandler IObjectsWithZoneEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IObjectsWithZoneEvents_AfterModifyObjectWithZoneEventHandler IObjectsWithZoneEvents_Event.AfterModifyObjectWithZone
+        {
+            add { add_AfterModifyObjectWithZone(value); }
+            remove { remove_AfterModifyObjectWithZone(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeCreateObjectWithDictionaryEventHandler IObjectsWithZoneEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithZoneEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeCreateObjectWithNameEventHandler IObjectsWithZoneEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeCreateObjectWithTagsEventHandler IObjectsWithZoneEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeCreateObjectWithUserTextEventHandler IObjectsWithZoneEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeCreateObjectWithZoneEventHandler IObjectsWithZoneEvents_Event.BeforeCreateObjectWithZone
+        {
+            add { add_BeforeCreateObjectWithZone(value); }
+            remove { remove_BeforeCreateObjectWithZone(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeDeleteObjectWithDictionaryEventHandler IObjectsWithZoneEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithZoneEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeDeleteObjectWithNameEventHandler IObjectsWithZoneEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeDeleteObjectWithTagsEventHandler IObjectsWithZoneEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeDeleteObjectWithUserTextEventHandler IObjectsWithZoneEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeDeleteObjectWithZoneEventHandler IObjectsWithZoneEvents_Event.BeforeDeleteObjectWithZone
+        {
+            add { add_BeforeDeleteObjectWithZone(value); }
+            remove { remove_BeforeDeleteObjectWithZone(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeModifyObjectWithDictionaryEventHandler IObjectsWithZoneEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithZoneEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeModifyObjectWithNameEventHandler IObjectsWithZoneEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeModifyObjectWithTagsEventHandler IObjectsWithZoneEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeModifyObjectWithUserTextEventHandler IObjectsWithZoneEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IObjectsWithZoneEvents_BeforeModifyObjectWithZoneEventHandler IObjectsWithZoneEvents_Event.BeforeModifyObjectWithZone
+        {
+            add { add_BeforeModifyObjectWithZone(value); }
+            remove { remove_BeforeModifyObjectWithZone(value); }
+        }
+
         /// <summary>
         /// Subscribes one handler by advising a new sink on the connection point. Every call gets
         /// its own sink and cookie, even for a delegate that is already subscribed. The same
@@ -1872,6 +2092,29 @@ namespace JalraLor
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWToWrap;
         }
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IObjectsWithZoneEvents_SinkHelper helper = (IObjectsWithZoneEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs Finalize now, then tells the runtime not to call it again.
         /// </summary>

@@ -5,6 +5,26 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IOverBookingSolutionByActivitiesEvents_SinkHelper : IOverBookingSolutionByActivitiesEvents
     {
+        public int m_dwCookie;
+        public IOverBookingSolutionByActivitiesEvents_AfterCreateOverBookingSolutionEventHandler m_AfterCreateOverBookingSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_AfterCreateOverBookingSolutionByActivityEventHandler m_AfterCreateOverBookingSolutionByActivityDelegate;
+        public IOverBookingSolutionByActivitiesEvents_AfterCreateProblemSolutionEventHandler m_AfterCreateProblemSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_AfterDeleteOverBookingSolutionEventHandler m_AfterDeleteOverBookingSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_AfterDeleteOverBookingSolutionByActivityEventHandler m_AfterDeleteOverBookingSolutionByActivityDelegate;
+        public IOverBookingSolutionByActivitiesEvents_AfterDeleteProblemSolutionEventHandler m_AfterDeleteProblemSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_AfterModifyOverBookingSolutionEventHandler m_AfterModifyOverBookingSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_AfterModifyOverBookingSolutionByActivityEventHandler m_AfterModifyOverBookingSolutionByActivityDelegate;
+        public IOverBookingSolutionByActivitiesEvents_AfterModifyProblemSolutionEventHandler m_AfterModifyProblemSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeCreateOverBookingSolutionEventHandler m_BeforeCreateOverBookingSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeCreateOverBookingSolutionByActivityEventHandler m_BeforeCreateOverBookingSolutionByActivityDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeCreateProblemSolutionEventHandler m_BeforeCreateProblemSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeDeleteOverBookingSolutionEventHandler m_BeforeDeleteOverBookingSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeDeleteOverBookingSolutionByActivityEventHandler m_BeforeDeleteOverBookingSolutionByActivityDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeDeleteProblemSolutionEventHandler m_BeforeDeleteProblemSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeModifyOverBookingSolutionEventHandler m_BeforeModifyOverBookingSolutionDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeModifyOverBookingSolutionByActivityEventHandler m_BeforeModifyOverBookingSolutionByActivityDelegate;
+        public IOverBookingSolutionByActivitiesEvents_BeforeModifyProblemSolutionEventHandler m_BeforeModifyProblemSolutionDelegate;
+
         public void AfterCreateOverBookingSolution(IOverBookingSolution a)
         {
             // The null check lets the server raise events this program never subscribed to.

@@ -9,6 +9,10 @@ namespace JalraLor
     // This is the class that manages the connection points
     internal sealed partial class IOverBookingSolutionsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         // Constructor
         public IOverBookingSolutionsEvents_EventProvider(Object RCWOfSourceInterface)
         {
@@ -997,6 +1001,29 @@ namespace JalraLor
             finally
             {
                 Monitor.Exit(this);
+            }
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IOverBookingSolutionsEvents_SinkHelper helper = (IOverBookingSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
             }
         }
 

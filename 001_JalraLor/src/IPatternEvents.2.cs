@@ -11,6 +11,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IPatternEvents_SinkHelper : IPatternEvents
     {
+        public int m_dwCookie;
+        public IPatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IPatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         #region IPatternEvents_SinkHelper.IPatternEvents Members
 
         /// <summary>
@@ -51,7 +55,23 @@ namespace JalraLor
     /// </summary>
     internal sealed partial class IPatternEvents_EventProvider : IPatternEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         #region IPatternEvents_EventProvider.IPatternEvents_Event
+        event IPatternEvents_AfterModifyEventHandler IPatternEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IPatternEvents_BeforeModifyEventHandler IPatternEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Each handler is advised as its own sink with its own cookie. Adding the same handler
         /// twice invokes it twice per event.

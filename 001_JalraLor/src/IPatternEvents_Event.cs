@@ -5,6 +5,7 @@ namespace JalraLor
     /// <summary>
     /// This is the .NET event surface over IPatternEvents; ComVisible false keeps it out of COM.
     /// </summary>
+    [ComEventInterface(typeof(IPatternEvents), typeof(IPatternEvents_EventProvider))]
     [TypeLibType((short) 0x10), ComVisible(false)]
     public interface IPatternEvents_Event
     {

@@ -6,6 +6,10 @@ namespace JalraLor
 {
 	internal sealed partial class IPatternsEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Runs lazily on the first subscription and again after the last handler is removed,
 		/// because removal releases the connection point and nulls the list.

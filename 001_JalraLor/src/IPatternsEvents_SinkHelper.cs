@@ -6,6 +6,14 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IPatternsEvents_SinkHelper : IPatternsEvents
 	{
+		public int m_dwCookie;
+		public IPatternsEvents_AfterCreatePatternEventHandler m_AfterCreatePatternDelegate;
+		public IPatternsEvents_AfterDeletePatternEventHandler m_AfterDeletePatternDelegate;
+		public IPatternsEvents_AfterModifyPatternEventHandler m_AfterModifyPatternDelegate;
+		public IPatternsEvents_BeforeCreatePatternEventHandler m_BeforeCreatePatternDelegate;
+		public IPatternsEvents_BeforeDeletePatternEventHandler m_BeforeDeletePatternDelegate;
+		public IPatternsEvents_BeforeModifyPatternEventHandler m_BeforeModifyPatternDelegate;
+
 		/// <summary>
 		/// Each sink helper carries one delegate and one cookie; only the delegate set by the add
 		/// method is non-null, so the other callbacks return without doing anything.

@@ -3,6 +3,10 @@ namespace JalraLor
 {
     internal sealed partial class IPeriodInWeekPatternsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Finds the connection point for this event interface and starts an empty sink list; add
         /// methods call it lazily, so nothing is attached to the server until a first handler
@@ -560,6 +564,29 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objRCW;
         }
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IPeriodInWeekPatternsEvents_SinkHelper helper = (IPeriodInWeekPatternsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer logic directly, then suppresses finalization so the cleanup does not
         /// run a second time on the finalizer thread.

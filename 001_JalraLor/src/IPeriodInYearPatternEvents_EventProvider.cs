@@ -7,6 +7,10 @@ namespace JalraLor {
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IPeriodInYearPatternEvents_SinkHelper : IPeriodInYearPatternEvents
 	{
+		public int m_dwCookie;
+		public IPeriodInYearPatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IPeriodInYearPatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Server callback. It forwards to this sink's single handler, and silently ignores the
 		/// call when no handler is attached.
@@ -43,6 +47,10 @@ namespace JalraLor {
 
 	internal sealed partial class IPeriodInYearPatternEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Binds to the connection point for this event interface. The GUID bytes must equal the
 		/// server's outgoing interface identifier.
@@ -155,6 +163,29 @@ namespace JalraLor {
 		public IPeriodInYearPatternEvents_EventProvider(Object container)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IPeriodInYearPatternEvents_SinkHelper helper = (IPeriodInYearPatternEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

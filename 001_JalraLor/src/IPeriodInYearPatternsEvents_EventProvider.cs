@@ -7,6 +7,10 @@ namespace JalraLor
 {
     internal sealed partial class IPeriodInYearPatternsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for the event interface identified by this GUID and starts
         /// a fresh sink list; runs lazily on the first add and again after the last removal tore
@@ -875,6 +879,29 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IPeriodInYearPatternsEvents_SinkHelper helper = (IPeriodInYearPatternsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Delegates cleanup to Finalize and then suppresses finalization so that cleanup does not
         /// run a second time from the finalizer thread.

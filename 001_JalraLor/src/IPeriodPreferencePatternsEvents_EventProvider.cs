@@ -8,6 +8,10 @@ namespace JalraLor
 {
 	internal sealed partial class IPeriodPreferencePatternsEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up the server's connection point for the IID built below and starts an empty
 		/// helper list. Runs on the first add, and again on the first add after the last handler
@@ -715,6 +719,29 @@ namespace JalraLor
 		public IPeriodPreferencePatternsEvents_EventProvider(object pConnectionPointContainer)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)pConnectionPointContainer;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IPeriodPreferencePatternsEvents_SinkHelper helper = (IPeriodPreferencePatternsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

@@ -2,6 +2,20 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IPeriodPreferencePatternsEvents_SinkHelper : IPeriodPreferencePatternsEvents {
+        public int m_dwCookie;
+        public IPeriodPreferencePatternsEvents_AfterCreatePeriodPreferencePatternEventHandler m_AfterCreatePeriodPreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_AfterCreatePreferencePatternEventHandler m_AfterCreatePreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_AfterDeletePeriodPreferencePatternEventHandler m_AfterDeletePeriodPreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_AfterDeletePreferencePatternEventHandler m_AfterDeletePreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_AfterModifyPeriodPreferencePatternEventHandler m_AfterModifyPeriodPreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_AfterModifyPreferencePatternEventHandler m_AfterModifyPreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_BeforeCreatePeriodPreferencePatternEventHandler m_BeforeCreatePeriodPreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_BeforeCreatePreferencePatternEventHandler m_BeforeCreatePreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_BeforeDeletePeriodPreferencePatternEventHandler m_BeforeDeletePeriodPreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_BeforeDeletePreferencePatternEventHandler m_BeforeDeletePreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_BeforeModifyPeriodPreferencePatternEventHandler m_BeforeModifyPeriodPreferencePatternDelegate;
+        public IPeriodPreferencePatternsEvents_BeforeModifyPreferencePatternEventHandler m_BeforeModifyPreferencePatternDelegate;
+
         /// <summary>
         /// A sink is created with every delegate set to null and gets exactly one delegate
         /// afterwards, so each callback checks its own slot and does nothing for the events this

@@ -10,6 +10,10 @@ namespace JalraLor
 
     internal sealed partial class IPooledResourceDistributionsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         // Methods
         private void Init()
         {
@@ -176,6 +180,29 @@ namespace JalraLor
         public IPooledResourceDistributionsEvents_EventProvider(object container)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IPooledResourceDistributionsEvents_SinkHelper helper = (IPooledResourceDistributionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

@@ -6,6 +6,14 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IPooledResourceDistributionsEvents_SinkHelper : IPooledResourceDistributionsEvents
     {
+        public int m_dwCookie;
+        public IPooledResourceDistributionsEvents_AfterCreatePooledResourceDistributionEventHandler m_AfterCreatePooledResourceDistributionDelegate;
+        public IPooledResourceDistributionsEvents_AfterDeletePooledResourceDistributionEventHandler m_AfterDeletePooledResourceDistributionDelegate;
+        public IPooledResourceDistributionsEvents_AfterModifyPooledResourceDistributionEventHandler m_AfterModifyPooledResourceDistributionDelegate;
+        public IPooledResourceDistributionsEvents_BeforeCreatePooledResourceDistributionEventHandler m_BeforeCreatePooledResourceDistributionDelegate;
+        public IPooledResourceDistributionsEvents_BeforeDeletePooledResourceDistributionEventHandler m_BeforeDeletePooledResourceDistributionDelegate;
+        public IPooledResourceDistributionsEvents_BeforeModifyPooledResourceDistributionEventHandler m_BeforeModifyPooledResourceDistributionDelegate;
+
         /// <summary>
         /// Each sink carries exactly one handler, so every callback checks its own delegate. The
         /// server calls all methods on every advised sink, and a sink only forwards the event it

@@ -28,6 +28,18 @@ namespace JalraLor
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
+		event IPooledResourceEvents_AfterModifyEventHandler IPooledResourceEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IPooledResourceEvents_BeforeModifyEventHandler IPooledResourceEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
+		}
+
 		/// <summary>
 		/// Always advises a new sink, so adding the same handler twice gives two separate server
 		/// subscriptions.
@@ -161,6 +173,29 @@ namespace JalraLor
 		public IPooledResourceEvents_EventProvider(object connectionPointContainer)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IPooledResourceEvents_SinkHelper helper = (IPooledResourceEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		// Implement IDisposable.

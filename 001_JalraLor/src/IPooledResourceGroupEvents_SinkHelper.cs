@@ -17,6 +17,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IPooledResourceGroupEvents_SinkHelper : IPooledResourceGroupEvents
     {
+        public int m_dwCookie;
+        public IPooledResourceGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IPooledResourceGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards the server's notification to the single handler on this helper; ignored when no
         /// handler is set.
@@ -51,6 +55,10 @@ namespace JalraLor
 
     internal sealed partial class IPooledResourceGroupEvents_EventProvider : IPooledResourceGroupEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Finds the connection point for this event interface and creates the helper list; called
         /// on the first add and again after the last remove clears both.
@@ -64,6 +72,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = (IConnectionPoint)tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IPooledResourceGroupEvents_AfterModifyEventHandler IPooledResourceGroupEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IPooledResourceGroupEvents_BeforeModifyEventHandler IPooledResourceGroupEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -194,6 +214,29 @@ namespace JalraLor
         public IPooledResourceGroupEvents_EventProvider(Object container)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IPooledResourceGroupEvents_SinkHelper helper = (IPooledResourceGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

@@ -4,6 +4,10 @@ namespace JalraLor
 {
     internal sealed partial class IPooledResourceGroupsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Opens the connection point and creates the helper list. Runs only from an add method,
         /// under the lock, when m_ConnectionPoint is null. Both fields are set here and both are
@@ -2928,6 +2932,29 @@ namespace JalraLor
             // InvalidCastException. A null argument passes the cast and fails later, inside Init
             // on the first add.
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ContainerObj;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IPooledResourceGroupsEvents_SinkHelper helper = (IPooledResourceGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

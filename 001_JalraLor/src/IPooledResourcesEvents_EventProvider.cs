@@ -4,6 +4,10 @@ using System;
 
 namespace JalraLor {
     internal sealed partial class IPooledResourcesEvents_EventProvider : IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point and starts an empty helper list. It is called only from
         /// the add methods, under the instance lock, and only while m_ConnectionPoint is null. The
@@ -4336,6 +4340,23 @@ namespace JalraLor {
         public IPooledResourcesEvents_EventProvider(object pCPC) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPC;
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IPooledResourcesEvents_SinkHelper helper = (IPooledResourcesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Calls Finalize directly, then suppresses finalization so the finalizer does not run it a
         /// second time.

@@ -5,6 +5,10 @@ using System.Collections;
 
 namespace JalraLor {
     internal sealed partial class IPostsEvents_EventProvider : IPostsEvents_Event, IDisposable {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
         /// <summary>
         /// Called only while m_ConnectionPoint is null, so each time the provider goes from no
         /// subscribers to one it looks up the connection point again and starts an empty sink list.

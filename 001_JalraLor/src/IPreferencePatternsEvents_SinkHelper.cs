@@ -4,6 +4,14 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IPreferencePatternsEvents_SinkHelper : IPreferencePatternsEvents
     {
+        public int m_dwCookie;
+        public IPreferencePatternsEvents_AfterCreatePreferencePatternEventHandler m_AfterCreatePreferencePatternDelegate;
+        public IPreferencePatternsEvents_AfterDeletePreferencePatternEventHandler m_AfterDeletePreferencePatternDelegate;
+        public IPreferencePatternsEvents_AfterModifyPreferencePatternEventHandler m_AfterModifyPreferencePatternDelegate;
+        public IPreferencePatternsEvents_BeforeCreatePreferencePatternEventHandler m_BeforeCreatePreferencePatternDelegate;
+        public IPreferencePatternsEvents_BeforeDeletePreferencePatternEventHandler m_BeforeDeletePreferencePatternDelegate;
+        public IPreferencePatternsEvents_BeforeModifyPreferencePatternEventHandler m_BeforeModifyPreferencePatternDelegate;
+
         /// <summary>
         /// One sink helper is advised per subscribed handler, and the server calls every method of
         /// the event interface on every advised sink. Each helper therefore forwards only the event

@@ -8,6 +8,10 @@ namespace JalraLor
 
     internal sealed partial class IProblemSolutionEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs on the first add, and again after the last remove nulls the connection point and
         /// list.
@@ -161,6 +165,29 @@ namespace JalraLor
         }
         
         #region IDisposable Members
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IProblemSolutionEvents_SinkHelper helper = (IProblemSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
 
         /// <summary>
         /// Cleanup runs through Finalize; suppression prevents a second run by the GC.

@@ -3,6 +3,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IProblemSolutionEvents_SinkHelper : IProblemSolutionEvents
     {
+        public int m_dwCookie;
+        public IProblemSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IProblemSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the COM source; with no delegate set the event is dropped.
         /// </summary>

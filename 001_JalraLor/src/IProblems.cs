@@ -12,7 +12,7 @@ namespace JalraLor {
     public interface IProblems : IEnumerable {
         /// <summary>
         /// DispId -4 plus the enumerator marshaler lets foreach walk the problems. This collection
-        /// exposes no indexer or Count.
+        /// exposes no indexer.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
@@ -23,5 +23,7 @@ namespace JalraLor {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x4e6)]
         bool AutoFixProblem();
+        [DispId(4)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(4)] get; }
     }
 }

@@ -2,6 +2,10 @@ namespace JalraLor
 {
     internal sealed partial class IProblemsEvents_EventProvider : IProblemsEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the event source's connection point on first subscription. The sixteen bytes
         /// form the event interface id that the server's connection point container is queried
@@ -959,6 +963,29 @@ namespace JalraLor
                 finally
                 {
                     System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IProblemsEvents_SinkHelper helper = (IProblemsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
                 }
             }
         }

@@ -5,6 +5,20 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IProblemsEvents_SinkHelper : IProblemsEvents
     {
+        public int m_dwCookie;
+        public IProblemsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IProblemsEvents_AfterCreateProblemEventHandler m_AfterCreateProblemDelegate;
+        public IProblemsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IProblemsEvents_AfterDeleteProblemEventHandler m_AfterDeleteProblemDelegate;
+        public IProblemsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IProblemsEvents_AfterModifyProblemEventHandler m_AfterModifyProblemDelegate;
+        public IProblemsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IProblemsEvents_BeforeCreateProblemEventHandler m_BeforeCreateProblemDelegate;
+        public IProblemsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IProblemsEvents_BeforeDeleteProblemEventHandler m_BeforeDeleteProblemDelegate;
+        public IProblemsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IProblemsEvents_BeforeModifyProblemEventHandler m_BeforeModifyProblemDelegate;
+
         /// <summary>
         /// Each sink instance holds one delegate set by its provider, and the others stay null.
         /// Every event method checks for null, so events the subscriber did not ask for are dropped

@@ -1,6 +1,10 @@
 namespace JalraLor {
 internal sealed partial class IProgrammeOfStudyGroupsEvents_EventProvider : System.IDisposable
 {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 /// <summary>
 /// Called under the lock by an add method whenever m_ConnectionPoint is null. It relies on the
 /// constructor having set m_ConnectionPointContainer.
@@ -2608,6 +2612,29 @@ public IProgrammeOfStudyGroupsEvents_EventProvider(object container)
         // The container reference is kept for the provider's lifetime, because Init may run many
         // times: once on the first subscription and again after each full release.
         this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+}
+
+public void Finalize()
+{
+        lock (this)
+        {
+                try
+                {
+                        if (m_ConnectionPoint != null)
+                        {
+                                int count = m_aEventSinkHelpers.Count;
+                                for (int index = 0; index < count; ++index)
+                                {
+                                        IProgrammeOfStudyGroupsEvents_SinkHelper helper = (IProgrammeOfStudyGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        }
+                }
+                catch (System.Exception)
+                {
+                }
+        }
 }
 
 public void Dispose()

@@ -13,7 +13,7 @@ namespace JalraLor
         /// Zero from construction. The constructor clears it along with every handler field, so no
         /// member here reads a stale value.
         /// </summary>
-        private int m_dwCookie;
+        public int m_dwCookie;
         /// <summary>
         /// Each notification method follows the same rule. When no handler is attached, the call
         /// does nothing and returns normally. When a handler is attached, it runs on the caller's
@@ -35,7 +35,7 @@ namespace JalraLor
         /// Null until a handler is attached. The constructor resets this field to null, as it does
         /// every other handler field.
         /// </summary>
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
         public void AfterCreateObjectWithDictionary(global::JalraLor.IObjectWithDictionary @ObjectWithDictionary)
         {
             if (null != m_AfterCreateObjectWithDictionaryDelegate)
@@ -45,7 +45,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
         public void AfterCreateObjectWithId(global::JalraLor.IObjectWithId @ObjectWithId)
         {
             if (null != m_AfterCreateObjectWithIdDelegate)
@@ -55,7 +55,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
         public void AfterCreateObjectWithName(global::JalraLor.IObjectWithName @ObjectWithName)
         {
             if (null != m_AfterCreateObjectWithNameDelegate)
@@ -65,7 +65,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
         public void AfterCreateObjectWithTags(global::JalraLor.IObjectWithTags @ObjectWithTag)
         {
             if (null != m_AfterCreateObjectWithTagsDelegate)
@@ -75,7 +75,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
         public void AfterCreateObjectWithUserText(global::JalraLor.IObjectWithUserText @ObjectWithUserText)
         {
             if (null != m_AfterCreateObjectWithUserTextDelegate)
@@ -85,7 +85,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
         public void AfterCreateProgrammeOfStudyGroup(global::JalraLor.ProgrammeOfStudyGroup @ProgrammeOfStudyGroup)
         {
             if (null != m_AfterCreateProgrammeOfStudyGroupDelegate)
@@ -95,7 +95,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateProgrammeOfStudyGroupEventHandler m_AfterCreateProgrammeOfStudyGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateProgrammeOfStudyGroupEventHandler m_AfterCreateProgrammeOfStudyGroupDelegate;
         /// <summary>
         /// After-delete notifications carry only identifying strings, not the object itself. A
         /// handler here can't reach the deleted object and must work from Id and Name alone.
@@ -109,7 +109,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
         /// <summary>
         /// The argument order here is DictionaryId first, then Id. A handler that swaps them would
         /// look up the wrong key.
@@ -123,7 +123,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
         /// <summary>
         /// TypeName travels with the Id so a handler can tell which kind of object was removed. The
         /// same Id text may belong to objects of different types.
@@ -137,7 +137,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
         /// <summary>
         /// Name is the first argument and TypeName the second, the same order as the other
         /// object-delete notifications.
@@ -151,7 +151,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
         /// <summary>
         /// Tag is the first argument, followed by TypeName.
         /// </summary>
@@ -164,7 +164,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
         /// <summary>
         /// UserText is the first argument, followed by TypeName.
         /// </summary>
@@ -177,7 +177,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
         /// <summary>
         /// This notification has the same shape as AfterDeleteGroup: Id, then Name.
         /// </summary>
@@ -190,7 +190,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteProgrammeOfStudyGroupEventHandler m_AfterDeleteProgrammeOfStudyGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteProgrammeOfStudyGroupEventHandler m_AfterDeleteProgrammeOfStudyGroupDelegate;
         /// <summary>
         /// OriginalId holds the identifier the group had before the change, while Group already
         /// carries its current state. Compare the two to detect a renamed Id. If they match, the Id
@@ -205,7 +205,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
         /// <summary>
         /// OriginalDictionaryId is the value before the change, so a handler can re-key anything it
         /// stored under the old value.
@@ -219,7 +219,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
         /// <summary>
         /// OriginalId holds the Id before the change. Re-key any lookup built on the old Id here.
         /// </summary>
@@ -232,7 +232,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
         /// <summary>
         /// OriginalName holds the Name before the change. Any lookup kept by name must move from
         /// OriginalName to the object's current Name.
@@ -246,7 +246,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
         /// <summary>
         /// OriginalTag holds the tag value before the change.
         /// </summary>
@@ -259,7 +259,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
         /// <summary>
         /// OriginalUserText holds the user text before the change.
         /// </summary>
@@ -272,7 +272,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
         /// <summary>
         /// This method takes the concrete ProgrammeOfStudyGroup type rather than an interface,
         /// unlike the group and object notifications.
@@ -286,7 +286,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyProgrammeOfStudyGroupEventHandler m_AfterModifyProgrammeOfStudyGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyProgrammeOfStudyGroupEventHandler m_AfterModifyProgrammeOfStudyGroupDelegate;
         /// <summary>
         /// Before-create handlers receive the object that is about to be added.
         /// </summary>
@@ -299,7 +299,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
         public void BeforeCreateObjectWithDictionary(global::JalraLor.IObjectWithDictionary @ObjectWithDictionary)
         {
             if (null != m_BeforeCreateObjectWithDictionaryDelegate)
@@ -309,7 +309,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
         public void BeforeCreateObjectWithId(global::JalraLor.IObjectWithId @ObjectWithId)
         {
             if (null != m_BeforeCreateObjectWithIdDelegate)
@@ -319,7 +319,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
         public void BeforeCreateObjectWithName(global::JalraLor.IObjectWithName @ObjectWithName)
         {
             if (null != m_BeforeCreateObjectWithNameDelegate)
@@ -329,7 +329,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
         public void BeforeCreateObjectWithTags(global::JalraLor.IObjectWithTags @ObjectWithTag)
         {
             if (null != m_BeforeCreateObjectWithTagsDelegate)
@@ -339,7 +339,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
         public void BeforeCreateObjectWithUserText(global::JalraLor.IObjectWithUserText @ObjectWithUserText)
         {
             if (null != m_BeforeCreateObjectWithUserTextDelegate)
@@ -349,7 +349,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
         public void BeforeCreateProgrammeOfStudyGroup(global::JalraLor.ProgrammeOfStudyGroup @ProgrammeOfStudyGroup)
         {
             if (null != m_BeforeCreateProgrammeOfStudyGroupDelegate)
@@ -359,7 +359,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateProgrammeOfStudyGroupEventHandler m_BeforeCreateProgrammeOfStudyGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeCreateProgrammeOfStudyGroupEventHandler m_BeforeCreateProgrammeOfStudyGroupDelegate;
         /// <summary>
         /// Before-delete handlers still receive the live object. This is the last point at which a
         /// handler can read its state, because the matching after-delete notification passes only
@@ -374,7 +374,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
         public void BeforeDeleteObjectWithDictionary(global::JalraLor.IObjectWithDictionary @ObjectWithDictionary)
         {
             if (null != m_BeforeDeleteObjectWithDictionaryDelegate)
@@ -384,7 +384,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
         public void BeforeDeleteObjectWithId(global::JalraLor.IObjectWithId @ObjectWithId)
         {
             if (null != m_BeforeDeleteObjectWithIdDelegate)
@@ -394,7 +394,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
         public void BeforeDeleteObjectWithName(global::JalraLor.IObjectWithName @ObjectWithName)
         {
             if (null != m_BeforeDeleteObjectWithNameDelegate)
@@ -404,7 +404,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
         public void BeforeDeleteObjectWithTags(global::JalraLor.IObjectWithTags @ObjectWithTags)
         {
             if (null != m_BeforeDeleteObjectWithTagsDelegate)
@@ -414,7 +414,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
         public void BeforeDeleteObjectWithUserText(global::JalraLor.IObjectWithUserText @ObjectWithUserText)
         {
             if (null != m_BeforeDeleteObjectWithUserTextDelegate)
@@ -424,7 +424,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
         public void BeforeDeleteProgrammeOfStudyGroup(global::JalraLor.ProgrammeOfStudyGroup @ProgrammeOfStudyGroup)
         {
             if (null != m_BeforeDeleteProgrammeOfStudyGroupDelegate)
@@ -434,7 +434,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteProgrammeOfStudyGroupEventHandler m_BeforeDeleteProgrammeOfStudyGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeDeleteProgrammeOfStudyGroupEventHandler m_BeforeDeleteProgrammeOfStudyGroupDelegate;
         /// <summary>
         /// In before-modify notifications, OriginalId is the value the object still holds. The
         /// object may already carry the proposed new value.
@@ -448,7 +448,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
         public void BeforeModifyObjectWithDictionary(global::JalraLor.IObjectWithDictionary @ObjectWithDictionary, string OriginalDictionaryId)
         {
             if (null != m_BeforeModifyObjectWithDictionaryDelegate)
@@ -458,7 +458,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
         public void BeforeModifyObjectWithId(global::JalraLor.IObjectWithId @ObjectWithId, string OriginalId)
         {
             if (null != m_BeforeModifyObjectWithIdDelegate)
@@ -468,7 +468,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
         public void BeforeModifyObjectWithName(global::JalraLor.IObjectWithName @ObjectWithName, string OriginalName)
         {
             if (null != m_BeforeModifyObjectWithNameDelegate)
@@ -478,7 +478,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
         public void BeforeModifyObjectWithTags(global::JalraLor.IObjectWithTags @ObjectWithTags, string OriginalTag)
         {
             if (null != m_BeforeModifyObjectWithTagsDelegate)
@@ -488,7 +488,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
         public void BeforeModifyObjectWithUserText(global::JalraLor.IObjectWithUserText @ObjectWithUserText, string OriginalUserText)
         {
             if (null != m_BeforeModifyObjectWithUserTextDelegate)
@@ -498,7 +498,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
         public void BeforeModifyProgrammeOfStudyGroup(global::JalraLor.ProgrammeOfStudyGroup @ProgrammeOfStudyGroup, string OriginalId)
         {
             if (null != m_BeforeModifyProgrammeOfStudyGroupDelegate)
@@ -508,7 +508,7 @@ namespace JalraLor
             }
         }
 
-        private global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyProgrammeOfStudyGroupEventHandler m_BeforeModifyProgrammeOfStudyGroupDelegate;
+        public global::JalraLor.IProgrammeOfStudyGroupsEvents_BeforeModifyProgrammeOfStudyGroupEventHandler m_BeforeModifyProgrammeOfStudyGroupDelegate;
         /// <summary>
         /// The constructor is internal, so only code in this assembly can create a sink. A fresh
         /// instance has a zero cookie and no handlers, so every notification is ignored until a

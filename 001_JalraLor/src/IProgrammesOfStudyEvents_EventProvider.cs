@@ -7,6 +7,10 @@ namespace JalraLor
     
     internal sealed partial class IProgrammesOfStudyEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// The provider keeps one connection point for every event of this interface, plus one sink
         /// helper per subscribed delegate in m_aEventSinkHelpers, and every add and remove locks
@@ -3536,6 +3540,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IProgrammesOfStudyEvents_SinkHelper helper = (IProgrammesOfStudyEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer's cleanup now, then tells the garbage collector not to run it again.
         /// </summary>

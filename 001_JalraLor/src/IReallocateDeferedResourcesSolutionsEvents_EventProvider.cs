@@ -9,6 +9,10 @@ namespace JalraLor
     
     internal sealed partial class IReallocateDeferedResourcesSolutionsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Gets the connection point for the events interface from the container and starts an
         /// empty helper list. Callers run this under the instance lock and only when
@@ -1763,6 +1767,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(con));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IReallocateDeferedResourcesSolutionsEvents_SinkHelper helper = (IReallocateDeferedResourcesSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalization cleanup at once instead of waiting for the garbage collector.
         /// </summary>

@@ -8,6 +8,10 @@ namespace JalraLor
 
     internal sealed partial class IRemoveSuggestedTimeSolutionEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Called lazily from an add when no connection point is held, including after the last
         /// handler was removed.
@@ -168,6 +172,29 @@ namespace JalraLor
         public IRemoveSuggestedTimeSolutionEvents_EventProvider(object o)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer)o;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IRemoveSuggestedTimeSolutionEvents_SinkHelper helper = (IRemoveSuggestedTimeSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

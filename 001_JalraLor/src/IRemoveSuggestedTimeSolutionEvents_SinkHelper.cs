@@ -5,6 +5,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IRemoveSuggestedTimeSolutionEvents_SinkHelper : IRemoveSuggestedTimeSolutionEvents
     {
+        public int m_dwCookie;
+        public IRemoveSuggestedTimeSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IRemoveSuggestedTimeSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the server. The delegate is null unless this sink was created for the
         /// AfterModify event.

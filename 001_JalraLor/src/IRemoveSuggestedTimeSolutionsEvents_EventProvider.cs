@@ -12,6 +12,10 @@ namespace JalraLor
 	[ComVisible(false)]
 	internal sealed partial class IRemoveSuggestedTimeSolutionsEvents_EventProvider : System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		#region Construction
 		/// <summary>
 		/// The constructor does no COM work. The connection point is looked up on the first

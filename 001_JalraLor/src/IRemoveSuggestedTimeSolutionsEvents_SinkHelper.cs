@@ -7,6 +7,26 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IRemoveSuggestedTimeSolutionsEvents_SinkHelper : IRemoveSuggestedTimeSolutionsEvents
     {
+        public int m_dwCookie;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterCreateProblemSolutionEventHandler m_AfterCreateProblemSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterCreateRemoveSuggestedTimeSolutionEventHandler m_AfterCreateRemoveSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterCreateSuggestedTimeSolutionEventHandler m_AfterCreateSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterDeleteProblemSolutionEventHandler m_AfterDeleteProblemSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterDeleteRemoveSuggestedTimeSolutionEventHandler m_AfterDeleteRemoveSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterDeleteSuggestedTimeSolutionEventHandler m_AfterDeleteSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterModifyProblemSolutionEventHandler m_AfterModifyProblemSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterModifyRemoveSuggestedTimeSolutionEventHandler m_AfterModifyRemoveSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_AfterModifySuggestedTimeSolutionEventHandler m_AfterModifySuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeCreateProblemSolutionEventHandler m_BeforeCreateProblemSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeCreateRemoveSuggestedTimeSolutionEventHandler m_BeforeCreateRemoveSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeCreateSuggestedTimeSolutionEventHandler m_BeforeCreateSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeDeleteProblemSolutionEventHandler m_BeforeDeleteProblemSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeDeleteRemoveSuggestedTimeSolutionEventHandler m_BeforeDeleteRemoveSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeDeleteSuggestedTimeSolutionEventHandler m_BeforeDeleteSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeModifyProblemSolutionEventHandler m_BeforeModifyProblemSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeModifyRemoveSuggestedTimeSolutionEventHandler m_BeforeModifyRemoveSuggestedTimeSolutionDelegate;
+        public IRemoveSuggestedTimeSolutionsEvents_BeforeModifySuggestedTimeSolutionEventHandler m_BeforeModifySuggestedTimeSolutionDelegate;
+
         /// <summary>
         /// Each method forwards one event from the source to the delegate stored for it. With no
         /// delegate set, the event is dropped silently. The delegate runs on the thread that

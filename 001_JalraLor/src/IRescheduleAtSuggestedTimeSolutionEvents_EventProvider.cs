@@ -168,6 +168,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IRescheduleAtSuggestedTimeSolutionEvents_SinkHelper helper = (IRescheduleAtSuggestedTimeSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		// Implement IDisposable.
 		public void Dispose()
 		{

@@ -8,6 +8,10 @@ namespace JalraLor
 	#region Event Provider class for connectable object having event interface IRescheduleAtSuggestedTimeSolutionsEvents
 	internal sealed partial class IRescheduleAtSuggestedTimeSolutionsEvents_EventProvider : System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Retrieves the connection point associated with the specified event interface.
 		/// </summary>
@@ -1372,6 +1376,29 @@ namespace JalraLor
 		public IRescheduleAtSuggestedTimeSolutionsEvents_EventProvider(Object referenceObject)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)referenceObject;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IRescheduleAtSuggestedTimeSolutionsEvents_SinkHelper helper = (IRescheduleAtSuggestedTimeSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		public void Dispose()

@@ -4,6 +4,10 @@ namespace JalraLor
     using System.Collections;
     
     internal sealed partial class IResourceInUseReasonsEvents_EventProvider : IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Init looks up the connection point for the event interface named by the GUID below, from
         /// the container given to the constructor. It also starts an empty helper list. Callers
@@ -1090,6 +1094,23 @@ namespace JalraLor
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IResourceInUseReasonsEvents_SinkHelper helper = (IResourceInUseReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs this class's finalization logic immediately, then tells the GC not to run it a
         /// second time.

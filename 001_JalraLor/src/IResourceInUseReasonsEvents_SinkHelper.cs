@@ -6,6 +6,26 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IResourceInUseReasonsEvents_SinkHelper : IResourceInUseReasonsEvents
     {
+        public int m_dwCookie;
+        public IResourceInUseReasonsEvents_AfterCreateResourceInUseReasonEventHandler m_AfterCreateResourceInUseReasonDelegate;
+        public IResourceInUseReasonsEvents_AfterCreateResourceReasonEventHandler m_AfterCreateResourceReasonDelegate;
+        public IResourceInUseReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
+        public IResourceInUseReasonsEvents_AfterDeleteResourceInUseReasonEventHandler m_AfterDeleteResourceInUseReasonDelegate;
+        public IResourceInUseReasonsEvents_AfterDeleteResourceReasonEventHandler m_AfterDeleteResourceReasonDelegate;
+        public IResourceInUseReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
+        public IResourceInUseReasonsEvents_AfterModifyResourceInUseReasonEventHandler m_AfterModifyResourceInUseReasonDelegate;
+        public IResourceInUseReasonsEvents_AfterModifyResourceReasonEventHandler m_AfterModifyResourceReasonDelegate;
+        public IResourceInUseReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeCreateResourceInUseReasonEventHandler m_BeforeCreateResourceInUseReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeCreateResourceReasonEventHandler m_BeforeCreateResourceReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeDeleteResourceInUseReasonEventHandler m_BeforeDeleteResourceInUseReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeDeleteResourceReasonEventHandler m_BeforeDeleteResourceReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeModifyResourceInUseReasonEventHandler m_BeforeModifyResourceInUseReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeModifyResourceReasonEventHandler m_BeforeModifyResourceReasonDelegate;
+        public IResourceInUseReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
+
         /// <summary>
         /// This sink forwards all eighteen reason events. Each instance carries one handler, and
         /// its other delegates stay null.

@@ -19,24 +19,24 @@ namespace JalraLor {
         /// is accepted and silently dropped, so the server never sees an error for events the host
         /// did not subscribe to.
         /// </summary>
-        public AfterCreateResourceReasonEventHandler m_AfterCreateResourceReasonDelegate;
-        public AfterCreateResourceUnavailabilityReasonEventHandler m_AfterCreateResourceUnavailabilityReasonDelegate;
-        public AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
-        public AfterDeleteResourceReasonEventHandler m_AfterDeleteResourceReasonDelegate;
-        public AfterDeleteResourceUnavailabilityReasonEventHandler m_AfterDeleteResourceUnavailabilityReasonDelegate;
-        public AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
-        public AfterModifyResourceReasonEventHandler m_AfterModifyResourceReasonDelegate;
-        public AfterModifyResourceUnavailabilityReasonEventHandler m_AfterModifyResourceUnavailabilityReasonDelegate;
-        public AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
-        public BeforeCreateResourceReasonEventHandler m_BeforeCreateResourceReasonDelegate;
-        public BeforeCreateResourceUnavailabilityReasonEventHandler m_BeforeCreateResourceUnavailabilityReasonDelegate;
-        public BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
-        public BeforeDeleteResourceReasonEventHandler m_BeforeDeleteResourceReasonDelegate;
-        public BeforeDeleteResourceUnavailabilityReasonEventHandler m_BeforeDeleteResourceUnavailabilityReasonDelegate;
-        public BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
-        public BeforeModifyResourceReasonEventHandler m_BeforeModifyResourceReasonDelegate;
-        public BeforeModifyResourceUnavailabilityReasonEventHandler m_BeforeModifyResourceUnavailabilityReasonDelegate;
-        public BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterCreateResourceReasonEventHandler m_AfterCreateResourceReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterCreateResourceUnavailabilityReasonEventHandler m_AfterCreateResourceUnavailabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterDeleteResourceReasonEventHandler m_AfterDeleteResourceReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterDeleteResourceUnavailabilityReasonEventHandler m_AfterDeleteResourceUnavailabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterModifyResourceReasonEventHandler m_AfterModifyResourceReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterModifyResourceUnavailabilityReasonEventHandler m_AfterModifyResourceUnavailabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeCreateResourceReasonEventHandler m_BeforeCreateResourceReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeCreateResourceUnavailabilityReasonEventHandler m_BeforeCreateResourceUnavailabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeDeleteResourceReasonEventHandler m_BeforeDeleteResourceReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeDeleteResourceUnavailabilityReasonEventHandler m_BeforeDeleteResourceUnavailabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeModifyResourceReasonEventHandler m_BeforeModifyResourceReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeModifyResourceUnavailabilityReasonEventHandler m_BeforeModifyResourceUnavailabilityReasonDelegate;
+        public IResourceUnavailabilityReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
         
         /// <summary>
         /// Every forwarding method follows the same shape: test for null, invoke, return. An

@@ -4,6 +4,7 @@ namespace JalraLor
 	/// Managed event view of the sink. It is hidden and not COM-visible, so only .NET callers
 	/// subscribe through it.
 	/// </summary>
+	[global::System.Runtime.InteropServices.ComEventInterface(typeof(global::JalraLor.IResourceWithNonContactPeriodsEvents), typeof(global::JalraLor.IResourceWithNonContactPeriodsEvents_EventProvider))]
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public interface IResourceWithNonContactPeriodsEvents_Event

@@ -3,6 +3,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IResourceWithNonContactPeriodsEvents_SinkHelper : IResourceWithNonContactPeriodsEvents
     {
+        public int m_dwCookie;
+        public IResourceWithNonContactPeriodsEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IResourceWithNonContactPeriodsEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the COM source on this event; with no delegate set the call does nothing.
         /// </summary>

@@ -7,6 +7,10 @@ namespace JalraLor
     public sealed partial class IResourceWithSuitabilitiesEvents_SinkHelper : 
         IResourceWithSuitabilitiesEvents
     {
+        public int m_dwCookie;
+        public IResourceWithSuitabilitiesEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IResourceWithSuitabilitiesEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Internal so that only the event provider creates sinks, and it fills in the cookie and
         /// one delegate after Advise.

@@ -11,6 +11,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IResourceWithTimeConstraintsEvents_SinkHelper : IResourceWithTimeConstraintsEvents
     {
+        public int m_dwCookie;
+        public IResourceWithTimeConstraintsEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IResourceWithTimeConstraintsEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         #region IResourceWithTimeConstraintsEvents_SinkHelper.IResourceWithTimeConstraintsEvents Members
 
         /// <summary>
@@ -55,7 +59,23 @@ namespace JalraLor
     /// </summary>
     internal sealed partial class IResourceWithTimeConstraintsEvents_EventProvider : IResourceWithTimeConstraintsEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         #region IResourceWithTimeConstraintsEvents_EventProvider.IResourceWithTimeConstraintsEvents_Event
+        event IResourceWithTimeConstraintsEvents_AfterModifyEventHandler IResourceWithTimeConstraintsEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IResourceWithTimeConstraintsEvents_BeforeModifyEventHandler IResourceWithTimeConstraintsEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Each handler gets its own sink helper and its own Advise cookie. Adding the same handler
         /// twice creates two advised sinks, and the handler runs once per sink.

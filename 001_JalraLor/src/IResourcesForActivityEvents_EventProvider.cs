@@ -10,6 +10,10 @@ namespace JalraLor
 {
     internal sealed partial class IResourcesForActivityEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects lazily to the source's event interface. Called from the add_ accessors only
         /// when m_ConnectionPoint is null, so it runs again after the last handler has been removed

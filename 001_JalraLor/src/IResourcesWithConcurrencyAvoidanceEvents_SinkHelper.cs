@@ -6,6 +6,68 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IResourcesWithConcurrencyAvoidanceEvents_SinkHelper : IResourcesWithConcurrencyAvoidanceEvents
     {
+        public int m_dwCookie;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateObjectWithTimePreferencesEventHandler m_AfterCreateObjectWithTimePreferencesDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateObjectWithWeekPatternEventHandler m_AfterCreateObjectWithWeekPatternDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateResourceEventHandler m_AfterCreateResourceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateResourceWithConcurrencyAvoidanceEventHandler m_AfterCreateResourceWithConcurrencyAvoidanceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterCreateSchedulableObjectEventHandler m_AfterCreateSchedulableObjectDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteObjectWithTimePreferencesEventHandler m_AfterDeleteObjectWithTimePreferencesDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteObjectWithWeekPatternEventHandler m_AfterDeleteObjectWithWeekPatternDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteResourceEventHandler m_AfterDeleteResourceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteResourceWithConcurrencyAvoidanceEventHandler m_AfterDeleteResourceWithConcurrencyAvoidanceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterDeleteSchedulableObjectEventHandler m_AfterDeleteSchedulableObjectDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyObjectWithTimePreferencesEventHandler m_AfterModifyObjectWithTimePreferencesDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyObjectWithWeekPatternEventHandler m_AfterModifyObjectWithWeekPatternDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyResourceEventHandler m_AfterModifyResourceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifyResourceWithConcurrencyAvoidanceEventHandler m_AfterModifyResourceWithConcurrencyAvoidanceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_AfterModifySchedulableObjectEventHandler m_AfterModifySchedulableObjectDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateObjectWithTimePreferencesEventHandler m_BeforeCreateObjectWithTimePreferencesDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateObjectWithWeekPatternEventHandler m_BeforeCreateObjectWithWeekPatternDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateResourceEventHandler m_BeforeCreateResourceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateResourceWithConcurrencyAvoidanceEventHandler m_BeforeCreateResourceWithConcurrencyAvoidanceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeCreateSchedulableObjectEventHandler m_BeforeCreateSchedulableObjectDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteObjectWithTimePreferencesEventHandler m_BeforeDeleteObjectWithTimePreferencesDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteObjectWithWeekPatternEventHandler m_BeforeDeleteObjectWithWeekPatternDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteResourceEventHandler m_BeforeDeleteResourceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteResourceWithConcurrencyAvoidanceEventHandler m_BeforeDeleteResourceWithConcurrencyAvoidanceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeDeleteSchedulableObjectEventHandler m_BeforeDeleteSchedulableObjectDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyObjectWithTimePreferencesEventHandler m_BeforeModifyObjectWithTimePreferencesDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyObjectWithWeekPatternEventHandler m_BeforeModifyObjectWithWeekPatternDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyResourceEventHandler m_BeforeModifyResourceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifyResourceWithConcurrencyAvoidanceEventHandler m_BeforeModifyResourceWithConcurrencyAvoidanceDelegate;
+        public IResourcesWithConcurrencyAvoidanceEvents_BeforeModifySchedulableObjectEventHandler m_BeforeModifySchedulableObjectDelegate;
+
         /// <summary>
         /// Each forwarding method reads its handler field twice, once to test and once to call. If
         /// another thread clears the field between the two reads, the call fails with a null

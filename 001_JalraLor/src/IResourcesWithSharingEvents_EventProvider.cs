@@ -8,7 +8,371 @@ namespace JalraLor
 {
   internal sealed partial class IResourcesWithSharingEvents_EventProvider : IResourcesWithSharingEvents_Event, IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     #region IResourcesWithSharingEvents_Event
+    event IResourcesWithSharingEvents_AfterCreateObjectWithDictionaryEventHandler IResourcesWithSharingEvents_Event.AfterCreateObjectWithDictionary
+    {
+      add { add_AfterCreateObjectWithDictionary(value); }
+      remove { remove_AfterCreateObjectWithDictionary(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateObjectWithIdEventHandler IResourcesWithSharingEvents_Event.AfterCreateObjectWithId
+    {
+      add { add_AfterCreateObjectWithId(value); }
+      remove { remove_AfterCreateObjectWithId(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateObjectWithNameEventHandler IResourcesWithSharingEvents_Event.AfterCreateObjectWithName
+    {
+      add { add_AfterCreateObjectWithName(value); }
+      remove { remove_AfterCreateObjectWithName(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateObjectWithTagsEventHandler IResourcesWithSharingEvents_Event.AfterCreateObjectWithTags
+    {
+      add { add_AfterCreateObjectWithTags(value); }
+      remove { remove_AfterCreateObjectWithTags(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateObjectWithTimePreferencesEventHandler IResourcesWithSharingEvents_Event.AfterCreateObjectWithTimePreferences
+    {
+      add { add_AfterCreateObjectWithTimePreferences(value); }
+      remove { remove_AfterCreateObjectWithTimePreferences(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateObjectWithUserTextEventHandler IResourcesWithSharingEvents_Event.AfterCreateObjectWithUserText
+    {
+      add { add_AfterCreateObjectWithUserText(value); }
+      remove { remove_AfterCreateObjectWithUserText(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateObjectWithWeekPatternEventHandler IResourcesWithSharingEvents_Event.AfterCreateObjectWithWeekPattern
+    {
+      add { add_AfterCreateObjectWithWeekPattern(value); }
+      remove { remove_AfterCreateObjectWithWeekPattern(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateResourceEventHandler IResourcesWithSharingEvents_Event.AfterCreateResource
+    {
+      add { add_AfterCreateResource(value); }
+      remove { remove_AfterCreateResource(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateResourceWithSharingEventHandler IResourcesWithSharingEvents_Event.AfterCreateResourceWithSharing
+    {
+      add { add_AfterCreateResourceWithSharing(value); }
+      remove { remove_AfterCreateResourceWithSharing(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterCreateSchedulableObjectEventHandler IResourcesWithSharingEvents_Event.AfterCreateSchedulableObject
+    {
+      add { add_AfterCreateSchedulableObject(value); }
+      remove { remove_AfterCreateSchedulableObject(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteObjectWithDictionaryEventHandler IResourcesWithSharingEvents_Event.AfterDeleteObjectWithDictionary
+    {
+      add { add_AfterDeleteObjectWithDictionary(value); }
+      remove { remove_AfterDeleteObjectWithDictionary(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteObjectWithIdEventHandler IResourcesWithSharingEvents_Event.AfterDeleteObjectWithId
+    {
+      add { add_AfterDeleteObjectWithId(value); }
+      remove { remove_AfterDeleteObjectWithId(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteObjectWithNameEventHandler IResourcesWithSharingEvents_Event.AfterDeleteObjectWithName
+    {
+      add { add_AfterDeleteObjectWithName(value); }
+      remove { remove_AfterDeleteObjectWithName(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteObjectWithTagsEventHandler IResourcesWithSharingEvents_Event.AfterDeleteObjectWithTags
+    {
+      add { add_AfterDeleteObjectWithTags(value); }
+      remove { remove_AfterDeleteObjectWithTags(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteObjectWithTimePreferencesEventHandler IResourcesWithSharingEvents_Event.AfterDeleteObjectWithTimePreferences
+    {
+      add { add_AfterDeleteObjectWithTimePreferences(value); }
+      remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteObjectWithUserTextEventHandler IResourcesWithSharingEvents_Event.AfterDeleteObjectWithUserText
+    {
+      add { add_AfterDeleteObjectWithUserText(value); }
+      remove { remove_AfterDeleteObjectWithUserText(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteObjectWithWeekPatternEventHandler IResourcesWithSharingEvents_Event.AfterDeleteObjectWithWeekPattern
+    {
+      add { add_AfterDeleteObjectWithWeekPattern(value); }
+      remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteResourceEventHandler IResourcesWithSharingEvents_Event.AfterDeleteResource
+    {
+      add { add_AfterDeleteResource(value); }
+      remove { remove_AfterDeleteResource(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteResourceWithSharingEventHandler IResourcesWithSharingEvents_Event.AfterDeleteResourceWithSharing
+    {
+      add { add_AfterDeleteResourceWithSharing(value); }
+      remove { remove_AfterDeleteResourceWithSharing(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterDeleteSchedulableObjectEventHandler IResourcesWithSharingEvents_Event.AfterDeleteSchedulableObject
+    {
+      add { add_AfterDeleteSchedulableObject(value); }
+      remove { remove_AfterDeleteSchedulableObject(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyObjectWithDictionaryEventHandler IResourcesWithSharingEvents_Event.AfterModifyObjectWithDictionary
+    {
+      add { add_AfterModifyObjectWithDictionary(value); }
+      remove { remove_AfterModifyObjectWithDictionary(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyObjectWithIdEventHandler IResourcesWithSharingEvents_Event.AfterModifyObjectWithId
+    {
+      add { add_AfterModifyObjectWithId(value); }
+      remove { remove_AfterModifyObjectWithId(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyObjectWithNameEventHandler IResourcesWithSharingEvents_Event.AfterModifyObjectWithName
+    {
+      add { add_AfterModifyObjectWithName(value); }
+      remove { remove_AfterModifyObjectWithName(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyObjectWithTagsEventHandler IResourcesWithSharingEvents_Event.AfterModifyObjectWithTags
+    {
+      add { add_AfterModifyObjectWithTags(value); }
+      remove { remove_AfterModifyObjectWithTags(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyObjectWithTimePreferencesEventHandler IResourcesWithSharingEvents_Event.AfterModifyObjectWithTimePreferences
+    {
+      add { add_AfterModifyObjectWithTimePreferences(value); }
+      remove { remove_AfterModifyObjectWithTimePreferences(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyObjectWithUserTextEventHandler IResourcesWithSharingEvents_Event.AfterModifyObjectWithUserText
+    {
+      add { add_AfterModifyObjectWithUserText(value); }
+      remove { remove_AfterModifyObjectWithUserText(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyObjectWithWeekPatternEventHandler IResourcesWithSharingEvents_Event.AfterModifyObjectWithWeekPattern
+    {
+      add { add_AfterModifyObjectWithWeekPattern(value); }
+      remove { remove_AfterModifyObjectWithWeekPattern(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyResourceEventHandler IResourcesWithSharingEvents_Event.AfterModifyResource
+    {
+      add { add_AfterModifyResource(value); }
+      remove { remove_AfterModifyResource(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifyResourceWithSharingEventHandler IResourcesWithSharingEvents_Event.AfterModifyResourceWithSharing
+    {
+      add { add_AfterModifyResourceWithSharing(value); }
+      remove { remove_AfterModifyResourceWithSharing(value); }
+    }
+
+    event IResourcesWithSharingEvents_AfterModifySchedulableObjectEventHandler IResourcesWithSharingEvents_Event.AfterModifySchedulableObject
+    {
+      add { add_AfterModifySchedulableObject(value); }
+      remove { remove_AfterModifySchedulableObject(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateObjectWithDictionaryEventHandler IResourcesWithSharingEvents_Event.BeforeCreateObjectWithDictionary
+    {
+      add { add_BeforeCreateObjectWithDictionary(value); }
+      remove { remove_BeforeCreateObjectWithDictionary(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateObjectWithIdEventHandler IResourcesWithSharingEvents_Event.BeforeCreateObjectWithId
+    {
+      add { add_BeforeCreateObjectWithId(value); }
+      remove { remove_BeforeCreateObjectWithId(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateObjectWithNameEventHandler IResourcesWithSharingEvents_Event.BeforeCreateObjectWithName
+    {
+      add { add_BeforeCreateObjectWithName(value); }
+      remove { remove_BeforeCreateObjectWithName(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateObjectWithTagsEventHandler IResourcesWithSharingEvents_Event.BeforeCreateObjectWithTags
+    {
+      add { add_BeforeCreateObjectWithTags(value); }
+      remove { remove_BeforeCreateObjectWithTags(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateObjectWithTimePreferencesEventHandler IResourcesWithSharingEvents_Event.BeforeCreateObjectWithTimePreferences
+    {
+      add { add_BeforeCreateObjectWithTimePreferences(value); }
+      remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateObjectWithUserTextEventHandler IResourcesWithSharingEvents_Event.BeforeCreateObjectWithUserText
+    {
+      add { add_BeforeCreateObjectWithUserText(value); }
+      remove { remove_BeforeCreateObjectWithUserText(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateObjectWithWeekPatternEventHandler IResourcesWithSharingEvents_Event.BeforeCreateObjectWithWeekPattern
+    {
+      add { add_BeforeCreateObjectWithWeekPattern(value); }
+      remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateResourceEventHandler IResourcesWithSharingEvents_Event.BeforeCreateResource
+    {
+      add { add_BeforeCreateResource(value); }
+      remove { remove_BeforeCreateResource(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateResourceWithSharingEventHandler IResourcesWithSharingEvents_Event.BeforeCreateResourceWithSharing
+    {
+      add { add_BeforeCreateResourceWithSharing(value); }
+      remove { remove_BeforeCreateResourceWithSharing(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeCreateSchedulableObjectEventHandler IResourcesWithSharingEvents_Event.BeforeCreateSchedulableObject
+    {
+      add { add_BeforeCreateSchedulableObject(value); }
+      remove { remove_BeforeCreateSchedulableObject(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteObjectWithDictionaryEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteObjectWithDictionary
+    {
+      add { add_BeforeDeleteObjectWithDictionary(value); }
+      remove { remove_BeforeDeleteObjectWithDictionary(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteObjectWithIdEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteObjectWithId
+    {
+      add { add_BeforeDeleteObjectWithId(value); }
+      remove { remove_BeforeDeleteObjectWithId(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteObjectWithNameEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteObjectWithName
+    {
+      add { add_BeforeDeleteObjectWithName(value); }
+      remove { remove_BeforeDeleteObjectWithName(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteObjectWithTagsEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteObjectWithTags
+    {
+      add { add_BeforeDeleteObjectWithTags(value); }
+      remove { remove_BeforeDeleteObjectWithTags(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteObjectWithTimePreferences
+    {
+      add { add_BeforeDeleteObjectWithTimePreferences(value); }
+      remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteObjectWithUserTextEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteObjectWithUserText
+    {
+      add { add_BeforeDeleteObjectWithUserText(value); }
+      remove { remove_BeforeDeleteObjectWithUserText(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteObjectWithWeekPatternEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteObjectWithWeekPattern
+    {
+      add { add_BeforeDeleteObjectWithWeekPattern(value); }
+      remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteResourceEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteResource
+    {
+      add { add_BeforeDeleteResource(value); }
+      remove { remove_BeforeDeleteResource(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteResourceWithSharingEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteResourceWithSharing
+    {
+      add { add_BeforeDeleteResourceWithSharing(value); }
+      remove { remove_BeforeDeleteResourceWithSharing(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeDeleteSchedulableObjectEventHandler IResourcesWithSharingEvents_Event.BeforeDeleteSchedulableObject
+    {
+      add { add_BeforeDeleteSchedulableObject(value); }
+      remove { remove_BeforeDeleteSchedulableObject(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyObjectWithDictionaryEventHandler IResourcesWithSharingEvents_Event.BeforeModifyObjectWithDictionary
+    {
+      add { add_BeforeModifyObjectWithDictionary(value); }
+      remove { remove_BeforeModifyObjectWithDictionary(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyObjectWithIdEventHandler IResourcesWithSharingEvents_Event.BeforeModifyObjectWithId
+    {
+      add { add_BeforeModifyObjectWithId(value); }
+      remove { remove_BeforeModifyObjectWithId(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyObjectWithNameEventHandler IResourcesWithSharingEvents_Event.BeforeModifyObjectWithName
+    {
+      add { add_BeforeModifyObjectWithName(value); }
+      remove { remove_BeforeModifyObjectWithName(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyObjectWithTagsEventHandler IResourcesWithSharingEvents_Event.BeforeModifyObjectWithTags
+    {
+      add { add_BeforeModifyObjectWithTags(value); }
+      remove { remove_BeforeModifyObjectWithTags(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyObjectWithTimePreferencesEventHandler IResourcesWithSharingEvents_Event.BeforeModifyObjectWithTimePreferences
+    {
+      add { add_BeforeModifyObjectWithTimePreferences(value); }
+      remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyObjectWithUserTextEventHandler IResourcesWithSharingEvents_Event.BeforeModifyObjectWithUserText
+    {
+      add { add_BeforeModifyObjectWithUserText(value); }
+      remove { remove_BeforeModifyObjectWithUserText(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyObjectWithWeekPatternEventHandler IResourcesWithSharingEvents_Event.BeforeModifyObjectWithWeekPattern
+    {
+      add { add_BeforeModifyObjectWithWeekPattern(value); }
+      remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyResourceEventHandler IResourcesWithSharingEvents_Event.BeforeModifyResource
+    {
+      add { add_BeforeModifyResource(value); }
+      remove { remove_BeforeModifyResource(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifyResourceWithSharingEventHandler IResourcesWithSharingEvents_Event.BeforeModifyResourceWithSharing
+    {
+      add { add_BeforeModifyResourceWithSharing(value); }
+      remove { remove_BeforeModifyResourceWithSharing(value); }
+    }
+
+    event IResourcesWithSharingEvents_BeforeModifySchedulableObjectEventHandler IResourcesWithSharingEvents_Event.BeforeModifySchedulableObject
+    {
+      add { add_BeforeModifySchedulableObject(value); }
+      remove { remove_BeforeModifySchedulableObject(value); }
+    }
+
     /// <summary>
     /// Every event on this provider shares one connection point and one helper list. Each
     /// subscription, whatever its event, gets its own sink helper and its own Advise cookie. Init
@@ -3704,6 +4068,29 @@ namespace JalraLor
       // throws InvalidCastException here.
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pUnk;
     }
+    public void Finalize()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IResourcesWithSharingEvents_SinkHelper helper = (IResourcesWithSharingEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
+    }
+
     public void Dispose()
     {
       // Dispose hands teardown to this class's Finalize method. It then calls SuppressFinalize so

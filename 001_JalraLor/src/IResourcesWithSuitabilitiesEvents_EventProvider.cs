@@ -8,6 +8,10 @@ namespace JalraLor
 	[ComVisible(false)]
 	internal sealed partial class IResourcesWithSuitabilitiesEvents_EventProvider : System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds the server's connection point for the event interface and starts an empty sink
 		/// list. It is called under the lock whenever m_ConnectionPoint is null, so after the last

@@ -6,6 +6,7 @@ namespace JalraLor
 /// Managed event view of the resources-with-time-constraints source interface; it is hidden in the
 /// type library and not exposed back to COM.
 /// </summary>
+[ComEventInterface(typeof(IResourcesWithTimeConstraintsEvents), typeof(IResourcesWithTimeConstraintsEvents_EventProvider))]
 [TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public interface IResourcesWithTimeConstraintsEvents_Event

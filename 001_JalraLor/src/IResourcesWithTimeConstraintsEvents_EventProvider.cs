@@ -9,6 +9,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     internal sealed partial class IResourcesWithTimeConstraintsEvents_EventProvider: IResourcesWithTimeConstraintsEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's connection point for one outgoing interface and starts an empty
         /// sink list. It runs only while m_ConnectionPoint is null. That is the state before the
@@ -33,6 +37,474 @@ namespace JalraLor
             // A fresh list on each Init drops no live sinks. Init runs only while the point is
             // null, and in the code here the point goes null only together with the list.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithDictionaryEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithIdEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithNameEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithProblemsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithProblems
+        {
+            add { add_AfterCreateObjectWithProblems(value); }
+            remove { remove_AfterCreateObjectWithProblems(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithTagsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithTimePreferencesEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithTimePreferences
+        {
+            add { add_AfterCreateObjectWithTimePreferences(value); }
+            remove { remove_AfterCreateObjectWithTimePreferences(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithUserTextEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithWeekPatternEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithWeekPattern
+        {
+            add { add_AfterCreateObjectWithWeekPattern(value); }
+            remove { remove_AfterCreateObjectWithWeekPattern(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateObjectWithZoneEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateObjectWithZone
+        {
+            add { add_AfterCreateObjectWithZone(value); }
+            remove { remove_AfterCreateObjectWithZone(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateResourceEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateResource
+        {
+            add { add_AfterCreateResource(value); }
+            remove { remove_AfterCreateResource(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateResourceWithConcurrencyAvoidanceEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterCreateResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterCreateResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateResourceWithTimeConstraintsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateResourceWithTimeConstraints
+        {
+            add { add_AfterCreateResourceWithTimeConstraints(value); }
+            remove { remove_AfterCreateResourceWithTimeConstraints(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterCreateSchedulableObjectEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithDictionaryEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithIdEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithNameEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithProblemsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithProblems
+        {
+            add { add_AfterDeleteObjectWithProblems(value); }
+            remove { remove_AfterDeleteObjectWithProblems(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithTagsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithTimePreferencesEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithTimePreferences
+        {
+            add { add_AfterDeleteObjectWithTimePreferences(value); }
+            remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithUserTextEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithWeekPatternEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithWeekPattern
+        {
+            add { add_AfterDeleteObjectWithWeekPattern(value); }
+            remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteObjectWithZoneEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteObjectWithZone
+        {
+            add { add_AfterDeleteObjectWithZone(value); }
+            remove { remove_AfterDeleteObjectWithZone(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteResourceEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteResource
+        {
+            add { add_AfterDeleteResource(value); }
+            remove { remove_AfterDeleteResource(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteResourceWithConcurrencyAvoidanceEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterDeleteResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterDeleteResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteResourceWithTimeConstraintsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteResourceWithTimeConstraints
+        {
+            add { add_AfterDeleteResourceWithTimeConstraints(value); }
+            remove { remove_AfterDeleteResourceWithTimeConstraints(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterDeleteSchedulableObjectEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithDictionaryEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithIdEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithNameEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithProblemsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithProblems
+        {
+            add { add_AfterModifyObjectWithProblems(value); }
+            remove { remove_AfterModifyObjectWithProblems(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithTagsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithTimePreferencesEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithTimePreferences
+        {
+            add { add_AfterModifyObjectWithTimePreferences(value); }
+            remove { remove_AfterModifyObjectWithTimePreferences(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithUserTextEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithWeekPatternEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithWeekPattern
+        {
+            add { add_AfterModifyObjectWithWeekPattern(value); }
+            remove { remove_AfterModifyObjectWithWeekPattern(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyObjectWithZoneEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyObjectWithZone
+        {
+            add { add_AfterModifyObjectWithZone(value); }
+            remove { remove_AfterModifyObjectWithZone(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyResourceEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyResource
+        {
+            add { add_AfterModifyResource(value); }
+            remove { remove_AfterModifyResource(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyResourceWithConcurrencyAvoidanceEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterModifyResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterModifyResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifyResourceWithTimeConstraintsEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifyResourceWithTimeConstraints
+        {
+            add { add_AfterModifyResourceWithTimeConstraints(value); }
+            remove { remove_AfterModifyResourceWithTimeConstraints(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_AfterModifySchedulableObjectEventHandler IResourcesWithTimeConstraintsEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithDictionaryEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithIdEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithNameEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithProblemsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithProblems
+        {
+            add { add_BeforeCreateObjectWithProblems(value); }
+            remove { remove_BeforeCreateObjectWithProblems(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithTagsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithTimePreferencesEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithTimePreferences
+        {
+            add { add_BeforeCreateObjectWithTimePreferences(value); }
+            remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithUserTextEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithWeekPatternEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithWeekPattern
+        {
+            add { add_BeforeCreateObjectWithWeekPattern(value); }
+            remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateObjectWithZoneEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateObjectWithZone
+        {
+            add { add_BeforeCreateObjectWithZone(value); }
+            remove { remove_BeforeCreateObjectWithZone(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateResourceEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateResource
+        {
+            add { add_BeforeCreateResource(value); }
+            remove { remove_BeforeCreateResource(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateResourceWithConcurrencyAvoidanceEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeCreateResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeCreateResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateResourceWithTimeConstraintsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateResourceWithTimeConstraints
+        {
+            add { add_BeforeCreateResourceWithTimeConstraints(value); }
+            remove { remove_BeforeCreateResourceWithTimeConstraints(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeCreateSchedulableObjectEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithDictionaryEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithIdEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithNameEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithProblemsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithProblems
+        {
+            add { add_BeforeDeleteObjectWithProblems(value); }
+            remove { remove_BeforeDeleteObjectWithProblems(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithTagsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithTimePreferences
+        {
+            add { add_BeforeDeleteObjectWithTimePreferences(value); }
+            remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithUserTextEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithWeekPatternEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithWeekPattern
+        {
+            add { add_BeforeDeleteObjectWithWeekPattern(value); }
+            remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteObjectWithZoneEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteObjectWithZone
+        {
+            add { add_BeforeDeleteObjectWithZone(value); }
+            remove { remove_BeforeDeleteObjectWithZone(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteResourceEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteResource
+        {
+            add { add_BeforeDeleteResource(value); }
+            remove { remove_BeforeDeleteResource(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteResourceWithConcurrencyAvoidanceEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeDeleteResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeDeleteResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteResourceWithTimeConstraintsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteResourceWithTimeConstraints
+        {
+            add { add_BeforeDeleteResourceWithTimeConstraints(value); }
+            remove { remove_BeforeDeleteResourceWithTimeConstraints(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeDeleteSchedulableObjectEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithDictionaryEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithIdEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithNameEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithProblemsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithProblems
+        {
+            add { add_BeforeModifyObjectWithProblems(value); }
+            remove { remove_BeforeModifyObjectWithProblems(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithTagsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithTimePreferencesEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithTimePreferences
+        {
+            add { add_BeforeModifyObjectWithTimePreferences(value); }
+            remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithUserTextEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithWeekPatternEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithWeekPattern
+        {
+            add { add_BeforeModifyObjectWithWeekPattern(value); }
+            remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyObjectWithZoneEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyObjectWithZone
+        {
+            add { add_BeforeModifyObjectWithZone(value); }
+            remove { remove_BeforeModifyObjectWithZone(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyResourceEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyResource
+        {
+            add { add_BeforeModifyResource(value); }
+            remove { remove_BeforeModifyResource(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyResourceWithConcurrencyAvoidanceEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeModifyResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeModifyResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifyResourceWithTimeConstraintsEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifyResourceWithTimeConstraints
+        {
+            add { add_BeforeModifyResourceWithTimeConstraints(value); }
+            remove { remove_BeforeModifyResourceWithTimeConstraints(value); }
+        }
+
+        event IResourcesWithTimeConstraintsEvents_BeforeModifySchedulableObjectEventHandler IResourcesWithTimeConstraintsEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
         }
 
         /// <summary>
@@ -4864,6 +5336,29 @@ namespace JalraLor
             // Only the container is kept. The connection point and the sink list stay null until
             // an add runs Init.
             m_ConnectionPointContainer = (IConnectionPointContainer) RCW;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IResourcesWithTimeConstraintsEvents_SinkHelper helper = (IResourcesWithTimeConstraintsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

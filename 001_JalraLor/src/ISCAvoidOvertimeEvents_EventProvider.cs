@@ -9,6 +9,10 @@ namespace JalraLor
 {
 internal sealed partial class ISCAvoidOvertimeEvents_EventProvider : IDisposable
 {
+	private System.Collections.ArrayList m_aEventSinkHelpers;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 	/// <summary>
 	/// Uses this interface's own ID, so each provider has its own connection point and sink list.
 	/// </summary>

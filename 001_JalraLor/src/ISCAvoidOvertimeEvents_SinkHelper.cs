@@ -4,6 +4,10 @@ namespace JalraLor
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class ISCAvoidOvertimeEvents_SinkHelper : ISCAvoidOvertimeEvents
 	{
+		public int m_dwCookie;
+		public ISCAvoidOvertimeEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ISCAvoidOvertimeEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Does nothing unless this sink was registered through add_AfterModify.
 		/// </summary>

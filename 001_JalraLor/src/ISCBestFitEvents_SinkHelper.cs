@@ -8,6 +8,9 @@ namespace JalraLor
 	public sealed partial class ISCBestFitEvents_SinkHelper
 		: ISCBestFitEvents
 	{
+		public int m_dwCookie;
+		public ISCBestFitEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ISCBestFitEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
 		#region ISCBestFitEvents Members
 
@@ -51,6 +54,10 @@ namespace JalraLor
 	internal sealed partial class ISCBestFitEvents_EventProvider
 		: System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
 		/// <summary>
 		/// Connects lazily: the connection point is looked up on the first handler added and again
@@ -189,6 +196,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)eventSource;
 		}
 
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ISCBestFitEvents_SinkHelper helper = (ISCBestFitEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
 
 		/// <summary>
 		/// Cleanup is routed through the finalizer path, and SuppressFinalize keeps it from running

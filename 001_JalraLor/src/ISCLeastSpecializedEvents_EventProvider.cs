@@ -7,6 +7,10 @@ namespace JalraLor {
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class ISCLeastSpecializedEvents_SinkHelper : ISCLeastSpecializedEvents
 	{
+		public int m_dwCookie;
+		public ISCLeastSpecializedEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ISCLeastSpecializedEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Invoked by the server. It passes the name to the single stored handler, or returns if
 		/// none is stored.
@@ -43,6 +47,10 @@ namespace JalraLor {
 
 	internal sealed partial class ISCLeastSpecializedEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
 		/// <summary>
 		/// Obtains the connection point for this event interface. The GUID bytes must match the
@@ -156,6 +164,29 @@ namespace JalraLor {
 		public ISCLeastSpecializedEvents_EventProvider(Object container)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ISCLeastSpecializedEvents_SinkHelper helper = (ISCLeastSpecializedEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

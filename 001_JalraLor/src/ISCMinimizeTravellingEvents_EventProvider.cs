@@ -6,6 +6,10 @@ namespace JalraLor
 {
 	internal sealed partial class ISCMinimizeTravellingEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Called on first subscription and again once the last handler is removed, since removal
 		/// clears both the connection point and the list.

@@ -6,6 +6,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class ISCMinimizeTravellingEvents_SinkHelper : ISCMinimizeTravellingEvents
 	{
+		public int m_dwCookie;
+		public ISCMinimizeTravellingEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ISCMinimizeTravellingEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// The server invokes these through the event interface; only the delegate set by the add
 		/// method runs, and a null delegate means the call is ignored.

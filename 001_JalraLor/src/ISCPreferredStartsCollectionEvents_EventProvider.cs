@@ -7,6 +7,10 @@ namespace JalraLor
 {
 	internal sealed partial class ISCPreferredStartsCollectionEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Subscribes a handler to AfterCreateIncludeActivitySC. Every add method in this class
 		/// follows the same steps. Each subscription gets its own sink and its own connection on

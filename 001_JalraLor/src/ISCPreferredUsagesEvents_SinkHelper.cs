@@ -4,6 +4,8 @@ namespace JalraLor
 	[System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public sealed partial class ISCPreferredUsagesEvents_SinkHelper : ISCPreferredUsagesEvents
 	{
+		public int m_dwCookie;
+
 		/// <summary>
 		/// Each handler method below is what the server calls through the connection point. It
 		/// forwards the notice to the one delegate stored for that event, and does nothing while

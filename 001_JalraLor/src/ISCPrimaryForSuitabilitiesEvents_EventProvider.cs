@@ -5,6 +5,10 @@ namespace JalraLor
   /// ISCPrimaryForSuitabilitiesEvents event source
   internal sealed partial class ISCPrimaryForSuitabilitiesEvents_EventProvider : IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// AfterCreateIncludeEquipmentItemSC ISCPrimaryForSuitabilitiesEvents event to IEventSink connection proxy
     public event ISCPrimaryForSuitabilitiesEvents_AfterCreateIncludeEquipmentItemSCEventHandler AfterCreateIncludeEquipmentItemSC
     {
@@ -1213,6 +1217,29 @@ namespace JalraLor
       // The explicit cast throws InvalidCastException when objSource does not implement
       // IConnectionPointContainer. No connection is made here; it waits for the first add.
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objSource;
+    }
+
+    public void Finalize()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              ISCPrimaryForSuitabilitiesEvents_SinkHelper helper = (ISCPrimaryForSuitabilitiesEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
     }
 
     /// IDisposable implementation

@@ -5,13 +5,39 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ISCPrimaryForSuitabilitiesEvents_SinkHelper : ISCPrimaryForSuitabilitiesEvents
     {
+        public int m_dwCookie;
+        public ISCPrimaryForSuitabilitiesEvents_AfterCreateIncludeEquipmentItemSCEventHandler m_AfterCreateIncludeEquipmentItemSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterCreateIncludeLocationSCEventHandler m_AfterCreateIncludeLocationSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterCreateIncludeStaffMemberSCEventHandler m_AfterCreateIncludeStaffMemberSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterCreateSCPrimaryForSuitabilityEventHandler m_AfterCreateSCPrimaryForSuitabilityDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterDeleteIncludeEquipmentItemSCEventHandler m_AfterDeleteIncludeEquipmentItemSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterDeleteIncludeLocationSCEventHandler m_AfterDeleteIncludeLocationSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterDeleteIncludeStaffMemberSCEventHandler m_AfterDeleteIncludeStaffMemberSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterDeleteSCPrimaryForSuitabilityEventHandler m_AfterDeleteSCPrimaryForSuitabilityDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterModifyIncludeEquipmentItemSCEventHandler m_AfterModifyIncludeEquipmentItemSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterModifyIncludeLocationSCEventHandler m_AfterModifyIncludeLocationSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterModifyIncludeStaffMemberSCEventHandler m_AfterModifyIncludeStaffMemberSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_AfterModifySCPrimaryForSuitabilityEventHandler m_AfterModifySCPrimaryForSuitabilityDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeCreateIncludeEquipmentItemSCEventHandler m_BeforeCreateIncludeEquipmentItemSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeCreateIncludeLocationSCEventHandler m_BeforeCreateIncludeLocationSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeCreateIncludeStaffMemberSCEventHandler m_BeforeCreateIncludeStaffMemberSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeCreateSCPrimaryForSuitabilityEventHandler m_BeforeCreateSCPrimaryForSuitabilityDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler m_BeforeDeleteIncludeEquipmentItemSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeDeleteIncludeLocationSCEventHandler m_BeforeDeleteIncludeLocationSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeDeleteIncludeStaffMemberSCEventHandler m_BeforeDeleteIncludeStaffMemberSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeDeleteSCPrimaryForSuitabilityEventHandler m_BeforeDeleteSCPrimaryForSuitabilityDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeModifyIncludeEquipmentItemSCEventHandler m_BeforeModifyIncludeEquipmentItemSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeModifyIncludeLocationSCEventHandler m_BeforeModifyIncludeLocationSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeModifyIncludeStaffMemberSCEventHandler m_BeforeModifyIncludeStaffMemberSCDelegate;
+        public ISCPrimaryForSuitabilitiesEvents_BeforeModifySCPrimaryForSuitabilityEventHandler m_BeforeModifySCPrimaryForSuitabilityDelegate;
+
         public void AfterCreateIncludeEquipmentItemSC(IIncludeEquipmentItemSC a)
         {
             // The field is copied to a local before the null check so that a handler detached on
             // another thread between the check and the call cannot turn the call into a
             // NullReferenceException. Every method below follows this copy-then-check pattern, and
             // each should keep it.
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterCreateIncludeEquipmentItemSCEventHandler afterCreateIncludeEquipmentItemSCDelegate = this.m_AfterCreateIncludeEquipmentItemSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterCreateIncludeEquipmentItemSCEventHandler afterCreateIncludeEquipmentItemSCDelegate = this.m_AfterCreateIncludeEquipmentItemSCDelegate;
             // With no handler attached the notification is dropped without any error. The server
             // is never told that nobody listened.
             if (afterCreateIncludeEquipmentItemSCDelegate != null)
@@ -24,7 +50,7 @@ namespace JalraLor
 
         public void AfterCreateIncludeLocationSC(IIncludeLocationSC a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterCreateIncludeLocationSCEventHandler afterCreateIncludeLocationSCDelegate = this.m_AfterCreateIncludeLocationSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterCreateIncludeLocationSCEventHandler afterCreateIncludeLocationSCDelegate = this.m_AfterCreateIncludeLocationSCDelegate;
             if (afterCreateIncludeLocationSCDelegate != null)
             {
                 afterCreateIncludeLocationSCDelegate(a);
@@ -33,7 +59,7 @@ namespace JalraLor
 
         public void AfterCreateIncludeStaffMemberSC(IIncludeStaffMemberSC a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterCreateIncludeStaffMemberSCEventHandler afterCreateIncludeStaffMemberSCDelegate = this.m_AfterCreateIncludeStaffMemberSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterCreateIncludeStaffMemberSCEventHandler afterCreateIncludeStaffMemberSCDelegate = this.m_AfterCreateIncludeStaffMemberSCDelegate;
             if (afterCreateIncludeStaffMemberSCDelegate != null)
             {
                 afterCreateIncludeStaffMemberSCDelegate(a);
@@ -47,7 +73,7 @@ namespace JalraLor
         /// </summary>
         public void AfterCreateSCPrimaryForSuitability(SCPrimaryForSuitability a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterCreateSCPrimaryForSuitabilityEventHandler afterCreateSCPrimaryForSuitabilityDelegate = this.m_AfterCreateSCPrimaryForSuitabilityDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterCreateSCPrimaryForSuitabilityEventHandler afterCreateSCPrimaryForSuitabilityDelegate = this.m_AfterCreateSCPrimaryForSuitabilityDelegate;
             if (afterCreateSCPrimaryForSuitabilityDelegate != null)
             {
                 afterCreateSCPrimaryForSuitabilityDelegate(a);
@@ -60,7 +86,7 @@ namespace JalraLor
         /// </summary>
         public void AfterDeleteIncludeEquipmentItemSC(string a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterDeleteIncludeEquipmentItemSCEventHandler afterDeleteIncludeEquipmentItemSCDelegate = this.m_AfterDeleteIncludeEquipmentItemSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterDeleteIncludeEquipmentItemSCEventHandler afterDeleteIncludeEquipmentItemSCDelegate = this.m_AfterDeleteIncludeEquipmentItemSCDelegate;
             if (afterDeleteIncludeEquipmentItemSCDelegate != null)
             {
                 afterDeleteIncludeEquipmentItemSCDelegate(a, b);
@@ -69,7 +95,7 @@ namespace JalraLor
 
         public void AfterDeleteIncludeLocationSC(string a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterDeleteIncludeLocationSCEventHandler afterDeleteIncludeLocationSCDelegate = this.m_AfterDeleteIncludeLocationSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterDeleteIncludeLocationSCEventHandler afterDeleteIncludeLocationSCDelegate = this.m_AfterDeleteIncludeLocationSCDelegate;
             if (afterDeleteIncludeLocationSCDelegate != null)
             {
                 afterDeleteIncludeLocationSCDelegate(a, b);
@@ -78,7 +104,7 @@ namespace JalraLor
 
         public void AfterDeleteIncludeStaffMemberSC(string a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterDeleteIncludeStaffMemberSCEventHandler afterDeleteIncludeStaffMemberSCDelegate = this.m_AfterDeleteIncludeStaffMemberSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterDeleteIncludeStaffMemberSCEventHandler afterDeleteIncludeStaffMemberSCDelegate = this.m_AfterDeleteIncludeStaffMemberSCDelegate;
             if (afterDeleteIncludeStaffMemberSCDelegate != null)
             {
                 afterDeleteIncludeStaffMemberSCDelegate(a, b);
@@ -91,7 +117,7 @@ namespace JalraLor
         /// </summary>
         public void AfterDeleteSCPrimaryForSuitability(string a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterDeleteSCPrimaryForSuitabilityEventHandler afterDeleteSCPrimaryForSuitabilityDelegate = this.m_AfterDeleteSCPrimaryForSuitabilityDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterDeleteSCPrimaryForSuitabilityEventHandler afterDeleteSCPrimaryForSuitabilityDelegate = this.m_AfterDeleteSCPrimaryForSuitabilityDelegate;
             if (afterDeleteSCPrimaryForSuitabilityDelegate != null)
             {
                 afterDeleteSCPrimaryForSuitabilityDelegate(a, b);
@@ -104,7 +130,7 @@ namespace JalraLor
         /// </summary>
         public void AfterModifyIncludeEquipmentItemSC(IIncludeEquipmentItemSC a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterModifyIncludeEquipmentItemSCEventHandler afterModifyIncludeEquipmentItemSCDelegate = this.m_AfterModifyIncludeEquipmentItemSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterModifyIncludeEquipmentItemSCEventHandler afterModifyIncludeEquipmentItemSCDelegate = this.m_AfterModifyIncludeEquipmentItemSCDelegate;
             if (afterModifyIncludeEquipmentItemSCDelegate != null)
             {
                 afterModifyIncludeEquipmentItemSCDelegate(a, b);
@@ -113,7 +139,7 @@ namespace JalraLor
 
         public void AfterModifyIncludeLocationSC(IIncludeLocationSC a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterModifyIncludeLocationSCEventHandler afterModifyIncludeLocationSCDelegate = this.m_AfterModifyIncludeLocationSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterModifyIncludeLocationSCEventHandler afterModifyIncludeLocationSCDelegate = this.m_AfterModifyIncludeLocationSCDelegate;
             if (afterModifyIncludeLocationSCDelegate != null)
             {
                 afterModifyIncludeLocationSCDelegate(a, b);
@@ -122,7 +148,7 @@ namespace JalraLor
 
         public void AfterModifyIncludeStaffMemberSC(IIncludeStaffMemberSC a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterModifyIncludeStaffMemberSCEventHandler afterModifyIncludeStaffMemberSCDelegate = this.m_AfterModifyIncludeStaffMemberSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterModifyIncludeStaffMemberSCEventHandler afterModifyIncludeStaffMemberSCDelegate = this.m_AfterModifyIncludeStaffMemberSCDelegate;
             if (afterModifyIncludeStaffMemberSCDelegate != null)
             {
                 afterModifyIncludeStaffMemberSCDelegate(a, b);
@@ -134,7 +160,7 @@ namespace JalraLor
         /// </summary>
         public void AfterModifySCPrimaryForSuitability(SCPrimaryForSuitability a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_AfterModifySCPrimaryForSuitabilityEventHandler afterModifySCPrimaryForSuitabilityDelegate = this.m_AfterModifySCPrimaryForSuitabilityDelegate;
+            ISCPrimaryForSuitabilitiesEvents_AfterModifySCPrimaryForSuitabilityEventHandler afterModifySCPrimaryForSuitabilityDelegate = this.m_AfterModifySCPrimaryForSuitabilityDelegate;
             if (afterModifySCPrimaryForSuitabilityDelegate != null)
             {
                 afterModifySCPrimaryForSuitabilityDelegate(a, b);
@@ -147,7 +173,7 @@ namespace JalraLor
         /// </summary>
         public void BeforeCreateIncludeEquipmentItemSC(IIncludeEquipmentItemSC a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeCreateIncludeEquipmentItemSCEventHandler beforeCreateIncludeEquipmentItemSCDelegate = this.m_BeforeCreateIncludeEquipmentItemSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeCreateIncludeEquipmentItemSCEventHandler beforeCreateIncludeEquipmentItemSCDelegate = this.m_BeforeCreateIncludeEquipmentItemSCDelegate;
             if (beforeCreateIncludeEquipmentItemSCDelegate != null)
             {
                 beforeCreateIncludeEquipmentItemSCDelegate(a);
@@ -156,7 +182,7 @@ namespace JalraLor
 
         public void BeforeCreateIncludeLocationSC(IIncludeLocationSC a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeCreateIncludeLocationSCEventHandler beforeCreateIncludeLocationSCDelegate = this.m_BeforeCreateIncludeLocationSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeCreateIncludeLocationSCEventHandler beforeCreateIncludeLocationSCDelegate = this.m_BeforeCreateIncludeLocationSCDelegate;
             if (beforeCreateIncludeLocationSCDelegate != null)
             {
                 beforeCreateIncludeLocationSCDelegate(a);
@@ -165,7 +191,7 @@ namespace JalraLor
 
         public void BeforeCreateIncludeStaffMemberSC(IIncludeStaffMemberSC a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeCreateIncludeStaffMemberSCEventHandler beforeCreateIncludeStaffMemberSCDelegate = this.m_BeforeCreateIncludeStaffMemberSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeCreateIncludeStaffMemberSCEventHandler beforeCreateIncludeStaffMemberSCDelegate = this.m_BeforeCreateIncludeStaffMemberSCDelegate;
             if (beforeCreateIncludeStaffMemberSCDelegate != null)
             {
                 beforeCreateIncludeStaffMemberSCDelegate(a);
@@ -174,7 +200,7 @@ namespace JalraLor
 
         public void BeforeCreateSCPrimaryForSuitability(SCPrimaryForSuitability a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeCreateSCPrimaryForSuitabilityEventHandler beforeCreateSCPrimaryForSuitabilityDelegate = this.m_BeforeCreateSCPrimaryForSuitabilityDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeCreateSCPrimaryForSuitabilityEventHandler beforeCreateSCPrimaryForSuitabilityDelegate = this.m_BeforeCreateSCPrimaryForSuitabilityDelegate;
             if (beforeCreateSCPrimaryForSuitabilityDelegate != null)
             {
                 beforeCreateSCPrimaryForSuitabilityDelegate(a);
@@ -187,7 +213,7 @@ namespace JalraLor
         /// </summary>
         public void BeforeDeleteIncludeEquipmentItemSC(IIncludeEquipmentItemSC a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeDeleteIncludeEquipmentItemSCEventHandler beforeDeleteIncludeEquipmentItemSCDelegate = this.m_BeforeDeleteIncludeEquipmentItemSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler beforeDeleteIncludeEquipmentItemSCDelegate = this.m_BeforeDeleteIncludeEquipmentItemSCDelegate;
             if (beforeDeleteIncludeEquipmentItemSCDelegate != null)
             {
                 beforeDeleteIncludeEquipmentItemSCDelegate(a);
@@ -196,7 +222,7 @@ namespace JalraLor
 
         public void BeforeDeleteIncludeLocationSC(IIncludeLocationSC a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeDeleteIncludeLocationSCEventHandler beforeDeleteIncludeLocationSCDelegate = this.m_BeforeDeleteIncludeLocationSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeDeleteIncludeLocationSCEventHandler beforeDeleteIncludeLocationSCDelegate = this.m_BeforeDeleteIncludeLocationSCDelegate;
             if (beforeDeleteIncludeLocationSCDelegate != null)
             {
                 beforeDeleteIncludeLocationSCDelegate(a);
@@ -205,7 +231,7 @@ namespace JalraLor
 
         public void BeforeDeleteIncludeStaffMemberSC(IIncludeStaffMemberSC a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeDeleteIncludeStaffMemberSCEventHandler beforeDeleteIncludeStaffMemberSCDelegate = this.m_BeforeDeleteIncludeStaffMemberSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeDeleteIncludeStaffMemberSCEventHandler beforeDeleteIncludeStaffMemberSCDelegate = this.m_BeforeDeleteIncludeStaffMemberSCDelegate;
             if (beforeDeleteIncludeStaffMemberSCDelegate != null)
             {
                 beforeDeleteIncludeStaffMemberSCDelegate(a);
@@ -214,7 +240,7 @@ namespace JalraLor
 
         public void BeforeDeleteSCPrimaryForSuitability(SCPrimaryForSuitability a)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeDeleteSCPrimaryForSuitabilityEventHandler beforeDeleteSCPrimaryForSuitabilityDelegate = this.m_BeforeDeleteSCPrimaryForSuitabilityDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeDeleteSCPrimaryForSuitabilityEventHandler beforeDeleteSCPrimaryForSuitabilityDelegate = this.m_BeforeDeleteSCPrimaryForSuitabilityDelegate;
             if (beforeDeleteSCPrimaryForSuitabilityDelegate != null)
             {
                 beforeDeleteSCPrimaryForSuitabilityDelegate(a);
@@ -227,7 +253,7 @@ namespace JalraLor
         /// </summary>
         public void BeforeModifyIncludeEquipmentItemSC(IIncludeEquipmentItemSC a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeModifyIncludeEquipmentItemSCEventHandler beforeModifyIncludeEquipmentItemSCDelegate = this.m_BeforeModifyIncludeEquipmentItemSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeModifyIncludeEquipmentItemSCEventHandler beforeModifyIncludeEquipmentItemSCDelegate = this.m_BeforeModifyIncludeEquipmentItemSCDelegate;
             if (beforeModifyIncludeEquipmentItemSCDelegate != null)
             {
                 beforeModifyIncludeEquipmentItemSCDelegate(a, b);
@@ -236,7 +262,7 @@ namespace JalraLor
 
         public void BeforeModifyIncludeLocationSC(IIncludeLocationSC a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeModifyIncludeLocationSCEventHandler beforeModifyIncludeLocationSCDelegate = this.m_BeforeModifyIncludeLocationSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeModifyIncludeLocationSCEventHandler beforeModifyIncludeLocationSCDelegate = this.m_BeforeModifyIncludeLocationSCDelegate;
             if (beforeModifyIncludeLocationSCDelegate != null)
             {
                 beforeModifyIncludeLocationSCDelegate(a, b);
@@ -245,7 +271,7 @@ namespace JalraLor
 
         public void BeforeModifyIncludeStaffMemberSC(IIncludeStaffMemberSC a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeModifyIncludeStaffMemberSCEventHandler beforeModifyIncludeStaffMemberSCDelegate = this.m_BeforeModifyIncludeStaffMemberSCDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeModifyIncludeStaffMemberSCEventHandler beforeModifyIncludeStaffMemberSCDelegate = this.m_BeforeModifyIncludeStaffMemberSCDelegate;
             if (beforeModifyIncludeStaffMemberSCDelegate != null)
             {
                 beforeModifyIncludeStaffMemberSCDelegate(a, b);
@@ -258,7 +284,7 @@ namespace JalraLor
         /// </summary>
         public void BeforeModifySCPrimaryForSuitability(SCPrimaryForSuitability a, string b)
         {
-            ISCPrimaryForSuitabilitiesEvents_SinkHelper_BeforeModifySCPrimaryForSuitabilityEventHandler beforeModifySCPrimaryForSuitabilityDelegate = this.m_BeforeModifySCPrimaryForSuitabilityDelegate;
+            ISCPrimaryForSuitabilitiesEvents_BeforeModifySCPrimaryForSuitabilityEventHandler beforeModifySCPrimaryForSuitabilityDelegate = this.m_BeforeModifySCPrimaryForSuitabilityDelegate;
             if (beforeModifySCPrimaryForSuitabilityDelegate != null)
             {
                 beforeModifySCPrimaryForSuitabilityDelegate(a, b);

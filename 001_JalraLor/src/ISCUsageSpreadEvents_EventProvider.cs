@@ -9,6 +9,10 @@ namespace JalraLor
     /// </summary>
     internal sealed partial class ISCUsageSpreadEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily on the first add_ call and again after the last handler is removed, because
         /// removal releases the connection point and drops the helper list.

@@ -4,6 +4,10 @@ using System.Runtime.InteropServices;
 using System.Reflection;
 namespace JalraLor {
 internal sealed partial class ISCUsageSpreadsEvents_EventProvider : IDisposable {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Looks up the server's connection point for the usage-spread events interface and starts an
     /// empty helper list. It runs only from an add method, under the lock, and only while

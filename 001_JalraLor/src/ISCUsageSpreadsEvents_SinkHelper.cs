@@ -2,6 +2,49 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ISCUsageSpreadsEvents_SinkHelper : ISCUsageSpreadsEvents {
+        public int m_dwCookie;
+        public ISCUsageSpreadsEvents_AfterCreateIncludeEquipmentItemSCEventHandler m_AfterCreateIncludeEquipmentItemSCDelegate;
+        public ISCUsageSpreadsEvents_AfterCreateIncludeLocationSCEventHandler m_AfterCreateIncludeLocationSCDelegate;
+        public ISCUsageSpreadsEvents_AfterCreateIncludePooledResourceSCEventHandler m_AfterCreateIncludePooledResourceSCDelegate;
+        public ISCUsageSpreadsEvents_AfterCreateIncludePostSCEventHandler m_AfterCreateIncludePostSCDelegate;
+        public ISCUsageSpreadsEvents_AfterCreateIncludeStaffMemberSCEventHandler m_AfterCreateIncludeStaffMemberSCDelegate;
+        public ISCUsageSpreadsEvents_AfterCreateIncludeStudentSetSCEventHandler m_AfterCreateIncludeStudentSetSCDelegate;
+        public ISCUsageSpreadsEvents_AfterCreateSCUsageSpreadEventHandler m_AfterCreateSCUsageSpreadDelegate;
+        public ISCUsageSpreadsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler m_AfterDeleteIncludeEquipmentItemSCDelegate;
+        public ISCUsageSpreadsEvents_AfterDeleteIncludeLocationSCEventHandler m_AfterDeleteIncludeLocationSCDelegate;
+        public ISCUsageSpreadsEvents_AfterDeleteIncludePooledResourceSCEventHandler m_AfterDeleteIncludePooledResourceSCDelegate;
+        public ISCUsageSpreadsEvents_AfterDeleteIncludePostSCEventHandler m_AfterDeleteIncludePostSCDelegate;
+        public ISCUsageSpreadsEvents_AfterDeleteIncludeStaffMemberSCEventHandler m_AfterDeleteIncludeStaffMemberSCDelegate;
+        public ISCUsageSpreadsEvents_AfterDeleteIncludeStudentSetSCEventHandler m_AfterDeleteIncludeStudentSetSCDelegate;
+        public ISCUsageSpreadsEvents_AfterDeleteSCUsageSpreadEventHandler m_AfterDeleteSCUsageSpreadDelegate;
+        public ISCUsageSpreadsEvents_AfterModifyIncludeEquipmentItemSCEventHandler m_AfterModifyIncludeEquipmentItemSCDelegate;
+        public ISCUsageSpreadsEvents_AfterModifyIncludeLocationSCEventHandler m_AfterModifyIncludeLocationSCDelegate;
+        public ISCUsageSpreadsEvents_AfterModifyIncludePooledResourceSCEventHandler m_AfterModifyIncludePooledResourceSCDelegate;
+        public ISCUsageSpreadsEvents_AfterModifyIncludePostSCEventHandler m_AfterModifyIncludePostSCDelegate;
+        public ISCUsageSpreadsEvents_AfterModifyIncludeStaffMemberSCEventHandler m_AfterModifyIncludeStaffMemberSCDelegate;
+        public ISCUsageSpreadsEvents_AfterModifyIncludeStudentSetSCEventHandler m_AfterModifyIncludeStudentSetSCDelegate;
+        public ISCUsageSpreadsEvents_AfterModifySCUsageSpreadEventHandler m_AfterModifySCUsageSpreadDelegate;
+        public ISCUsageSpreadsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler m_BeforeCreateIncludeEquipmentItemSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeCreateIncludeLocationSCEventHandler m_BeforeCreateIncludeLocationSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeCreateIncludePooledResourceSCEventHandler m_BeforeCreateIncludePooledResourceSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeCreateIncludePostSCEventHandler m_BeforeCreateIncludePostSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeCreateIncludeStaffMemberSCEventHandler m_BeforeCreateIncludeStaffMemberSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeCreateIncludeStudentSetSCEventHandler m_BeforeCreateIncludeStudentSetSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeCreateSCUsageSpreadEventHandler m_BeforeCreateSCUsageSpreadDelegate;
+        public ISCUsageSpreadsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler m_BeforeDeleteIncludeEquipmentItemSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeDeleteIncludeLocationSCEventHandler m_BeforeDeleteIncludeLocationSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeDeleteIncludePooledResourceSCEventHandler m_BeforeDeleteIncludePooledResourceSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeDeleteIncludePostSCEventHandler m_BeforeDeleteIncludePostSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler m_BeforeDeleteIncludeStaffMemberSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeDeleteIncludeStudentSetSCEventHandler m_BeforeDeleteIncludeStudentSetSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeDeleteSCUsageSpreadEventHandler m_BeforeDeleteSCUsageSpreadDelegate;
+        public ISCUsageSpreadsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler m_BeforeModifyIncludeEquipmentItemSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeModifyIncludeLocationSCEventHandler m_BeforeModifyIncludeLocationSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeModifyIncludePooledResourceSCEventHandler m_BeforeModifyIncludePooledResourceSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeModifyIncludePostSCEventHandler m_BeforeModifyIncludePostSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeModifyIncludeStaffMemberSCEventHandler m_BeforeModifyIncludeStaffMemberSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeModifyIncludeStudentSetSCEventHandler m_BeforeModifyIncludeStudentSetSCDelegate;
+        public ISCUsageSpreadsEvents_BeforeModifySCUsageSpreadEventHandler m_BeforeModifySCUsageSpreadDelegate;
 
         /// <summary>
         /// Each event method forwards its arguments unchanged to the one handler stored for that

@@ -5,6 +5,10 @@ namespace JalraLor
     
     internal sealed partial class ISDBsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Runs lazily on the first add, and again after the last removal has released the

@@ -4,6 +4,14 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ISDBsEvents_SinkHelper : JalraLor.ISDBsEvents
     {
+        public int m_dwCookie;
+        public ISDBsEvents_AfterCreateSDBEventHandler m_AfterCreateSDBDelegate;
+        public ISDBsEvents_AfterDeleteSDBEventHandler m_AfterDeleteSDBDelegate;
+        public ISDBsEvents_AfterModifySDBEventHandler m_AfterModifySDBDelegate;
+        public ISDBsEvents_BeforeCreateSDBEventHandler m_BeforeCreateSDBDelegate;
+        public ISDBsEvents_BeforeDeleteSDBEventHandler m_BeforeDeleteSDBDelegate;
+        public ISDBsEvents_BeforeModifySDBEventHandler m_BeforeModifySDBDelegate;
+
         
         /// <summary>
         /// Each helper is advised for one subscription, so at most one delegate field is set and

@@ -16,6 +16,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ISectionGroupEvents_SinkHelper : ISectionGroupEvents
     {
+        public int m_dwCookie;
+        public ISectionGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISectionGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Invoked by the server; forwards to this helper's handler and ignores the call when none
         /// is set.

@@ -1,5 +1,9 @@
 namespace JalraLor {
     internal sealed partial class ISectionGroupsEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// This provider keeps one COM connection point for the events interface and one sink
         /// helper per subscription. All sinks are advised on that same point. Init opens the
@@ -2884,6 +2888,23 @@ namespace JalraLor {
             // container.
             m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ISectionGroupsEvents_SinkHelper helper = (ISectionGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Dispose runs the finalization logic at once rather than leaving it to the garbage
         /// collector.

@@ -2,6 +2,50 @@ namespace JalraLor {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class ISectionGroupsEvents_SinkHelper : JalraLor.ISectionGroupsEvents {
+        public int m_dwCookie;
+        public ISectionGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public ISectionGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public ISectionGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public ISectionGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public ISectionGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public ISectionGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public ISectionGroupsEvents_AfterCreateSectionGroupEventHandler m_AfterCreateSectionGroupDelegate;
+        public ISectionGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public ISectionGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public ISectionGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public ISectionGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public ISectionGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public ISectionGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public ISectionGroupsEvents_AfterDeleteSectionGroupEventHandler m_AfterDeleteSectionGroupDelegate;
+        public ISectionGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public ISectionGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public ISectionGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public ISectionGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public ISectionGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public ISectionGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public ISectionGroupsEvents_AfterModifySectionGroupEventHandler m_AfterModifySectionGroupDelegate;
+        public ISectionGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public ISectionGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public ISectionGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public ISectionGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public ISectionGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public ISectionGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public ISectionGroupsEvents_BeforeCreateSectionGroupEventHandler m_BeforeCreateSectionGroupDelegate;
+        public ISectionGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public ISectionGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public ISectionGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public ISectionGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public ISectionGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public ISectionGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public ISectionGroupsEvents_BeforeDeleteSectionGroupEventHandler m_BeforeDeleteSectionGroupDelegate;
+        public ISectionGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public ISectionGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public ISectionGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public ISectionGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public ISectionGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public ISectionGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public ISectionGroupsEvents_BeforeModifySectionGroupEventHandler m_BeforeModifySectionGroupDelegate;
+
         /// <summary>
         /// Every notification method follows the same rule. If no handler is registered, the call
         /// is dropped and returns normally, so the server sees no error. If a handler is

@@ -7,6 +7,10 @@ namespace JalraLor
 
     internal sealed partial class ISectionsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's connection point for the event interface given by riid. It runs
         /// under the caller's lock whenever m_ConnectionPoint is null, which is on the first add
@@ -2299,6 +2303,29 @@ namespace JalraLor
         public ISectionsEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer) container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISectionsEvents_SinkHelper helper = (ISectionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

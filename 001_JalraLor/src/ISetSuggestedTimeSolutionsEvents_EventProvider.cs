@@ -10,6 +10,10 @@ namespace JalraLor
     
     internal sealed partial class ISetSuggestedTimeSolutionsEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Binds lazily to the source's connection point for this event interface. Every add_
@@ -1439,6 +1443,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISetSuggestedTimeSolutionsEvents_SinkHelper helper = (ISetSuggestedTimeSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Calls Finalize directly, then SuppressFinalize, so the runtime does not run the
         /// finalizer for this object a second time.

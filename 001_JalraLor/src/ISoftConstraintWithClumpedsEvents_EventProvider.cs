@@ -5,6 +5,10 @@ namespace JalraLor
 {
 	internal sealed partial class ISoftConstraintWithClumpedsEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		
 		/// <summary>
 		/// Looks up the event connection point on the source and starts an empty helper list. It
@@ -1385,6 +1389,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(source);
 		}
 		
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ISoftConstraintWithClumpedsEvents_SinkHelper helper = (ISoftConstraintWithClumpedsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			// Runs the finalizer's cleanup now. The finalizer is then suppressed so the garbage

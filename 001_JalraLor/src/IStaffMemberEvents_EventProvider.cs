@@ -3,6 +3,10 @@ namespace JalraLor
 {
     internal sealed partial class IStaffMemberEvents_EventProvider : JalraLor.IStaffMemberEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Same lazy setup as the pattern provider, with this interface's own event identifier; the
         /// list of sinks is per provider.
@@ -15,6 +19,18 @@ namespace JalraLor
             m_ConnectionPoint = pointp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event IStaffMemberEvents_AfterModifyEventHandler IStaffMemberEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IStaffMemberEvents_BeforeModifyEventHandler IStaffMemberEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// One sink and one Advise per added handler; the sink forwards the string argument
         /// unchanged.
@@ -113,6 +129,29 @@ namespace JalraLor
         public IStaffMemberEvents_EventProvider(object objRCW)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objRCW;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IStaffMemberEvents_SinkHelper helper = (IStaffMemberEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

@@ -5,6 +5,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IStaffMemberEvents_SinkHelper : JalraLor.IStaffMemberEvents
     {
+        public int m_dwCookie;
+        public IStaffMemberEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IStaffMemberEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the server through the event interface; forwards only if this sink was created
         /// for AfterModify, otherwise the call does nothing.

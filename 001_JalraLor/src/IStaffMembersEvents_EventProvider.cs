@@ -5,8 +5,12 @@ namespace JalraLor
 { 
 	#region Preview Event Handler Support
 
-	internal sealed partial class IStaffMembersEvents_EventProvider : IDisposable
+	internal sealed partial class IStaffMembersEvents_EventProvider : IStaffMembersEvents_Event, IDisposable
 	{
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+
 		#region Helper Functions
 		/// <summary>
 		/// Connects to the component's event source. It runs only while m_ConnectionPoint is null:
@@ -53,6 +57,691 @@ namespace JalraLor
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#endregion
+
+		event IStaffMembersEvents_AfterCreateObjectWithConstraintProfileEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithConstraintProfile
+		{
+			add { add_AfterCreateObjectWithConstraintProfile(value); }
+			remove { remove_AfterCreateObjectWithConstraintProfile(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithDictionaryEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithDictionary
+		{
+			add { add_AfterCreateObjectWithDictionary(value); }
+			remove { remove_AfterCreateObjectWithDictionary(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithEmailEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithEmail
+		{
+			add { add_AfterCreateObjectWithEmail(value); }
+			remove { remove_AfterCreateObjectWithEmail(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithIdEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithNameEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithName
+		{
+			add { add_AfterCreateObjectWithName(value); }
+			remove { remove_AfterCreateObjectWithName(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithProblemsEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithProblems
+		{
+			add { add_AfterCreateObjectWithProblems(value); }
+			remove { remove_AfterCreateObjectWithProblems(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithTagsEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithTags
+		{
+			add { add_AfterCreateObjectWithTags(value); }
+			remove { remove_AfterCreateObjectWithTags(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithTimePreferencesEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithTimePreferences
+		{
+			add { add_AfterCreateObjectWithTimePreferences(value); }
+			remove { remove_AfterCreateObjectWithTimePreferences(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithUserTextEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithUserText
+		{
+			add { add_AfterCreateObjectWithUserText(value); }
+			remove { remove_AfterCreateObjectWithUserText(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithWeekPatternEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithWeekPattern
+		{
+			add { add_AfterCreateObjectWithWeekPattern(value); }
+			remove { remove_AfterCreateObjectWithWeekPattern(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateObjectWithZoneEventHandler IStaffMembersEvents_Event.AfterCreateObjectWithZone
+		{
+			add { add_AfterCreateObjectWithZone(value); }
+			remove { remove_AfterCreateObjectWithZone(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateResourceEventHandler IStaffMembersEvents_Event.AfterCreateResource
+		{
+			add { add_AfterCreateResource(value); }
+			remove { remove_AfterCreateResource(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateResourceWithConcurrencyAvoidanceEventHandler IStaffMembersEvents_Event.AfterCreateResourceWithConcurrencyAvoidance
+		{
+			add { add_AfterCreateResourceWithConcurrencyAvoidance(value); }
+			remove { remove_AfterCreateResourceWithConcurrencyAvoidance(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateResourceWithNonContactPeriodsEventHandler IStaffMembersEvents_Event.AfterCreateResourceWithNonContactPeriods
+		{
+			add { add_AfterCreateResourceWithNonContactPeriods(value); }
+			remove { remove_AfterCreateResourceWithNonContactPeriods(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateResourceWithSharingEventHandler IStaffMembersEvents_Event.AfterCreateResourceWithSharing
+		{
+			add { add_AfterCreateResourceWithSharing(value); }
+			remove { remove_AfterCreateResourceWithSharing(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateResourceWithSuitabilitiesEventHandler IStaffMembersEvents_Event.AfterCreateResourceWithSuitabilities
+		{
+			add { add_AfterCreateResourceWithSuitabilities(value); }
+			remove { remove_AfterCreateResourceWithSuitabilities(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateResourceWithTimeConstraintsEventHandler IStaffMembersEvents_Event.AfterCreateResourceWithTimeConstraints
+		{
+			add { add_AfterCreateResourceWithTimeConstraints(value); }
+			remove { remove_AfterCreateResourceWithTimeConstraints(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateSchedulableObjectEventHandler IStaffMembersEvents_Event.AfterCreateSchedulableObject
+		{
+			add { add_AfterCreateSchedulableObject(value); }
+			remove { remove_AfterCreateSchedulableObject(value); }
+		}
+
+		event IStaffMembersEvents_AfterCreateStaffMemberEventHandler IStaffMembersEvents_Event.AfterCreateStaffMember
+		{
+			add { add_AfterCreateStaffMember(value); }
+			remove { remove_AfterCreateStaffMember(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithConstraintProfileEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithConstraintProfile
+		{
+			add { add_AfterDeleteObjectWithConstraintProfile(value); }
+			remove { remove_AfterDeleteObjectWithConstraintProfile(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithDictionaryEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithDictionary
+		{
+			add { add_AfterDeleteObjectWithDictionary(value); }
+			remove { remove_AfterDeleteObjectWithDictionary(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithEmailEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithEmail
+		{
+			add { add_AfterDeleteObjectWithEmail(value); }
+			remove { remove_AfterDeleteObjectWithEmail(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithIdEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithNameEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithName
+		{
+			add { add_AfterDeleteObjectWithName(value); }
+			remove { remove_AfterDeleteObjectWithName(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithProblemsEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithProblems
+		{
+			add { add_AfterDeleteObjectWithProblems(value); }
+			remove { remove_AfterDeleteObjectWithProblems(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithTagsEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithTags
+		{
+			add { add_AfterDeleteObjectWithTags(value); }
+			remove { remove_AfterDeleteObjectWithTags(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithTimePreferencesEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithTimePreferences
+		{
+			add { add_AfterDeleteObjectWithTimePreferences(value); }
+			remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithUserTextEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithUserText
+		{
+			add { add_AfterDeleteObjectWithUserText(value); }
+			remove { remove_AfterDeleteObjectWithUserText(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithWeekPatternEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithWeekPattern
+		{
+			add { add_AfterDeleteObjectWithWeekPattern(value); }
+			remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteObjectWithZoneEventHandler IStaffMembersEvents_Event.AfterDeleteObjectWithZone
+		{
+			add { add_AfterDeleteObjectWithZone(value); }
+			remove { remove_AfterDeleteObjectWithZone(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteResourceEventHandler IStaffMembersEvents_Event.AfterDeleteResource
+		{
+			add { add_AfterDeleteResource(value); }
+			remove { remove_AfterDeleteResource(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteResourceWithConcurrencyAvoidanceEventHandler IStaffMembersEvents_Event.AfterDeleteResourceWithConcurrencyAvoidance
+		{
+			add { add_AfterDeleteResourceWithConcurrencyAvoidance(value); }
+			remove { remove_AfterDeleteResourceWithConcurrencyAvoidance(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteResourceWithNonContactPeriodsEventHandler IStaffMembersEvents_Event.AfterDeleteResourceWithNonContactPeriods
+		{
+			add { add_AfterDeleteResourceWithNonContactPeriods(value); }
+			remove { remove_AfterDeleteResourceWithNonContactPeriods(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteResourceWithSharingEventHandler IStaffMembersEvents_Event.AfterDeleteResourceWithSharing
+		{
+			add { add_AfterDeleteResourceWithSharing(value); }
+			remove { remove_AfterDeleteResourceWithSharing(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteResourceWithSuitabilitiesEventHandler IStaffMembersEvents_Event.AfterDeleteResourceWithSuitabilities
+		{
+			add { add_AfterDeleteResourceWithSuitabilities(value); }
+			remove { remove_AfterDeleteResourceWithSuitabilities(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteResourceWithTimeConstraintsEventHandler IStaffMembersEvents_Event.AfterDeleteResourceWithTimeConstraints
+		{
+			add { add_AfterDeleteResourceWithTimeConstraints(value); }
+			remove { remove_AfterDeleteResourceWithTimeConstraints(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteSchedulableObjectEventHandler IStaffMembersEvents_Event.AfterDeleteSchedulableObject
+		{
+			add { add_AfterDeleteSchedulableObject(value); }
+			remove { remove_AfterDeleteSchedulableObject(value); }
+		}
+
+		event IStaffMembersEvents_AfterDeleteStaffMemberEventHandler IStaffMembersEvents_Event.AfterDeleteStaffMember
+		{
+			add { add_AfterDeleteStaffMember(value); }
+			remove { remove_AfterDeleteStaffMember(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithConstraintProfileEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithConstraintProfile
+		{
+			add { add_AfterModifyObjectWithConstraintProfile(value); }
+			remove { remove_AfterModifyObjectWithConstraintProfile(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithDictionaryEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithDictionary
+		{
+			add { add_AfterModifyObjectWithDictionary(value); }
+			remove { remove_AfterModifyObjectWithDictionary(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithEmailEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithEmail
+		{
+			add { add_AfterModifyObjectWithEmail(value); }
+			remove { remove_AfterModifyObjectWithEmail(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithIdEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithNameEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithName
+		{
+			add { add_AfterModifyObjectWithName(value); }
+			remove { remove_AfterModifyObjectWithName(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithProblemsEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithProblems
+		{
+			add { add_AfterModifyObjectWithProblems(value); }
+			remove { remove_AfterModifyObjectWithProblems(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithTagsEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithTags
+		{
+			add { add_AfterModifyObjectWithTags(value); }
+			remove { remove_AfterModifyObjectWithTags(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithTimePreferencesEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithTimePreferences
+		{
+			add { add_AfterModifyObjectWithTimePreferences(value); }
+			remove { remove_AfterModifyObjectWithTimePreferences(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithUserTextEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithUserText
+		{
+			add { add_AfterModifyObjectWithUserText(value); }
+			remove { remove_AfterModifyObjectWithUserText(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithWeekPatternEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithWeekPattern
+		{
+			add { add_AfterModifyObjectWithWeekPattern(value); }
+			remove { remove_AfterModifyObjectWithWeekPattern(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyObjectWithZoneEventHandler IStaffMembersEvents_Event.AfterModifyObjectWithZone
+		{
+			add { add_AfterModifyObjectWithZone(value); }
+			remove { remove_AfterModifyObjectWithZone(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyResourceEventHandler IStaffMembersEvents_Event.AfterModifyResource
+		{
+			add { add_AfterModifyResource(value); }
+			remove { remove_AfterModifyResource(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyResourceWithConcurrencyAvoidanceEventHandler IStaffMembersEvents_Event.AfterModifyResourceWithConcurrencyAvoidance
+		{
+			add { add_AfterModifyResourceWithConcurrencyAvoidance(value); }
+			remove { remove_AfterModifyResourceWithConcurrencyAvoidance(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyResourceWithNonContactPeriodsEventHandler IStaffMembersEvents_Event.AfterModifyResourceWithNonContactPeriods
+		{
+			add { add_AfterModifyResourceWithNonContactPeriods(value); }
+			remove { remove_AfterModifyResourceWithNonContactPeriods(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyResourceWithSharingEventHandler IStaffMembersEvents_Event.AfterModifyResourceWithSharing
+		{
+			add { add_AfterModifyResourceWithSharing(value); }
+			remove { remove_AfterModifyResourceWithSharing(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyResourceWithSuitabilitiesEventHandler IStaffMembersEvents_Event.AfterModifyResourceWithSuitabilities
+		{
+			add { add_AfterModifyResourceWithSuitabilities(value); }
+			remove { remove_AfterModifyResourceWithSuitabilities(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyResourceWithTimeConstraintsEventHandler IStaffMembersEvents_Event.AfterModifyResourceWithTimeConstraints
+		{
+			add { add_AfterModifyResourceWithTimeConstraints(value); }
+			remove { remove_AfterModifyResourceWithTimeConstraints(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifySchedulableObjectEventHandler IStaffMembersEvents_Event.AfterModifySchedulableObject
+		{
+			add { add_AfterModifySchedulableObject(value); }
+			remove { remove_AfterModifySchedulableObject(value); }
+		}
+
+		event IStaffMembersEvents_AfterModifyStaffMemberEventHandler IStaffMembersEvents_Event.AfterModifyStaffMember
+		{
+			add { add_AfterModifyStaffMember(value); }
+			remove { remove_AfterModifyStaffMember(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithConstraintProfileEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithConstraintProfile
+		{
+			add { add_BeforeCreateObjectWithConstraintProfile(value); }
+			remove { remove_BeforeCreateObjectWithConstraintProfile(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithDictionaryEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithDictionary
+		{
+			add { add_BeforeCreateObjectWithDictionary(value); }
+			remove { remove_BeforeCreateObjectWithDictionary(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithEmailEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithEmail
+		{
+			add { add_BeforeCreateObjectWithEmail(value); }
+			remove { remove_BeforeCreateObjectWithEmail(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithIdEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithNameEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithName
+		{
+			add { add_BeforeCreateObjectWithName(value); }
+			remove { remove_BeforeCreateObjectWithName(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithProblemsEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithProblems
+		{
+			add { add_BeforeCreateObjectWithProblems(value); }
+			remove { remove_BeforeCreateObjectWithProblems(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithTagsEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithTags
+		{
+			add { add_BeforeCreateObjectWithTags(value); }
+			remove { remove_BeforeCreateObjectWithTags(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithTimePreferencesEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithTimePreferences
+		{
+			add { add_BeforeCreateObjectWithTimePreferences(value); }
+			remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithUserTextEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithUserText
+		{
+			add { add_BeforeCreateObjectWithUserText(value); }
+			remove { remove_BeforeCreateObjectWithUserText(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithWeekPatternEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithWeekPattern
+		{
+			add { add_BeforeCreateObjectWithWeekPattern(value); }
+			remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateObjectWithZoneEventHandler IStaffMembersEvents_Event.BeforeCreateObjectWithZone
+		{
+			add { add_BeforeCreateObjectWithZone(value); }
+			remove { remove_BeforeCreateObjectWithZone(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateResourceEventHandler IStaffMembersEvents_Event.BeforeCreateResource
+		{
+			add { add_BeforeCreateResource(value); }
+			remove { remove_BeforeCreateResource(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateResourceWithConcurrencyAvoidanceEventHandler IStaffMembersEvents_Event.BeforeCreateResourceWithConcurrencyAvoidance
+		{
+			add { add_BeforeCreateResourceWithConcurrencyAvoidance(value); }
+			remove { remove_BeforeCreateResourceWithConcurrencyAvoidance(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateResourceWithNonContactPeriodsEventHandler IStaffMembersEvents_Event.BeforeCreateResourceWithNonContactPeriods
+		{
+			add { add_BeforeCreateResourceWithNonContactPeriods(value); }
+			remove { remove_BeforeCreateResourceWithNonContactPeriods(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateResourceWithSharingEventHandler IStaffMembersEvents_Event.BeforeCreateResourceWithSharing
+		{
+			add { add_BeforeCreateResourceWithSharing(value); }
+			remove { remove_BeforeCreateResourceWithSharing(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateResourceWithSuitabilitiesEventHandler IStaffMembersEvents_Event.BeforeCreateResourceWithSuitabilities
+		{
+			add { add_BeforeCreateResourceWithSuitabilities(value); }
+			remove { remove_BeforeCreateResourceWithSuitabilities(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateResourceWithTimeConstraintsEventHandler IStaffMembersEvents_Event.BeforeCreateResourceWithTimeConstraints
+		{
+			add { add_BeforeCreateResourceWithTimeConstraints(value); }
+			remove { remove_BeforeCreateResourceWithTimeConstraints(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateSchedulableObjectEventHandler IStaffMembersEvents_Event.BeforeCreateSchedulableObject
+		{
+			add { add_BeforeCreateSchedulableObject(value); }
+			remove { remove_BeforeCreateSchedulableObject(value); }
+		}
+
+		event IStaffMembersEvents_BeforeCreateStaffMemberEventHandler IStaffMembersEvents_Event.BeforeCreateStaffMember
+		{
+			add { add_BeforeCreateStaffMember(value); }
+			remove { remove_BeforeCreateStaffMember(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithConstraintProfileEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithConstraintProfile
+		{
+			add { add_BeforeDeleteObjectWithConstraintProfile(value); }
+			remove { remove_BeforeDeleteObjectWithConstraintProfile(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithDictionaryEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithDictionary
+		{
+			add { add_BeforeDeleteObjectWithDictionary(value); }
+			remove { remove_BeforeDeleteObjectWithDictionary(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithEmailEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithEmail
+		{
+			add { add_BeforeDeleteObjectWithEmail(value); }
+			remove { remove_BeforeDeleteObjectWithEmail(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithIdEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithNameEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithName
+		{
+			add { add_BeforeDeleteObjectWithName(value); }
+			remove { remove_BeforeDeleteObjectWithName(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithProblemsEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithProblems
+		{
+			add { add_BeforeDeleteObjectWithProblems(value); }
+			remove { remove_BeforeDeleteObjectWithProblems(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithTagsEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithTags
+		{
+			add { add_BeforeDeleteObjectWithTags(value); }
+			remove { remove_BeforeDeleteObjectWithTags(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithTimePreferences
+		{
+			add { add_BeforeDeleteObjectWithTimePreferences(value); }
+			remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithUserTextEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithUserText
+		{
+			add { add_BeforeDeleteObjectWithUserText(value); }
+			remove { remove_BeforeDeleteObjectWithUserText(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithWeekPatternEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithWeekPattern
+		{
+			add { add_BeforeDeleteObjectWithWeekPattern(value); }
+			remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteObjectWithZoneEventHandler IStaffMembersEvents_Event.BeforeDeleteObjectWithZone
+		{
+			add { add_BeforeDeleteObjectWithZone(value); }
+			remove { remove_BeforeDeleteObjectWithZone(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteResourceEventHandler IStaffMembersEvents_Event.BeforeDeleteResource
+		{
+			add { add_BeforeDeleteResource(value); }
+			remove { remove_BeforeDeleteResource(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteResourceWithConcurrencyAvoidanceEventHandler IStaffMembersEvents_Event.BeforeDeleteResourceWithConcurrencyAvoidance
+		{
+			add { add_BeforeDeleteResourceWithConcurrencyAvoidance(value); }
+			remove { remove_BeforeDeleteResourceWithConcurrencyAvoidance(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteResourceWithNonContactPeriodsEventHandler IStaffMembersEvents_Event.BeforeDeleteResourceWithNonContactPeriods
+		{
+			add { add_BeforeDeleteResourceWithNonContactPeriods(value); }
+			remove { remove_BeforeDeleteResourceWithNonContactPeriods(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteResourceWithSharingEventHandler IStaffMembersEvents_Event.BeforeDeleteResourceWithSharing
+		{
+			add { add_BeforeDeleteResourceWithSharing(value); }
+			remove { remove_BeforeDeleteResourceWithSharing(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteResourceWithSuitabilitiesEventHandler IStaffMembersEvents_Event.BeforeDeleteResourceWithSuitabilities
+		{
+			add { add_BeforeDeleteResourceWithSuitabilities(value); }
+			remove { remove_BeforeDeleteResourceWithSuitabilities(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteResourceWithTimeConstraintsEventHandler IStaffMembersEvents_Event.BeforeDeleteResourceWithTimeConstraints
+		{
+			add { add_BeforeDeleteResourceWithTimeConstraints(value); }
+			remove { remove_BeforeDeleteResourceWithTimeConstraints(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteSchedulableObjectEventHandler IStaffMembersEvents_Event.BeforeDeleteSchedulableObject
+		{
+			add { add_BeforeDeleteSchedulableObject(value); }
+			remove { remove_BeforeDeleteSchedulableObject(value); }
+		}
+
+		event IStaffMembersEvents_BeforeDeleteStaffMemberEventHandler IStaffMembersEvents_Event.BeforeDeleteStaffMember
+		{
+			add { add_BeforeDeleteStaffMember(value); }
+			remove { remove_BeforeDeleteStaffMember(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithConstraintProfileEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithConstraintProfile
+		{
+			add { add_BeforeModifyObjectWithConstraintProfile(value); }
+			remove { remove_BeforeModifyObjectWithConstraintProfile(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithDictionaryEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithDictionary
+		{
+			add { add_BeforeModifyObjectWithDictionary(value); }
+			remove { remove_BeforeModifyObjectWithDictionary(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithEmailEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithEmail
+		{
+			add { add_BeforeModifyObjectWithEmail(value); }
+			remove { remove_BeforeModifyObjectWithEmail(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithIdEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithNameEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithName
+		{
+			add { add_BeforeModifyObjectWithName(value); }
+			remove { remove_BeforeModifyObjectWithName(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithProblemsEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithProblems
+		{
+			add { add_BeforeModifyObjectWithProblems(value); }
+			remove { remove_BeforeModifyObjectWithProblems(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithTagsEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithTags
+		{
+			add { add_BeforeModifyObjectWithTags(value); }
+			remove { remove_BeforeModifyObjectWithTags(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithTimePreferencesEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithTimePreferences
+		{
+			add { add_BeforeModifyObjectWithTimePreferences(value); }
+			remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithUserTextEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithUserText
+		{
+			add { add_BeforeModifyObjectWithUserText(value); }
+			remove { remove_BeforeModifyObjectWithUserText(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithWeekPatternEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithWeekPattern
+		{
+			add { add_BeforeModifyObjectWithWeekPattern(value); }
+			remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyObjectWithZoneEventHandler IStaffMembersEvents_Event.BeforeModifyObjectWithZone
+		{
+			add { add_BeforeModifyObjectWithZone(value); }
+			remove { remove_BeforeModifyObjectWithZone(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyResourceEventHandler IStaffMembersEvents_Event.BeforeModifyResource
+		{
+			add { add_BeforeModifyResource(value); }
+			remove { remove_BeforeModifyResource(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyResourceWithConcurrencyAvoidanceEventHandler IStaffMembersEvents_Event.BeforeModifyResourceWithConcurrencyAvoidance
+		{
+			add { add_BeforeModifyResourceWithConcurrencyAvoidance(value); }
+			remove { remove_BeforeModifyResourceWithConcurrencyAvoidance(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyResourceWithNonContactPeriodsEventHandler IStaffMembersEvents_Event.BeforeModifyResourceWithNonContactPeriods
+		{
+			add { add_BeforeModifyResourceWithNonContactPeriods(value); }
+			remove { remove_BeforeModifyResourceWithNonContactPeriods(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyResourceWithSharingEventHandler IStaffMembersEvents_Event.BeforeModifyResourceWithSharing
+		{
+			add { add_BeforeModifyResourceWithSharing(value); }
+			remove { remove_BeforeModifyResourceWithSharing(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyResourceWithSuitabilitiesEventHandler IStaffMembersEvents_Event.BeforeModifyResourceWithSuitabilities
+		{
+			add { add_BeforeModifyResourceWithSuitabilities(value); }
+			remove { remove_BeforeModifyResourceWithSuitabilities(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyResourceWithTimeConstraintsEventHandler IStaffMembersEvents_Event.BeforeModifyResourceWithTimeConstraints
+		{
+			add { add_BeforeModifyResourceWithTimeConstraints(value); }
+			remove { remove_BeforeModifyResourceWithTimeConstraints(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifySchedulableObjectEventHandler IStaffMembersEvents_Event.BeforeModifySchedulableObject
+		{
+			add { add_BeforeModifySchedulableObject(value); }
+			remove { remove_BeforeModifySchedulableObject(value); }
+		}
+
+		event IStaffMembersEvents_BeforeModifyStaffMemberEventHandler IStaffMembersEvents_Event.BeforeModifyStaffMember
+		{
+			add { add_BeforeModifyStaffMember(value); }
+			remove { remove_BeforeModifyStaffMember(value); }
+		}
+
         /// <summary>
         /// Function <c>add_BeforeCreateObjectWithTags()</c> allows users to hook  a Preview
         /// event handler to the WITH TAGS constructor of the STAFF_MEMBER object..

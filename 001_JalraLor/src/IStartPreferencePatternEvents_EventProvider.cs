@@ -2,6 +2,10 @@ namespace JalraLor
 {
     internal sealed partial class IStartPreferencePatternEvents_EventProvider : IStartPreferencePatternEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Same lazy lookup as the problems provider, with this event interface's id. The byte
         /// order follows the Guid byte-array constructor, not the text form.
@@ -200,6 +204,29 @@ namespace JalraLor
                 finally
                 {
                     System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IStartPreferencePatternEvents_SinkHelper helper = (IStartPreferencePatternEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
                 }
             }
         }

@@ -4,6 +4,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IStartPreferencePatternEvents_SinkHelper : IStartPreferencePatternEvents
     {
+        public int m_dwCookie;
+        public IStartPreferencePatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IStartPreferencePatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Each sink carries one cookie and at most one non-null delegate, set by the provider
         /// right after Advise.

@@ -1,6 +1,10 @@
 namespace JalraLor {
     #pragma warning disable 1591
     internal sealed partial class IStartPreferencePatternsEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's connection point for the event interface and starts an empty sink
         /// list. Only the add methods call it, under the lock, and only while m_ConnectionPoint is
@@ -2949,6 +2953,23 @@ namespace JalraLor {
             // until the first add.
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IStartPreferencePatternsEvents_SinkHelper helper = (IStartPreferencePatternsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Calls Finalize directly on the calling thread, then tells the collector not to run the
         /// finalizer for this object again, so that cleanup runs once. This method itself takes no

@@ -2,6 +2,10 @@ namespace JalraLor {
     
     
     internal sealed partial class IStudentGroupsEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Looks up the connection point for the event interface in the container passed to the

@@ -4,6 +4,50 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IStudentGroupsEvents_SinkHelper : JalraLor.IStudentGroupsEvents
     {
+        public int m_dwCookie;
+        public IStudentGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public IStudentGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IStudentGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IStudentGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IStudentGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IStudentGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IStudentGroupsEvents_AfterCreateStudentGroupEventHandler m_AfterCreateStudentGroupDelegate;
+        public IStudentGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public IStudentGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IStudentGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IStudentGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IStudentGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IStudentGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IStudentGroupsEvents_AfterDeleteStudentGroupEventHandler m_AfterDeleteStudentGroupDelegate;
+        public IStudentGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public IStudentGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IStudentGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IStudentGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IStudentGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IStudentGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IStudentGroupsEvents_AfterModifyStudentGroupEventHandler m_AfterModifyStudentGroupDelegate;
+        public IStudentGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public IStudentGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IStudentGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IStudentGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IStudentGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IStudentGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IStudentGroupsEvents_BeforeCreateStudentGroupEventHandler m_BeforeCreateStudentGroupDelegate;
+        public IStudentGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public IStudentGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IStudentGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IStudentGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IStudentGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IStudentGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IStudentGroupsEvents_BeforeDeleteStudentGroupEventHandler m_BeforeDeleteStudentGroupDelegate;
+        public IStudentGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public IStudentGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IStudentGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IStudentGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IStudentGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IStudentGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public IStudentGroupsEvents_BeforeModifyStudentGroupEventHandler m_BeforeModifyStudentGroupDelegate;
+
         
         /// <summary>
         /// Sink for the student group events; like the database sink, each instance serves one

@@ -11,6 +11,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IStudentSetGroupEvents_SinkHelper : IStudentSetGroupEvents
     {
+        public int m_dwCookie;
+        public IStudentSetGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IStudentSetGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the COM source; a helper created for BeforeModify leaves this delegate null,
         /// so the call is ignored.
@@ -41,6 +45,10 @@ namespace JalraLor
     // This is the class that manages the connection points
     internal sealed partial class IStudentSetGroupEvents_EventProvider : IStudentSetGroupEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         // Constructor
         public IStudentSetGroupEvents_EventProvider(Object RCWOfSourceInterface)
         {
@@ -62,6 +70,18 @@ namespace JalraLor
             // Store the connection connection point in m_ConnectionPoint
             m_ConnectionPoint = (IConnectionPoint)LocalConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IStudentSetGroupEvents_AfterModifyEventHandler IStudentSetGroupEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IStudentSetGroupEvents_BeforeModifyEventHandler IStudentSetGroupEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         // Source interface Add and Remove methods
@@ -222,6 +242,29 @@ namespace JalraLor
             finally
             {
                 Monitor.Exit(this);
+            }
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IStudentSetGroupEvents_SinkHelper helper = (IStudentSetGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
             }
         }
 

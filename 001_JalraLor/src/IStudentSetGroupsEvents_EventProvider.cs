@@ -9,6 +9,10 @@ namespace JalraLor
     internal sealed partial class IStudentSetGroupsEvents_EventProvider :
         System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Binds to the server's connection point for the event interface whose id is built below,
         /// and starts an empty helper list. Callers run this only under the lock and only while

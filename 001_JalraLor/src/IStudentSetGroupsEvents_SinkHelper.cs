@@ -2,6 +2,50 @@ namespace JalraLor {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IStudentSetGroupsEvents_SinkHelper : IStudentSetGroupsEvents {
+        public int m_dwCookie;
+        public IStudentSetGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public IStudentSetGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IStudentSetGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IStudentSetGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IStudentSetGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IStudentSetGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IStudentSetGroupsEvents_AfterCreateStudentSetGroupEventHandler m_AfterCreateStudentSetGroupDelegate;
+        public IStudentSetGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public IStudentSetGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IStudentSetGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IStudentSetGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IStudentSetGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IStudentSetGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IStudentSetGroupsEvents_AfterDeleteStudentSetGroupEventHandler m_AfterDeleteStudentSetGroupDelegate;
+        public IStudentSetGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public IStudentSetGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IStudentSetGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IStudentSetGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IStudentSetGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IStudentSetGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IStudentSetGroupsEvents_AfterModifyStudentSetGroupEventHandler m_AfterModifyStudentSetGroupDelegate;
+        public IStudentSetGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public IStudentSetGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IStudentSetGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IStudentSetGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IStudentSetGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IStudentSetGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IStudentSetGroupsEvents_BeforeCreateStudentSetGroupEventHandler m_BeforeCreateStudentSetGroupDelegate;
+        public IStudentSetGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public IStudentSetGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IStudentSetGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IStudentSetGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IStudentSetGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IStudentSetGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IStudentSetGroupsEvents_BeforeDeleteStudentSetGroupEventHandler m_BeforeDeleteStudentSetGroupDelegate;
+        public IStudentSetGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public IStudentSetGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IStudentSetGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IStudentSetGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IStudentSetGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IStudentSetGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public IStudentSetGroupsEvents_BeforeModifyStudentSetGroupEventHandler m_BeforeModifyStudentSetGroupDelegate;
+
         /// <summary>
         /// Runs on the server's callback after a group is created. With no handler attached the
         /// call returns silently, so the server never sees an error for an unsubscribed event. Any

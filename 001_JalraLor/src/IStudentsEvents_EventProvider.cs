@@ -7,6 +7,10 @@ namespace JalraLor
 
     internal sealed partial class IStudentsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Fetches the connection point for the event interface and starts an empty helper list. It
         /// runs only when m_ConnectionPoint is null: on the first add and again after the last
@@ -1048,6 +1052,29 @@ namespace JalraLor
         public IStudentsEvents_EventProvider(object RCWObject)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IStudentsEvents_SinkHelper helper = (IStudentsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

@@ -6,6 +6,10 @@ namespace JalraLor
     [ComVisibleAttribute(false)]
     internal sealed partial class ISuitabilitiesEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's connection point for the suitabilities event interface and starts
         /// an empty handler list. This runs only while m_ConnectionPoint is null: on the first

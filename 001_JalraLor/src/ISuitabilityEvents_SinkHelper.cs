@@ -4,6 +4,10 @@ namespace JalraLor
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class ISuitabilityEvents_SinkHelper : global::JalraLor.ISuitabilityEvents
 	{
+		public int m_dwCookie;
+		public ISuitabilityEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ISuitabilityEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Called by the COM server through the sink interface. A helper made for one event has
 		/// only that event's delegate set, so the null check makes calls for the other event do

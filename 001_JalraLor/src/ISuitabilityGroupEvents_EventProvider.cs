@@ -2,6 +2,10 @@ namespace JalraLor
 {
 internal sealed partial class ISuitabilityGroupEvents_EventProvider : ISuitabilityGroupEvents_Event, System.IDisposable
 {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     private void Init()
     {
         System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
@@ -32,6 +36,18 @@ internal sealed partial class ISuitabilityGroupEvents_EventProvider : ISuitabili
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
+    event ISuitabilityGroupEvents_AfterModifyEventHandler ISuitabilityGroupEvents_Event.AfterModify
+    {
+        add { add_AfterModify(value); }
+        remove { remove_AfterModify(value); }
+    }
+
+    event ISuitabilityGroupEvents_BeforeModifyEventHandler ISuitabilityGroupEvents_Event.BeforeModify
+    {
+        add { add_BeforeModify(value); }
+        remove { remove_BeforeModify(value); }
+    }
+
     public void add_AfterModify(ISuitabilityGroupEvents_AfterModifyEventHandler eventHandler)
     {
         // Locking on this serialises add and remove, so the connection point and the helper list
@@ -181,6 +197,29 @@ internal sealed partial class ISuitabilityGroupEvents_EventProvider : ISuitabili
         this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(param0));
     }
     
+    public void Finalize()
+    {
+        lock (this)
+        {
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        ISuitabilityGroupEvents_SinkHelper helper = (ISuitabilityGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+    }
+
     public void Dispose()
     {
         // Runs the finalizer logic at once, then stops the collector from running it a second

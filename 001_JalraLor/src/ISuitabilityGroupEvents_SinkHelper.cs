@@ -4,6 +4,10 @@ namespace JalraLor
 [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed partial class ISuitabilityGroupEvents_SinkHelper : ISuitabilityGroupEvents
 {
+    public int m_dwCookie;
+    public ISuitabilityGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public ISuitabilityGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     /// <summary>
     /// Each sink helper carries one delegate, so events whose delegate is unset arrive here and are
     /// silently dropped.

@@ -8,6 +8,10 @@ namespace JalraLor
 
     internal sealed partial class ISwapDoubleBookedResourceSolutionsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects to the server's connection point on first use. It is called only from an add
         /// accessor, with the lock on this instance held and m_ConnectionPoint null. Every path
@@ -1325,6 +1329,29 @@ namespace JalraLor
         public ISwapDoubleBookedResourceSolutionsEvents_EventProvider(object containerObject)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) containerObject;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISwapDoubleBookedResourceSolutionsEvents_SinkHelper helper = (ISwapDoubleBookedResourceSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

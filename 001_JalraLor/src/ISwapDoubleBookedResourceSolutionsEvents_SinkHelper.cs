@@ -4,6 +4,26 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class ISwapDoubleBookedResourceSolutionsEvents_SinkHelper : ISwapDoubleBookedResourceSolutionsEvents
     {
+        public int m_dwCookie;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterCreateOverBookingSolutionEventHandler m_AfterCreateOverBookingSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterCreateProblemSolutionEventHandler m_AfterCreateProblemSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterCreateSwapDoubleBookedResourceSolutionEventHandler m_AfterCreateSwapDoubleBookedResourceSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterDeleteOverBookingSolutionEventHandler m_AfterDeleteOverBookingSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterDeleteProblemSolutionEventHandler m_AfterDeleteProblemSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterDeleteSwapDoubleBookedResourceSolutionEventHandler m_AfterDeleteSwapDoubleBookedResourceSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterModifyOverBookingSolutionEventHandler m_AfterModifyOverBookingSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterModifyProblemSolutionEventHandler m_AfterModifyProblemSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_AfterModifySwapDoubleBookedResourceSolutionEventHandler m_AfterModifySwapDoubleBookedResourceSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeCreateOverBookingSolutionEventHandler m_BeforeCreateOverBookingSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeCreateProblemSolutionEventHandler m_BeforeCreateProblemSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeCreateSwapDoubleBookedResourceSolutionEventHandler m_BeforeCreateSwapDoubleBookedResourceSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeDeleteOverBookingSolutionEventHandler m_BeforeDeleteOverBookingSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeDeleteProblemSolutionEventHandler m_BeforeDeleteProblemSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeDeleteSwapDoubleBookedResourceSolutionEventHandler m_BeforeDeleteSwapDoubleBookedResourceSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeModifyOverBookingSolutionEventHandler m_BeforeModifyOverBookingSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeModifyProblemSolutionEventHandler m_BeforeModifyProblemSolutionDelegate;
+        public ISwapDoubleBookedResourceSolutionsEvents_BeforeModifySwapDoubleBookedResourceSolutionEventHandler m_BeforeModifySwapDoubleBookedResourceSolutionDelegate;
+
         public void AfterCreateOverBookingSolution(IOverBookingSolution a)
         {
             // A null handler means the notice is dropped silently; the method returns normally, so

@@ -8,6 +8,10 @@ namespace JalraLor
 
     internal sealed partial class ITagGroupsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's connection point for the tag group event interface and starts an
         /// empty sink list. It runs lazily from the first add_ call, and again after the last
@@ -1126,6 +1130,29 @@ namespace JalraLor
         public ITagGroupsEvents_EventProvider(object container)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ITagGroupsEvents_SinkHelper helper = (ITagGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

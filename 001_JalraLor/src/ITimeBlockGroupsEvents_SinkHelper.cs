@@ -4,6 +4,50 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class ITimeBlockGroupsEvents_SinkHelper : JalraLor.ITimeBlockGroupsEvents
     {
+        public int m_dwCookie;
+        public ITimeBlockGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public ITimeBlockGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public ITimeBlockGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public ITimeBlockGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public ITimeBlockGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public ITimeBlockGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public ITimeBlockGroupsEvents_AfterCreateTimeBlockGroupEventHandler m_AfterCreateTimeBlockGroupDelegate;
+        public ITimeBlockGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public ITimeBlockGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public ITimeBlockGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public ITimeBlockGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public ITimeBlockGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public ITimeBlockGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public ITimeBlockGroupsEvents_AfterDeleteTimeBlockGroupEventHandler m_AfterDeleteTimeBlockGroupDelegate;
+        public ITimeBlockGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public ITimeBlockGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public ITimeBlockGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public ITimeBlockGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public ITimeBlockGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public ITimeBlockGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public ITimeBlockGroupsEvents_AfterModifyTimeBlockGroupEventHandler m_AfterModifyTimeBlockGroupDelegate;
+        public ITimeBlockGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public ITimeBlockGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public ITimeBlockGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public ITimeBlockGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public ITimeBlockGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public ITimeBlockGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public ITimeBlockGroupsEvents_BeforeCreateTimeBlockGroupEventHandler m_BeforeCreateTimeBlockGroupDelegate;
+        public ITimeBlockGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public ITimeBlockGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public ITimeBlockGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public ITimeBlockGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public ITimeBlockGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public ITimeBlockGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public ITimeBlockGroupsEvents_BeforeDeleteTimeBlockGroupEventHandler m_BeforeDeleteTimeBlockGroupDelegate;
+        public ITimeBlockGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public ITimeBlockGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public ITimeBlockGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public ITimeBlockGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public ITimeBlockGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public ITimeBlockGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public ITimeBlockGroupsEvents_BeforeModifyTimeBlockGroupEventHandler m_BeforeModifyTimeBlockGroupDelegate;
+
         /// <summary>
         /// Every callback in this class follows the same rule: if no handler is assigned, the
         /// notification is dropped silently and the call returns normally, so the server never sees

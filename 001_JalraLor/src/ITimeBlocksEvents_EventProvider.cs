@@ -2,6 +2,10 @@ namespace JalraLor
 {
     internal sealed partial class ITimeBlocksEvents_EventProvider : ITimeBlocksEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's connection point for this event interface and starts an empty
         /// helper list. It runs only while m_ConnectionPoint is null, which happens in two cases:
@@ -25,6 +29,258 @@ namespace JalraLor
             // and every path that nulls the connection point also nulls this list, so no live
             // helper is dropped here.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ITimeBlocksEvents_AfterCreateObjectWithDictionaryEventHandler ITimeBlocksEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ITimeBlocksEvents_AfterCreateObjectWithIdEventHandler ITimeBlocksEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ITimeBlocksEvents_AfterCreateObjectWithNameEventHandler ITimeBlocksEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ITimeBlocksEvents_AfterCreateObjectWithTagsEventHandler ITimeBlocksEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ITimeBlocksEvents_AfterCreateObjectWithUserTextEventHandler ITimeBlocksEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ITimeBlocksEvents_AfterCreateObjectWithWeekPatternEventHandler ITimeBlocksEvents_Event.AfterCreateObjectWithWeekPattern
+        {
+            add { add_AfterCreateObjectWithWeekPattern(value); }
+            remove { remove_AfterCreateObjectWithWeekPattern(value); }
+        }
+
+        event ITimeBlocksEvents_AfterCreateTimeBlockEventHandler ITimeBlocksEvents_Event.AfterCreateTimeBlock
+        {
+            add { add_AfterCreateTimeBlock(value); }
+            remove { remove_AfterCreateTimeBlock(value); }
+        }
+
+        event ITimeBlocksEvents_AfterDeleteObjectWithDictionaryEventHandler ITimeBlocksEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ITimeBlocksEvents_AfterDeleteObjectWithIdEventHandler ITimeBlocksEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ITimeBlocksEvents_AfterDeleteObjectWithNameEventHandler ITimeBlocksEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ITimeBlocksEvents_AfterDeleteObjectWithTagsEventHandler ITimeBlocksEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ITimeBlocksEvents_AfterDeleteObjectWithUserTextEventHandler ITimeBlocksEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ITimeBlocksEvents_AfterDeleteObjectWithWeekPatternEventHandler ITimeBlocksEvents_Event.AfterDeleteObjectWithWeekPattern
+        {
+            add { add_AfterDeleteObjectWithWeekPattern(value); }
+            remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+        }
+
+        event ITimeBlocksEvents_AfterDeleteTimeBlockEventHandler ITimeBlocksEvents_Event.AfterDeleteTimeBlock
+        {
+            add { add_AfterDeleteTimeBlock(value); }
+            remove { remove_AfterDeleteTimeBlock(value); }
+        }
+
+        event ITimeBlocksEvents_AfterModifyObjectWithDictionaryEventHandler ITimeBlocksEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ITimeBlocksEvents_AfterModifyObjectWithIdEventHandler ITimeBlocksEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ITimeBlocksEvents_AfterModifyObjectWithNameEventHandler ITimeBlocksEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ITimeBlocksEvents_AfterModifyObjectWithTagsEventHandler ITimeBlocksEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ITimeBlocksEvents_AfterModifyObjectWithUserTextEventHandler ITimeBlocksEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ITimeBlocksEvents_AfterModifyObjectWithWeekPatternEventHandler ITimeBlocksEvents_Event.AfterModifyObjectWithWeekPattern
+        {
+            add { add_AfterModifyObjectWithWeekPattern(value); }
+            remove { remove_AfterModifyObjectWithWeekPattern(value); }
+        }
+
+        event ITimeBlocksEvents_AfterModifyTimeBlockEventHandler ITimeBlocksEvents_Event.AfterModifyTimeBlock
+        {
+            add { add_AfterModifyTimeBlock(value); }
+            remove { remove_AfterModifyTimeBlock(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeCreateObjectWithDictionaryEventHandler ITimeBlocksEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeCreateObjectWithIdEventHandler ITimeBlocksEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeCreateObjectWithNameEventHandler ITimeBlocksEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeCreateObjectWithTagsEventHandler ITimeBlocksEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeCreateObjectWithUserTextEventHandler ITimeBlocksEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeCreateObjectWithWeekPatternEventHandler ITimeBlocksEvents_Event.BeforeCreateObjectWithWeekPattern
+        {
+            add { add_BeforeCreateObjectWithWeekPattern(value); }
+            remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeCreateTimeBlockEventHandler ITimeBlocksEvents_Event.BeforeCreateTimeBlock
+        {
+            add { add_BeforeCreateTimeBlock(value); }
+            remove { remove_BeforeCreateTimeBlock(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeDeleteObjectWithDictionaryEventHandler ITimeBlocksEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeDeleteObjectWithIdEventHandler ITimeBlocksEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeDeleteObjectWithNameEventHandler ITimeBlocksEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeDeleteObjectWithTagsEventHandler ITimeBlocksEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeDeleteObjectWithUserTextEventHandler ITimeBlocksEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeDeleteObjectWithWeekPatternEventHandler ITimeBlocksEvents_Event.BeforeDeleteObjectWithWeekPattern
+        {
+            add { add_BeforeDeleteObjectWithWeekPattern(value); }
+            remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeDeleteTimeBlockEventHandler ITimeBlocksEvents_Event.BeforeDeleteTimeBlock
+        {
+            add { add_BeforeDeleteTimeBlock(value); }
+            remove { remove_BeforeDeleteTimeBlock(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeModifyObjectWithDictionaryEventHandler ITimeBlocksEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeModifyObjectWithIdEventHandler ITimeBlocksEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeModifyObjectWithNameEventHandler ITimeBlocksEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeModifyObjectWithTagsEventHandler ITimeBlocksEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeModifyObjectWithUserTextEventHandler ITimeBlocksEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeModifyObjectWithWeekPatternEventHandler ITimeBlocksEvents_Event.BeforeModifyObjectWithWeekPattern
+        {
+            add { add_BeforeModifyObjectWithWeekPattern(value); }
+            remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+        }
+
+        event ITimeBlocksEvents_BeforeModifyTimeBlockEventHandler ITimeBlocksEvents_Event.BeforeModifyTimeBlock
+        {
+            add { add_BeforeModifyTimeBlock(value); }
+            remove { remove_BeforeModifyTimeBlock(value); }
         }
 
         /// <summary>
@@ -2624,6 +2880,29 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)computedConnectionPointContainer;
         }
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ITimeBlocksEvents_SinkHelper helper = (ITimeBlocksEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Calls Finalize directly, then SuppressFinalize so that the garbage collector does not
         /// run the finalizer a second time for this object.

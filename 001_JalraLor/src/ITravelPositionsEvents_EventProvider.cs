@@ -6,6 +6,10 @@ namespace JalraLor
 {
     internal sealed partial class ITravelPositionsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects lazily on the first subscription: finds the container's connection point for
         /// the event interface identified by the GUID below, and creates the sink list. Runs again

@@ -7,6 +7,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	internal sealed partial class IUnallocateSomeResourcesSolutionsEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up the server's connection point for the event interface named by sinkid and
 		/// starts an empty sink list. It is only reached from an add method, under the lock, while
@@ -1361,6 +1365,29 @@ namespace JalraLor
 				(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pObj;
 		}
 		
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IUnallocateSomeResourcesSolutionsEvents_SinkHelper helper = (IUnallocateSomeResourcesSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Calls Finalize directly, then suppresses finalization so the garbage collector does not
 		/// run it a second time for this object.

@@ -9,6 +9,10 @@ namespace JalraLor
 {
 internal sealed partial class IUnscheduleActivityWithDoubleBookingSolutionEvents_EventProvider : IDisposable
 {
+	private System.Collections.ArrayList m_aEventSinkHelpers;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 	/// <summary>
 	/// Same lazy setup as the other providers, but looks up this event interface's connection
 	/// point.

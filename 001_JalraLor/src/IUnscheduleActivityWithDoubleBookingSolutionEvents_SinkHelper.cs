@@ -4,6 +4,10 @@ namespace JalraLor
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class IUnscheduleActivityWithDoubleBookingSolutionEvents_SinkHelper : IUnscheduleActivityWithDoubleBookingSolutionEvents
 	{
+		public int m_dwCookie;
+		public IUnscheduleActivityWithDoubleBookingSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IUnscheduleActivityWithDoubleBookingSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Called by the server after the change; the identifier is passed through unchanged.
 		/// </summary>

@@ -6,6 +6,10 @@ using System.Collections;
 namespace JalraLor
 {
     internal sealed partial class IUsagePreferencePatternsEvents_EventProvider : IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for the event interface on the container given to the
         /// constructor, and starts an empty helper list. It is called only while no connection
@@ -2025,6 +2029,23 @@ namespace JalraLor
         /// </summary>
         public IUsagePreferencePatternsEvents_EventProvider(object obj0) {
             m_ConnectionPointContainer = (IConnectionPointContainer)obj0;
+        }
+
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IUsagePreferencePatternsEvents_SinkHelper helper = (IUsagePreferencePatternsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
         }
 
         /// <summary>

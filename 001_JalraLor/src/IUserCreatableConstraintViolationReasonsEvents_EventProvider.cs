@@ -4,6 +4,10 @@ namespace JalraLor
 
     internal sealed partial class IUserCreatableConstraintViolationReasonsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connection is set up lazily. The first add_ call runs this under the instance lock, so
         /// no connection point is looked up until a handler subscribes. It runs again after the
@@ -1379,6 +1383,29 @@ namespace JalraLor
         public IUserCreatableConstraintViolationReasonsEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IUserCreatableConstraintViolationReasonsEvents_SinkHelper helper = (IUserCreatableConstraintViolationReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

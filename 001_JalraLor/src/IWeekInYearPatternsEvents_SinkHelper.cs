@@ -8,6 +8,20 @@ namespace JalraLor {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IWeekInYearPatternsEvents_SinkHelper : JalraLor.IWeekInYearPatternsEvents {
+        public int m_dwCookie;
+        public IWeekInYearPatternsEvents_AfterCreatePatternEventHandler m_AfterCreatePatternDelegate;
+        public IWeekInYearPatternsEvents_AfterCreateWeekInYearPatternEventHandler m_AfterCreateWeekInYearPatternDelegate;
+        public IWeekInYearPatternsEvents_AfterDeletePatternEventHandler m_AfterDeletePatternDelegate;
+        public IWeekInYearPatternsEvents_AfterDeleteWeekInYearPatternEventHandler m_AfterDeleteWeekInYearPatternDelegate;
+        public IWeekInYearPatternsEvents_AfterModifyPatternEventHandler m_AfterModifyPatternDelegate;
+        public IWeekInYearPatternsEvents_AfterModifyWeekInYearPatternEventHandler m_AfterModifyWeekInYearPatternDelegate;
+        public IWeekInYearPatternsEvents_BeforeCreatePatternEventHandler m_BeforeCreatePatternDelegate;
+        public IWeekInYearPatternsEvents_BeforeCreateWeekInYearPatternEventHandler m_BeforeCreateWeekInYearPatternDelegate;
+        public IWeekInYearPatternsEvents_BeforeDeletePatternEventHandler m_BeforeDeletePatternDelegate;
+        public IWeekInYearPatternsEvents_BeforeDeleteWeekInYearPatternEventHandler m_BeforeDeleteWeekInYearPatternDelegate;
+        public IWeekInYearPatternsEvents_BeforeModifyPatternEventHandler m_BeforeModifyPatternDelegate;
+        public IWeekInYearPatternsEvents_BeforeModifyWeekInYearPatternEventHandler m_BeforeModifyWeekInYearPatternDelegate;
+
         
         /// <summary>
         /// The server calls this for every subscribed sink, so a helper whose only delegate is for

@@ -11,6 +11,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IZoneEvents_SinkHelper : IZoneEvents
     {
+        public int m_dwCookie;
+        public IZoneEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IZoneEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         #region IZoneEvents_SinkHelper.IZoneEvents Members
 
         /// <summary>
@@ -53,7 +57,23 @@ namespace JalraLor
     /// </summary>
     internal sealed partial class IZoneEvents_EventProvider : IZoneEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         #region IZoneEvents_EventProvider.IZoneEvents_Event
+        event IZoneEvents_AfterModifyEventHandler IZoneEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IZoneEvents_BeforeModifyEventHandler IZoneEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// One sink helper and one Advise cookie are created per handler. Duplicate adds give
         /// duplicate sinks.

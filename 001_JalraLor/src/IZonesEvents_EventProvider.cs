@@ -11,6 +11,10 @@ namespace JalraLor
     [DebuggerStepThrough]
     internal sealed partial class IZonesEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Binds to the server's event interface on first subscription. It asks the container
         /// stored by the constructor for the connection point with the interface ID below, then
@@ -3390,6 +3394,29 @@ namespace JalraLor
             // IConnectionPointContainer. No error is raised until Init uses the field.
             this.m_ConnectionPointContainer = (container as IConnectionPointContainer);
         }
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IZonesEvents_SinkHelper helper = (IZonesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs this object's finalizer directly, then tells the garbage collector not to run it
         /// again for the same object.

@@ -11,6 +11,10 @@ namespace JalraLor
     
     internal sealed partial class IIncludeActivitySCEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Binds to the event interface's connection point on the source object and resets the sink
@@ -182,6 +186,26 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class INoResourceAvailableReasonsEvents_SinkHelper : INoResourceAvailableReasonsEvents
     {
+        public int m_dwCookie;
+        public INoResourceAvailableReasonsEvents_AfterCreateNoResourceAvailableReasonEventHandler m_AfterCreateNoResourceAvailableReasonDelegate;
+        public INoResourceAvailableReasonsEvents_AfterCreateResourceReasonEventHandler m_AfterCreateResourceReasonDelegate;
+        public INoResourceAvailableReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
+        public INoResourceAvailableReasonsEvents_AfterDeleteNoResourceAvailableReasonEventHandler m_AfterDeleteNoResourceAvailableReasonDelegate;
+        public INoResourceAvailableReasonsEvents_AfterDeleteResourceReasonEventHandler m_AfterDeleteResourceReasonDelegate;
+        public INoResourceAvailableReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
+        public INoResourceAvailableReasonsEvents_AfterModifyNoResourceAvailableReasonEventHandler m_AfterModifyNoResourceAvailableReasonDelegate;
+        public INoResourceAvailableReasonsEvents_AfterModifyResourceReasonEventHandler m_AfterModifyResourceReasonDelegate;
+        public INoResourceAvailableReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeCreateNoResourceAvailableReasonEventHandler m_BeforeCreateNoResourceAvailableReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeCreateResourceReasonEventHandler m_BeforeCreateResourceReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeDeleteNoResourceAvailableReasonEventHandler m_BeforeDeleteNoResourceAvailableReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeDeleteResourceReasonEventHandler m_BeforeDeleteResourceReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeModifyNoResourceAvailableReasonEventHandler m_BeforeModifyNoResourceAvailableReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeModifyResourceReasonEventHandler m_BeforeModifyResourceReasonDelegate;
+        public INoResourceAvailableReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
+
         
         /// <summary>
         /// Each sink method forwards to its delegate only when one is set, so events with no

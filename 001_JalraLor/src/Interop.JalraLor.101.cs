@@ -5,6 +5,9 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class ISCPreferredStartsEvents_SinkHelper : ISCPreferredStartsEvents
     {
+        public int m_dwCookie;
+        public ISCPreferredStartsEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISCPreferredStartsEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         /// <summary>
         /// Called by the server through the connection point and forwarded to the handler stored in
@@ -45,6 +48,10 @@ namespace JalraLor
 
     internal sealed partial class ISCPreferredStartsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         /// <summary>
         /// Looks up the connection point for this events interface and starts an empty list of
@@ -245,6 +252,9 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IAvoidConcurrencyReasonEvents_SinkHelper : IAvoidConcurrencyReasonEvents
     {
+        public int m_dwCookie;
+        public IAvoidConcurrencyReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IAvoidConcurrencyReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         public void AfterModify(string value)
         {
@@ -275,6 +285,10 @@ namespace JalraLor
 
     internal sealed partial class IAvoidConcurrencyReasonEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         /// <summary>
         /// Same lazy lookup as the other providers, using the GUID of this events interface.
@@ -447,6 +461,9 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IConstraintProfileGroupEvents_SinkHelper : IConstraintProfileGroupEvents
     {
+        public int m_dwCookie;
+        public IConstraintProfileGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IConstraintProfileGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         public void AfterModify(string value)
         {
@@ -477,6 +494,10 @@ namespace JalraLor
 
     internal sealed partial class IConstraintProfileGroupEvents_EventProvider : IConstraintProfileGroupEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         private void Init()
         {
@@ -643,6 +664,9 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ITravelPositionEvents_SinkHelper : ITravelPositionEvents
     {
+        public int m_dwCookie;
+        public ITravelPositionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ITravelPositionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         public void AfterModify(string value)
         {
@@ -673,6 +697,10 @@ namespace JalraLor
 
     internal sealed partial class ITravelPositionEvents_EventProvider : ITravelPositionEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         /// <summary>
         /// Same lazy lookup, keyed by the GUID of this events interface.
@@ -836,6 +864,13 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IObjectsWithIdEvents_SinkHelper : IObjectsWithIdEvents
     {
+        public int m_dwCookie;
+        public IObjectsWithIdEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IObjectsWithIdEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IObjectsWithIdEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IObjectsWithIdEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IObjectsWithIdEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IObjectsWithIdEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
 
         /// <summary>
         /// Each object event has its own delegate field, so one sink forwards only the callbacks

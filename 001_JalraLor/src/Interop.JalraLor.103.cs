@@ -6,6 +6,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IPeriodPreferencePatternEvents_SinkHelper : IPeriodPreferencePatternEvents
     {
+        public int m_dwCookie;
+        public IPeriodPreferencePatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IPeriodPreferencePatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         /// This is called by the COM server through the sink interface. A sink created for
@@ -46,6 +50,10 @@ namespace JalraLor
     
     internal sealed partial class IPeriodPreferencePatternEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         private void Init()
         {
@@ -228,6 +236,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IIncludeLocationSCEvents_SinkHelper : IIncludeLocationSCEvents
     {
+        public int m_dwCookie;
+        public IIncludeLocationSCEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IIncludeLocationSCEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         public void AfterModify(string value)
         {
@@ -255,6 +267,10 @@ namespace JalraLor
     
     internal sealed partial class IIncludeLocationSCEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         private void Init()
         {
@@ -400,6 +416,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class ILessThanMinimumReasonEvents_SinkHelper : ILessThanMinimumReasonEvents
     {
+        public int m_dwCookie;
+        public ILessThanMinimumReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ILessThanMinimumReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         public void AfterModify(string value)
         {
@@ -427,6 +447,10 @@ namespace JalraLor
     
     internal sealed partial class ILessThanMinimumReasonEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         private void Init()
         {
@@ -569,6 +593,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IGeneralSchedulingOptionsEvents_SinkHelper : IGeneralSchedulingOptionsEvents
     {
+        public int m_dwCookie;
+        public IGeneralSchedulingOptionsEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IGeneralSchedulingOptionsEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         public void AfterModify(string value)
         {
@@ -596,6 +624,10 @@ namespace JalraLor
     
     internal sealed partial class IGeneralSchedulingOptionsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         private void Init()
         {
@@ -737,6 +769,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IProgrammeOfStudyEvents_SinkHelper : IProgrammeOfStudyEvents
     {
+        public int m_dwCookie;
+        public IProgrammeOfStudyEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IProgrammeOfStudyEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         public void AfterModify(string value)
         {
@@ -764,6 +800,10 @@ namespace JalraLor
     
     internal sealed partial class IProgrammeOfStudyEvents_EventProvider : JalraLor.IProgrammeOfStudyEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         private void Init()
         {
@@ -918,6 +958,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IResourcesForActivityEvents_SinkHelper : IResourcesForActivityEvents
     {
+        public int m_dwCookie;
+        public IResourcesForActivityEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IResourcesForActivityEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         /// The server calls this on every advised sink. Sinks that hold only a before-modify

@@ -5,6 +5,10 @@ namespace JalraLor {
     
     internal sealed partial class IIncludeLocationSCsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         private void Init()
         {
@@ -417,6 +421,29 @@ namespace JalraLor {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IIncludeLocationSCsEvents_SinkHelper helper = (IIncludeLocationSCsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         ///Führt anwendungsdefinierte Aufgaben durch, die mit dem Freigeben, Zurückgeben oder Zurücksetzen von nicht verwalteten Ressourcen zusammenhängen.</summary>
         public void Dispose()
@@ -431,6 +458,20 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IPeriodInWeekPatternsEvents_SinkHelper : IPeriodInWeekPatternsEvents
     {
+        public int m_dwCookie;
+        public IPeriodInWeekPatternsEvents_AfterCreatePatternEventHandler m_AfterCreatePatternDelegate;
+        public IPeriodInWeekPatternsEvents_AfterCreatePeriodInWeekPatternEventHandler m_AfterCreatePeriodInWeekPatternDelegate;
+        public IPeriodInWeekPatternsEvents_AfterDeletePatternEventHandler m_AfterDeletePatternDelegate;
+        public IPeriodInWeekPatternsEvents_AfterDeletePeriodInWeekPatternEventHandler m_AfterDeletePeriodInWeekPatternDelegate;
+        public IPeriodInWeekPatternsEvents_AfterModifyPatternEventHandler m_AfterModifyPatternDelegate;
+        public IPeriodInWeekPatternsEvents_AfterModifyPeriodInWeekPatternEventHandler m_AfterModifyPeriodInWeekPatternDelegate;
+        public IPeriodInWeekPatternsEvents_BeforeCreatePatternEventHandler m_BeforeCreatePatternDelegate;
+        public IPeriodInWeekPatternsEvents_BeforeCreatePeriodInWeekPatternEventHandler m_BeforeCreatePeriodInWeekPatternDelegate;
+        public IPeriodInWeekPatternsEvents_BeforeDeletePatternEventHandler m_BeforeDeletePatternDelegate;
+        public IPeriodInWeekPatternsEvents_BeforeDeletePeriodInWeekPatternEventHandler m_BeforeDeletePeriodInWeekPatternDelegate;
+        public IPeriodInWeekPatternsEvents_BeforeModifyPatternEventHandler m_BeforeModifyPatternDelegate;
+        public IPeriodInWeekPatternsEvents_BeforeModifyPeriodInWeekPatternEventHandler m_BeforeModifyPeriodInWeekPatternDelegate;
+
         
         /// <summary>
         /// The server calls this on every advised sink. A sink whose delegate for this event is

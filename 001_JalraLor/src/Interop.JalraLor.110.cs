@@ -2,6 +2,10 @@ namespace JalraLor {
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     internal sealed partial class IStaffMemberGroupsEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for the events interface and starts an empty sink list. It
         /// runs lazily from AddSink, on the first subscription and again after the last sink has
@@ -203,6 +207,29 @@ namespace JalraLor {
             // subscription.
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IStaffMemberGroupsEvents_SinkHelper helper = (IStaffMemberGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Releases the subscriptions through Cleanup before suppressing finalization.
         /// </summary>

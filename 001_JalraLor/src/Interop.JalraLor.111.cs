@@ -7,6 +7,10 @@ namespace JalraLor
 
 	internal sealed partial class IResourcesEvents_EventProvider : IResourcesEvents_Event, System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up the server's event connection point and starts an empty sink list. Only the add
 		/// methods call this, under the lock, and only while m_ConnectionPoint is null. That
@@ -31,6 +35,330 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IResourcesEvents_AfterCreateObjectWithDictionaryEventHandler IResourcesEvents_Event.AfterCreateObjectWithDictionary
+		{
+			add { add_AfterCreateObjectWithDictionary(value); }
+			remove { remove_AfterCreateObjectWithDictionary(value); }
+		}
+
+		event IResourcesEvents_AfterCreateObjectWithIdEventHandler IResourcesEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IResourcesEvents_AfterCreateObjectWithNameEventHandler IResourcesEvents_Event.AfterCreateObjectWithName
+		{
+			add { add_AfterCreateObjectWithName(value); }
+			remove { remove_AfterCreateObjectWithName(value); }
+		}
+
+		event IResourcesEvents_AfterCreateObjectWithTagsEventHandler IResourcesEvents_Event.AfterCreateObjectWithTags
+		{
+			add { add_AfterCreateObjectWithTags(value); }
+			remove { remove_AfterCreateObjectWithTags(value); }
+		}
+
+		event IResourcesEvents_AfterCreateObjectWithTimePreferencesEventHandler IResourcesEvents_Event.AfterCreateObjectWithTimePreferences
+		{
+			add { add_AfterCreateObjectWithTimePreferences(value); }
+			remove { remove_AfterCreateObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesEvents_AfterCreateObjectWithUserTextEventHandler IResourcesEvents_Event.AfterCreateObjectWithUserText
+		{
+			add { add_AfterCreateObjectWithUserText(value); }
+			remove { remove_AfterCreateObjectWithUserText(value); }
+		}
+
+		event IResourcesEvents_AfterCreateObjectWithWeekPatternEventHandler IResourcesEvents_Event.AfterCreateObjectWithWeekPattern
+		{
+			add { add_AfterCreateObjectWithWeekPattern(value); }
+			remove { remove_AfterCreateObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesEvents_AfterCreateResourceEventHandler IResourcesEvents_Event.AfterCreateResource
+		{
+			add { add_AfterCreateResource(value); }
+			remove { remove_AfterCreateResource(value); }
+		}
+
+		event IResourcesEvents_AfterCreateSchedulableObjectEventHandler IResourcesEvents_Event.AfterCreateSchedulableObject
+		{
+			add { add_AfterCreateSchedulableObject(value); }
+			remove { remove_AfterCreateSchedulableObject(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteObjectWithDictionaryEventHandler IResourcesEvents_Event.AfterDeleteObjectWithDictionary
+		{
+			add { add_AfterDeleteObjectWithDictionary(value); }
+			remove { remove_AfterDeleteObjectWithDictionary(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteObjectWithIdEventHandler IResourcesEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteObjectWithNameEventHandler IResourcesEvents_Event.AfterDeleteObjectWithName
+		{
+			add { add_AfterDeleteObjectWithName(value); }
+			remove { remove_AfterDeleteObjectWithName(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteObjectWithTagsEventHandler IResourcesEvents_Event.AfterDeleteObjectWithTags
+		{
+			add { add_AfterDeleteObjectWithTags(value); }
+			remove { remove_AfterDeleteObjectWithTags(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteObjectWithTimePreferencesEventHandler IResourcesEvents_Event.AfterDeleteObjectWithTimePreferences
+		{
+			add { add_AfterDeleteObjectWithTimePreferences(value); }
+			remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteObjectWithUserTextEventHandler IResourcesEvents_Event.AfterDeleteObjectWithUserText
+		{
+			add { add_AfterDeleteObjectWithUserText(value); }
+			remove { remove_AfterDeleteObjectWithUserText(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteObjectWithWeekPatternEventHandler IResourcesEvents_Event.AfterDeleteObjectWithWeekPattern
+		{
+			add { add_AfterDeleteObjectWithWeekPattern(value); }
+			remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteResourceEventHandler IResourcesEvents_Event.AfterDeleteResource
+		{
+			add { add_AfterDeleteResource(value); }
+			remove { remove_AfterDeleteResource(value); }
+		}
+
+		event IResourcesEvents_AfterDeleteSchedulableObjectEventHandler IResourcesEvents_Event.AfterDeleteSchedulableObject
+		{
+			add { add_AfterDeleteSchedulableObject(value); }
+			remove { remove_AfterDeleteSchedulableObject(value); }
+		}
+
+		event IResourcesEvents_AfterModifyObjectWithDictionaryEventHandler IResourcesEvents_Event.AfterModifyObjectWithDictionary
+		{
+			add { add_AfterModifyObjectWithDictionary(value); }
+			remove { remove_AfterModifyObjectWithDictionary(value); }
+		}
+
+		event IResourcesEvents_AfterModifyObjectWithIdEventHandler IResourcesEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IResourcesEvents_AfterModifyObjectWithNameEventHandler IResourcesEvents_Event.AfterModifyObjectWithName
+		{
+			add { add_AfterModifyObjectWithName(value); }
+			remove { remove_AfterModifyObjectWithName(value); }
+		}
+
+		event IResourcesEvents_AfterModifyObjectWithTagsEventHandler IResourcesEvents_Event.AfterModifyObjectWithTags
+		{
+			add { add_AfterModifyObjectWithTags(value); }
+			remove { remove_AfterModifyObjectWithTags(value); }
+		}
+
+		event IResourcesEvents_AfterModifyObjectWithTimePreferencesEventHandler IResourcesEvents_Event.AfterModifyObjectWithTimePreferences
+		{
+			add { add_AfterModifyObjectWithTimePreferences(value); }
+			remove { remove_AfterModifyObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesEvents_AfterModifyObjectWithUserTextEventHandler IResourcesEvents_Event.AfterModifyObjectWithUserText
+		{
+			add { add_AfterModifyObjectWithUserText(value); }
+			remove { remove_AfterModifyObjectWithUserText(value); }
+		}
+
+		event IResourcesEvents_AfterModifyObjectWithWeekPatternEventHandler IResourcesEvents_Event.AfterModifyObjectWithWeekPattern
+		{
+			add { add_AfterModifyObjectWithWeekPattern(value); }
+			remove { remove_AfterModifyObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesEvents_AfterModifyResourceEventHandler IResourcesEvents_Event.AfterModifyResource
+		{
+			add { add_AfterModifyResource(value); }
+			remove { remove_AfterModifyResource(value); }
+		}
+
+		event IResourcesEvents_AfterModifySchedulableObjectEventHandler IResourcesEvents_Event.AfterModifySchedulableObject
+		{
+			add { add_AfterModifySchedulableObject(value); }
+			remove { remove_AfterModifySchedulableObject(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateObjectWithDictionaryEventHandler IResourcesEvents_Event.BeforeCreateObjectWithDictionary
+		{
+			add { add_BeforeCreateObjectWithDictionary(value); }
+			remove { remove_BeforeCreateObjectWithDictionary(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateObjectWithIdEventHandler IResourcesEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateObjectWithNameEventHandler IResourcesEvents_Event.BeforeCreateObjectWithName
+		{
+			add { add_BeforeCreateObjectWithName(value); }
+			remove { remove_BeforeCreateObjectWithName(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateObjectWithTagsEventHandler IResourcesEvents_Event.BeforeCreateObjectWithTags
+		{
+			add { add_BeforeCreateObjectWithTags(value); }
+			remove { remove_BeforeCreateObjectWithTags(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateObjectWithTimePreferencesEventHandler IResourcesEvents_Event.BeforeCreateObjectWithTimePreferences
+		{
+			add { add_BeforeCreateObjectWithTimePreferences(value); }
+			remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateObjectWithUserTextEventHandler IResourcesEvents_Event.BeforeCreateObjectWithUserText
+		{
+			add { add_BeforeCreateObjectWithUserText(value); }
+			remove { remove_BeforeCreateObjectWithUserText(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateObjectWithWeekPatternEventHandler IResourcesEvents_Event.BeforeCreateObjectWithWeekPattern
+		{
+			add { add_BeforeCreateObjectWithWeekPattern(value); }
+			remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateResourceEventHandler IResourcesEvents_Event.BeforeCreateResource
+		{
+			add { add_BeforeCreateResource(value); }
+			remove { remove_BeforeCreateResource(value); }
+		}
+
+		event IResourcesEvents_BeforeCreateSchedulableObjectEventHandler IResourcesEvents_Event.BeforeCreateSchedulableObject
+		{
+			add { add_BeforeCreateSchedulableObject(value); }
+			remove { remove_BeforeCreateSchedulableObject(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteObjectWithDictionaryEventHandler IResourcesEvents_Event.BeforeDeleteObjectWithDictionary
+		{
+			add { add_BeforeDeleteObjectWithDictionary(value); }
+			remove { remove_BeforeDeleteObjectWithDictionary(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteObjectWithIdEventHandler IResourcesEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteObjectWithNameEventHandler IResourcesEvents_Event.BeforeDeleteObjectWithName
+		{
+			add { add_BeforeDeleteObjectWithName(value); }
+			remove { remove_BeforeDeleteObjectWithName(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteObjectWithTagsEventHandler IResourcesEvents_Event.BeforeDeleteObjectWithTags
+		{
+			add { add_BeforeDeleteObjectWithTags(value); }
+			remove { remove_BeforeDeleteObjectWithTags(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IResourcesEvents_Event.BeforeDeleteObjectWithTimePreferences
+		{
+			add { add_BeforeDeleteObjectWithTimePreferences(value); }
+			remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteObjectWithUserTextEventHandler IResourcesEvents_Event.BeforeDeleteObjectWithUserText
+		{
+			add { add_BeforeDeleteObjectWithUserText(value); }
+			remove { remove_BeforeDeleteObjectWithUserText(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteObjectWithWeekPatternEventHandler IResourcesEvents_Event.BeforeDeleteObjectWithWeekPattern
+		{
+			add { add_BeforeDeleteObjectWithWeekPattern(value); }
+			remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteResourceEventHandler IResourcesEvents_Event.BeforeDeleteResource
+		{
+			add { add_BeforeDeleteResource(value); }
+			remove { remove_BeforeDeleteResource(value); }
+		}
+
+		event IResourcesEvents_BeforeDeleteSchedulableObjectEventHandler IResourcesEvents_Event.BeforeDeleteSchedulableObject
+		{
+			add { add_BeforeDeleteSchedulableObject(value); }
+			remove { remove_BeforeDeleteSchedulableObject(value); }
+		}
+
+		event IResourcesEvents_BeforeModifyObjectWithDictionaryEventHandler IResourcesEvents_Event.BeforeModifyObjectWithDictionary
+		{
+			add { add_BeforeModifyObjectWithDictionary(value); }
+			remove { remove_BeforeModifyObjectWithDictionary(value); }
+		}
+
+		event IResourcesEvents_BeforeModifyObjectWithIdEventHandler IResourcesEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
+		event IResourcesEvents_BeforeModifyObjectWithNameEventHandler IResourcesEvents_Event.BeforeModifyObjectWithName
+		{
+			add { add_BeforeModifyObjectWithName(value); }
+			remove { remove_BeforeModifyObjectWithName(value); }
+		}
+
+		event IResourcesEvents_BeforeModifyObjectWithTagsEventHandler IResourcesEvents_Event.BeforeModifyObjectWithTags
+		{
+			add { add_BeforeModifyObjectWithTags(value); }
+			remove { remove_BeforeModifyObjectWithTags(value); }
+		}
+
+		event IResourcesEvents_BeforeModifyObjectWithTimePreferencesEventHandler IResourcesEvents_Event.BeforeModifyObjectWithTimePreferences
+		{
+			add { add_BeforeModifyObjectWithTimePreferences(value); }
+			remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesEvents_BeforeModifyObjectWithUserTextEventHandler IResourcesEvents_Event.BeforeModifyObjectWithUserText
+		{
+			add { add_BeforeModifyObjectWithUserText(value); }
+			remove { remove_BeforeModifyObjectWithUserText(value); }
+		}
+
+		event IResourcesEvents_BeforeModifyObjectWithWeekPatternEventHandler IResourcesEvents_Event.BeforeModifyObjectWithWeekPattern
+		{
+			add { add_BeforeModifyObjectWithWeekPattern(value); }
+			remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesEvents_BeforeModifyResourceEventHandler IResourcesEvents_Event.BeforeModifyResource
+		{
+			add { add_BeforeModifyResource(value); }
+			remove { remove_BeforeModifyResource(value); }
+		}
+
+		event IResourcesEvents_BeforeModifySchedulableObjectEventHandler IResourcesEvents_Event.BeforeModifySchedulableObject
+		{
+			add { add_BeforeModifySchedulableObject(value); }
+			remove { remove_BeforeModifySchedulableObject(value); }
 		}
 
 		/// <summary>
@@ -2841,6 +3169,29 @@ namespace JalraLor
 			// Every later Init call asks this container for the connection point, including the
 			// calls after the connection point has been released.
 			m_ConnectionPointContainer = (IConnectionPointContainer)pObject;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IResourcesEvents_SinkHelper helper = (IResourcesEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

@@ -5,6 +5,68 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IHCFreeBlocksEvents_SinkHelper : IHCFreeBlocksEvents
     {
+        public int m_dwCookie;
+        public IHCFreeBlocksEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterCreateHCFreeBlockEventHandler m_AfterCreateHCFreeBlockDelegate;
+        public IHCFreeBlocksEvents_AfterCreateHCTimeConstraintEventHandler m_AfterCreateHCTimeConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterCreateHCUserCreatableEventHandler m_AfterCreateHCUserCreatableDelegate;
+        public IHCFreeBlocksEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IHCFreeBlocksEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IHCFreeBlocksEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IHCFreeBlocksEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IHCFreeBlocksEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteHCFreeBlockEventHandler m_AfterDeleteHCFreeBlockDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteHCTimeConstraintEventHandler m_AfterDeleteHCTimeConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteHCUserCreatableEventHandler m_AfterDeleteHCUserCreatableDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IHCFreeBlocksEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IHCFreeBlocksEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterModifyHCFreeBlockEventHandler m_AfterModifyHCFreeBlockDelegate;
+        public IHCFreeBlocksEvents_AfterModifyHCTimeConstraintEventHandler m_AfterModifyHCTimeConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterModifyHCUserCreatableEventHandler m_AfterModifyHCUserCreatableDelegate;
+        public IHCFreeBlocksEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCFreeBlocksEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IHCFreeBlocksEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IHCFreeBlocksEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IHCFreeBlocksEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IHCFreeBlocksEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateHCFreeBlockEventHandler m_BeforeCreateHCFreeBlockDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateHCTimeConstraintEventHandler m_BeforeCreateHCTimeConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateHCUserCreatableEventHandler m_BeforeCreateHCUserCreatableDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IHCFreeBlocksEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteHCFreeBlockEventHandler m_BeforeDeleteHCFreeBlockDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteHCTimeConstraintEventHandler m_BeforeDeleteHCTimeConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteHCUserCreatableEventHandler m_BeforeDeleteHCUserCreatableDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IHCFreeBlocksEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyHCFreeBlockEventHandler m_BeforeModifyHCFreeBlockDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyHCTimeConstraintEventHandler m_BeforeModifyHCTimeConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyHCUserCreatableEventHandler m_BeforeModifyHCUserCreatableDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IHCFreeBlocksEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         /// <summary>
         /// AfterCreate handlers receive the newly created object. Each event has its own delegate
         /// field, so a handler registered for one event does not see any of the others.

@@ -12,6 +12,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class ISetSuggestedTimeSolutionEvents_SinkHelper : JalraLor.ISetSuggestedTimeSolutionEvents
     {
+        public int m_dwCookie;
+        public ISetSuggestedTimeSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISetSuggestedTimeSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         public void AfterModify(string value)
         {
             // When no handler is set, the call from the server is ignored. A sink built by
@@ -45,7 +49,34 @@ namespace JalraLor
     
     internal sealed partial class ISetSuggestedTimeSolutionEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         #region IDispose
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISetSuggestedTimeSolutionEvents_SinkHelper helper = (ISetSuggestedTimeSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
 
         public void Dispose ()
         {
@@ -244,6 +275,26 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class ISoftConstraintWithClumpedsEvents_SinkHelper : JalraLor.ISoftConstraintWithClumpedsEvents
     {
+        public int m_dwCookie;
+        public ISoftConstraintWithClumpedsEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_AfterCreateSoftConstraintEventHandler m_AfterCreateSoftConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_AfterCreateSoftConstraintWithClumpedEventHandler m_AfterCreateSoftConstraintWithClumpedDelegate;
+        public ISoftConstraintWithClumpedsEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_AfterDeleteSoftConstraintEventHandler m_AfterDeleteSoftConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_AfterDeleteSoftConstraintWithClumpedEventHandler m_AfterDeleteSoftConstraintWithClumpedDelegate;
+        public ISoftConstraintWithClumpedsEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_AfterModifySoftConstraintEventHandler m_AfterModifySoftConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_AfterModifySoftConstraintWithClumpedEventHandler m_AfterModifySoftConstraintWithClumpedDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeCreateSoftConstraintEventHandler m_BeforeCreateSoftConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeCreateSoftConstraintWithClumpedEventHandler m_BeforeCreateSoftConstraintWithClumpedDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeDeleteSoftConstraintEventHandler m_BeforeDeleteSoftConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeDeleteSoftConstraintWithClumpedEventHandler m_BeforeDeleteSoftConstraintWithClumpedDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeModifySoftConstraintEventHandler m_BeforeModifySoftConstraintDelegate;
+        public ISoftConstraintWithClumpedsEvents_BeforeModifySoftConstraintWithClumpedEventHandler m_BeforeModifySoftConstraintWithClumpedDelegate;
+
         public void AfterCreateConstraint(JalraLor.IConstraint constraint)
         {
             // Each handler slot is called only if it is set. The server raises every event on

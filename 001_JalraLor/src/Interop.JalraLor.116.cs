@@ -476,6 +476,23 @@ namespace JalraLor {
         // The IConnectionPoint object that we're Advised on.
         private IConnectionPoint m_ConnectionPoint;
         
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IResourcesForActivitiesEvents_SinkHelper helper = (IResourcesForActivitiesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the same teardown as the finalizer, then suppresses finalization so the garbage
         /// collector does not run it a second time.
@@ -924,6 +941,23 @@ namespace JalraLor {
         // The IConnectionPoint object that we're Advised on.
         private IConnectionPoint m_ConnectionPoint;
         
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ISchedulingResourceSettingsEvents_SinkHelper helper = (ISchedulingResourceSettingsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer's teardown directly, then suppresses finalization so it does not run
         /// a second time.

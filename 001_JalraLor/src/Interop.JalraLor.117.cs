@@ -6,6 +6,10 @@ namespace JalraLor
 {
     internal sealed partial class IOverBookingSolutionByActivitiesEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Fetches the connection point for the events interface named by the GUID below and starts
         /// an empty sink list. Callers hold the lock and call this only while m_ConnectionPoint is
@@ -1213,6 +1217,29 @@ namespace JalraLor
         public IOverBookingSolutionByActivitiesEvents_EventProvider(object pUnk)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pUnk;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IOverBookingSolutionByActivitiesEvents_SinkHelper helper = (IOverBookingSolutionByActivitiesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

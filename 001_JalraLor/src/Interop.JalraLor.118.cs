@@ -7,6 +7,10 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class IResourceWithConcurrencyAvoidanceEvents_SinkHelper : IResourceWithConcurrencyAvoidanceEvents {
+        public int m_dwCookie;
+        public IResourceWithConcurrencyAvoidanceEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IResourceWithConcurrencyAvoidanceEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		
         /// <summary>
         /// Called by the server through the connection point; with no delegate attached the
@@ -41,6 +45,10 @@ namespace JalraLor {
     ///Event provider for the IResourceWithConcurrencyAvoidanceEvents source interface
     ///</summary>
 	internal sealed partial class IResourceWithConcurrencyAvoidanceEvents_EventProvider : IResourceWithConcurrencyAvoidanceEvents_Event, System.IDisposable {
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
 		/// <summary>
         ///Gets the reference to the source interface
@@ -209,6 +217,23 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IResourceWithConcurrencyAvoidanceEvents_SinkHelper helper = (IResourceWithConcurrencyAvoidanceEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         ///Disposes the object
         ///</summary>
@@ -227,6 +252,20 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IObjectsWithTagsEvents_SinkHelper : IObjectsWithTagsEvents {
+        public int m_dwCookie;
+        public IObjectsWithTagsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IObjectsWithTagsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IObjectsWithTagsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IObjectsWithTagsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IObjectsWithTagsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IObjectsWithTagsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IObjectsWithTagsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IObjectsWithTagsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IObjectsWithTagsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IObjectsWithTagsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IObjectsWithTagsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IObjectsWithTagsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+
 		
         /// <summary>
         /// Each callback forwards to its own delegate; a helper usually has only one of them set,

@@ -7,6 +7,10 @@ namespace JalraLor
     /// </summary>
     internal sealed partial class IObjectsWithTagsEvents_EventProvider : JalraLor.IObjectsWithTagsEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Lazily binds to the server's connection point. It is called only under the lock, and
         /// only when no connection point is held: on the first add, and again on the first add
@@ -28,6 +32,78 @@ namespace JalraLor
             // together with the connection point. The two fields are always set and cleared
             // together, so a null connection point means there are no sinks.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IObjectsWithTagsEvents_AfterCreateObjectWithIdEventHandler IObjectsWithTagsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithTagsEvents_AfterCreateObjectWithTagsEventHandler IObjectsWithTagsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IObjectsWithTagsEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithTagsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithTagsEvents_AfterDeleteObjectWithTagsEventHandler IObjectsWithTagsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IObjectsWithTagsEvents_AfterModifyObjectWithIdEventHandler IObjectsWithTagsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithTagsEvents_AfterModifyObjectWithTagsEventHandler IObjectsWithTagsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IObjectsWithTagsEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithTagsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithTagsEvents_BeforeCreateObjectWithTagsEventHandler IObjectsWithTagsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IObjectsWithTagsEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithTagsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithTagsEvents_BeforeDeleteObjectWithTagsEventHandler IObjectsWithTagsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IObjectsWithTagsEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithTagsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithTagsEvents_BeforeModifyObjectWithTagsEventHandler IObjectsWithTagsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
         }
 
         public void add_AfterCreateObjectWithId(JalraLor.IObjectsWithTagsEvents_AfterCreateObjectWithIdEventHandler eventHandler)
@@ -580,6 +656,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IStudentSetEvents_SinkHelper : JalraLor.IStudentSetEvents
     {
+        public int m_dwCookie;
+        public IStudentSetEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IStudentSetEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Raised by the server through the connection point. A sink whose delegate for this event
         /// is null ignores the call, because each sink is made for only one event kind.
@@ -616,6 +696,10 @@ namespace JalraLor
     /// </summary>
     internal sealed partial class IStudentSetEvents_EventProvider : JalraLor.IStudentSetEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// The same lazy binding as the tagged object provider, but for the student group event
         /// interface. It is likewise called only under the lock while no connection point is held.
@@ -629,6 +713,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IStudentSetEvents_AfterModifyEventHandler IStudentSetEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IStudentSetEvents_BeforeModifyEventHandler IStudentSetEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(JalraLor.IStudentSetEvents_AfterModifyEventHandler eventHandler)

@@ -11,6 +11,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class ISoftConstraintWithClumpedEvents_SinkHelper : ISoftConstraintWithClumpedEvents
     {
+        public int m_dwCookie;
+        public ISoftConstraintWithClumpedEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISoftConstraintWithClumpedEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         public void AfterModify(string a)
         {
             // Each sink carries only one of its two delegates. A callback for the other event
@@ -43,6 +47,10 @@ namespace JalraLor
 
     internal sealed partial class ISoftConstraintWithClumpedEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             IConnectionPoint point = null;
@@ -208,6 +216,20 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IResourceReasonsEvents_SinkHelper : IResourceReasonsEvents
     {
+        public int m_dwCookie;
+        public IResourceReasonsEvents_AfterCreateResourceReasonEventHandler m_AfterCreateResourceReasonDelegate;
+        public IResourceReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
+        public IResourceReasonsEvents_AfterDeleteResourceReasonEventHandler m_AfterDeleteResourceReasonDelegate;
+        public IResourceReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
+        public IResourceReasonsEvents_AfterModifyResourceReasonEventHandler m_AfterModifyResourceReasonDelegate;
+        public IResourceReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
+        public IResourceReasonsEvents_BeforeCreateResourceReasonEventHandler m_BeforeCreateResourceReasonDelegate;
+        public IResourceReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
+        public IResourceReasonsEvents_BeforeDeleteResourceReasonEventHandler m_BeforeDeleteResourceReasonDelegate;
+        public IResourceReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
+        public IResourceReasonsEvents_BeforeModifyResourceReasonEventHandler m_BeforeModifyResourceReasonDelegate;
+        public IResourceReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
+
         public void AfterCreateResourceReason(IResourceReason a)
         {
             // Each sink holds exactly one of these delegates. Every callback from the connection

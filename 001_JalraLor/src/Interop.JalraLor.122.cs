@@ -4,6 +4,10 @@ namespace JalraLor {
     using System.Runtime.InteropServices;
     
     internal sealed partial class ITagsEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Subscribes one handler to AfterCreateObjectWithDictionary. Each call gets its own sink
@@ -1888,6 +1892,23 @@ namespace JalraLor {
             // The list is created only after the connection point exists, so the two fields are
             // always null or non-null together.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ITagsEvents_SinkHelper helper = (ITagsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
         }
 
         public void Dispose() {

@@ -11,6 +11,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IResourceInUseReasonEvents_SinkHelper : IResourceInUseReasonEvents
     {
+        public int m_dwCookie;
+        public IResourceInUseReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IResourceInUseReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         /// Invoked by the server through the connection point. If no AfterModify delegate is set on
@@ -51,6 +55,10 @@ namespace JalraLor
     /// </summary>
     internal sealed partial class IResourceInUseReasonEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Asks the container for the connection point of the event interface whose identifier is
@@ -287,6 +295,44 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IConstraintProfilesEvents_SinkHelper : IConstraintProfilesEvents
     {
+        public int m_dwCookie;
+        public IConstraintProfilesEvents_AfterCreateConstraintProfileEventHandler m_AfterCreateConstraintProfileDelegate;
+        public IConstraintProfilesEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IConstraintProfilesEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IConstraintProfilesEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IConstraintProfilesEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IConstraintProfilesEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IConstraintProfilesEvents_AfterDeleteConstraintProfileEventHandler m_AfterDeleteConstraintProfileDelegate;
+        public IConstraintProfilesEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IConstraintProfilesEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IConstraintProfilesEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IConstraintProfilesEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IConstraintProfilesEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IConstraintProfilesEvents_AfterModifyConstraintProfileEventHandler m_AfterModifyConstraintProfileDelegate;
+        public IConstraintProfilesEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IConstraintProfilesEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IConstraintProfilesEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IConstraintProfilesEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IConstraintProfilesEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IConstraintProfilesEvents_BeforeCreateConstraintProfileEventHandler m_BeforeCreateConstraintProfileDelegate;
+        public IConstraintProfilesEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IConstraintProfilesEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IConstraintProfilesEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IConstraintProfilesEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IConstraintProfilesEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IConstraintProfilesEvents_BeforeDeleteConstraintProfileEventHandler m_BeforeDeleteConstraintProfileDelegate;
+        public IConstraintProfilesEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IConstraintProfilesEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IConstraintProfilesEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IConstraintProfilesEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IConstraintProfilesEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IConstraintProfilesEvents_BeforeModifyConstraintProfileEventHandler m_BeforeModifyConstraintProfileDelegate;
+        public IConstraintProfilesEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IConstraintProfilesEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IConstraintProfilesEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IConstraintProfilesEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IConstraintProfilesEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         
         /// <summary>
         /// Each callback forwards to its own delegate field and does nothing when that field is

@@ -3,6 +3,26 @@ namespace JalraLor {
   [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Runtime.InteropServices.TypeLibTypeFlags)((global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))))]
   public sealed partial class IHCSameTimeActivitiesEvents_SinkHelper : IHCSameTimeActivitiesEvents {
+    public int m_dwCookie;
+    public IHCSameTimeActivitiesEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_AfterCreateHCSameTimeActivityEventHandler m_AfterCreateHCSameTimeActivityDelegate;
+    public IHCSameTimeActivitiesEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_AfterDeleteHCSameTimeActivityEventHandler m_AfterDeleteHCSameTimeActivityDelegate;
+    public IHCSameTimeActivitiesEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_AfterModifyHCSameTimeActivityEventHandler m_AfterModifyHCSameTimeActivityDelegate;
+    public IHCSameTimeActivitiesEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeCreateHCSameTimeActivityEventHandler m_BeforeCreateHCSameTimeActivityDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeDeleteHCSameTimeActivityEventHandler m_BeforeDeleteHCSameTimeActivityDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeModifyHCSameTimeActivityEventHandler m_BeforeModifyHCSameTimeActivityDelegate;
+    public IHCSameTimeActivitiesEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
     /// <summary>
     /// Each event method follows one rule. It tests its own delegate field and, when that is null,
     /// returns without doing anything, so events with no handler are dropped. The test and the call

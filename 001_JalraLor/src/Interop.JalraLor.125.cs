@@ -8,6 +8,9 @@ namespace JalraLor
     public sealed partial class IWaiverEvents_SinkHelper :
         IWaiverEvents
     {
+        public int m_dwCookie;
+        public IWaiverEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IWaiverEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         /// <summary>
         /// Called by the server. A sink with no delegate for this event ignores it, because sinks
@@ -43,6 +46,10 @@ namespace JalraLor
 
     sealed partial class IWaiverEvents_EventProvider : IWaiverEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         /// <summary>
         /// Init runs lazily, on the first add or the first add after a full teardown. It binds to
@@ -59,6 +66,18 @@ namespace JalraLor
             // Init replaces any earlier list. It is reached only when the connection point is
             // null, which happens first or after the last sink was removed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IWaiverEvents_AfterModifyEventHandler IWaiverEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IWaiverEvents_BeforeModifyEventHandler IWaiverEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IWaiverEvents_AfterModifyEventHandler A_1)
@@ -235,6 +254,25 @@ namespace JalraLor
     public sealed partial class ISetSuggestedTimeSolutionsEvents_SinkHelper :
         ISetSuggestedTimeSolutionsEvents
     {
+        public int m_dwCookie;
+        public ISetSuggestedTimeSolutionsEvents_AfterCreateProblemSolutionEventHandler m_AfterCreateProblemSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_AfterCreateSetSuggestedTimeSolutionEventHandler m_AfterCreateSetSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_AfterCreateSuggestedTimeSolutionEventHandler m_AfterCreateSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_AfterDeleteProblemSolutionEventHandler m_AfterDeleteProblemSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_AfterDeleteSetSuggestedTimeSolutionEventHandler m_AfterDeleteSetSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_AfterDeleteSuggestedTimeSolutionEventHandler m_AfterDeleteSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_AfterModifyProblemSolutionEventHandler m_AfterModifyProblemSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_AfterModifySetSuggestedTimeSolutionEventHandler m_AfterModifySetSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_AfterModifySuggestedTimeSolutionEventHandler m_AfterModifySuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeCreateProblemSolutionEventHandler m_BeforeCreateProblemSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeCreateSetSuggestedTimeSolutionEventHandler m_BeforeCreateSetSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeCreateSuggestedTimeSolutionEventHandler m_BeforeCreateSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeDeleteProblemSolutionEventHandler m_BeforeDeleteProblemSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeDeleteSetSuggestedTimeSolutionEventHandler m_BeforeDeleteSetSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeDeleteSuggestedTimeSolutionEventHandler m_BeforeDeleteSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeModifyProblemSolutionEventHandler m_BeforeModifyProblemSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeModifySetSuggestedTimeSolutionEventHandler m_BeforeModifySetSuggestedTimeSolutionDelegate;
+        public ISetSuggestedTimeSolutionsEvents_BeforeModifySuggestedTimeSolutionEventHandler m_BeforeModifySuggestedTimeSolutionDelegate;
 
         public void AfterCreateProblemSolution(IProblemSolution a)
         {

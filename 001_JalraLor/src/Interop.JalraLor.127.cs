@@ -12,6 +12,19 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IWrongTimeReasonsEvents_SinkHelper : IWrongTimeReasonsEvents
     {
+        public int m_dwCookie;
+        public IWrongTimeReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
+        public IWrongTimeReasonsEvents_AfterCreateWrongTimeReasonEventHandler m_AfterCreateWrongTimeReasonDelegate;
+        public IWrongTimeReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
+        public IWrongTimeReasonsEvents_AfterDeleteWrongTimeReasonEventHandler m_AfterDeleteWrongTimeReasonDelegate;
+        public IWrongTimeReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
+        public IWrongTimeReasonsEvents_AfterModifyWrongTimeReasonEventHandler m_AfterModifyWrongTimeReasonDelegate;
+        public IWrongTimeReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
+        public IWrongTimeReasonsEvents_BeforeCreateWrongTimeReasonEventHandler m_BeforeCreateWrongTimeReasonDelegate;
+        public IWrongTimeReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
+        public IWrongTimeReasonsEvents_BeforeDeleteWrongTimeReasonEventHandler m_BeforeDeleteWrongTimeReasonDelegate;
+        public IWrongTimeReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
+        public IWrongTimeReasonsEvents_BeforeModifyWrongTimeReasonEventHandler m_BeforeModifyWrongTimeReasonDelegate;
 
         /// <summary>
         /// This event is fired right after new unschedulability reason was created.
@@ -207,6 +220,10 @@ namespace JalraLor
     /// </summary>
     internal sealed partial class IWrongTimeReasonsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Initilizes corrrect ConnectionPoint instance and prepares event handler array.
         /// </summary>
@@ -1004,6 +1021,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPC;
         }//IWrongTimeReasonsEvents_EventProvider
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IWrongTimeReasonsEvents_SinkHelper helper = (IWrongTimeReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Disposing runs the same teardown as finalization, and suppressing the finalizer
@@ -1021,6 +1061,9 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IObjectWithProblemsEvents_SinkHelper : IObjectWithProblemsEvents
     {
+        public int m_dwCookie;
+        public IObjectWithProblemsEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IObjectWithProblemsEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         /// <summary>
         /// This event is fired after modifying.

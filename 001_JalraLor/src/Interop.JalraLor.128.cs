@@ -6,6 +6,10 @@ namespace JalraLor
 {
 	internal sealed partial class IObjectWithProblemsEvents_EventProvider : IObjectWithProblemsEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds the connection point for this event interface. The 16 bytes form the interface's
 		/// GUID, and the container must expose a point with exactly that GUID. One connection point
@@ -41,6 +45,18 @@ namespace JalraLor
 			// A fresh list is created each time Init runs. Init runs only when m_ConnectionPoint
 			// is null, so the list never outlives its connection point.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IObjectWithProblemsEvents_AfterModifyEventHandler IObjectWithProblemsEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IObjectWithProblemsEvents_BeforeModifyEventHandler IObjectWithProblemsEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -209,6 +225,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IObjectWithProblemsEvents_SinkHelper helper = (IObjectWithProblemsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Runs the finalizer's cleanup now, then suppresses finalization so that cleanup does not
 		/// run a second time on the collector's thread.
@@ -223,6 +262,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IDepartmentGroupEvents_SinkHelper : IDepartmentGroupEvents
 	{
+		public int m_dwCookie;
+		public IDepartmentGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IDepartmentGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// The server calls this through COM. The delegate is copied to a local first, so a remove
 		/// on another thread cannot null it between the check and the call.
@@ -261,6 +304,10 @@ namespace JalraLor
 	}
 	internal sealed partial class IDepartmentGroupEvents_EventProvider : IDepartmentGroupEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Same lazy lookup as the other providers, with this event interface's own GUID bytes.
 		/// </summary>
@@ -290,6 +337,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)(object)point;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IDepartmentGroupEvents_AfterModifyEventHandler IDepartmentGroupEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IDepartmentGroupEvents_BeforeModifyEventHandler IDepartmentGroupEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -436,6 +495,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IDepartmentGroupEvents_SinkHelper helper = (IDepartmentGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize();
@@ -446,6 +528,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class ISCPreferredUsageEvents_SinkHelper : ISCPreferredUsageEvents
 	{
+		public int m_dwCookie;
+		public ISCPreferredUsageEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ISCPreferredUsageEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Copies the delegate to a local before the null check, so a concurrent remove cannot
 		/// cause a null call.
@@ -483,6 +569,10 @@ namespace JalraLor
 	}
 	internal sealed partial class ISCPreferredUsageEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up this interface's connection point by its GUID bytes and starts an empty sink
 		/// list.
@@ -653,6 +743,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ISCPreferredUsageEvents_SinkHelper helper = (ISCPreferredUsageEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize();
@@ -663,6 +776,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class ILocationEvents_SinkHelper : ILocationEvents
 	{
+		public int m_dwCookie;
+		public ILocationEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ILocationEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Local copy guards against the delegate being nulled between the check and the invoke.
 		/// </summary>
@@ -698,6 +815,10 @@ namespace JalraLor
 	}
 	internal sealed partial class ILocationEvents_EventProvider : ILocationEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up this interface's connection point by its GUID bytes. The sink list lives only
 		/// as long as that point.
@@ -728,6 +849,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)(object)point;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event ILocationEvents_AfterModifyEventHandler ILocationEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event ILocationEvents_BeforeModifyEventHandler ILocationEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>
@@ -871,6 +1004,29 @@ namespace JalraLor
 		public ILocationEvents_EventProvider(object container)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ILocationEvents_SinkHelper helper = (ILocationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
 		}
 
 		/// <summary>

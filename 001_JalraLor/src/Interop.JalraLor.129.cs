@@ -5,6 +5,50 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IConstraintProfileGroupsEvents_SinkHelper : IConstraintProfileGroupsEvents
     {
+        public int m_dwCookie;
+        public IConstraintProfileGroupsEvents_AfterCreateConstraintProfileGroupEventHandler m_AfterCreateConstraintProfileGroupDelegate;
+        public IConstraintProfileGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public IConstraintProfileGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IConstraintProfileGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IConstraintProfileGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IConstraintProfileGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IConstraintProfileGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IConstraintProfileGroupsEvents_AfterDeleteConstraintProfileGroupEventHandler m_AfterDeleteConstraintProfileGroupDelegate;
+        public IConstraintProfileGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public IConstraintProfileGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IConstraintProfileGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IConstraintProfileGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IConstraintProfileGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IConstraintProfileGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IConstraintProfileGroupsEvents_AfterModifyConstraintProfileGroupEventHandler m_AfterModifyConstraintProfileGroupDelegate;
+        public IConstraintProfileGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public IConstraintProfileGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IConstraintProfileGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IConstraintProfileGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IConstraintProfileGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IConstraintProfileGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IConstraintProfileGroupsEvents_BeforeCreateConstraintProfileGroupEventHandler m_BeforeCreateConstraintProfileGroupDelegate;
+        public IConstraintProfileGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public IConstraintProfileGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IConstraintProfileGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IConstraintProfileGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IConstraintProfileGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IConstraintProfileGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IConstraintProfileGroupsEvents_BeforeDeleteConstraintProfileGroupEventHandler m_BeforeDeleteConstraintProfileGroupDelegate;
+        public IConstraintProfileGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public IConstraintProfileGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IConstraintProfileGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IConstraintProfileGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IConstraintProfileGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IConstraintProfileGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IConstraintProfileGroupsEvents_BeforeModifyConstraintProfileGroupEventHandler m_BeforeModifyConstraintProfileGroupDelegate;
+        public IConstraintProfileGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public IConstraintProfileGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IConstraintProfileGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IConstraintProfileGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IConstraintProfileGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IConstraintProfileGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         #region Public methods
 
         /// <summary>

@@ -4,6 +4,10 @@ namespace JalraLor
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public sealed partial class IIncludeCollegeSCEvents_SinkHelper : global::JalraLor.IIncludeCollegeSCEvents
 	{
+		public int m_dwCookie;
+		public IIncludeCollegeSCEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IIncludeCollegeSCEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Called by the server through the event interface. The delegate is read into a local
 		/// first, so a concurrent remove that clears the field cannot turn the null check and the
@@ -44,6 +48,10 @@ namespace JalraLor
 
 	internal sealed partial class IIncludeCollegeSCEvents_EventProvider : global::System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Binds lazily to the server's outgoing interface for these events. It runs only when
 		/// m_ConnectionPoint is null, which is true before the first subscription and again after
@@ -270,6 +278,29 @@ namespace JalraLor
 			this.m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 
 		}
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IIncludeCollegeSCEvents_SinkHelper helper = (IIncludeCollegeSCEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Finalization is suppressed after the cleanup has run, so the finalizer does not run a
 		/// second time when the object is collected.
@@ -288,6 +319,68 @@ namespace JalraLor
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public sealed partial class IHCMaximumWorkSpansEvents_SinkHelper : global::JalraLor.IHCMaximumWorkSpansEvents
 	{
+		public int m_dwCookie;
+		public IHCMaximumWorkSpansEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateHCMaximumWorkSpanEventHandler m_AfterCreateHCMaximumWorkSpanDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateHCTimeConstraintEventHandler m_AfterCreateHCTimeConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateHCUserCreatableEventHandler m_AfterCreateHCUserCreatableDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+		public IHCMaximumWorkSpansEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteHCMaximumWorkSpanEventHandler m_AfterDeleteHCMaximumWorkSpanDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteHCTimeConstraintEventHandler m_AfterDeleteHCTimeConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteHCUserCreatableEventHandler m_AfterDeleteHCUserCreatableDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+		public IHCMaximumWorkSpansEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyHCMaximumWorkSpanEventHandler m_AfterModifyHCMaximumWorkSpanDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyHCTimeConstraintEventHandler m_AfterModifyHCTimeConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyHCUserCreatableEventHandler m_AfterModifyHCUserCreatableDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+		public IHCMaximumWorkSpansEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateHCMaximumWorkSpanEventHandler m_BeforeCreateHCMaximumWorkSpanDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateHCTimeConstraintEventHandler m_BeforeCreateHCTimeConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateHCUserCreatableEventHandler m_BeforeCreateHCUserCreatableDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteHCMaximumWorkSpanEventHandler m_BeforeDeleteHCMaximumWorkSpanDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteHCTimeConstraintEventHandler m_BeforeDeleteHCTimeConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteHCUserCreatableEventHandler m_BeforeDeleteHCUserCreatableDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyHCMaximumWorkSpanEventHandler m_BeforeModifyHCMaximumWorkSpanDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyHCTimeConstraintEventHandler m_BeforeModifyHCTimeConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyHCUserCreatableEventHandler m_BeforeModifyHCUserCreatableDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+		public IHCMaximumWorkSpansEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
 		/// <summary>
 		/// Each method in this helper forwards one server notification to at most one delegate.
 		/// Slots that were never set make the call a silent no-op. The delegate is copied to a

@@ -7,6 +7,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IPostEvents_SinkHelper : IPostEvents
     {
+        public int m_dwCookie;
+        public IPostEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IPostEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Each sink helper carries exactly one handler and one advise cookie, so one COM
         /// subscription is made per added handler.
@@ -49,6 +53,10 @@ namespace JalraLor
 
     internal sealed partial class IPostEvents_EventProvider : IPostEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// The server object must implement IConnectionPointContainer, or this cast throws
         /// InvalidCastException at construction, before any handler is added.
@@ -56,6 +64,18 @@ namespace JalraLor
         public IPostEvents_EventProvider(object pointContainer)
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) pointContainer;
+        }
+
+        event IPostEvents_AfterModifyEventHandler IPostEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IPostEvents_BeforeModifyEventHandler IPostEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -252,6 +272,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IMainWindowEvents_SinkHelper : IMainWindowEvents
     {
+        public int m_dwCookie;
+        public IMainWindowEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IMainWindowEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Same one-handler, one-cookie scheme as the post sink helper, for the main window event
         /// interface.
@@ -286,6 +310,10 @@ namespace JalraLor
 
     internal sealed partial class IMainWindowEvents_EventProvider : IMainWindowEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// The server object passed in must implement IConnectionPointContainer, or this
         /// constructor throws.
@@ -293,6 +321,18 @@ namespace JalraLor
         public IMainWindowEvents_EventProvider(object pointContainer)
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) pointContainer;
+        }
+
+        event IMainWindowEvents_AfterModifyEventHandler IMainWindowEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IMainWindowEvents_BeforeModifyEventHandler IMainWindowEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -458,6 +498,14 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IUnschedulabilityReasonsEvents_SinkHelper : IUnschedulabilityReasonsEvents
     {
+        public int m_dwCookie;
+        public IUnschedulabilityReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler m_AfterCreateUnschedulabilityReasonDelegate;
+        public IUnschedulabilityReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler m_AfterDeleteUnschedulabilityReasonDelegate;
+        public IUnschedulabilityReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler m_AfterModifyUnschedulabilityReasonDelegate;
+        public IUnschedulabilityReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler m_BeforeCreateUnschedulabilityReasonDelegate;
+        public IUnschedulabilityReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler m_BeforeDeleteUnschedulabilityReasonDelegate;
+        public IUnschedulabilityReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler m_BeforeModifyUnschedulabilityReasonDelegate;
+
         /// <summary>
         /// One helper per subscription for the six reason events. The constructor leaves all six
         /// delegates null, and the provider fills exactly one.
@@ -532,6 +580,10 @@ namespace JalraLor
 
     internal sealed partial class IUnschedulabilityReasonsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// The container cast fails at construction if the server object does not expose connection
         /// points.

@@ -6,6 +6,10 @@ namespace JalraLor
     #region EventProvider class for IBlockingActivityDetailsEvents
     internal sealed partial class IBlockingActivityDetailsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily on the first add, and again after the last handler is removed, because
         /// removal releases the connection point and nulls both fields.
@@ -485,6 +489,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IBlockingActivityDetailsEvents_SinkHelper helper = (IBlockingActivityDetailsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer's cleanup now, then suppresses finalization so that cleanup does not
         /// run a second time.
@@ -502,6 +529,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IProgrammeOfStudyGroupEvents_SinkHelper : IProgrammeOfStudyGroupEvents
     {
+        public int m_dwCookie;
+        public IProgrammeOfStudyGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IProgrammeOfStudyGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Each sink holds one handler. The null check makes callbacks for events without a handler
         /// on this sink return quietly.
@@ -538,6 +569,10 @@ namespace JalraLor
     
     internal sealed partial class IProgrammeOfStudyGroupEvents_EventProvider : IProgrammeOfStudyGroupEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Same lazy setup as the blocking-activity provider, but for the programme-of-study-group
         /// event interface.
@@ -556,6 +591,18 @@ namespace JalraLor
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
+        event IProgrammeOfStudyGroupEvents_AfterModifyEventHandler IProgrammeOfStudyGroupEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IProgrammeOfStudyGroupEvents_BeforeModifyEventHandler IProgrammeOfStudyGroupEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Each call advises a new sink, so adding the same handler twice makes it run twice per
         /// AfterModify.
@@ -709,6 +756,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IProgrammeOfStudyGroupEvents_SinkHelper helper = (IProgrammeOfStudyGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer's cleanup once and stops the garbage collector from running it again.
         /// </summary>
@@ -725,6 +795,26 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IHCSuggestedTimesEvents_SinkHelper : IHCSuggestedTimesEvents
     {
+        public int m_dwCookie;
+        public IHCSuggestedTimesEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCSuggestedTimesEvents_AfterCreateHCSuggestedTimeEventHandler m_AfterCreateHCSuggestedTimeDelegate;
+        public IHCSuggestedTimesEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCSuggestedTimesEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCSuggestedTimesEvents_AfterDeleteHCSuggestedTimeEventHandler m_AfterDeleteHCSuggestedTimeDelegate;
+        public IHCSuggestedTimesEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCSuggestedTimesEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCSuggestedTimesEvents_AfterModifyHCSuggestedTimeEventHandler m_AfterModifyHCSuggestedTimeDelegate;
+        public IHCSuggestedTimesEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCSuggestedTimesEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCSuggestedTimesEvents_BeforeCreateHCSuggestedTimeEventHandler m_BeforeCreateHCSuggestedTimeDelegate;
+        public IHCSuggestedTimesEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCSuggestedTimesEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCSuggestedTimesEvents_BeforeDeleteHCSuggestedTimeEventHandler m_BeforeDeleteHCSuggestedTimeDelegate;
+        public IHCSuggestedTimesEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCSuggestedTimesEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCSuggestedTimesEvents_BeforeModifyHCSuggestedTimeEventHandler m_BeforeModifyHCSuggestedTimeDelegate;
+        public IHCSuggestedTimesEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
         /// <summary>
         /// Every method of this sink forwards to its own delegate field only when that field is
         /// set. Unset events return without effect.

@@ -13,6 +13,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IAvailabilityPatternEvents_SinkHelper : IAvailabilityPatternEvents {
+        public int m_dwCookie;
+        public IAvailabilityPatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IAvailabilityPatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         
         /// <summary>
@@ -56,6 +60,10 @@ namespace JalraLor
     /// IAvailabilityPatternEvents_EventProvider
     /// </summary>
     internal sealed partial class IAvailabilityPatternEvents_EventProvider : IAvailabilityPatternEvents_Event, IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Looks up the connection point for this event interface, and creates the sink list that
@@ -96,6 +104,16 @@ namespace JalraLor
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
+        event IAvailabilityPatternEvents_AfterModifyEventHandler IAvailabilityPatternEvents_Event.AfterModify {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IAvailabilityPatternEvents_BeforeModifyEventHandler IAvailabilityPatternEvents_Event.BeforeModify {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// AfterModify
         /// </summary>
@@ -268,6 +286,14 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IIncludeModuleSCsEvents_SinkHelper : IIncludeModuleSCsEvents {
+        public int m_dwCookie;
+        public IIncludeModuleSCsEvents_AfterCreateIncludeModuleSCEventHandler m_AfterCreateIncludeModuleSCDelegate;
+        public IIncludeModuleSCsEvents_AfterDeleteIncludeModuleSCEventHandler m_AfterDeleteIncludeModuleSCDelegate;
+        public IIncludeModuleSCsEvents_AfterModifyIncludeModuleSCEventHandler m_AfterModifyIncludeModuleSCDelegate;
+        public IIncludeModuleSCsEvents_BeforeCreateIncludeModuleSCEventHandler m_BeforeCreateIncludeModuleSCDelegate;
+        public IIncludeModuleSCsEvents_BeforeDeleteIncludeModuleSCEventHandler m_BeforeDeleteIncludeModuleSCDelegate;
+        public IIncludeModuleSCsEvents_BeforeModifyIncludeModuleSCEventHandler m_BeforeModifyIncludeModuleSCDelegate;
+
         
         
         /// <summary>
@@ -359,6 +385,10 @@ namespace JalraLor
     /// IIncludeModuleSCsEvents_EventProvider
     /// </summary>
     internal sealed partial class IIncludeModuleSCsEvents_EventProvider : IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Same lazy setup as the availability provider, but for this interface's identifier. Sinks
@@ -744,6 +774,20 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class ISCEnsureResourceObtainablesEvents_SinkHelper : ISCEnsureResourceObtainablesEvents {
+        public int m_dwCookie;
+        public ISCEnsureResourceObtainablesEvents_AfterCreateIncludeActivitySCEventHandler m_AfterCreateIncludeActivitySCDelegate;
+        public ISCEnsureResourceObtainablesEvents_AfterCreateSCEnsureResourceObtainableEventHandler m_AfterCreateSCEnsureResourceObtainableDelegate;
+        public ISCEnsureResourceObtainablesEvents_AfterDeleteIncludeActivitySCEventHandler m_AfterDeleteIncludeActivitySCDelegate;
+        public ISCEnsureResourceObtainablesEvents_AfterDeleteSCEnsureResourceObtainableEventHandler m_AfterDeleteSCEnsureResourceObtainableDelegate;
+        public ISCEnsureResourceObtainablesEvents_AfterModifyIncludeActivitySCEventHandler m_AfterModifyIncludeActivitySCDelegate;
+        public ISCEnsureResourceObtainablesEvents_AfterModifySCEnsureResourceObtainableEventHandler m_AfterModifySCEnsureResourceObtainableDelegate;
+        public ISCEnsureResourceObtainablesEvents_BeforeCreateIncludeActivitySCEventHandler m_BeforeCreateIncludeActivitySCDelegate;
+        public ISCEnsureResourceObtainablesEvents_BeforeCreateSCEnsureResourceObtainableEventHandler m_BeforeCreateSCEnsureResourceObtainableDelegate;
+        public ISCEnsureResourceObtainablesEvents_BeforeDeleteIncludeActivitySCEventHandler m_BeforeDeleteIncludeActivitySCDelegate;
+        public ISCEnsureResourceObtainablesEvents_BeforeDeleteSCEnsureResourceObtainableEventHandler m_BeforeDeleteSCEnsureResourceObtainableDelegate;
+        public ISCEnsureResourceObtainablesEvents_BeforeModifyIncludeActivitySCEventHandler m_BeforeModifyIncludeActivitySCDelegate;
+        public ISCEnsureResourceObtainablesEvents_BeforeModifySCEnsureResourceObtainableEventHandler m_BeforeModifySCEnsureResourceObtainableDelegate;
+
         
         
         /// <summary>

@@ -3,7 +3,7 @@ namespace JalraLor {
     /// <summary>
     /// Hidden in the type library, and with no class interface, so COM clients reach this object
     /// only through ICourseGroupsEvents. Each interface method passes its arguments, unchanged and
-    /// in the same order, to one private delegate field of the matching handler type. A field left
+    /// in the same order, to one delegate field of the matching handler type. A field left
     /// null means that notification is dropped with no error.
     /// </summary>
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
@@ -353,106 +353,106 @@ namespace JalraLor {
         #pragma warning disable 414
         /// <summary>
         /// This is the only state kept apart from the handler fields. Nothing in this class reads
-        /// it.
+        /// it; the provider keeps it for Unadvise.
         /// </summary>
-        private int m_dwCookie;
+        public int m_dwCookie;
         #pragma warning restore 414
 
         /// <summary>
         /// One field per interface method, named after it. Its type must take the same arguments in
         /// the same order as that method, or the forwarding calls above will not compile.
         /// </summary>
-        private AfterCreateCourseGroupEventHandler m_AfterCreateCourseGroupDelegate;
+        public ICourseGroupsEvents_AfterCreateCourseGroupEventHandler m_AfterCreateCourseGroupDelegate;
         
-        private AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public ICourseGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
         
-        private AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public ICourseGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
         
-        private AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public ICourseGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
         
-        private AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public ICourseGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
         
-        private AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public ICourseGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
         
-        private AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public ICourseGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
         
         /// <summary>
         /// The AfterDelete handler types take two strings. That differs from the Create and Modify
         /// handlers for the same kind of object.
         /// </summary>
-        private AfterDeleteCourseGroupEventHandler m_AfterDeleteCourseGroupDelegate;
+        public ICourseGroupsEvents_AfterDeleteCourseGroupEventHandler m_AfterDeleteCourseGroupDelegate;
         
-        private AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public ICourseGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
         
-        private AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public ICourseGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
         
-        private AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public ICourseGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
         
-        private AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public ICourseGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
         
-        private AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public ICourseGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
         
-        private AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public ICourseGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
         
-        private AfterModifyCourseGroupEventHandler m_AfterModifyCourseGroupDelegate;
+        public ICourseGroupsEvents_AfterModifyCourseGroupEventHandler m_AfterModifyCourseGroupDelegate;
         
-        private AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public ICourseGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
         
-        private AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public ICourseGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
         
-        private AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public ICourseGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
         
-        private AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public ICourseGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
         
-        private AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public ICourseGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
         
-        private AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public ICourseGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
         
         /// <summary>
         /// The Before fields mirror the After fields one to one. Adding a notification to the
         /// interface needs a method, a field and a null in the constructor, or the class stops
         /// satisfying ICourseGroupsEvents or silently ignores it.
         /// </summary>
-        private BeforeCreateCourseGroupEventHandler m_BeforeCreateCourseGroupDelegate;
+        public ICourseGroupsEvents_BeforeCreateCourseGroupEventHandler m_BeforeCreateCourseGroupDelegate;
         
-        private BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public ICourseGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
         
-        private BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public ICourseGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
         
-        private BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public ICourseGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
         
-        private BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public ICourseGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
         
-        private BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public ICourseGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
         
-        private BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public ICourseGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
         
-        private BeforeDeleteCourseGroupEventHandler m_BeforeDeleteCourseGroupDelegate;
+        public ICourseGroupsEvents_BeforeDeleteCourseGroupEventHandler m_BeforeDeleteCourseGroupDelegate;
         
-        private BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public ICourseGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
         
-        private BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public ICourseGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
         
-        private BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public ICourseGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
         
-        private BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public ICourseGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
         
-        private BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public ICourseGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
         
-        private BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public ICourseGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
         
-        private BeforeModifyCourseGroupEventHandler m_BeforeModifyCourseGroupDelegate;
+        public ICourseGroupsEvents_BeforeModifyCourseGroupEventHandler m_BeforeModifyCourseGroupDelegate;
         
-        private BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public ICourseGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
         
-        private BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public ICourseGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
         
-        private BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public ICourseGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
         
-        private BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public ICourseGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
         
-        private BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public ICourseGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
         
-        private BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public ICourseGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
     }
 }

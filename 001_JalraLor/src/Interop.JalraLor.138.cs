@@ -50,6 +50,10 @@ namespace JalraLor
 
     sealed internal partial class IResourceReasonEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint dynamicInterface = null;
@@ -213,6 +217,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IResourceReasonEvents_SinkHelper helper = (IResourceReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Dispose runs the same cleanup as finalization and then suppresses the finalizer, so that
         /// cleanup does not run a second time.
@@ -267,6 +294,10 @@ namespace JalraLor
 
     sealed internal partial class IHCTravelTableEvents_EventProvider : JalraLor.IHCTravelTableEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint dynamicInterface = null;
@@ -277,6 +308,18 @@ namespace JalraLor
             m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(dynamicInterface));
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
+        event IHCTravelTableEvents_AfterModifyEventHandler IHCTravelTableEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCTravelTableEvents_BeforeModifyEventHandler IHCTravelTableEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(JalraLor.IHCTravelTableEvents_AfterModifyEventHandler handler)
         {
             global::System.Threading.Monitor.Enter(this);
@@ -389,6 +432,29 @@ namespace JalraLor
         public IHCTravelTableEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCTravelTableEvents_SinkHelper helper = (IHCTravelTableEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

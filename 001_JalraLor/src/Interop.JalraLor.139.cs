@@ -5,6 +5,14 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IResourcesWithNonContactPeriodsEvents_SinkHelper
             : IResourcesWithNonContactPeriodsEvents {
+        public int m_dwCookie;
+        public IResourcesWithNonContactPeriodsEvents_AfterCreateResourceWithNonContactPeriodsEventHandler m_AfterCreateResourceWithNonContactPeriodsDelegate;
+        public IResourcesWithNonContactPeriodsEvents_AfterDeleteResourceWithNonContactPeriodsEventHandler m_AfterDeleteResourceWithNonContactPeriodsDelegate;
+        public IResourcesWithNonContactPeriodsEvents_AfterModifyResourceWithNonContactPeriodsEventHandler m_AfterModifyResourceWithNonContactPeriodsDelegate;
+        public IResourcesWithNonContactPeriodsEvents_BeforeCreateResourceWithNonContactPeriodsEventHandler m_BeforeCreateResourceWithNonContactPeriodsDelegate;
+        public IResourcesWithNonContactPeriodsEvents_BeforeDeleteResourceWithNonContactPeriodsEventHandler m_BeforeDeleteResourceWithNonContactPeriodsDelegate;
+        public IResourcesWithNonContactPeriodsEvents_BeforeModifyResourceWithNonContactPeriodsEventHandler m_BeforeModifyResourceWithNonContactPeriodsDelegate;
+
         /// <summary>
         /// The server calls into this sink for every event of the interface. Only the delegate set
         /// for this helper's subscription is non-null, so calls for the other events are dropped
@@ -80,6 +88,10 @@ namespace JalraLor {
     
     internal sealed partial class IResourcesWithNonContactPeriodsEvents_EventProvider
             : IResourcesWithNonContactPeriodsEvents_Event, System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects to the server's outgoing interface for these events, identified by the
         /// interface id built from the bytes below. It is called lazily under the lock, and again
@@ -112,6 +124,36 @@ namespace JalraLor {
             // connection point are never unadvised on a new one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event IResourcesWithNonContactPeriodsEvents_AfterCreateResourceWithNonContactPeriodsEventHandler IResourcesWithNonContactPeriodsEvents_Event.AfterCreateResourceWithNonContactPeriods {
+            add { add_AfterCreateResourceWithNonContactPeriods(value); }
+            remove { remove_AfterCreateResourceWithNonContactPeriods(value); }
+        }
+
+        event IResourcesWithNonContactPeriodsEvents_AfterDeleteResourceWithNonContactPeriodsEventHandler IResourcesWithNonContactPeriodsEvents_Event.AfterDeleteResourceWithNonContactPeriods {
+            add { add_AfterDeleteResourceWithNonContactPeriods(value); }
+            remove { remove_AfterDeleteResourceWithNonContactPeriods(value); }
+        }
+
+        event IResourcesWithNonContactPeriodsEvents_AfterModifyResourceWithNonContactPeriodsEventHandler IResourcesWithNonContactPeriodsEvents_Event.AfterModifyResourceWithNonContactPeriods {
+            add { add_AfterModifyResourceWithNonContactPeriods(value); }
+            remove { remove_AfterModifyResourceWithNonContactPeriods(value); }
+        }
+
+        event IResourcesWithNonContactPeriodsEvents_BeforeCreateResourceWithNonContactPeriodsEventHandler IResourcesWithNonContactPeriodsEvents_Event.BeforeCreateResourceWithNonContactPeriods {
+            add { add_BeforeCreateResourceWithNonContactPeriods(value); }
+            remove { remove_BeforeCreateResourceWithNonContactPeriods(value); }
+        }
+
+        event IResourcesWithNonContactPeriodsEvents_BeforeDeleteResourceWithNonContactPeriodsEventHandler IResourcesWithNonContactPeriodsEvents_Event.BeforeDeleteResourceWithNonContactPeriods {
+            add { add_BeforeDeleteResourceWithNonContactPeriods(value); }
+            remove { remove_BeforeDeleteResourceWithNonContactPeriods(value); }
+        }
+
+        event IResourcesWithNonContactPeriodsEvents_BeforeModifyResourceWithNonContactPeriodsEventHandler IResourcesWithNonContactPeriodsEvents_Event.BeforeModifyResourceWithNonContactPeriods {
+            add { add_BeforeModifyResourceWithNonContactPeriods(value); }
+            remove { remove_BeforeModifyResourceWithNonContactPeriods(value); }
+        }
+
         /// <summary>
         /// Each call advises a new sink. Adding the same handler twice produces two server
         /// subscriptions, and the handler runs twice per event until it is removed twice.
@@ -514,6 +556,23 @@ namespace JalraLor {
         public IResourcesWithNonContactPeriodsEvents_EventProvider(object container) {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IResourcesWithNonContactPeriodsEvents_SinkHelper helper = (IResourcesWithNonContactPeriodsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the same cleanup as finalization directly, then suppresses the finalizer so that
         /// cleanup does not run again.
@@ -527,6 +586,10 @@ namespace JalraLor {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ICostBandEvents_SinkHelper
             : ICostBandEvents {
+        public int m_dwCookie;
+        public ICostBandEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ICostBandEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// The string argument is passed through unchanged. Only the helper created by
         /// add_AfterModify has this delegate set.
@@ -558,6 +621,10 @@ namespace JalraLor {
     
     internal sealed partial class ICostBandEvents_EventProvider
             : ICostBandEvents_Event, System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects lazily to the cost band event interface named by the id bytes below. A new list
         /// is created with each connection point.
@@ -587,6 +654,16 @@ namespace JalraLor {
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event ICostBandEvents_AfterModifyEventHandler ICostBandEvents_Event.AfterModify {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ICostBandEvents_BeforeModifyEventHandler ICostBandEvents_Event.BeforeModify {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Each call advises its own sink, so the same handler added twice is called twice.
         /// </summary>
@@ -719,6 +796,23 @@ namespace JalraLor {
         public ICostBandEvents_EventProvider(object container) {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ICostBandEvents_SinkHelper helper = (ICostBandEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalization cleanup now and prevents it from running a second time.
         /// </summary>
@@ -732,6 +826,10 @@ namespace JalraLor {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IUnschedulabilityReasonEvents_SinkHelper
             : IUnschedulabilityReasonEvents {
+        public int m_dwCookie;
+        public IUnschedulabilityReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IUnschedulabilityReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Only the helper created by add_AfterModify has this delegate set, so calls on other
         /// helpers are ignored.
@@ -762,6 +860,10 @@ namespace JalraLor {
     
     internal sealed partial class IUnschedulabilityReasonEvents_EventProvider
                 : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects lazily to the unschedulability reason event interface named by the id bytes
         /// below, and pairs it with a new list.
@@ -920,6 +1022,23 @@ namespace JalraLor {
         public IUnschedulabilityReasonEvents_EventProvider(object container) {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IUnschedulabilityReasonEvents_SinkHelper helper = (IUnschedulabilityReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalization cleanup directly, then suppresses the finalizer.
         /// </summary>

@@ -33,15 +33,15 @@ namespace JalraLor
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("BEC94E8C-7080-4462-B752-14A5C9A945F4")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeCreateObjectWithIdEventHandler(string bstrId, ref string pbstrId, ref string pbstrText, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeCreateObjectWithIdEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithId Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("ABFD39D4-4CCF-473C-AC11-FDFFF0A78D38")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithNameEventHandler(string bstrName, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithNameEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithName Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("3A553B5F-E8F6-47E5-B757-A0BBDF7F1053")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeModifyObjectWithIdEventHandler(string bstrId, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeModifyObjectWithIdEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithId Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     /// <summary>
     /// After handlers receive their arguments by value. Changing them inside a handler has no
@@ -49,164 +49,159 @@ namespace JalraLor
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("6A1D01BD-9EC2-4B4F-83B6-5CAAA0B55776")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterCreateGroupEventHandler(string pbstrId, string bstrName, int bType, bool bShared);
+    public delegate void IPostGroupsEvents_AfterCreateGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IGroup Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("EFC8E919-41BF-4E4B-8137-F000B4C4E27F")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterCreateObjectWithDictionaryEventHandler(string bstrId, string bstrText, string bstrTags, CaltanoShared.PostedDoc pDocument, int bType, bool bShared);
+    public delegate void IPostGroupsEvents_AfterCreateObjectWithDictionaryEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithDictionary Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("92C7BBE6-E527-47E9-9C58-42FA09EE174F")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterCreateObjectWithIdEventHandler(string bstrId, string bstrUserText);
+    public delegate void IPostGroupsEvents_AfterCreateObjectWithIdEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithId Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("BB615D3E-8A65-468F-A05A-871842DBF695")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterCreateObjectWithNameEventHandler(string bstrName, string bstrUserText, string bstrTags);
+    public delegate void IPostGroupsEvents_AfterCreateObjectWithNameEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithName Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("A385594A-DB1C-4526-965B-9AC482EE3BF3")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterCreateObjectWithTagsEventHandler(string bstrTags, string bstrText, string bstrDoc, int bType, bool bShared);
+    public delegate void IPostGroupsEvents_AfterCreateObjectWithTagsEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithTags Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("2CC85469-792B-468E-BA71-9E96E38D21CB")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterCreateObjectWithUserTextEventHandler(string bstrUserText, string bstrName, string bstrTags);
+    public delegate void IPostGroupsEvents_AfterCreateObjectWithUserTextEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithUserText Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("42BD28FB-DE4E-41A9-A37D-A013C41A8A7E")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterCreatePostGroupEventHandler(int lGroup);
+    public delegate void IPostGroupsEvents_AfterCreatePostGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] PostGroup Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("9CB13C3B-9213-4E7A-BA0A-125D242B0B50")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterDeleteGroupEventHandler(string pbstrId, string bstrName);
+    public delegate void IPostGroupsEvents_AfterDeleteGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
     [global::System.Runtime.InteropServices.GuidAttribute("D5AB8B9A-58F6-43AB-A1BE-BBC322E5F222")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler(string bstrId, string bstrText, string bstrTags, CaltanoShared.PostedDoc pDocument);
+    public delegate void IPostGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
     [global::System.Runtime.InteropServices.GuidAttribute("D0A9D0CC-48C0-47FF-B447-488C12CC3DA3")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterDeleteObjectWithIdEventHandler(string bstrId, string bstrUserText);
+    public delegate void IPostGroupsEvents_AfterDeleteObjectWithIdEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
     [global::System.Runtime.InteropServices.GuidAttribute("42372C9C-0E68-4287-B136-16B142CCB09F")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterDeleteObjectWithNameEventHandler(string bstrName, string bstrUserText, string bstrTags);
+    public delegate void IPostGroupsEvents_AfterDeleteObjectWithNameEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
     [global::System.Runtime.InteropServices.GuidAttribute("44F9CA06-60B0-424F-AB92-01807D37FA51")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterDeleteObjectWithTagsEventHandler(string bstrTags, string bstrText, string bstrDoc);
+    public delegate void IPostGroupsEvents_AfterDeleteObjectWithTagsEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
     [global::System.Runtime.InteropServices.GuidAttribute("C999E16E-458E-482D-9309-341C25575043")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterDeleteObjectWithUserTextEventHandler(string bstrUserText, string bstrName, string bstrTags);
+    public delegate void IPostGroupsEvents_AfterDeleteObjectWithUserTextEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
     [global::System.Runtime.InteropServices.GuidAttribute("F5BE588C-3392-46A7-B868-D1CAC93C99D3")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterDeletePostGroupEventHandler(int lGroup);
+    public delegate void IPostGroupsEvents_AfterDeletePostGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
     [global::System.Runtime.InteropServices.GuidAttribute("A42AD35E-8459-4FD7-8791-AFBAC4AFFEC6")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterModifyGroupEventHandler(string pbstrId, string bstrName, int bType, bool bShared);
+    public delegate void IPostGroupsEvents_AfterModifyGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IGroup Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("C525B412-AB3D-49EA-84B4-A54FB1745821")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterModifyObjectWithDictionaryEventHandler(string bstrId, string bstrText, string bstrTags, CaltanoShared.PostedDoc pDocument);
+    public delegate void IPostGroupsEvents_AfterModifyObjectWithDictionaryEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithDictionary Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("3C8F9166-3952-4B1E-A488-F6AEB27C7E02")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterModifyObjectWithIdEventHandler(string bstrId, string bstrUserText);
+    public delegate void IPostGroupsEvents_AfterModifyObjectWithIdEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithId Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("A1F79040-192D-4C8D-B5FE-82ECF84ED877")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterModifyObjectWithNameEventHandler(string bstrName, string bstrUserText);
+    public delegate void IPostGroupsEvents_AfterModifyObjectWithNameEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithName Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("48181021-ECB6-46C0-A3D5-C530CCF93F0D")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterModifyObjectWithTagsEventHandler(string bstrTags, string bstrText, string bstrDoc);
+    public delegate void IPostGroupsEvents_AfterModifyObjectWithTagsEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithTags Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("6E6BDF91-E5AC-46AD-90AD-CF7D9DFB5F8C")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterModifyObjectWithUserTextEventHandler(string bstrText, string bstrName, string bstrTags);
+    public delegate void IPostGroupsEvents_AfterModifyObjectWithUserTextEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithUserText Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("37BC4061-6076-45F0-A0E5-31408C4801B7")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_AfterModifyPostGroupEventHandler(int lGroup);
+    public delegate void IPostGroupsEvents_AfterModifyPostGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] PostGroup Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
-    /// <summary>
-    /// Before handlers take most arguments by ref and end with an out pbCancel flag. Whatever the
-    /// handler assigns is marshaled back to the server when the call returns. Because pbCancel is
-    /// an out parameter, every handler must assign it before returning.
-    /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("F8607485-799B-4FD7-8DEE-2E25A6D2E87E")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeCreateGroupEventHandler(ref string pbstrId, ref string bstrName, ref int bType, ref bool bShared, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeCreateGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IGroup Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("F306BFCE-19E0-4F2E-8B8A-C8898CE7086B")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler(ref string bstrId, ref string bstrText, ref string bstrTags, ref CaltanoShared.PostedDoc pDocument, ref int bType, ref int bShared, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithDictionary Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("3BCDE77B-C001-45F8-85AD-8B21B9429FBC")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeCreateObjectWithNameEventHandler(ref string bstrName, ref string bstrId, ref string bstrText, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeCreateObjectWithNameEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithName Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("E28BDA17-D591-43E4-B36E-B12BD294E0F1")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeCreateObjectWithTagsEventHandler(ref string bstrTags, ref string bstrText, ref string bstrDoc, ref int bType, ref int bShared, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeCreateObjectWithTagsEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithTags Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("D6B8C37B-C99A-4590-B986-3ECF33AFA4A7")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeCreateObjectWithUserTextEventHandler(string bstrUserText, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeCreateObjectWithUserTextEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithUserText Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("B8B6BFC8-3693-4A52-9C5E-979BE8F5B2F2")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeCreatePostGroupEventHandler(int lGroup, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeCreatePostGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] PostGroup Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("49C6CE2C-79EF-4FCE-863E-FE5180926491")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeDeleteGroupEventHandler(string bstrId, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeDeleteGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IGroup Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("B64782F9-6E24-414A-A44C-21A5F7252A5D")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler(string bstrId, string bstrText, string bstrTags, CaltanoShared.PostedDoc pDocument, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithDictionary Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("0B7A35FC-E1B7-46C8-9F80-F089C0450C3B")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithIdEventHandler(string bstrId, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithIdEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithId Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("78AB6A87-F4B7-4652-AF15-B287FC85C704")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithTagsEventHandler(string bstrTags, string bstrText, string bstrDoc, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithTagsEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithTags Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("C93B1AC6-EAF0-4BC2-8FFC-C1133259A897")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler(string bstrUserText, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithUserText Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("E881F9ED-ED29-4ED5-8050-D5D6B5E56170")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeDeletePostGroupEventHandler(int lGroup, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeDeletePostGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] PostGroup Object);
 
     [global::System.Runtime.InteropServices.GuidAttribute("2308B6EE-1FE9-487B-8A30-15947D618157")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeModifyGroupEventHandler(ref string pbstrId, ref string bstrName, ref int bType, ref bool bShared, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeModifyGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IGroup Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("4844DCBE-CCF4-472B-A9AE-E72E3172FAE5")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler(ref string bstrId, ref string bstrText, ref string bstrTags, ref CaltanoShared.PostedDoc pDocument, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithDictionary Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("57C879C7-8F2C-4BA0-BCAF-7CEFF53BE16E")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeModifyObjectWithNameEventHandler(ref string bstrName, ref string bstrId, ref string bstrText, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeModifyObjectWithNameEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithName Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("633426B1-204E-42E0-B8FB-475F3980503E")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeModifyObjectWithTagsEventHandler(ref string bstrTags, ref string bstrText, ref string bstrDoc, ref int bType, ref int bShared, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeModifyObjectWithTagsEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithTags Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("926108B1-D336-4B59-BDE9-8AB531DDAA4C")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeModifyObjectWithUserTextEventHandler(ref string bstrUserText, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeModifyObjectWithUserTextEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IObjectWithUserText Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     [global::System.Runtime.InteropServices.GuidAttribute("8A92CC1B-AAA7-4BB9-B452-72BEB0580851")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IPostGroupsEvents_BeforeModifyPostGroupEventHandler(int lGroup, out bool pbCancel);
+    public delegate void IPostGroupsEvents_BeforeModifyPostGroupEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] PostGroup Object, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
     /// <summary>
     /// Turns .NET event subscriptions into COM connection-point advises. Every add creates its own
@@ -214,7 +209,7 @@ namespace JalraLor
     /// subscribed twice gets two sinks and receives each notification twice, until it has been
     /// removed twice.
     /// </summary>
-    internal sealed class IPostGroupsEvents_EventProvider : global::System.IDisposable
+    internal sealed class IPostGroupsEvents_EventProvider : global::JalraLor.IPostGroupsEvents_Event, global::System.IDisposable
     {
         /// <summary>
         /// This holds the server object cast to IConnectionPointContainer. The cast runs in the

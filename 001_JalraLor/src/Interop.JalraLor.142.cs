@@ -1055,6 +1055,14 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IMainWindowsEvents_SinkHelper : IMainWindowsEvents
     {
+        public int m_dwCookie;
+        public IMainWindowsEvents_AfterCreateMainWindowEventHandler m_AfterCreateMainWindowDelegate;
+        public IMainWindowsEvents_AfterDeleteMainWindowEventHandler m_AfterDeleteMainWindowDelegate;
+        public IMainWindowsEvents_AfterModifyMainWindowEventHandler m_AfterModifyMainWindowDelegate;
+        public IMainWindowsEvents_BeforeCreateMainWindowEventHandler m_BeforeCreateMainWindowDelegate;
+        public IMainWindowsEvents_BeforeDeleteMainWindowEventHandler m_BeforeDeleteMainWindowDelegate;
+        public IMainWindowsEvents_BeforeModifyMainWindowEventHandler m_BeforeModifyMainWindowDelegate;
+
         #region IMainWindowsEvents Members
 
 	    /// Implementation of AfterCreateMainWindow
@@ -1135,6 +1143,10 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IObjectWithZoneEvents_SinkHelper : IObjectWithZoneEvents
     {
+        public int m_dwCookie;
+        public IObjectWithZoneEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IObjectWithZoneEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         #region IObjectWithZoneEvents Members
 
 	    /// Implementation of AfterModify

@@ -8,6 +8,20 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class ISoftConstraintsEvents_SinkHelper : ISoftConstraintsEvents
     {
+        public int m_dwCookie;
+        public ISoftConstraintsEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public ISoftConstraintsEvents_AfterCreateSoftConstraintEventHandler m_AfterCreateSoftConstraintDelegate;
+        public ISoftConstraintsEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public ISoftConstraintsEvents_AfterDeleteSoftConstraintEventHandler m_AfterDeleteSoftConstraintDelegate;
+        public ISoftConstraintsEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public ISoftConstraintsEvents_AfterModifySoftConstraintEventHandler m_AfterModifySoftConstraintDelegate;
+        public ISoftConstraintsEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public ISoftConstraintsEvents_BeforeCreateSoftConstraintEventHandler m_BeforeCreateSoftConstraintDelegate;
+        public ISoftConstraintsEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public ISoftConstraintsEvents_BeforeDeleteSoftConstraintEventHandler m_BeforeDeleteSoftConstraintDelegate;
+        public ISoftConstraintsEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public ISoftConstraintsEvents_BeforeModifySoftConstraintEventHandler m_BeforeModifySoftConstraintDelegate;
+
         /// <summary>
         /// One helper is created per subscription, and only the delegate for that subscription's
         /// event is set; the others stay null. Every callback from the component therefore checks
@@ -136,6 +150,10 @@ namespace JalraLor
 
     internal sealed partial class ISoftConstraintsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily on the first add, and again after the last remove has released the
         /// connection. It always replaces the helper list with a new empty one, so the list and the

@@ -13,6 +13,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IProblemEvents_SinkHelper : IProblemEvents
     {
+        public int m_dwCookie;
+        public IProblemEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IProblemEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// The server calls this through COM on the advised sink. Each helper carries a delegate
         /// for only one event, so the other method on the same helper does nothing.
@@ -53,6 +57,10 @@ namespace JalraLor
 
     internal sealed partial class IProblemEvents_EventProvider : IProblemEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             // Init is only called while the caller holds the instance lock, and only when
@@ -66,6 +74,18 @@ namespace JalraLor
             // A fresh list replaces any earlier one. This matches the remove path, which nulls the
             // list together with the connection point.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IProblemEvents_AfterModifyEventHandler IProblemEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IProblemEvents_BeforeModifyEventHandler IProblemEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IProblemEvents_AfterModifyEventHandler eventHandler)
@@ -261,6 +281,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IDictionaryEvents_SinkHelper : IDictionaryEvents
     {
+        public int m_dwCookie;
+        public IDictionaryEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IDictionaryEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Each helper has only one of its two delegates set, so a callback for the other event is
         /// silently dropped here.
@@ -295,6 +319,10 @@ namespace JalraLor
 
     internal sealed partial class IDictionaryEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Init runs under the caller's lock, and only when no connection point is held.
         /// </summary>
@@ -477,6 +505,56 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IProgrammesOfStudyEvents_SinkHelper : IProgrammesOfStudyEvents
     {
+        public int m_dwCookie;
+        public IProgrammesOfStudyEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IProgrammesOfStudyEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IProgrammesOfStudyEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IProgrammesOfStudyEvents_AfterCreateObjectWithSizeEventHandler m_AfterCreateObjectWithSizeDelegate;
+        public IProgrammesOfStudyEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IProgrammesOfStudyEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IProgrammesOfStudyEvents_AfterCreateProgrammeOfStudyEventHandler m_AfterCreateProgrammeOfStudyDelegate;
+        public IProgrammesOfStudyEvents_AfterCreateSchedulableObjectEventHandler m_AfterCreateSchedulableObjectDelegate;
+        public IProgrammesOfStudyEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IProgrammesOfStudyEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IProgrammesOfStudyEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IProgrammesOfStudyEvents_AfterDeleteObjectWithSizeEventHandler m_AfterDeleteObjectWithSizeDelegate;
+        public IProgrammesOfStudyEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IProgrammesOfStudyEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IProgrammesOfStudyEvents_AfterDeleteProgrammeOfStudyEventHandler m_AfterDeleteProgrammeOfStudyDelegate;
+        public IProgrammesOfStudyEvents_AfterDeleteSchedulableObjectEventHandler m_AfterDeleteSchedulableObjectDelegate;
+        public IProgrammesOfStudyEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IProgrammesOfStudyEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IProgrammesOfStudyEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IProgrammesOfStudyEvents_AfterModifyObjectWithSizeEventHandler m_AfterModifyObjectWithSizeDelegate;
+        public IProgrammesOfStudyEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IProgrammesOfStudyEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IProgrammesOfStudyEvents_AfterModifyProgrammeOfStudyEventHandler m_AfterModifyProgrammeOfStudyDelegate;
+        public IProgrammesOfStudyEvents_AfterModifySchedulableObjectEventHandler m_AfterModifySchedulableObjectDelegate;
+        public IProgrammesOfStudyEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IProgrammesOfStudyEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IProgrammesOfStudyEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IProgrammesOfStudyEvents_BeforeCreateObjectWithSizeEventHandler m_BeforeCreateObjectWithSizeDelegate;
+        public IProgrammesOfStudyEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IProgrammesOfStudyEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IProgrammesOfStudyEvents_BeforeCreateProgrammeOfStudyEventHandler m_BeforeCreateProgrammeOfStudyDelegate;
+        public IProgrammesOfStudyEvents_BeforeCreateSchedulableObjectEventHandler m_BeforeCreateSchedulableObjectDelegate;
+        public IProgrammesOfStudyEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IProgrammesOfStudyEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IProgrammesOfStudyEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IProgrammesOfStudyEvents_BeforeDeleteObjectWithSizeEventHandler m_BeforeDeleteObjectWithSizeDelegate;
+        public IProgrammesOfStudyEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IProgrammesOfStudyEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IProgrammesOfStudyEvents_BeforeDeleteProgrammeOfStudyEventHandler m_BeforeDeleteProgrammeOfStudyDelegate;
+        public IProgrammesOfStudyEvents_BeforeDeleteSchedulableObjectEventHandler m_BeforeDeleteSchedulableObjectDelegate;
+        public IProgrammesOfStudyEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IProgrammesOfStudyEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IProgrammesOfStudyEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IProgrammesOfStudyEvents_BeforeModifyObjectWithSizeEventHandler m_BeforeModifyObjectWithSizeDelegate;
+        public IProgrammesOfStudyEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IProgrammesOfStudyEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public IProgrammesOfStudyEvents_BeforeModifyProgrammeOfStudyEventHandler m_BeforeModifyProgrammeOfStudyDelegate;
+        public IProgrammesOfStudyEvents_BeforeModifySchedulableObjectEventHandler m_BeforeModifySchedulableObjectDelegate;
+
         /// <summary>
         /// Sink methods forward a server callback to a delegate only when one is set. Callbacks for
         /// events with no handler attached are silently ignored.

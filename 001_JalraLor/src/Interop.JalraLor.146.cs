@@ -4,6 +4,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IHCActivityLocationSizeEvents_SinkHelper : global::JalraLor.IHCActivityLocationSizeEvents
     {
+        public int m_dwCookie;
+        public IHCActivityLocationSizeEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCActivityLocationSizeEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the COM server through the event interface. When the server calls, the
         /// notification is forwarded only if this sink's delegate is set; otherwise it is dropped.
@@ -35,6 +39,10 @@ namespace JalraLor
     }
     internal sealed partial class IHCActivityLocationSizeEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects lazily: looks up the connection point for the event interface identified by
         /// this GUID, and starts a fresh sink list. It runs again after the last handler is
@@ -159,6 +167,29 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCActivityLocationSizeEvents_SinkHelper helper = (IHCActivityLocationSizeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer's cleanup now and then stops it running a second time during garbage
         /// collection.
@@ -173,6 +204,20 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IObjectsWithUserTextEvents_SinkHelper : global::JalraLor.IObjectsWithUserTextEvents
     {
+        public int m_dwCookie;
+        public IObjectsWithUserTextEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IObjectsWithUserTextEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IObjectsWithUserTextEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IObjectsWithUserTextEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IObjectsWithUserTextEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IObjectsWithUserTextEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IObjectsWithUserTextEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IObjectsWithUserTextEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IObjectsWithUserTextEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IObjectsWithUserTextEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IObjectsWithUserTextEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IObjectsWithUserTextEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         public void AfterCreateObjectWithId(global::JalraLor.IObjectWithId a)
         {
             if (m_AfterCreateObjectWithIdDelegate != null)

@@ -2,6 +2,10 @@ namespace JalraLor
 {
     internal sealed partial class IActivityTemplatesEvents_EventProvider : IActivityTemplatesEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Connects lazily to the server's event source for this event interface. Every add method
         /// calls it when m_ConnectionPoint is null. That is the state after construction and again
@@ -49,6 +53,438 @@ namespace JalraLor
             // usable.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event IActivityTemplatesEvents_AfterCreateActivityOrTemplateEventHandler IActivityTemplatesEvents_Event.AfterCreateActivityOrTemplate
+        {
+            add { add_AfterCreateActivityOrTemplate(value); }
+            remove { remove_AfterCreateActivityOrTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateActivityTemplateEventHandler IActivityTemplatesEvents_Event.AfterCreateActivityTemplate
+        {
+            add { add_AfterCreateActivityTemplate(value); }
+            remove { remove_AfterCreateActivityTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithDictionaryEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithIdEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithNameEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithSizeEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithSize
+        {
+            add { add_AfterCreateObjectWithSize(value); }
+            remove { remove_AfterCreateObjectWithSize(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithTagsEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithTimePreferencesEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithTimePreferences
+        {
+            add { add_AfterCreateObjectWithTimePreferences(value); }
+            remove { remove_AfterCreateObjectWithTimePreferences(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithUserTextEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithWeekPatternEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithWeekPattern
+        {
+            add { add_AfterCreateObjectWithWeekPattern(value); }
+            remove { remove_AfterCreateObjectWithWeekPattern(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateObjectWithZoneEventHandler IActivityTemplatesEvents_Event.AfterCreateObjectWithZone
+        {
+            add { add_AfterCreateObjectWithZone(value); }
+            remove { remove_AfterCreateObjectWithZone(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterCreateSchedulableObjectEventHandler IActivityTemplatesEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteActivityOrTemplateEventHandler IActivityTemplatesEvents_Event.AfterDeleteActivityOrTemplate
+        {
+            add { add_AfterDeleteActivityOrTemplate(value); }
+            remove { remove_AfterDeleteActivityOrTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteActivityTemplateEventHandler IActivityTemplatesEvents_Event.AfterDeleteActivityTemplate
+        {
+            add { add_AfterDeleteActivityTemplate(value); }
+            remove { remove_AfterDeleteActivityTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithDictionaryEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithIdEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithNameEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithSizeEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithSize
+        {
+            add { add_AfterDeleteObjectWithSize(value); }
+            remove { remove_AfterDeleteObjectWithSize(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithTagsEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithTimePreferencesEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithTimePreferences
+        {
+            add { add_AfterDeleteObjectWithTimePreferences(value); }
+            remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithUserTextEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithWeekPatternEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithWeekPattern
+        {
+            add { add_AfterDeleteObjectWithWeekPattern(value); }
+            remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteObjectWithZoneEventHandler IActivityTemplatesEvents_Event.AfterDeleteObjectWithZone
+        {
+            add { add_AfterDeleteObjectWithZone(value); }
+            remove { remove_AfterDeleteObjectWithZone(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterDeleteSchedulableObjectEventHandler IActivityTemplatesEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyActivityOrTemplateEventHandler IActivityTemplatesEvents_Event.AfterModifyActivityOrTemplate
+        {
+            add { add_AfterModifyActivityOrTemplate(value); }
+            remove { remove_AfterModifyActivityOrTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyActivityTemplateEventHandler IActivityTemplatesEvents_Event.AfterModifyActivityTemplate
+        {
+            add { add_AfterModifyActivityTemplate(value); }
+            remove { remove_AfterModifyActivityTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithDictionaryEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithIdEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithNameEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithSizeEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithSize
+        {
+            add { add_AfterModifyObjectWithSize(value); }
+            remove { remove_AfterModifyObjectWithSize(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithTagsEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithTimePreferencesEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithTimePreferences
+        {
+            add { add_AfterModifyObjectWithTimePreferences(value); }
+            remove { remove_AfterModifyObjectWithTimePreferences(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithUserTextEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithWeekPatternEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithWeekPattern
+        {
+            add { add_AfterModifyObjectWithWeekPattern(value); }
+            remove { remove_AfterModifyObjectWithWeekPattern(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifyObjectWithZoneEventHandler IActivityTemplatesEvents_Event.AfterModifyObjectWithZone
+        {
+            add { add_AfterModifyObjectWithZone(value); }
+            remove { remove_AfterModifyObjectWithZone(value); }
+        }
+
+        event IActivityTemplatesEvents_AfterModifySchedulableObjectEventHandler IActivityTemplatesEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateActivityOrTemplateEventHandler IActivityTemplatesEvents_Event.BeforeCreateActivityOrTemplate
+        {
+            add { add_BeforeCreateActivityOrTemplate(value); }
+            remove { remove_BeforeCreateActivityOrTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateActivityTemplateEventHandler IActivityTemplatesEvents_Event.BeforeCreateActivityTemplate
+        {
+            add { add_BeforeCreateActivityTemplate(value); }
+            remove { remove_BeforeCreateActivityTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithDictionaryEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithIdEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithNameEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithSizeEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithSize
+        {
+            add { add_BeforeCreateObjectWithSize(value); }
+            remove { remove_BeforeCreateObjectWithSize(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithTagsEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithTimePreferencesEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithTimePreferences
+        {
+            add { add_BeforeCreateObjectWithTimePreferences(value); }
+            remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithUserTextEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithWeekPatternEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithWeekPattern
+        {
+            add { add_BeforeCreateObjectWithWeekPattern(value); }
+            remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateObjectWithZoneEventHandler IActivityTemplatesEvents_Event.BeforeCreateObjectWithZone
+        {
+            add { add_BeforeCreateObjectWithZone(value); }
+            remove { remove_BeforeCreateObjectWithZone(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeCreateSchedulableObjectEventHandler IActivityTemplatesEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteActivityOrTemplateEventHandler IActivityTemplatesEvents_Event.BeforeDeleteActivityOrTemplate
+        {
+            add { add_BeforeDeleteActivityOrTemplate(value); }
+            remove { remove_BeforeDeleteActivityOrTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteActivityTemplateEventHandler IActivityTemplatesEvents_Event.BeforeDeleteActivityTemplate
+        {
+            add { add_BeforeDeleteActivityTemplate(value); }
+            remove { remove_BeforeDeleteActivityTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithDictionaryEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithIdEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithNameEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithSizeEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithSize
+        {
+            add { add_BeforeDeleteObjectWithSize(value); }
+            remove { remove_BeforeDeleteObjectWithSize(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithTagsEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithTimePreferences
+        {
+            add { add_BeforeDeleteObjectWithTimePreferences(value); }
+            remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithUserTextEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithWeekPatternEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithWeekPattern
+        {
+            add { add_BeforeDeleteObjectWithWeekPattern(value); }
+            remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteObjectWithZoneEventHandler IActivityTemplatesEvents_Event.BeforeDeleteObjectWithZone
+        {
+            add { add_BeforeDeleteObjectWithZone(value); }
+            remove { remove_BeforeDeleteObjectWithZone(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeDeleteSchedulableObjectEventHandler IActivityTemplatesEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyActivityOrTemplateEventHandler IActivityTemplatesEvents_Event.BeforeModifyActivityOrTemplate
+        {
+            add { add_BeforeModifyActivityOrTemplate(value); }
+            remove { remove_BeforeModifyActivityOrTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyActivityTemplateEventHandler IActivityTemplatesEvents_Event.BeforeModifyActivityTemplate
+        {
+            add { add_BeforeModifyActivityTemplate(value); }
+            remove { remove_BeforeModifyActivityTemplate(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithDictionaryEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithIdEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithNameEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithSizeEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithSize
+        {
+            add { add_BeforeModifyObjectWithSize(value); }
+            remove { remove_BeforeModifyObjectWithSize(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithTagsEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithTimePreferencesEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithTimePreferences
+        {
+            add { add_BeforeModifyObjectWithTimePreferences(value); }
+            remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithUserTextEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithWeekPatternEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithWeekPattern
+        {
+            add { add_BeforeModifyObjectWithWeekPattern(value); }
+            remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifyObjectWithZoneEventHandler IActivityTemplatesEvents_Event.BeforeModifyObjectWithZone
+        {
+            add { add_BeforeModifyObjectWithZone(value); }
+            remove { remove_BeforeModifyObjectWithZone(value); }
+        }
+
+        event IActivityTemplatesEvents_BeforeModifySchedulableObjectEventHandler IActivityTemplatesEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
+        }
+
         /// <summary>
         /// Subscribes a handler to BeforeModifyObjectWithId. Every add method follows the same
         /// steps: take the provider lock, connect on first use, advise one new sink helper with the

@@ -4,6 +4,10 @@ namespace JalraLor
     /// Event provider for ISCLeastSpecializedsEvents
     /// </summary>
     internal sealed partial class ISCLeastSpecializedsEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Initializes instance
@@ -1519,6 +1523,23 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ISCLeastSpecializedsEvents_SinkHelper helper = (ISCLeastSpecializedsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             // This runs the finalization cleanup directly. SuppressFinalize then stops the garbage
             // collector from running it again for this object.

@@ -8,6 +8,26 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IHCEnsureAvailabilitiesEvents_SinkHelper : IHCEnsureAvailabilitiesEvents
     {
+        public int m_dwCookie;
+        public IHCEnsureAvailabilitiesEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_AfterCreateHCEnsureAvailabilityEventHandler m_AfterCreateHCEnsureAvailabilityDelegate;
+        public IHCEnsureAvailabilitiesEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_AfterDeleteHCEnsureAvailabilityEventHandler m_AfterDeleteHCEnsureAvailabilityDelegate;
+        public IHCEnsureAvailabilitiesEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_AfterModifyHCEnsureAvailabilityEventHandler m_AfterModifyHCEnsureAvailabilityDelegate;
+        public IHCEnsureAvailabilitiesEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeCreateHCEnsureAvailabilityEventHandler m_BeforeCreateHCEnsureAvailabilityDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeDeleteHCEnsureAvailabilityEventHandler m_BeforeDeleteHCEnsureAvailabilityDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeModifyHCEnsureAvailabilityEventHandler m_BeforeModifyHCEnsureAvailabilityDelegate;
+        public IHCEnsureAvailabilitiesEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
         /// <summary>
         /// Sink object handed to the server's connection point; each event method forwards to the
         /// matching delegate field, and a call with no delegate set is dropped silently.

@@ -1,5 +1,9 @@
 namespace JalraLor {
     internal sealed partial class IHCEnsureAvailabilitiesEvents_EventProvider : global::System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Looks up the server's connection point for the event interface and starts an empty
@@ -1058,6 +1062,23 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(CPC));
         }
         
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IHCEnsureAvailabilitiesEvents_SinkHelper helper = (IHCEnsureAvailabilitiesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             // Runs the finalization cleanup directly. SuppressFinalize then stops the garbage
             // collector from running it a second time for this instance.

@@ -5,6 +5,20 @@ namespace JalraLor {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     sealed public partial class IObjectsWithSizeEvents_SinkHelper : IObjectsWithSizeEvents {
+        public int m_dwCookie;
+        public IObjectsWithSizeEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IObjectsWithSizeEvents_AfterCreateObjectWithSizeEventHandler m_AfterCreateObjectWithSizeDelegate;
+        public IObjectsWithSizeEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IObjectsWithSizeEvents_AfterDeleteObjectWithSizeEventHandler m_AfterDeleteObjectWithSizeDelegate;
+        public IObjectsWithSizeEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IObjectsWithSizeEvents_AfterModifyObjectWithSizeEventHandler m_AfterModifyObjectWithSizeDelegate;
+        public IObjectsWithSizeEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IObjectsWithSizeEvents_BeforeCreateObjectWithSizeEventHandler m_BeforeCreateObjectWithSizeDelegate;
+        public IObjectsWithSizeEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IObjectsWithSizeEvents_BeforeDeleteObjectWithSizeEventHandler m_BeforeDeleteObjectWithSizeDelegate;
+        public IObjectsWithSizeEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IObjectsWithSizeEvents_BeforeModifyObjectWithSizeEventHandler m_BeforeModifyObjectWithSizeDelegate;
+
         /// <summary>
         /// Each sink carries exactly one non-null delegate, set by the add_ method that created it.
         /// The server calls every method of the interface on every advised sink, so each method
@@ -116,6 +130,10 @@ namespace JalraLor {
     }
     sealed internal partial class IObjectsWithSizeEvents_EventProvider : IObjectsWithSizeEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily on the first add_ call, and again after the last handler is removed and the
         /// connection point has been released. It looks up the connection point for the event
@@ -158,6 +176,78 @@ namespace JalraLor {
             // starts with an empty list that matches the newly found connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event IObjectsWithSizeEvents_AfterCreateObjectWithIdEventHandler IObjectsWithSizeEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithSizeEvents_AfterCreateObjectWithSizeEventHandler IObjectsWithSizeEvents_Event.AfterCreateObjectWithSize
+        {
+            add { add_AfterCreateObjectWithSize(value); }
+            remove { remove_AfterCreateObjectWithSize(value); }
+        }
+
+        event IObjectsWithSizeEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithSizeEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithSizeEvents_AfterDeleteObjectWithSizeEventHandler IObjectsWithSizeEvents_Event.AfterDeleteObjectWithSize
+        {
+            add { add_AfterDeleteObjectWithSize(value); }
+            remove { remove_AfterDeleteObjectWithSize(value); }
+        }
+
+        event IObjectsWithSizeEvents_AfterModifyObjectWithIdEventHandler IObjectsWithSizeEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithSizeEvents_AfterModifyObjectWithSizeEventHandler IObjectsWithSizeEvents_Event.AfterModifyObjectWithSize
+        {
+            add { add_AfterModifyObjectWithSize(value); }
+            remove { remove_AfterModifyObjectWithSize(value); }
+        }
+
+        event IObjectsWithSizeEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithSizeEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithSizeEvents_BeforeCreateObjectWithSizeEventHandler IObjectsWithSizeEvents_Event.BeforeCreateObjectWithSize
+        {
+            add { add_BeforeCreateObjectWithSize(value); }
+            remove { remove_BeforeCreateObjectWithSize(value); }
+        }
+
+        event IObjectsWithSizeEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithSizeEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithSizeEvents_BeforeDeleteObjectWithSizeEventHandler IObjectsWithSizeEvents_Event.BeforeDeleteObjectWithSize
+        {
+            add { add_BeforeDeleteObjectWithSize(value); }
+            remove { remove_BeforeDeleteObjectWithSize(value); }
+        }
+
+        event IObjectsWithSizeEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithSizeEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithSizeEvents_BeforeModifyObjectWithSizeEventHandler IObjectsWithSizeEvents_Event.BeforeModifyObjectWithSize
+        {
+            add { add_BeforeModifyObjectWithSize(value); }
+            remove { remove_BeforeModifyObjectWithSize(value); }
+        }
+
         public void add_AfterCreateObjectWithId(IObjectsWithSizeEvents_AfterCreateObjectWithIdEventHandler handler)
         {
             // All add_ and remove_ methods lock the same object. That keeps lazy Init, the sink
@@ -672,6 +762,29 @@ namespace JalraLor {
             // full unsubscribe, so it has to look up the connection point anew each time.
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source;
         }
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IObjectsWithSizeEvents_SinkHelper helper = (IObjectsWithSizeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Releases the provider's resources and then tells the garbage collector not to run the
         /// finalizer a second time.

@@ -976,7 +976,7 @@ namespace JalraLor
 		{
 			// Cleanup goes through the same Finalize path the finalizer uses. Suppressing
 			// finalization afterwards keeps it from running a second time.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// This must come after Finalize. If Finalize throws, the object stays registered for
 			// finalization.
 			GC.SuppressFinalize(this);
@@ -990,6 +990,10 @@ namespace JalraLor
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IHCAvoidOverBookingEvents_SinkHelper : IHCAvoidOverBookingEvents
 	{
+		public int m_dwCookie;
+		public IHCAvoidOverBookingEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IHCAvoidOverBookingEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		// This method simply passes the COM call to the C# delegate
 		public void AfterModify([MarshalAs(UnmanagedType.BStr), In] string bstrObjectType)
 		{

@@ -11,6 +11,14 @@ namespace JalraLor
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IIncludePostSCsEvents_SinkHelper : IIncludePostSCsEvents
 	{
+		public int m_dwCookie;
+		public IIncludePostSCsEvents_AfterCreateIncludePostSCEventHandler m_AfterCreateIncludePostSCDelegate;
+		public IIncludePostSCsEvents_AfterDeleteIncludePostSCEventHandler m_AfterDeleteIncludePostSCDelegate;
+		public IIncludePostSCsEvents_AfterModifyIncludePostSCEventHandler m_AfterModifyIncludePostSCDelegate;
+		public IIncludePostSCsEvents_BeforeCreateIncludePostSCEventHandler m_BeforeCreateIncludePostSCDelegate;
+		public IIncludePostSCsEvents_BeforeDeleteIncludePostSCEventHandler m_BeforeDeleteIncludePostSCDelegate;
+		public IIncludePostSCsEvents_BeforeModifyIncludePostSCEventHandler m_BeforeModifyIncludePostSCDelegate;
+
 		public void AfterCreateIncludePostSC(IIncludePostSC includePostSC)
 		{
 			if (m_AfterCreateIncludePostSCDelegate != null)
@@ -88,6 +96,10 @@ namespace JalraLor
 
 	internal sealed partial class IIncludePostSCsEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;

@@ -9,6 +9,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IHCEnsureSequencingEvents_SinkHelper : IHCEnsureSequencingEvents
 	{
+		public int m_dwCookie;
+		public IHCEnsureSequencingEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IHCEnsureSequencingEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// The COM server calls this on the sink. With no delegate set, the notification is dropped
 		/// without error.
@@ -43,6 +47,10 @@ namespace JalraLor
 
 	internal sealed partial class IHCEnsureSequencingEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Init is only called under the Monitor lock held by add_AfterModify and add_BeforeModify,
 		/// so two subscribers cannot both create a connection point.
@@ -218,6 +226,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnkCP;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IHCEnsureSequencingEvents_SinkHelper helper = (IHCEnsureSequencingEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// SuppressFinalize follows the explicit cleanup so the same teardown does not run a second
 		/// time from the finalizer.
@@ -232,6 +263,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class ITagEvents_SinkHelper : ITagEvents
 	{
+		public int m_dwCookie;
+		public ITagEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ITagEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		public void AfterModify(string a)
 		{
 			if (m_AfterModifyDelegate != null)
@@ -258,6 +293,10 @@ namespace JalraLor
 
 	internal sealed partial class ITagEvents_EventProvider : ITagEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		private void Init()
 		{
 			IConnectionPoint iconnectionPoint = null;
@@ -283,6 +322,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out iconnectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)iconnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event ITagEvents_AfterModifyEventHandler ITagEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event ITagEvents_BeforeModifyEventHandler ITagEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(ITagEvents_AfterModifyEventHandler eventSink)
@@ -405,6 +456,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnkCP;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ITagEvents_SinkHelper helper = (ITagEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize();
@@ -415,6 +489,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IResourceWithSharingEvents_SinkHelper : IResourceWithSharingEvents
 	{
+		public int m_dwCookie;
+		public IResourceWithSharingEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IResourceWithSharingEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		public void AfterModify(string a)
 		{
 			if (m_AfterModifyDelegate != null)
@@ -441,6 +519,10 @@ namespace JalraLor
 
 	internal sealed partial class IResourceWithSharingEvents_EventProvider : IResourceWithSharingEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		private void Init()
 		{
 			IConnectionPoint iconnectionPoint = null;
@@ -466,6 +548,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out iconnectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)iconnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IResourceWithSharingEvents_AfterModifyEventHandler IResourceWithSharingEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IResourceWithSharingEvents_BeforeModifyEventHandler IResourceWithSharingEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(IResourceWithSharingEvents_AfterModifyEventHandler eventSink)
@@ -585,6 +679,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnkCP;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IResourceWithSharingEvents_SinkHelper helper = (IResourceWithSharingEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize();
@@ -595,6 +712,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IIncludePostSCEvents_SinkHelper : IIncludePostSCEvents
 	{
+		public int m_dwCookie;
+		public IIncludePostSCEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IIncludePostSCEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		public void AfterModify(string a)
 		{
 			if (m_AfterModifyDelegate != null)
@@ -621,6 +742,10 @@ namespace JalraLor
 
 	internal sealed partial class IIncludePostSCEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		private void Init()
 		{
 			IConnectionPoint iconnectionPoint = null;
@@ -765,6 +890,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnkCP;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IIncludePostSCEvents_SinkHelper helper = (IIncludePostSCEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize();
@@ -775,6 +923,34 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class ISDBEvents_SinkHelper : ISDBEvents
 	{
+		public int m_dwCookie;
+		public ISDBEvents_AfterChangePasswordEventHandler m_AfterChangePasswordDelegate;
+		public ISDBEvents_AfterConnectEventHandler m_AfterConnectDelegate;
+		public ISDBEvents_AfterCreateUserEventHandler m_AfterCreateUserDelegate;
+		public ISDBEvents_AfterDeleteUserEventHandler m_AfterDeleteUserDelegate;
+		public ISDBEvents_AfterDisconnectEventHandler m_AfterDisconnectDelegate;
+		public ISDBEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public ISDBEvents_AfterReadAllUsersEventHandler m_AfterReadAllUsersDelegate;
+		public ISDBEvents_AfterRefreshEventHandler m_AfterRefreshDelegate;
+		public ISDBEvents_AfterSetParameterEventHandler m_AfterSetParameterDelegate;
+		public ISDBEvents_AfterTaskFinishedEventHandler m_AfterTaskFinishedDelegate;
+		public ISDBEvents_AfterWriteBackEventHandler m_AfterWriteBackDelegate;
+		public ISDBEvents_BeforeChangePasswordEventHandler m_BeforeChangePasswordDelegate;
+		public ISDBEvents_BeforeConnectEventHandler m_BeforeConnectDelegate;
+		public ISDBEvents_BeforeCreateUserEventHandler m_BeforeCreateUserDelegate;
+		public ISDBEvents_BeforeDeleteUserEventHandler m_BeforeDeleteUserDelegate;
+		public ISDBEvents_BeforeDisconnectEventHandler m_BeforeDisconnectDelegate;
+		public ISDBEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+		public ISDBEvents_BeforeReadAllUsersEventHandler m_BeforeReadAllUsersDelegate;
+		public ISDBEvents_BeforeRefreshEventHandler m_BeforeRefreshDelegate;
+		public ISDBEvents_BeforeSetParameterEventHandler m_BeforeSetParameterDelegate;
+		public ISDBEvents_BeforeTaskStartedEventHandler m_BeforeTaskStartedDelegate;
+		public ISDBEvents_BeforeWriteBackEventHandler m_BeforeWriteBackDelegate;
+		public ISDBEvents_LostUpdateEventHandler m_LostUpdateDelegate;
+		public ISDBEvents_SDBErrorCanRetryEventHandler m_SDBErrorCanRetryDelegate;
+		public ISDBEvents_SDBErrorRetryAfterErrorEventHandler m_SDBErrorRetryAfterErrorDelegate;
+		public ISDBEvents_SDBGeneralErrorEventHandler m_SDBGeneralErrorDelegate;
+
 		public void AfterChangePassword(bool a)
 		{
 			if (m_AfterChangePasswordDelegate != null)

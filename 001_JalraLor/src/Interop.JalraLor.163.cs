@@ -5,6 +5,10 @@ namespace JalraLor {
     /// ISDBEvents_EventProvider
     /// </summary>
     internal sealed partial class ISDBEvents_EventProvider : ISDBEvents_Event, System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         // Use this function to initialize struct pointer and local data structure for the given event interface
         private void Init() {
@@ -40,6 +44,136 @@ namespace JalraLor {
             // A new list replaces any earlier one. The shown remove_ methods null this list in the
             // same step as m_ConnectionPoint, so the two fields are set and cleared together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISDBEvents_AfterChangePasswordEventHandler ISDBEvents_Event.AfterChangePassword {
+            add { add_AfterChangePassword(value); }
+            remove { remove_AfterChangePassword(value); }
+        }
+
+        event ISDBEvents_AfterConnectEventHandler ISDBEvents_Event.AfterConnect {
+            add { add_AfterConnect(value); }
+            remove { remove_AfterConnect(value); }
+        }
+
+        event ISDBEvents_AfterCreateUserEventHandler ISDBEvents_Event.AfterCreateUser {
+            add { add_AfterCreateUser(value); }
+            remove { remove_AfterCreateUser(value); }
+        }
+
+        event ISDBEvents_AfterDeleteUserEventHandler ISDBEvents_Event.AfterDeleteUser {
+            add { add_AfterDeleteUser(value); }
+            remove { remove_AfterDeleteUser(value); }
+        }
+
+        event ISDBEvents_AfterDisconnectEventHandler ISDBEvents_Event.AfterDisconnect {
+            add { add_AfterDisconnect(value); }
+            remove { remove_AfterDisconnect(value); }
+        }
+
+        event ISDBEvents_AfterModifyEventHandler ISDBEvents_Event.AfterModify {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISDBEvents_AfterReadAllUsersEventHandler ISDBEvents_Event.AfterReadAllUsers {
+            add { add_AfterReadAllUsers(value); }
+            remove { remove_AfterReadAllUsers(value); }
+        }
+
+        event ISDBEvents_AfterRefreshEventHandler ISDBEvents_Event.AfterRefresh {
+            add { add_AfterRefresh(value); }
+            remove { remove_AfterRefresh(value); }
+        }
+
+        event ISDBEvents_AfterSetParameterEventHandler ISDBEvents_Event.AfterSetParameter {
+            add { add_AfterSetParameter(value); }
+            remove { remove_AfterSetParameter(value); }
+        }
+
+        event ISDBEvents_AfterTaskFinishedEventHandler ISDBEvents_Event.AfterTaskFinished {
+            add { add_AfterTaskFinished(value); }
+            remove { remove_AfterTaskFinished(value); }
+        }
+
+        event ISDBEvents_AfterWriteBackEventHandler ISDBEvents_Event.AfterWriteBack {
+            add { add_AfterWriteBack(value); }
+            remove { remove_AfterWriteBack(value); }
+        }
+
+        event ISDBEvents_BeforeChangePasswordEventHandler ISDBEvents_Event.BeforeChangePassword {
+            add { add_BeforeChangePassword(value); }
+            remove { remove_BeforeChangePassword(value); }
+        }
+
+        event ISDBEvents_BeforeConnectEventHandler ISDBEvents_Event.BeforeConnect {
+            add { add_BeforeConnect(value); }
+            remove { remove_BeforeConnect(value); }
+        }
+
+        event ISDBEvents_BeforeCreateUserEventHandler ISDBEvents_Event.BeforeCreateUser {
+            add { add_BeforeCreateUser(value); }
+            remove { remove_BeforeCreateUser(value); }
+        }
+
+        event ISDBEvents_BeforeDeleteUserEventHandler ISDBEvents_Event.BeforeDeleteUser {
+            add { add_BeforeDeleteUser(value); }
+            remove { remove_BeforeDeleteUser(value); }
+        }
+
+        event ISDBEvents_BeforeDisconnectEventHandler ISDBEvents_Event.BeforeDisconnect {
+            add { add_BeforeDisconnect(value); }
+            remove { remove_BeforeDisconnect(value); }
+        }
+
+        event ISDBEvents_BeforeModifyEventHandler ISDBEvents_Event.BeforeModify {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
+        event ISDBEvents_BeforeReadAllUsersEventHandler ISDBEvents_Event.BeforeReadAllUsers {
+            add { add_BeforeReadAllUsers(value); }
+            remove { remove_BeforeReadAllUsers(value); }
+        }
+
+        event ISDBEvents_BeforeRefreshEventHandler ISDBEvents_Event.BeforeRefresh {
+            add { add_BeforeRefresh(value); }
+            remove { remove_BeforeRefresh(value); }
+        }
+
+        event ISDBEvents_BeforeSetParameterEventHandler ISDBEvents_Event.BeforeSetParameter {
+            add { add_BeforeSetParameter(value); }
+            remove { remove_BeforeSetParameter(value); }
+        }
+
+        event ISDBEvents_BeforeTaskStartedEventHandler ISDBEvents_Event.BeforeTaskStarted {
+            add { add_BeforeTaskStarted(value); }
+            remove { remove_BeforeTaskStarted(value); }
+        }
+
+        event ISDBEvents_BeforeWriteBackEventHandler ISDBEvents_Event.BeforeWriteBack {
+            add { add_BeforeWriteBack(value); }
+            remove { remove_BeforeWriteBack(value); }
+        }
+
+        event ISDBEvents_LostUpdateEventHandler ISDBEvents_Event.LostUpdate {
+            add { add_LostUpdate(value); }
+            remove { remove_LostUpdate(value); }
+        }
+
+        event ISDBEvents_SDBErrorCanRetryEventHandler ISDBEvents_Event.SDBErrorCanRetry {
+            add { add_SDBErrorCanRetry(value); }
+            remove { remove_SDBErrorCanRetry(value); }
+        }
+
+        event ISDBEvents_SDBErrorRetryAfterErrorEventHandler ISDBEvents_Event.SDBErrorRetryAfterError {
+            add { add_SDBErrorRetryAfterError(value); }
+            remove { remove_SDBErrorRetryAfterError(value); }
+        }
+
+        event ISDBEvents_SDBGeneralErrorEventHandler ISDBEvents_Event.SDBGeneralError {
+            add { add_SDBGeneralError(value); }
+            remove { remove_SDBGeneralError(value); }
         }
 
         /// <summary>
@@ -1468,6 +1602,23 @@ namespace JalraLor {
             // we assigned the IConnectionPointContainer Pointer to our member variable
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
             return;
+        }
+
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ISDBEvents_SinkHelper helper = (ISDBEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
         }
 
         public void Dispose() {

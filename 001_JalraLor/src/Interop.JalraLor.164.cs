@@ -4,6 +4,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IOverBookingSolutionByActivityEvents_SinkHelper : IOverBookingSolutionByActivityEvents
     {
+        public int m_dwCookie;
+        public IOverBookingSolutionByActivityEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IOverBookingSolutionByActivityEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the server through the connection point. The string is passed through
         /// unchanged. A null slot means this sink was created for a different event.
@@ -39,6 +43,10 @@ namespace JalraLor
     }
     internal sealed partial class IOverBookingSolutionByActivityEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's outgoing event interface by IID and starts an empty sink list. It
         /// is called lazily from the add_ methods whenever m_ConnectionPoint is null. This covers
@@ -244,6 +252,56 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IUsagePreferencePatternsEvents_SinkHelper : IUsagePreferencePatternsEvents
     {
+        public int m_dwCookie;
+        public IUsagePreferencePatternsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IUsagePreferencePatternsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IUsagePreferencePatternsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IUsagePreferencePatternsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IUsagePreferencePatternsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IUsagePreferencePatternsEvents_AfterCreateObjectWithWeekPatternEventHandler m_AfterCreateObjectWithWeekPatternDelegate;
+        public IUsagePreferencePatternsEvents_AfterCreatePreferencePatternEventHandler m_AfterCreatePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_AfterCreateUsagePreferencePatternEventHandler m_AfterCreateUsagePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IUsagePreferencePatternsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IUsagePreferencePatternsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IUsagePreferencePatternsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IUsagePreferencePatternsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IUsagePreferencePatternsEvents_AfterDeleteObjectWithWeekPatternEventHandler m_AfterDeleteObjectWithWeekPatternDelegate;
+        public IUsagePreferencePatternsEvents_AfterDeletePreferencePatternEventHandler m_AfterDeletePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_AfterDeleteUsagePreferencePatternEventHandler m_AfterDeleteUsagePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IUsagePreferencePatternsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IUsagePreferencePatternsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IUsagePreferencePatternsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IUsagePreferencePatternsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IUsagePreferencePatternsEvents_AfterModifyObjectWithWeekPatternEventHandler m_AfterModifyObjectWithWeekPatternDelegate;
+        public IUsagePreferencePatternsEvents_AfterModifyPreferencePatternEventHandler m_AfterModifyPreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_AfterModifyUsagePreferencePatternEventHandler m_AfterModifyUsagePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IUsagePreferencePatternsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IUsagePreferencePatternsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IUsagePreferencePatternsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IUsagePreferencePatternsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IUsagePreferencePatternsEvents_BeforeCreateObjectWithWeekPatternEventHandler m_BeforeCreateObjectWithWeekPatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeCreatePreferencePatternEventHandler m_BeforeCreatePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeCreateUsagePreferencePatternEventHandler m_BeforeCreateUsagePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IUsagePreferencePatternsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IUsagePreferencePatternsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IUsagePreferencePatternsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IUsagePreferencePatternsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IUsagePreferencePatternsEvents_BeforeDeleteObjectWithWeekPatternEventHandler m_BeforeDeleteObjectWithWeekPatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeDeletePreferencePatternEventHandler m_BeforeDeletePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeDeleteUsagePreferencePatternEventHandler m_BeforeDeleteUsagePreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IUsagePreferencePatternsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IUsagePreferencePatternsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IUsagePreferencePatternsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IUsagePreferencePatternsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public IUsagePreferencePatternsEvents_BeforeModifyObjectWithWeekPatternEventHandler m_BeforeModifyObjectWithWeekPatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeModifyPreferencePatternEventHandler m_BeforeModifyPreferencePatternDelegate;
+        public IUsagePreferencePatternsEvents_BeforeModifyUsagePreferencePatternEventHandler m_BeforeModifyUsagePreferencePatternDelegate;
+
         public void AfterCreateObjectWithDictionary(IObjectWithDictionary a)
         {
             if ((this.m_AfterCreateObjectWithDictionaryDelegate != null))

@@ -3,6 +3,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IOverBookingSolutionEvents_SinkHelper : global::JalraLor.IOverBookingSolutionEvents  {
+        public int m_dwCookie;
+        public IOverBookingSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IOverBookingSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// The server calls this through the event interface after it has changed an item. Only a
         /// helper that was created by add_AfterModify has this delegate set, so on any other helper
@@ -45,6 +49,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class IOverBookingSolutionEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
@@ -242,6 +250,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IOverBookingSolutionEvents_SinkHelper helper = (IOverBookingSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         ///Disposes the IOverBookingSolutionEvents_EventProvider.
         ///</summary>
@@ -257,6 +288,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IChangeResourcesSolutionEvents_SinkHelper : global::JalraLor.IChangeResourcesSolutionEvents  {
+        public int m_dwCookie;
+        public IChangeResourcesSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IChangeResourcesSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Same dispatch as the other sink helpers, here for change resources solution events.
         /// </summary>
@@ -290,6 +325,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class IChangeResourcesSolutionEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
@@ -455,6 +494,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IChangeResourcesSolutionEvents_SinkHelper helper = (IChangeResourcesSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         ///Disposes the IChangeResourcesSolutionEvents_EventProvider.
         ///</summary>
@@ -470,6 +532,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class INoResourceAvailableReasonEvents_SinkHelper : global::JalraLor.INoResourceAvailableReasonEvents  {
+        public int m_dwCookie;
+        public INoResourceAvailableReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public INoResourceAvailableReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Dispatch for reason events about an unavailable resource. A helper with a null delegate
         /// ignores the call.
@@ -503,6 +569,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class INoResourceAvailableReasonEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
@@ -665,6 +735,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            INoResourceAvailableReasonEvents_SinkHelper helper = (INoResourceAvailableReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         ///Disposes the INoResourceAvailableReasonEvents_EventProvider.
         ///</summary>
@@ -678,6 +771,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class ICourseEvents_SinkHelper : global::JalraLor.ICourseEvents  {
+        public int m_dwCookie;
+        public ICourseEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ICourseEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Dispatch for course events. The server calls one sink per Advise.
         /// </summary>
@@ -710,6 +807,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class ICourseEvents_EventProvider : global::JalraLor.ICourseEvents_Event, global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
@@ -720,6 +821,18 @@ namespace JalraLor
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
+        event ICourseEvents_AfterModifyEventHandler ICourseEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ICourseEvents_BeforeModifyEventHandler ICourseEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         ///Method implementing event AfterModifyEventHandler management add_AfterModify functionality.
         ///</summary>
@@ -870,6 +983,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ICourseEvents_SinkHelper helper = (ICourseEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         ///Disposes the ICourseEvents_EventProvider.
         ///</summary>
@@ -884,6 +1020,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IHCFreeBlockEvents_SinkHelper : global::JalraLor.IHCFreeBlockEvents  {
+        public int m_dwCookie;
+        public IHCFreeBlockEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCFreeBlockEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Dispatch for free block events.
         /// </summary>
@@ -916,6 +1056,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class IHCFreeBlockEvents_EventProvider : global::JalraLor.IHCFreeBlockEvents_Event, global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
@@ -926,6 +1070,18 @@ namespace JalraLor
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
+        event IHCFreeBlockEvents_AfterModifyEventHandler IHCFreeBlockEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCFreeBlockEvents_BeforeModifyEventHandler IHCFreeBlockEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         ///Method implementing event AfterModifyEventHandler management add_AfterModify functionality.
         ///</summary>
@@ -1074,6 +1230,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCFreeBlockEvents_SinkHelper helper = (IHCFreeBlockEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         ///Disposes the IHCFreeBlockEvents_EventProvider.
         ///</summary>

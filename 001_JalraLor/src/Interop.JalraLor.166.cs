@@ -9,6 +9,14 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IIncludeEquipmentItemSCsEvents_SinkHelper : IIncludeEquipmentItemSCsEvents
     {
+        public int m_dwCookie;
+        public IIncludeEquipmentItemSCsEvents_AfterCreateIncludeEquipmentItemSCEventHandler m_AfterCreateIncludeEquipmentItemSCDelegate;
+        public IIncludeEquipmentItemSCsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler m_AfterDeleteIncludeEquipmentItemSCDelegate;
+        public IIncludeEquipmentItemSCsEvents_AfterModifyIncludeEquipmentItemSCEventHandler m_AfterModifyIncludeEquipmentItemSCDelegate;
+        public IIncludeEquipmentItemSCsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler m_BeforeCreateIncludeEquipmentItemSCDelegate;
+        public IIncludeEquipmentItemSCsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler m_BeforeDeleteIncludeEquipmentItemSCDelegate;
+        public IIncludeEquipmentItemSCsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler m_BeforeModifyIncludeEquipmentItemSCDelegate;
+
         /// <summary>
         /// Called by the server over COM. The event is forwarded only if this helper was created
         /// for it; otherwise the call does nothing.
@@ -91,6 +99,10 @@ namespace JalraLor
 
     internal sealed partial class IIncludeEquipmentItemSCsEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             IConnectionPoint point;
@@ -253,6 +265,29 @@ namespace JalraLor
             // The container must implement IConnectionPointContainer. Any other object throws
             // InvalidCastException here, before any subscription is attempted.
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IIncludeEquipmentItemSCsEvents_SinkHelper helper = (IIncludeEquipmentItemSCsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>
@@ -479,6 +514,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IObjectWithDictionaryEvents_SinkHelper : IObjectWithDictionaryEvents
     {
+        public int m_dwCookie;
+        public IObjectWithDictionaryEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IObjectWithDictionaryEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards the name of the property that was just changed, if an AfterModify handler is
         /// attached to this helper.
@@ -517,6 +556,10 @@ namespace JalraLor
 
     internal sealed partial class IObjectWithDictionaryEvents_EventProvider : IObjectWithDictionaryEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             IConnectionPoint point;
@@ -671,6 +714,29 @@ namespace JalraLor
             // The cast fails with InvalidCastException for any object that is not a connection
             // point container.
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IObjectWithDictionaryEvents_SinkHelper helper = (IObjectWithDictionaryEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

@@ -2,6 +2,10 @@ namespace JalraLor {
     
     
     internal sealed partial class IResourceWithNonContactPeriodsEvents_EventProvider : IResourceWithNonContactPeriodsEvents_Event, System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Lazily binds to the server's event connection point, identified by the interface ID
@@ -34,6 +38,16 @@ namespace JalraLor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
+        event IResourceWithNonContactPeriodsEvents_AfterModifyEventHandler IResourceWithNonContactPeriodsEvents_Event.AfterModify {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IResourceWithNonContactPeriodsEvents_BeforeModifyEventHandler IResourceWithNonContactPeriodsEvents_Event.BeforeModify {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(IResourceWithNonContactPeriodsEvents_AfterModifyEventHandler handler) {
             // Locking on this serializes add and remove, so Init, Advise and the release of the
             // connection point cannot interleave between threads.
@@ -167,6 +181,23 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(southBoundObject));
         }
         
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IResourceWithNonContactPeriodsEvents_SinkHelper helper = (IResourceWithNonContactPeriodsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Disposal goes through the finalizer's cleanup path, and afterwards the finalizer is
         /// suppressed so that this cleanup does not run a second time.
@@ -181,6 +212,10 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IUserCreatableConstraintViolationReasonEvents_SinkHelper : IUserCreatableConstraintViolationReasonEvents {
+        public int m_dwCookie;
+        public IUserCreatableConstraintViolationReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IUserCreatableConstraintViolationReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         /// The server calls this for every event of the interface. Only the one delegate set on
@@ -213,6 +248,10 @@ namespace JalraLor {
     
     
     internal sealed partial class IUserCreatableConstraintViolationReasonEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// This follows the same lazy binding as the resource provider, with the interface ID of
@@ -351,6 +390,23 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(southBoundObject));
         }
         
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IUserCreatableConstraintViolationReasonEvents_SinkHelper helper = (IUserCreatableConstraintViolationReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// This has the same disposal pattern as the resource provider.
         /// </summary>
@@ -364,6 +420,10 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ITimeBlockEvents_SinkHelper : ITimeBlockEvents {
+        public int m_dwCookie;
+        public ITimeBlockEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ITimeBlockEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         /// The server passes the time block Id, and it is forwarded only when an AfterModify
@@ -395,6 +455,10 @@ namespace JalraLor {
     
     
     internal sealed partial class ITimeBlockEvents_EventProvider : ITimeBlockEvents_Event, System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// This binds the time block event connection point on first use or after a full release.
@@ -423,6 +487,16 @@ namespace JalraLor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
+        event ITimeBlockEvents_AfterModifyEventHandler ITimeBlockEvents_Event.AfterModify {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ITimeBlockEvents_BeforeModifyEventHandler ITimeBlockEvents_Event.BeforeModify {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Each call registers a new sink with the server, so duplicates are not merged.
         /// </summary>
@@ -535,6 +609,23 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(southBoundObject));
         }
         
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ITimeBlockEvents_SinkHelper helper = (ITimeBlockEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// The cleanup runs through the finalizer path once, and then the finalizer is suppressed.
         /// </summary>
@@ -548,6 +639,20 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IObjectsWithEmailEvents_SinkHelper : IObjectsWithEmailEvents {
+        public int m_dwCookie;
+        public IObjectsWithEmailEvents_AfterCreateObjectWithEmailEventHandler m_AfterCreateObjectWithEmailDelegate;
+        public IObjectsWithEmailEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IObjectsWithEmailEvents_AfterDeleteObjectWithEmailEventHandler m_AfterDeleteObjectWithEmailDelegate;
+        public IObjectsWithEmailEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IObjectsWithEmailEvents_AfterModifyObjectWithEmailEventHandler m_AfterModifyObjectWithEmailDelegate;
+        public IObjectsWithEmailEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IObjectsWithEmailEvents_BeforeCreateObjectWithEmailEventHandler m_BeforeCreateObjectWithEmailDelegate;
+        public IObjectsWithEmailEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IObjectsWithEmailEvents_BeforeDeleteObjectWithEmailEventHandler m_BeforeDeleteObjectWithEmailDelegate;
+        public IObjectsWithEmailEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IObjectsWithEmailEvents_BeforeModifyObjectWithEmailEventHandler m_BeforeModifyObjectWithEmailDelegate;
+        public IObjectsWithEmailEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+
         
         /// <summary>
         /// Each e-mail event method checks only its own delegate. A sink created for one event

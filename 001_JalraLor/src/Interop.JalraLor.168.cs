@@ -10,6 +10,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class IObjectsWithEmailEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         // Initialize connection point object
         private void Init()
@@ -985,6 +989,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IObjectsWithEmailEvents_SinkHelper helper = (IObjectsWithEmailEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         // Dispose connection point
         public void Dispose()
         {
@@ -999,6 +1026,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IStaffMemberGroupEvents_SinkHelper : JalraLor.IStaffMemberGroupEvents
     {
+        public int m_dwCookie;
+        public IStaffMemberGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IStaffMemberGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         /// The server calls this on the sink. It forwards only when this sink was created for
@@ -1043,6 +1074,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class IStaffMemberGroupEvents_EventProvider : JalraLor.IStaffMemberGroupEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         // Initialize connection point object
         private void Init()
@@ -1243,6 +1278,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IStaffMemberGroupEvents_SinkHelper helper = (IStaffMemberGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         // Dispose connection point
         public void Dispose()
         {
@@ -1256,6 +1314,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IModuleGroupEvents_SinkHelper : JalraLor.IModuleGroupEvents
     {
+        public int m_dwCookie;
+        public IModuleGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IModuleGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         /// Forwards only if this sink was created for AfterModify. Calls for an unset delegate are

@@ -2,6 +2,10 @@ namespace JalraLor
 {
     internal sealed partial class IModuleGroupEvents_EventProvider : IModuleGroupEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the server's outgoing event interface on the container and starts an empty list
         /// of sinks. Called lazily on the first subscription and again after the last one is
@@ -18,6 +22,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pt);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pt;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IModuleGroupEvents_AfterModifyEventHandler IModuleGroupEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IModuleGroupEvents_BeforeModifyEventHandler IModuleGroupEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -192,6 +208,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ILocationGroupEvents_SinkHelper : ILocationGroupEvents
     {
+        public int m_dwCookie;
+        public ILocationGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ILocationGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the server after a location group change, with the request text. A sink has at
         /// most one delegate set, so the other callback does nothing.
@@ -226,6 +246,10 @@ namespace JalraLor
 
     internal sealed partial class ILocationGroupEvents_EventProvider : ILocationGroupEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Same lazy setup as for module groups, but for the location group event interface.
         /// </summary>
@@ -239,6 +263,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pt);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pt;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ILocationGroupEvents_AfterModifyEventHandler ILocationGroupEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ILocationGroupEvents_BeforeModifyEventHandler ILocationGroupEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -385,6 +421,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IDisabledHardConstraintsObjectEvents_SinkHelper : IDisabledHardConstraintsObjectEvents
     {
+        public int m_dwCookie;
+        public IDisabledHardConstraintsObjectEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IDisabledHardConstraintsObjectEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards the server's after-change call for disabled hard constraints; it is ignored
         /// when only a Before delegate is set.
@@ -418,6 +458,10 @@ namespace JalraLor
 
     internal sealed partial class IDisabledHardConstraintsObjectEvents_EventProvider : IDisabledHardConstraintsObjectEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Lazy setup for the disabled hard constraints event interface, rerun after the last
         /// subscriber is removed.
@@ -432,6 +476,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pt);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pt;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IDisabledHardConstraintsObjectEvents_AfterModifyEventHandler IDisabledHardConstraintsObjectEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IDisabledHardConstraintsObjectEvents_BeforeModifyEventHandler IDisabledHardConstraintsObjectEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -579,6 +635,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IZoneGroupEvents_SinkHelper : IZoneGroupEvents
     {
+        public int m_dwCookie;
+        public IZoneGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IZoneGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards the server's after-change call for zone groups to the subscribed delegate, if
         /// there is one.
@@ -612,6 +672,10 @@ namespace JalraLor
 
     internal sealed partial class IZoneGroupEvents_EventProvider : IZoneGroupEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Lazy setup for the zone group event interface.
         /// </summary>
@@ -624,6 +688,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pt);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pt;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IZoneGroupEvents_AfterModifyEventHandler IZoneGroupEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IZoneGroupEvents_BeforeModifyEventHandler IZoneGroupEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

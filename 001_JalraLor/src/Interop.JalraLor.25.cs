@@ -97,6 +97,41 @@ namespace JalraLor
     public interface ILocation
     {
         /// <summary>
+        /// Members without a DispId have no known one; the runtime looks them up by name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IActivities ActivitiesAllocatedTo();
+
+        float Area
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        int Capacity
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        Department Department
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(400)]
+        string HostKey
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(400)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
         /// Switches the location to automatic mode; MakeManual switches it back, and each call is a
         /// single dispatch to the server.
         /// </summary>
@@ -107,6 +142,22 @@ namespace JalraLor
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(456)]
         void MakeManual();
+
+        [DispId(0)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        Problems Problems
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
 
         /// <summary>
         /// With the default of true, activities that cannot be placed are passed over rather than

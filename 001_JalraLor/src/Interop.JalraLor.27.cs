@@ -136,6 +136,7 @@ namespace JalraLor
 	/// delegate types must match the AfterModify and BeforeModify signatures of the dispatch
 	/// interface.
 	/// </summary>
+	[ComEventInterface(typeof(IObjectWithEmailEvents), typeof(IObjectWithEmailEvents_EventProvider))]
 	[ComVisible(false)]
 	[TypeLibType(16)]
 	public interface IObjectWithEmailEvents_Event
@@ -321,6 +322,7 @@ namespace JalraLor
 		void BeforeModify([In][MarshalAs(UnmanagedType.BStr)] string PropertyName);
 	}
 
+	[ComEventInterface(typeof(IObjectWithSizeEvents), typeof(IObjectWithSizeEvents_EventProvider))]
 	[ComVisible(false)]
 	[TypeLibType(16)]
 	public interface IObjectWithSizeEvents_Event
@@ -399,6 +401,7 @@ namespace JalraLor
 	/// Only the .NET event view of the constraint-profile events is declared. Its delegates must
 	/// take the same single string PropertyName argument as the other event interfaces.
 	/// </summary>
+	[ComEventInterface(typeof(IObjectWithConstraintProfileEvents), typeof(IObjectWithConstraintProfileEvents_EventProvider))]
 	[ComVisible(false)]
 	[TypeLibType(16)]
 	public interface IObjectWithConstraintProfileEvents_Event

@@ -152,6 +152,7 @@ namespace JalraLor {
     /// This is the .NET event view of the source interface. Each event maps to the source method
     /// with the same name, and attaching a handler sets up a connection-point sink.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(JalraLor.IObjectsWithConstraintProfileEvents), typeof(JalraLor.IObjectsWithConstraintProfileEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface IObjectsWithConstraintProfileEvents_Event {

@@ -147,6 +147,7 @@ namespace JalraLor {
     /// Managed event view of the source interface. Each event here corresponds by name to a method
     /// on IObjectsWithIdEvents.
     /// </summary>
+    [ComEventInterface(typeof(IObjectsWithIdEvents), typeof(IObjectsWithIdEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IObjectsWithIdEvents_Event {

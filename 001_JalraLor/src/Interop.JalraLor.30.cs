@@ -120,6 +120,7 @@ namespace JalraLor
     /// Hidden .NET-only face of the event interface; handlers attach through these events rather
     /// than by implementing the sink.
     /// </summary>
+    [ComEventInterface(typeof(IObjectsWithTagsEvents), typeof(IObjectsWithTagsEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IObjectsWithTagsEvents_Event

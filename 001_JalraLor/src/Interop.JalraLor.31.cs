@@ -8,6 +8,7 @@ namespace JalraLor
 	/// ComVisible(false) and FHidden keep this managed event view hidden from COM. Code uses it to
 	/// subscribe with .NET events instead of putting a sink in place directly.
 	/// </summary>
+	[ComEventInterface(typeof(IObjectsWithUserTextEvents), typeof(IObjectsWithUserTextEvents_EventProvider))]
 	[ComVisible(false)]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IObjectsWithUserTextEvents_Event

@@ -18,6 +18,7 @@ namespace JalraLor
     /// keeps it from being exported back to COM, and subscribers attach through these events rather
     /// than implementing the raw sink.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(IObjectsWithZoneEvents), typeof(IObjectsWithZoneEvents_EventProvider))]
     [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public interface IObjectsWithZoneEvents_Event {

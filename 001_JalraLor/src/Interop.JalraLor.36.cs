@@ -99,6 +99,7 @@ namespace JalraLor
 	/// ComVisible(false) keeps this managed event view out of COM; the runtime wires the delegates
 	/// to the IPreferencePatternEvents sink through connection points.
 	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(JalraLor.IPreferencePatternEvents), typeof(JalraLor.IPreferencePatternEvents_EventProvider))]
 	[System.Runtime.InteropServices.ComVisible(false)]
 	[System.Runtime.InteropServices.TypeLibType((short)0x0010)]
 	public interface IPreferencePatternEvents_Event

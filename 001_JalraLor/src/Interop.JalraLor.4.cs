@@ -11,6 +11,7 @@ namespace JalraLor {
 	/// hidden. Each event pairs a Before and After notification for create, delete and modify
 	/// across every facet the object carries.
 	/// </summary>
+	[ComEventInterface(typeof(IActivityOrTemplatesEvents), typeof(IActivityOrTemplatesEvents_EventProvider))]
 	[ComVisible(false)]
 	[TypeLibType((short)16)]
 	public interface IActivityOrTemplatesEvents_Event {

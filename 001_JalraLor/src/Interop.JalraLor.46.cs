@@ -9,6 +9,7 @@ namespace JalraLor
     /// delete. It is not COM-visible itself. Subscribers attach handlers here, and the interop
     /// layer forwards the server's callbacks to them.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IResourcesWithSharingEvents), typeof(IResourcesWithSharingEvents_EventProvider))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface IResourcesWithSharingEvents_Event

@@ -101,6 +101,8 @@ namespace JalraLor
         void MakeAuto();
         [DispId(0x1c8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void MakeManual();
+        [DispId(0)]
+        string Name { [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x457), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void RescheduleMany([In, Optional, DefaultParameterValue(true)] bool SkipUnschedulableActivities);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x455)]

@@ -117,6 +117,7 @@ namespace JalraLor
   /// keeps it out of any exported type library. The delegate types it names must have signatures
   /// that match the source methods one for one.
   /// </summary>
+  [System.Runtime.InteropServices.ComEventInterface(typeof(JalraLor.ITravelPositionEvents), typeof(JalraLor.ITravelPositionEvents_EventProvider))]
   [System.Runtime.InteropServices.ComVisible(false), System.Runtime.InteropServices.TypeLibType((short)0x0010)]
   public interface ITravelPositionEvents_Event
   {

@@ -22,6 +22,14 @@ namespace JalraLor
     [DispId(1260)] [MethodImpl(MethodImplOptions.InternalCall , MethodCodeType = MethodCodeType.Runtime)]
     [PreserveSig]
     System.Boolean Intersects([In] [MarshalAs(UnmanagedType.Interface)] IPattern @With);
+    [DispId(618)]
+    object PatternAsArray
+    {
+        [DispId(618)] [MethodImpl(MethodImplOptions.InternalCall , MethodCodeType = MethodCodeType.Runtime)]
+        [PreserveSig]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        get;
+    }
     /// <summary>
     /// Sets or clears every week covered by the date range; Value defaults to true, so omitting it
     /// marks the weeks rather than clearing them.

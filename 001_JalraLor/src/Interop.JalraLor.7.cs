@@ -423,6 +423,11 @@ namespace JalraLor
         [DispId(0x272), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DeleteResourceWithTimeConstraints([MarshalAs(UnmanagedType.Interface), In] IResourceWithTimeConstraints ELEMENT);
         /// <summary>
+        /// Departments, LocationGroups and Locations have no known DispId, so the runtime looks them
+        /// up by name.
+        /// </summary>
+        IDepartments Departments { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        /// <summary>
         /// MaximumNumber is passed as a 32-bit integer. Data and AlreadyProcessed must both be
         /// IObjectsWithName collections from this server. NameStartsWith is a BSTR filter. The
         /// VARIANT result has to be unboxed by the caller.
@@ -447,6 +452,8 @@ namespace JalraLor
         [DispId(0x8a7), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IResources GetResourcesFromIdsWithKnowType([MarshalAs(UnmanagedType.Struct), In] object Ids, [In] cpResourceType ResourceType);
+        ILocationGroups LocationGroups { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Locations Locations { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// MakeAuto (0x1c9) and MakeManual (0x1c8) are adjacent ids. Swapping the two ids would
         /// silently invert the behaviour of both calls.

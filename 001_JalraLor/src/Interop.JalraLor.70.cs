@@ -10,6 +10,33 @@ namespace JalraLor {
     [global::System.Runtime.InteropServices.GuidAttribute("44092236-A726-489E-BB5D-6482FE5722F8")]
     public class SDBClass : JalraLor.ISDB, JalraLor.SDB, JalraLor.ISDBEvents_Event {
         
+        public virtual extern event global::JalraLor.ISDBEvents_AfterChangePasswordEventHandler AfterChangePassword;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterConnectEventHandler AfterConnect;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterCreateUserEventHandler AfterCreateUser;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterDeleteUserEventHandler AfterDeleteUser;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterDisconnectEventHandler AfterDisconnect;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterModifyEventHandler AfterModify;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterReadAllUsersEventHandler AfterReadAllUsers;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterRefreshEventHandler AfterRefresh;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterSetParameterEventHandler AfterSetParameter;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterTaskFinishedEventHandler AfterTaskFinished;
+        public virtual extern event global::JalraLor.ISDBEvents_AfterWriteBackEventHandler AfterWriteBack;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeChangePasswordEventHandler BeforeChangePassword;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeConnectEventHandler BeforeConnect;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeCreateUserEventHandler BeforeCreateUser;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeDeleteUserEventHandler BeforeDeleteUser;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeDisconnectEventHandler BeforeDisconnect;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeModifyEventHandler BeforeModify;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeReadAllUsersEventHandler BeforeReadAllUsers;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeRefreshEventHandler BeforeRefresh;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeSetParameterEventHandler BeforeSetParameter;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeTaskStartedEventHandler BeforeTaskStarted;
+        public virtual extern event global::JalraLor.ISDBEvents_BeforeWriteBackEventHandler BeforeWriteBack;
+        public virtual extern event global::JalraLor.ISDBEvents_LostUpdateEventHandler LostUpdate;
+        public virtual extern event global::JalraLor.ISDBEvents_SDBErrorCanRetryEventHandler SDBErrorCanRetry;
+        public virtual extern event global::JalraLor.ISDBEvents_SDBErrorRetryAfterErrorEventHandler SDBErrorRetryAfterError;
+        public virtual extern event global::JalraLor.ISDBEvents_SDBGeneralErrorEventHandler SDBGeneralError;
+        
         /// <summary>
         /// Hidden member dispatched under DispId 1884, which must keep matching the server's type
         /// library or the call reaches a different member or none. It is marked FHidden, so type

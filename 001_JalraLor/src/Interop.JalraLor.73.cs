@@ -17,6 +17,14 @@ namespace JalraLor
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IActivities : IEnumerable
 	{
+		[DispId(4)]
+		int Count
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			[DispId(4)]
+			get;
+		}
+
 		/// <summary>
 		/// Hidden in the type library but still callable by its DispId.
 		/// </summary>

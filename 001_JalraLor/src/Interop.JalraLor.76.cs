@@ -6,6 +6,10 @@ namespace JalraLor
     
     internal sealed partial class IActivityGroupsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Opens the link to the server's event point. It asks the container for the connection
         /// point of the event interface and starts an empty list of sink helpers. Every add method

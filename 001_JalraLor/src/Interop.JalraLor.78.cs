@@ -5,6 +5,10 @@ namespace JalraLor
   /// </summary>
   internal sealed partial class IHCEnsureResourceMatchsEvents_EventProvider : System.IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
     /// <summary>
     /// Runs lazily under the caller's lock, on the first subscription and again on the first one
@@ -1107,6 +1111,29 @@ namespace JalraLor
       // Throws InvalidCastException when the object does not expose IConnectionPointContainer. No
       // connection is made here. That waits for the first add.
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+    }
+
+    public void Finalize()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IHCEnsureResourceMatchsEvents_SinkHelper helper = (IHCEnsureResourceMatchsEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
     }
 
     // tidy up

@@ -244,6 +244,7 @@ namespace JalraLor
     /// Managed event view of IConstraintEvents for subscribing with += and -=; it is hidden from
     /// COM and carries no GUID of its own.
     /// </summary>
+    [ComEventInterface(typeof(IConstraintEvents), typeof(IConstraintEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IConstraintEvents_Event

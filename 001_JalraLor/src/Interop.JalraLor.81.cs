@@ -458,7 +458,7 @@ this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointCont
 }
 
 public void Dispose() {
-this.Finalize();
+typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 // Once SuppressFinalize is called, the garbage collector will not run the finalizer for this
 // object.
 System.GC.SuppressFinalize(this);
@@ -467,6 +467,10 @@ System.GC.SuppressFinalize(this);
 #region EventSinkHelper
 [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
 public sealed partial class IIncludeEquipmentItemSCEvents_SinkHelper : IIncludeEquipmentItemSCEvents {
+    public int m_dwCookie;
+    public IIncludeEquipmentItemSCEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public IIncludeEquipmentItemSCEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     /// <summary>
     /// The server calls this through the connection point. A sink with no AfterModify handler does
     /// nothing.
@@ -497,6 +501,10 @@ public sealed partial class IIncludeEquipmentItemSCEvents_SinkHelper : IIncludeE
 }
 #endregion
 internal sealed partial class IIncludeEquipmentItemSCEvents_EventProvider : System.IDisposable {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 /// <summary>
 /// Looks up the connection point for the event interface whose id is built from these sixteen
 /// bytes, and starts an empty sink list.
@@ -661,6 +669,23 @@ finally
 
 public IIncludeEquipmentItemSCEvents_EventProvider(object connectionPointContainer) {
 this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+}
+
+public void Finalize() {
+lock (this) {
+try {
+if (m_ConnectionPoint != null) {
+int count = m_aEventSinkHelpers.Count;
+for (int index = 0; index < count; ++index) {
+IIncludeEquipmentItemSCEvents_SinkHelper helper = (IIncludeEquipmentItemSCEvents_SinkHelper)m_aEventSinkHelpers[index];
+m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+}
+System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+}
+}
+catch (System.Exception) {
+}
+}
 }
 
 public void Dispose() {

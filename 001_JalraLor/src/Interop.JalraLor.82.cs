@@ -4,6 +4,68 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IResourcesWithSuitabilitiesEvents_SinkHelper : global::JalraLor.IResourcesWithSuitabilitiesEvents
     {
+        public int m_dwCookie;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithTimePreferencesEventHandler m_AfterCreateObjectWithTimePreferencesDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithWeekPatternEventHandler m_AfterCreateObjectWithWeekPatternDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateResourceEventHandler m_AfterCreateResourceDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateResourceWithSuitabilitiesEventHandler m_AfterCreateResourceWithSuitabilitiesDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterCreateSchedulableObjectEventHandler m_AfterCreateSchedulableObjectDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithTimePreferencesEventHandler m_AfterDeleteObjectWithTimePreferencesDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithWeekPatternEventHandler m_AfterDeleteObjectWithWeekPatternDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteResourceEventHandler m_AfterDeleteResourceDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteResourceWithSuitabilitiesEventHandler m_AfterDeleteResourceWithSuitabilitiesDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterDeleteSchedulableObjectEventHandler m_AfterDeleteSchedulableObjectDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithTimePreferencesEventHandler m_AfterModifyObjectWithTimePreferencesDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithWeekPatternEventHandler m_AfterModifyObjectWithWeekPatternDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyResourceEventHandler m_AfterModifyResourceDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifyResourceWithSuitabilitiesEventHandler m_AfterModifyResourceWithSuitabilitiesDelegate;
+        public IResourcesWithSuitabilitiesEvents_AfterModifySchedulableObjectEventHandler m_AfterModifySchedulableObjectDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithTimePreferencesEventHandler m_BeforeCreateObjectWithTimePreferencesDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithWeekPatternEventHandler m_BeforeCreateObjectWithWeekPatternDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateResourceEventHandler m_BeforeCreateResourceDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateResourceWithSuitabilitiesEventHandler m_BeforeCreateResourceWithSuitabilitiesDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeCreateSchedulableObjectEventHandler m_BeforeCreateSchedulableObjectDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler m_BeforeDeleteObjectWithTimePreferencesDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithWeekPatternEventHandler m_BeforeDeleteObjectWithWeekPatternDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteResourceEventHandler m_BeforeDeleteResourceDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteResourceWithSuitabilitiesEventHandler m_BeforeDeleteResourceWithSuitabilitiesDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeDeleteSchedulableObjectEventHandler m_BeforeDeleteSchedulableObjectDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithTimePreferencesEventHandler m_BeforeModifyObjectWithTimePreferencesDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithWeekPatternEventHandler m_BeforeModifyObjectWithWeekPatternDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyResourceEventHandler m_BeforeModifyResourceDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifyResourceWithSuitabilitiesEventHandler m_BeforeModifyResourceWithSuitabilitiesDelegate;
+        public IResourcesWithSuitabilitiesEvents_BeforeModifySchedulableObjectEventHandler m_BeforeModifySchedulableObjectDelegate;
+
         /// <summary>
         /// Every notification method here follows the same rule. If no handler is registered for
         /// that event, the call returns without doing anything and the notification is silently

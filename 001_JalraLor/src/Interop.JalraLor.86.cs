@@ -8,6 +8,10 @@ namespace JalraLor
   [TypeLibType(TypeLibTypeFlags.FHidden)]
   public sealed partial class IActivityUnavailabilityReasonEvents_SinkHelper : IActivityUnavailabilityReasonEvents
   {
+    public int m_dwCookie;
+    public IActivityUnavailabilityReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public IActivityUnavailabilityReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     /// <summary>
     /// Called by the server through the connection point. Only sinks created by add_AfterModify
     /// have this delegate set. Every other sink on the same connection point receives the call too
@@ -41,6 +45,10 @@ namespace JalraLor
 
   internal sealed partial class IActivityUnavailabilityReasonEvents_EventProvider : IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Finds the connection point lazily, on the first subscription. It also creates a new sink
     /// list. The add methods call this whenever m_ConnectionPoint is null, including after the last
@@ -207,6 +215,29 @@ namespace JalraLor
       this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
 
+    public void Finalize()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IActivityUnavailabilityReasonEvents_SinkHelper helper = (IActivityUnavailabilityReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
+    }
+
     /// <summary>
     /// Runs the provider's cleanup now. SuppressFinalize then stops the garbage collector from
     /// running it a second time.
@@ -222,6 +253,50 @@ namespace JalraLor
   [TypeLibType(TypeLibTypeFlags.FHidden)]
   public sealed partial class ISCMinimizeTravellingsEvents_SinkHelper : ISCMinimizeTravellingsEvents
   {
+    public int m_dwCookie;
+    public ISCMinimizeTravellingsEvents_AfterCreateIncludeEquipmentItemSCEventHandler m_AfterCreateIncludeEquipmentItemSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterCreateIncludeLocationSCEventHandler m_AfterCreateIncludeLocationSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterCreateIncludePooledResourceSCEventHandler m_AfterCreateIncludePooledResourceSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterCreateIncludePostSCEventHandler m_AfterCreateIncludePostSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterCreateIncludeStaffMemberSCEventHandler m_AfterCreateIncludeStaffMemberSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterCreateIncludeStudentSetSCEventHandler m_AfterCreateIncludeStudentSetSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterCreateSCMinimizeTravellingEventHandler m_AfterCreateSCMinimizeTravellingDelegate;
+    public ISCMinimizeTravellingsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler m_AfterDeleteIncludeEquipmentItemSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterDeleteIncludeLocationSCEventHandler m_AfterDeleteIncludeLocationSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterDeleteIncludePooledResourceSCEventHandler m_AfterDeleteIncludePooledResourceSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterDeleteIncludePostSCEventHandler m_AfterDeleteIncludePostSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterDeleteIncludeStaffMemberSCEventHandler m_AfterDeleteIncludeStaffMemberSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterDeleteIncludeStudentSetSCEventHandler m_AfterDeleteIncludeStudentSetSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterDeleteSCMinimizeTravellingEventHandler m_AfterDeleteSCMinimizeTravellingDelegate;
+    public ISCMinimizeTravellingsEvents_AfterModifyIncludeEquipmentItemSCEventHandler m_AfterModifyIncludeEquipmentItemSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterModifyIncludeLocationSCEventHandler m_AfterModifyIncludeLocationSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterModifyIncludePooledResourceSCEventHandler m_AfterModifyIncludePooledResourceSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterModifyIncludePostSCEventHandler m_AfterModifyIncludePostSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterModifyIncludeStaffMemberSCEventHandler m_AfterModifyIncludeStaffMemberSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterModifyIncludeStudentSetSCEventHandler m_AfterModifyIncludeStudentSetSCDelegate;
+    public ISCMinimizeTravellingsEvents_AfterModifySCMinimizeTravellingEventHandler m_AfterModifySCMinimizeTravellingDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler m_BeforeCreateIncludeEquipmentItemSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeCreateIncludeLocationSCEventHandler m_BeforeCreateIncludeLocationSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeCreateIncludePooledResourceSCEventHandler m_BeforeCreateIncludePooledResourceSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeCreateIncludePostSCEventHandler m_BeforeCreateIncludePostSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeCreateIncludeStaffMemberSCEventHandler m_BeforeCreateIncludeStaffMemberSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeCreateIncludeStudentSetSCEventHandler m_BeforeCreateIncludeStudentSetSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeCreateSCMinimizeTravellingEventHandler m_BeforeCreateSCMinimizeTravellingDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler m_BeforeDeleteIncludeEquipmentItemSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeDeleteIncludeLocationSCEventHandler m_BeforeDeleteIncludeLocationSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeDeleteIncludePooledResourceSCEventHandler m_BeforeDeleteIncludePooledResourceSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeDeleteIncludePostSCEventHandler m_BeforeDeleteIncludePostSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler m_BeforeDeleteIncludeStaffMemberSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeDeleteIncludeStudentSetSCEventHandler m_BeforeDeleteIncludeStudentSetSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeDeleteSCMinimizeTravellingEventHandler m_BeforeDeleteSCMinimizeTravellingDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler m_BeforeModifyIncludeEquipmentItemSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeModifyIncludeLocationSCEventHandler m_BeforeModifyIncludeLocationSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeModifyIncludePooledResourceSCEventHandler m_BeforeModifyIncludePooledResourceSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeModifyIncludePostSCEventHandler m_BeforeModifyIncludePostSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeModifyIncludeStaffMemberSCEventHandler m_BeforeModifyIncludeStaffMemberSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeModifyIncludeStudentSetSCEventHandler m_BeforeModifyIncludeStudentSetSCDelegate;
+    public ISCMinimizeTravellingsEvents_BeforeModifySCMinimizeTravellingEventHandler m_BeforeModifySCMinimizeTravellingDelegate;
+
     /// <summary>
     /// Each sink method forwards one server notification to its own delegate, or drops it when that
     /// delegate is unset. A sink receives every notification in this interface but forwards at most
@@ -591,53 +666,6 @@ namespace JalraLor
     }
   }
 
-  [ClassInterface(ClassInterfaceType.None)]
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
-  public sealed partial class IStaffMembersEvents_SinkHelper : IStaffMembersEvents
-  {
-    /// <summary>
-    /// Forwards the object together with the id it is being created with. It is dropped when no
-    /// handler for this event is set.
-    /// </summary>
-    public void BeforeCreateObjectWithId(StaffMember obj, string id)
-    {
-      if (this.m_BeforeCreateObjectWithIdDelegate == null)
-        return;
-      this.m_BeforeCreateObjectWithIdDelegate(obj, id);
-    }
-
-    public void BeforeCreateObjectWithName(StaffMember obj, string name)
-    {
-      if (this.m_BeforeCreateObjectWithNameDelegate == null)
-        return;
-      this.m_BeforeCreateObjectWithNameDelegate(obj, name);
-    }
-
-    /// <summary>
-    /// detailedObjectInfo is passed through unchanged alongside the problems collection.
-    /// </summary>
-    public void BeforeCreateObjectWithProblems(
-      StaffMember obj,
-      Problems problems,
-      bool detailedObjectInfo)
-    {
-      if (this.m_BeforeCreateObjectWithProblemsDelegate == null)
-        return;
-      this.m_BeforeCreateObjectWithProblemsDelegate(obj, problems, detailedObjectInfo);
-    }
-
-    /// <summary>
-    /// All three delegates start null. A sink created for one event ignores the other two.
-    /// </summary>
-    internal IStaffMembersEvents_SinkHelper()
-    {
-      this.m_dwCookie = 0;
-      this.m_BeforeCreateObjectWithIdDelegate = (IStaffMembersEvents_BeforeCreateObjectWithIdEventHandler) null;
-      this.m_BeforeCreateObjectWithNameDelegate = (IStaffMembersEvents_BeforeCreateObjectWithNameEventHandler) null;
-      this.m_BeforeCreateObjectWithProblemsDelegate = (IStaffMembersEvents_BeforeCreateObjectWithProblemsEventHandler) null;
-    }
-  }
-
   internal sealed partial class IStaffMembersEvents_EventProvider : IDisposable
   {
     /// <summary>
@@ -790,7 +818,7 @@ namespace JalraLor
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize((object) this);
     }
   }
@@ -799,6 +827,10 @@ namespace JalraLor
   [ClassInterface(ClassInterfaceType.None)]
   public sealed partial class IStudentEvents_SinkHelper : IStudentEvents
   {
+    public int m_dwCookie;
+    public IStudentEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public IStudentEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     /// <summary>
     /// Forwards only when an AfterModify handler was assigned to this sink. Sinks made for
     /// BeforeModify ignore it.
@@ -830,6 +862,10 @@ namespace JalraLor
 
   internal sealed partial class IStudentEvents_EventProvider : IStudentEvents_Event, IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Runs on the first subscription and again after the last removal cleared the connection
     /// point. Each run starts with an empty sink list.
@@ -861,6 +897,18 @@ namespace JalraLor
       this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
       this.m_ConnectionPoint = (IConnectionPoint) ppCP;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+    event IStudentEvents_AfterModifyEventHandler IStudentEvents_Event.AfterModify
+    {
+      add { add_AfterModify(value); }
+      remove { remove_AfterModify(value); }
+    }
+
+    event IStudentEvents_BeforeModifyEventHandler IStudentEvents_Event.BeforeModify
+    {
+      add { add_BeforeModify(value); }
+      remove { remove_BeforeModify(value); }
     }
 
     public void add_AfterModify(IStudentEvents_AfterModifyEventHandler handler)
@@ -967,6 +1015,29 @@ namespace JalraLor
     public IStudentEvents_EventProvider(object container)
     {
       this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
+    }
+
+    public void Finalize()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IStudentEvents_SinkHelper helper = (IStudentEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
     }
 
     /// <summary>

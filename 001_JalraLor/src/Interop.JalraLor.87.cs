@@ -7,6 +7,10 @@ namespace JalraLor
     //     Event provider class for JalraLor.IDictionariesEvents interface.
     internal sealed partial class IDictionariesEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily on the first add, and again after the last handler has been removed, because
         /// removing the last handler nulls both the connection point and the sink list.
@@ -842,6 +846,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IResourceUnavailabilityReasonEvents_SinkHelper : IResourceUnavailabilityReasonEvents
     {
+        public int m_dwCookie;
+        public IResourceUnavailabilityReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IResourceUnavailabilityReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// One sink class serves both events of the interface. Only the delegate field set by its
         /// add accessor is non-null, and the other event is ignored on this sink.
@@ -875,6 +883,10 @@ namespace JalraLor
     //
     internal sealed partial class IResourceUnavailabilityReasonEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Same lazy setup as the dictionaries provider, for a different connection point id. It
         /// runs again after the last handler is removed.
@@ -1051,6 +1063,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IModuleEvents_SinkHelper : IModuleEvents
     {
+        public int m_dwCookie;
+        public IModuleEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IModuleEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// As with the other sink helpers, a sink carries a delegate for only the event it was
         /// registered for. A call for the other event is dropped.

@@ -50,6 +50,10 @@ m_BeforeModifyDelegate;
 
   internal sealed partial class ISchedulableObjectEvents_EventProvider : ISchedulableObjectEvents_Event, IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Called lazily on the first add, and again after the last remove has cleared the connection
     /// point. It also replaces the sink list with a new empty one.
@@ -69,6 +73,18 @@ m_BeforeModifyDelegate;
       m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out tempConnectionPoint);
       m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+    event ISchedulableObjectEvents_AfterModifyEventHandler ISchedulableObjectEvents_Event.AfterModify
+    {
+      add { add_AfterModify(value); }
+      remove { remove_AfterModify(value); }
+    }
+
+    event ISchedulableObjectEvents_BeforeModifyEventHandler ISchedulableObjectEvents_Event.BeforeModify
+    {
+      add { add_BeforeModify(value); }
+      remove { remove_BeforeModify(value); }
     }
 
     public void add_AfterModify(ISchedulableObjectEvents_AfterModifyEventHandler newDelegate)
@@ -273,6 +289,10 @@ m_BeforeModifyDelegate;
 
   internal sealed partial class IMoreThanMaximumReasonEvents_EventProvider : IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Same lazy lookup as for schedulable items, but using the interface ID of the
     /// over-maximum-reason events.
@@ -472,6 +492,10 @@ m_BeforeModifyDelegate;
 
   internal sealed partial class IHCResourceBreakEvents_EventProvider : IHCResourceBreakEvents_Event, IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Same lazy lookup, but using the interface ID of the resource-break events.
     /// </summary>
@@ -488,6 +512,18 @@ m_BeforeModifyDelegate;
       m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out tempConnectionPoint);
       m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+    event IHCResourceBreakEvents_AfterModifyEventHandler IHCResourceBreakEvents_Event.AfterModify
+    {
+      add { add_AfterModify(value); }
+      remove { remove_AfterModify(value); }
+    }
+
+    event IHCResourceBreakEvents_BeforeModifyEventHandler IHCResourceBreakEvents_Event.BeforeModify
+    {
+      add { add_BeforeModify(value); }
+      remove { remove_BeforeModify(value); }
     }
 
     public void add_AfterModify(IHCResourceBreakEvents_AfterModifyEventHandler newDelegate)
@@ -636,28 +672,24 @@ m_BeforeModifyDelegate;
   [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public sealed class IGeneralSchedulingOptionsCollectionEvents_SinkHelper : IGeneralSchedulingOptionsCollectionEvents
   {
-    /// <summary>
-    /// Private here, unlike the other sinks, so code outside this class cannot read the cookie or
-    /// set the delegates directly.
-    /// </summary>
-    int m_dwCookie;
+    public int m_dwCookie;
 
-    IGeneralSchedulingOptionsCollectionEvents_AfterCreateGeneralSchedulingOptionsEventHandler
+    public IGeneralSchedulingOptionsCollectionEvents_AfterCreateGeneralSchedulingOptionsEventHandler
 m_AfterCreateGeneralSchedulingOptionsDelegate;
 
-    IGeneralSchedulingOptionsCollectionEvents_AfterDeleteGeneralSchedulingOptionsEventHandler
+    public IGeneralSchedulingOptionsCollectionEvents_AfterDeleteGeneralSchedulingOptionsEventHandler
 m_AfterDeleteGeneralSchedulingOptionsDelegate;
 
-    IGeneralSchedulingOptionsCollectionEvents_AfterModifyGeneralSchedulingOptionsEventHandler
+    public IGeneralSchedulingOptionsCollectionEvents_AfterModifyGeneralSchedulingOptionsEventHandler
 m_AfterModifyGeneralSchedulingOptionsDelegate;
 
-    IGeneralSchedulingOptionsCollectionEvents_BeforeCreateGeneralSchedulingOptionsEventHandler
+    public IGeneralSchedulingOptionsCollectionEvents_BeforeCreateGeneralSchedulingOptionsEventHandler
 m_BeforeCreateGeneralSchedulingOptionsDelegate;
 
-    IGeneralSchedulingOptionsCollectionEvents_BeforeDeleteGeneralSchedulingOptionsEventHandler
+    public IGeneralSchedulingOptionsCollectionEvents_BeforeDeleteGeneralSchedulingOptionsEventHandler
 m_BeforeDeleteGeneralSchedulingOptionsDelegate;
 
-    IGeneralSchedulingOptionsCollectionEvents_BeforeModifyGeneralSchedulingOptionsEventHandler
+    public IGeneralSchedulingOptionsCollectionEvents_BeforeModifyGeneralSchedulingOptionsEventHandler
 m_BeforeModifyGeneralSchedulingOptionsDelegate;
 
     /// <summary>

@@ -2,6 +2,10 @@ namespace JalraLor
 {
     internal sealed partial class IGeneralSchedulingOptionsCollectionEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Gets the connection point and starts an empty list of helpers. The add methods call it
         /// whenever the connection point is null.
@@ -436,6 +440,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IUsagePreferencePatternEvents_SinkHelper : JalraLor.IUsagePreferencePatternEvents
     {
+        public int m_dwCookie;
+        public IUsagePreferencePatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IUsagePreferencePatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the server through COM. With no delegate stored the notice is dropped. Any
         /// exception the handler throws propagates back into the COM call.
@@ -475,6 +483,10 @@ namespace JalraLor
     internal sealed partial class IUsagePreferencePatternEvents_EventProvider :
         IUsagePreferencePatternEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Same lazy setup as the scheduling options provider, for the usage preference pattern
         /// event interface.
@@ -494,6 +506,18 @@ namespace JalraLor
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)
                 tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IUsagePreferencePatternEvents_AfterModifyEventHandler IUsagePreferencePatternEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IUsagePreferencePatternEvents_BeforeModifyEventHandler IUsagePreferencePatternEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IUsagePreferencePatternEvents_AfterModifyEventHandler
@@ -640,6 +664,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IHCEnsureResourceMatchEvents_SinkHelper : JalraLor.IHCEnsureResourceMatchEvents
     {
+        public int m_dwCookie;
+        public IHCEnsureResourceMatchEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCEnsureResourceMatchEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards the server's notice with its ID unchanged. It does nothing when this helper was
         /// made for the other event.
@@ -670,6 +698,10 @@ namespace JalraLor
 
     internal sealed partial class IHCEnsureResourceMatchEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Same lazy setup as the other providers, for the resource-match event interface.
         /// </summary>

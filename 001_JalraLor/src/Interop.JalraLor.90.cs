@@ -5,6 +5,14 @@ namespace JalraLor
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class IApplicationEvents_SinkHelper : JalraLor.IApplicationEvents
 	{
+		public int m_dwCookie;
+		public IApplicationEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IApplicationEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+		public IApplicationEvents_ErrorInTopLoopEventHandler m_ErrorInTopLoopDelegate;
+		public IApplicationEvents_SaveImageFailureEventHandler m_SaveImageFailureDelegate;
+		public IApplicationEvents_SaveImageOkEventHandler m_SaveImageOkDelegate;
+		public IApplicationEvents_TopWindowClosingEventHandler m_TopWindowClosingDelegate;
+
 		/// <summary>
 		/// Called by the server through the connection point; each sink holds only one non-null
 		/// delegate, so the other callbacks on this sink do nothing.
@@ -76,9 +84,12 @@ namespace JalraLor
 			m_TopWindowClosingDelegate = null;
 		}
 	}
-	[System.Runtime.InteropServices.ComEventInterface(typeof(JalraLor.IApplicationEvents), typeof(JalraLor.IApplicationEvents_SinkHelper))]
 	internal sealed partial class IApplicationEvents_EventProvider : JalraLor.IApplicationEvents_Event, System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Runs lazily on the first subscription and again after the last unsubscribe has released
 		/// the connection point, so the helper list is recreated with it.
@@ -111,6 +122,42 @@ namespace JalraLor
 			// The list is created here, not in the constructor, so it exists exactly while
 			// m_ConnectionPoint is non-null.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IApplicationEvents_AfterModifyEventHandler IApplicationEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IApplicationEvents_BeforeModifyEventHandler IApplicationEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
+		}
+
+		event IApplicationEvents_ErrorInTopLoopEventHandler IApplicationEvents_Event.ErrorInTopLoop
+		{
+			add { add_ErrorInTopLoop(value); }
+			remove { remove_ErrorInTopLoop(value); }
+		}
+
+		event IApplicationEvents_SaveImageFailureEventHandler IApplicationEvents_Event.SaveImageFailure
+		{
+			add { add_SaveImageFailure(value); }
+			remove { remove_SaveImageFailure(value); }
+		}
+
+		event IApplicationEvents_SaveImageOkEventHandler IApplicationEvents_Event.SaveImageOk
+		{
+			add { add_SaveImageOk(value); }
+			remove { remove_SaveImageOk(value); }
+		}
+
+		event IApplicationEvents_TopWindowClosingEventHandler IApplicationEvents_Event.TopWindowClosing
+		{
+			add { add_TopWindowClosing(value); }
+			remove { remove_TopWindowClosing(value); }
 		}
 
 		/// <summary>
@@ -439,6 +486,20 @@ namespace JalraLor
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class IHardConstraintsEvents_SinkHelper : JalraLor.IHardConstraintsEvents
 	{
+		public int m_dwCookie;
+		public IHardConstraintsEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+		public IHardConstraintsEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+		public IHardConstraintsEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+		public IHardConstraintsEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+		public IHardConstraintsEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+		public IHardConstraintsEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+		public IHardConstraintsEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+		public IHardConstraintsEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+		public IHardConstraintsEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+		public IHardConstraintsEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+		public IHardConstraintsEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+		public IHardConstraintsEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
 		/// <summary>
 		/// Same pattern as the application sink. The server calls these methods for constraint
 		/// creation, change and deletion, and each forwards only when its delegate is set.

@@ -7,6 +7,10 @@ namespace JalraLor
 {
 	internal sealed partial class IEquipmentItemGroupEvents_EventProvider : IEquipmentItemGroupEvents_Event, IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Finds this event interface's connection point on the source object and starts an empty
 		/// list of sinks. It is called only while the lock is held.
@@ -25,6 +29,18 @@ namespace JalraLor
 			m_ConnectionPoint = (IConnectionPoint)tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
+		event IEquipmentItemGroupEvents_AfterModifyEventHandler IEquipmentItemGroupEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IEquipmentItemGroupEvents_BeforeModifyEventHandler IEquipmentItemGroupEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
+		}
+
 		public void add_AfterModify(IEquipmentItemGroupEvents_AfterModifyEventHandler handler)
 		{
 			// All subscription changes lock this instance, so Init, the list and the connection
@@ -155,6 +171,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
 		}
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IEquipmentItemGroupEvents_SinkHelper helper = (IEquipmentItemGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer logic immediately, then stops the garbage collector from running it a
         /// second time.
@@ -170,6 +209,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ISchedulingResourceSettingEvents_SinkHelper : ISchedulingResourceSettingEvents
     {
+        public int m_dwCookie;
+        public ISchedulingResourceSettingEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISchedulingResourceSettingEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the server after a field changes. It forwards the field name to the
         /// subscriber, if this helper holds an AfterModify delegate.
@@ -202,6 +245,10 @@ namespace JalraLor
     
     internal sealed partial class ISchedulingResourceSettingEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             IConnectionPoint tmp = null;
@@ -315,6 +362,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISchedulingResourceSettingEvents_SinkHelper helper = (ISchedulingResourceSettingEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -326,6 +396,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ISequencingReasonEvents_SinkHelper : ISequencingReasonEvents
     {
+        public int m_dwCookie;
+        public ISequencingReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISequencingReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards only when this helper carries an AfterModify delegate.
         /// </summary>
@@ -349,6 +423,10 @@ namespace JalraLor
     
     internal sealed partial class ISequencingReasonEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             IConnectionPoint tmp = null;
@@ -461,6 +539,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISequencingReasonEvents_SinkHelper helper = (ISequencingReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -472,6 +573,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ISCPrimaryForSuitabilityEvents_SinkHelper : ISCPrimaryForSuitabilityEvents
     {
+        public int m_dwCookie;
+        public ISCPrimaryForSuitabilityEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISCPrimaryForSuitabilityEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Forwards only when this helper carries an AfterModify delegate.
         /// </summary>
@@ -495,6 +600,10 @@ namespace JalraLor
     
     internal sealed partial class ISCPrimaryForSuitabilityEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             IConnectionPoint tmp = null;
@@ -604,6 +713,29 @@ namespace JalraLor
         public ISCPrimaryForSuitabilityEvents_EventProvider(Object eventSource)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISCPrimaryForSuitabilityEvents_SinkHelper helper = (ISCPrimaryForSuitabilityEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         public void Dispose()

@@ -4,6 +4,68 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ISCPreferredStartsCollectionEvents_SinkHelper : ISCPreferredStartsCollectionEvents {
+        public int m_dwCookie;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludeActivitySCEventHandler m_AfterCreateIncludeActivitySCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludeCollegeSCEventHandler m_AfterCreateIncludeCollegeSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludeEquipmentItemSCEventHandler m_AfterCreateIncludeEquipmentItemSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludeLocationSCEventHandler m_AfterCreateIncludeLocationSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludeModuleSCEventHandler m_AfterCreateIncludeModuleSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludePooledResourceSCEventHandler m_AfterCreateIncludePooledResourceSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludePostSCEventHandler m_AfterCreateIncludePostSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludeStaffMemberSCEventHandler m_AfterCreateIncludeStaffMemberSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateIncludeStudentSetSCEventHandler m_AfterCreateIncludeStudentSetSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterCreateSCPreferredStartsEventHandler m_AfterCreateSCPreferredStartsDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludeActivitySCEventHandler m_AfterDeleteIncludeActivitySCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludeCollegeSCEventHandler m_AfterDeleteIncludeCollegeSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludeEquipmentItemSCEventHandler m_AfterDeleteIncludeEquipmentItemSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludeLocationSCEventHandler m_AfterDeleteIncludeLocationSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludeModuleSCEventHandler m_AfterDeleteIncludeModuleSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludePooledResourceSCEventHandler m_AfterDeleteIncludePooledResourceSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludePostSCEventHandler m_AfterDeleteIncludePostSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludeStaffMemberSCEventHandler m_AfterDeleteIncludeStaffMemberSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteIncludeStudentSetSCEventHandler m_AfterDeleteIncludeStudentSetSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterDeleteSCPreferredStartsEventHandler m_AfterDeleteSCPreferredStartsDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludeActivitySCEventHandler m_AfterModifyIncludeActivitySCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludeCollegeSCEventHandler m_AfterModifyIncludeCollegeSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludeEquipmentItemSCEventHandler m_AfterModifyIncludeEquipmentItemSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludeLocationSCEventHandler m_AfterModifyIncludeLocationSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludeModuleSCEventHandler m_AfterModifyIncludeModuleSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludePooledResourceSCEventHandler m_AfterModifyIncludePooledResourceSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludePostSCEventHandler m_AfterModifyIncludePostSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludeStaffMemberSCEventHandler m_AfterModifyIncludeStaffMemberSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifyIncludeStudentSetSCEventHandler m_AfterModifyIncludeStudentSetSCDelegate;
+        public ISCPreferredStartsCollectionEvents_AfterModifySCPreferredStartsEventHandler m_AfterModifySCPreferredStartsDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludeActivitySCEventHandler m_BeforeCreateIncludeActivitySCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludeCollegeSCEventHandler m_BeforeCreateIncludeCollegeSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludeEquipmentItemSCEventHandler m_BeforeCreateIncludeEquipmentItemSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludeLocationSCEventHandler m_BeforeCreateIncludeLocationSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludeModuleSCEventHandler m_BeforeCreateIncludeModuleSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludePooledResourceSCEventHandler m_BeforeCreateIncludePooledResourceSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludePostSCEventHandler m_BeforeCreateIncludePostSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludeStaffMemberSCEventHandler m_BeforeCreateIncludeStaffMemberSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateIncludeStudentSetSCEventHandler m_BeforeCreateIncludeStudentSetSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeCreateSCPreferredStartsEventHandler m_BeforeCreateSCPreferredStartsDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeActivitySCEventHandler m_BeforeDeleteIncludeActivitySCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeCollegeSCEventHandler m_BeforeDeleteIncludeCollegeSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler m_BeforeDeleteIncludeEquipmentItemSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeLocationSCEventHandler m_BeforeDeleteIncludeLocationSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeModuleSCEventHandler m_BeforeDeleteIncludeModuleSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludePooledResourceSCEventHandler m_BeforeDeleteIncludePooledResourceSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludePostSCEventHandler m_BeforeDeleteIncludePostSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeStaffMemberSCEventHandler m_BeforeDeleteIncludeStaffMemberSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeStudentSetSCEventHandler m_BeforeDeleteIncludeStudentSetSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeDeleteSCPreferredStartsEventHandler m_BeforeDeleteSCPreferredStartsDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludeActivitySCEventHandler m_BeforeModifyIncludeActivitySCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludeCollegeSCEventHandler m_BeforeModifyIncludeCollegeSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludeEquipmentItemSCEventHandler m_BeforeModifyIncludeEquipmentItemSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludeLocationSCEventHandler m_BeforeModifyIncludeLocationSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludeModuleSCEventHandler m_BeforeModifyIncludeModuleSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludePooledResourceSCEventHandler m_BeforeModifyIncludePooledResourceSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludePostSCEventHandler m_BeforeModifyIncludePostSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludeStaffMemberSCEventHandler m_BeforeModifyIncludeStaffMemberSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifyIncludeStudentSetSCEventHandler m_BeforeModifyIncludeStudentSetSCDelegate;
+        public ISCPreferredStartsCollectionEvents_BeforeModifySCPreferredStartsEventHandler m_BeforeModifySCPreferredStartsDelegate;
+
         
         /// <summary>
         /// Each method here forwards one notice from the scheduling server's preferred-starts

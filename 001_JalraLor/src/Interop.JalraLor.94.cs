@@ -10,6 +10,9 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IGroupEvents_SinkHelper : IGroupEvents
     {
+        public int m_dwCookie;
+        public IGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         public void AfterModify(string a)
         {
@@ -49,6 +52,10 @@ namespace JalraLor
 
     sealed partial class IGroupEvents_EventProvider : IGroupEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         // <summary>
         // Initialize this instance.
@@ -223,6 +230,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IGroupEvents_SinkHelper helper = (IGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Dispose runs the finalizer logic at once, then suppresses finalization so the
@@ -241,6 +271,37 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ISCLoadBalancingsEvents_SinkHelper : ISCLoadBalancingsEvents
     {
+        public int m_dwCookie;
+        public ISCLoadBalancingsEvents_AfterCreateIncludeEquipmentItemSCEventHandler m_AfterCreateIncludeEquipmentItemSCDelegate;
+        public ISCLoadBalancingsEvents_AfterCreateIncludeLocationSCEventHandler m_AfterCreateIncludeLocationSCDelegate;
+        public ISCLoadBalancingsEvents_AfterCreateIncludePostSCEventHandler m_AfterCreateIncludePostSCDelegate;
+        public ISCLoadBalancingsEvents_AfterCreateIncludeStaffMemberSCEventHandler m_AfterCreateIncludeStaffMemberSCDelegate;
+        public ISCLoadBalancingsEvents_AfterCreateSCLoadBalancingEventHandler m_AfterCreateSCLoadBalancingDelegate;
+        public ISCLoadBalancingsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler m_AfterDeleteIncludeEquipmentItemSCDelegate;
+        public ISCLoadBalancingsEvents_AfterDeleteIncludeLocationSCEventHandler m_AfterDeleteIncludeLocationSCDelegate;
+        public ISCLoadBalancingsEvents_AfterDeleteIncludePostSCEventHandler m_AfterDeleteIncludePostSCDelegate;
+        public ISCLoadBalancingsEvents_AfterDeleteIncludeStaffMemberSCEventHandler m_AfterDeleteIncludeStaffMemberSCDelegate;
+        public ISCLoadBalancingsEvents_AfterDeleteSCLoadBalancingEventHandler m_AfterDeleteSCLoadBalancingDelegate;
+        public ISCLoadBalancingsEvents_AfterModifyIncludeEquipmentItemSCEventHandler m_AfterModifyIncludeEquipmentItemSCDelegate;
+        public ISCLoadBalancingsEvents_AfterModifyIncludeLocationSCEventHandler m_AfterModifyIncludeLocationSCDelegate;
+        public ISCLoadBalancingsEvents_AfterModifyIncludePostSCEventHandler m_AfterModifyIncludePostSCDelegate;
+        public ISCLoadBalancingsEvents_AfterModifyIncludeStaffMemberSCEventHandler m_AfterModifyIncludeStaffMemberSCDelegate;
+        public ISCLoadBalancingsEvents_AfterModifySCLoadBalancingEventHandler m_AfterModifySCLoadBalancingDelegate;
+        public ISCLoadBalancingsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler m_BeforeCreateIncludeEquipmentItemSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeCreateIncludeLocationSCEventHandler m_BeforeCreateIncludeLocationSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeCreateIncludePostSCEventHandler m_BeforeCreateIncludePostSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeCreateIncludeStaffMemberSCEventHandler m_BeforeCreateIncludeStaffMemberSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeCreateSCLoadBalancingEventHandler m_BeforeCreateSCLoadBalancingDelegate;
+        public ISCLoadBalancingsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler m_BeforeDeleteIncludeEquipmentItemSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeDeleteIncludeLocationSCEventHandler m_BeforeDeleteIncludeLocationSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeDeleteIncludePostSCEventHandler m_BeforeDeleteIncludePostSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler m_BeforeDeleteIncludeStaffMemberSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeDeleteSCLoadBalancingEventHandler m_BeforeDeleteSCLoadBalancingDelegate;
+        public ISCLoadBalancingsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler m_BeforeModifyIncludeEquipmentItemSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeModifyIncludeLocationSCEventHandler m_BeforeModifyIncludeLocationSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeModifyIncludePostSCEventHandler m_BeforeModifyIncludePostSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeModifyIncludeStaffMemberSCEventHandler m_BeforeModifyIncludeStaffMemberSCDelegate;
+        public ISCLoadBalancingsEvents_BeforeModifySCLoadBalancingEventHandler m_BeforeModifySCLoadBalancingDelegate;
 
         /// <summary>
         /// Each method passes the server's arguments on unchanged. When no delegate is set for that

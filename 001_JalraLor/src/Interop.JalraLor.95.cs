@@ -11,6 +11,14 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IIncludeStaffMemberSCsEvents_SinkHelper : IIncludeStaffMemberSCsEvents
     {
+        public int m_dwCookie;
+        public IIncludeStaffMemberSCsEvents_AfterCreateIncludeStaffMemberSCEventHandler m_AfterCreateIncludeStaffMemberSCDelegate;
+        public IIncludeStaffMemberSCsEvents_AfterDeleteIncludeStaffMemberSCEventHandler m_AfterDeleteIncludeStaffMemberSCDelegate;
+        public IIncludeStaffMemberSCsEvents_AfterModifyIncludeStaffMemberSCEventHandler m_AfterModifyIncludeStaffMemberSCDelegate;
+        public IIncludeStaffMemberSCsEvents_BeforeCreateIncludeStaffMemberSCEventHandler m_BeforeCreateIncludeStaffMemberSCDelegate;
+        public IIncludeStaffMemberSCsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler m_BeforeDeleteIncludeStaffMemberSCDelegate;
+        public IIncludeStaffMemberSCsEvents_BeforeModifyIncludeStaffMemberSCEventHandler m_BeforeModifyIncludeStaffMemberSCDelegate;
+
         
         /// <summary>
         ///提供对 AfterCreateIncludeStaffMemberSC 事件的 COM 事件处理语义。 此 Helperclass 的客户端不能直接调用此方法。
@@ -114,6 +122,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class IIncludeStaffMemberSCsEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Init opens the connection to the server's event source. It runs under the caller's lock
@@ -530,6 +542,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IPooledResourceDistributionEvents_SinkHelper : IPooledResourceDistributionEvents
     {
+        public int m_dwCookie;
+        public IPooledResourceDistributionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IPooledResourceDistributionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         
         /// <summary>
         ///提供对 AfterModify 事件的 COM 事件处理语义。 此 Helperclass 的客户端不能直接调用此方法。
@@ -574,6 +590,10 @@ namespace JalraLor
     ///</summary>
     internal sealed partial class IPooledResourceDistributionEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Init opens the connection to the server's event source. It runs under the caller's lock
@@ -751,6 +771,32 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IUnallocateSomeResourcesSolutionsEvents_SinkHelper : IUnallocateSomeResourcesSolutionsEvents
     {
+        public int m_dwCookie;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler m_AfterCreateChangeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler m_AfterCreateMismatchSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler m_AfterCreateProblemSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterCreateUnallocateSomeResourcesSolutionEventHandler m_AfterCreateUnallocateSomeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler m_AfterDeleteChangeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler m_AfterDeleteMismatchSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler m_AfterDeleteProblemSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterDeleteUnallocateSomeResourcesSolutionEventHandler m_AfterDeleteUnallocateSomeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler m_AfterModifyChangeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler m_AfterModifyMismatchSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler m_AfterModifyProblemSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_AfterModifyUnallocateSomeResourcesSolutionEventHandler m_AfterModifyUnallocateSomeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler m_BeforeCreateChangeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler m_BeforeCreateMismatchSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler m_BeforeCreateProblemSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeCreateUnallocateSomeResourcesSolutionEventHandler m_BeforeCreateUnallocateSomeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler m_BeforeDeleteChangeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler m_BeforeDeleteMismatchSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler m_BeforeDeleteProblemSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteUnallocateSomeResourcesSolutionEventHandler m_BeforeDeleteUnallocateSomeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler m_BeforeModifyChangeResourcesSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler m_BeforeModifyMismatchSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler m_BeforeModifyProblemSolutionDelegate;
+        public IUnallocateSomeResourcesSolutionsEvents_BeforeModifyUnallocateSomeResourcesSolutionEventHandler m_BeforeModifyUnallocateSomeResourcesSolutionDelegate;
+
         
         /// <summary>
         ///提供对 AfterCreateChangeResourcesSolution 事件的 COM 事件处理语义。 此 Helperclass 的客户端不能直接调用此方法。

@@ -10,6 +10,14 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IProblemSolutionsEvents_SinkHelper : IProblemSolutionsEvents
     {
+        public int m_dwCookie;
+        public IProblemSolutionsEvents_AfterCreateProblemSolutionEventHandler m_AfterCreateProblemSolutionDelegate;
+        public IProblemSolutionsEvents_AfterDeleteProblemSolutionEventHandler m_AfterDeleteProblemSolutionDelegate;
+        public IProblemSolutionsEvents_AfterModifyProblemSolutionEventHandler m_AfterModifyProblemSolutionDelegate;
+        public IProblemSolutionsEvents_BeforeCreateProblemSolutionEventHandler m_BeforeCreateProblemSolutionDelegate;
+        public IProblemSolutionsEvents_BeforeDeleteProblemSolutionEventHandler m_BeforeDeleteProblemSolutionDelegate;
+        public IProblemSolutionsEvents_BeforeModifyProblemSolutionEventHandler m_BeforeModifyProblemSolutionDelegate;
+
         /// <summary>
         /// The server calls this on the sink. Only one of the sink's delegate slots is ever set, so
         /// calls for any other event fall through and are ignored.
@@ -101,6 +109,10 @@ namespace JalraLor
     
     internal sealed partial class IProblemSolutionsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Looks up the server's connection point for this event interface, keyed by the 16-byte
@@ -640,6 +652,14 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IDisabledHardConstraintsObjectsEvents_SinkHelper : IDisabledHardConstraintsObjectsEvents
     {
+        public int m_dwCookie;
+        public IDisabledHardConstraintsObjectsEvents_AfterCreateDisabledHardConstraintsObjectEventHandler m_AfterCreateDisabledHardConstraintsObjectDelegate;
+        public IDisabledHardConstraintsObjectsEvents_AfterDeleteDisabledHardConstraintsObjectEventHandler m_AfterDeleteDisabledHardConstraintsObjectDelegate;
+        public IDisabledHardConstraintsObjectsEvents_AfterModifyDisabledHardConstraintsObjectEventHandler m_AfterModifyDisabledHardConstraintsObjectDelegate;
+        public IDisabledHardConstraintsObjectsEvents_BeforeCreateDisabledHardConstraintsObjectEventHandler m_BeforeCreateDisabledHardConstraintsObjectDelegate;
+        public IDisabledHardConstraintsObjectsEvents_BeforeDeleteDisabledHardConstraintsObjectEventHandler m_BeforeDeleteDisabledHardConstraintsObjectDelegate;
+        public IDisabledHardConstraintsObjectsEvents_BeforeModifyDisabledHardConstraintsObjectEventHandler m_BeforeModifyDisabledHardConstraintsObjectDelegate;
+
         /// <summary>
         /// The server calls this on the sink. Only one of the sink's delegate slots is ever set, so
         /// calls for any other event fall through and are ignored.
@@ -731,6 +751,10 @@ namespace JalraLor
     
     internal sealed partial class IDisabledHardConstraintsObjectsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Looks up the server's connection point for this event interface, keyed by the 16-byte

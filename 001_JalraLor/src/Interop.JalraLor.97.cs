@@ -49,6 +49,10 @@ namespace JalraLor
 	
 	internal sealed partial class IHCNonContactPeriodsByWeekEvents_EventProvider : global::System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		
 		/// <summary>
 		/// Looks up the connection point for the event interface by its identifier and starts an

@@ -479,13 +479,17 @@ namespace JalraLor {
         /// second time during collection.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IWeekInYearPatternEvents_SinkHelper : IWeekInYearPatternEvents {
+        public int m_dwCookie;
+        public IWeekInYearPatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IWeekInYearPatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// The server calls this on every advised helper of this interface. Only a helper whose
         /// AfterModify delegate is set forwards the call; all others return without acting.
@@ -516,6 +520,10 @@ namespace JalraLor {
         }
     }
     internal sealed partial class IWeekInYearPatternEvents_EventProvider : IWeekInYearPatternEvents_Event, IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for this event interface by its identifier. The list is
         /// created here too, so the two fields are always null or set together.
@@ -528,6 +536,16 @@ namespace JalraLor {
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event IWeekInYearPatternEvents_AfterModifyEventHandler IWeekInYearPatternEvents_Event.AfterModify {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IWeekInYearPatternEvents_BeforeModifyEventHandler IWeekInYearPatternEvents_Event.BeforeModify {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Lazily connects on the first add, then advises a helper that carries only this handler.
         /// </summary>
@@ -666,6 +684,23 @@ namespace JalraLor {
         public IWeekInYearPatternEvents_EventProvider(object objSource) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(objSource));
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IWeekInYearPatternEvents_SinkHelper helper = (IWeekInYearPatternEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
@@ -674,6 +709,10 @@ namespace JalraLor {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IPostGroupEvents_SinkHelper : IPostGroupEvents {
+        public int m_dwCookie;
+        public IPostGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IPostGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Only a helper whose AfterModify delegate is set forwards the call.
         /// </summary>
@@ -702,6 +741,10 @@ namespace JalraLor {
         }
     }
     internal sealed partial class IPostGroupEvents_EventProvider : IPostGroupEvents_Event, IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Finds this interface's connection point and creates the helper list together with it.
         /// </summary>
@@ -712,6 +755,16 @@ namespace JalraLor {
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event IPostGroupEvents_AfterModifyEventHandler IPostGroupEvents_Event.AfterModify {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IPostGroupEvents_BeforeModifyEventHandler IPostGroupEvents_Event.BeforeModify {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Lazily connects, then advises a helper that carries only this handler and records its
         /// cookie.
@@ -851,6 +904,23 @@ namespace JalraLor {
         public IPostGroupEvents_EventProvider(object objSource) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(objSource));
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IPostGroupEvents_SinkHelper helper = (IPostGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
@@ -859,6 +929,10 @@ namespace JalraLor {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ISwapDoubleBookedResourceSolutionEvents_SinkHelper : ISwapDoubleBookedResourceSolutionEvents {
+        public int m_dwCookie;
+        public ISwapDoubleBookedResourceSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISwapDoubleBookedResourceSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Only a helper whose AfterModify delegate is set forwards the call.
         /// </summary>
@@ -884,6 +958,10 @@ namespace JalraLor {
         }
     }
     internal sealed partial class ISwapDoubleBookedResourceSolutionEvents_EventProvider : IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Finds this interface's connection point and creates the helper list together with it.
         /// </summary>
@@ -1030,6 +1108,23 @@ namespace JalraLor {
         public ISwapDoubleBookedResourceSolutionEvents_EventProvider(object objSource) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(objSource));
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ISwapDoubleBookedResourceSolutionEvents_SinkHelper helper = (ISwapDoubleBookedResourceSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
@@ -1038,6 +1133,10 @@ namespace JalraLor {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ISuggestedTimeSolutionEvents_SinkHelper : ISuggestedTimeSolutionEvents {
+        public int m_dwCookie;
+        public ISuggestedTimeSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISuggestedTimeSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Only a helper whose AfterModify delegate is set forwards the call.
         /// </summary>

@@ -6,6 +6,10 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IPeriodInWeekPatternEvents_SinkHelper : IPeriodInWeekPatternEvents
     {
+        public int m_dwCookie;
+        public IPeriodInWeekPatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IPeriodInWeekPatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         public void AfterModify(string value)
         {
             // The server may call either method on any sink. Only the delegate set at subscription
@@ -40,6 +44,10 @@ namespace JalraLor
 
     internal sealed partial class IPeriodInWeekPatternEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Fetches the connection point for the pattern event interface from the container passed
         /// to the constructor. It must run before any Advise call.
@@ -214,6 +222,29 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IPeriodInWeekPatternEvents_SinkHelper helper = (IPeriodInWeekPatternEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Cleanup is routed through the finalizer logic and then suppressed, so cleanup does not
         /// run a second time during garbage collection.
@@ -229,6 +260,20 @@ namespace JalraLor
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IDictionariesEvents_SinkHelper : IDictionariesEvents
     {
+        public int m_dwCookie;
+        public IDictionariesEvents_AfterCreateDictionaryEventHandler m_AfterCreateDictionaryDelegate;
+        public IDictionariesEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IDictionariesEvents_AfterDeleteDictionaryEventHandler m_AfterDeleteDictionaryDelegate;
+        public IDictionariesEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IDictionariesEvents_AfterModifyDictionaryEventHandler m_AfterModifyDictionaryDelegate;
+        public IDictionariesEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IDictionariesEvents_BeforeCreateDictionaryEventHandler m_BeforeCreateDictionaryDelegate;
+        public IDictionariesEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IDictionariesEvents_BeforeDeleteDictionaryEventHandler m_BeforeDeleteDictionaryDelegate;
+        public IDictionariesEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IDictionariesEvents_BeforeModifyDictionaryEventHandler m_BeforeModifyDictionaryDelegate;
+        public IDictionariesEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+
         public void AfterCreateDictionary(Dictionary dictionary)
         {
             // The same pattern applies to every method in this sink: only the one delegate

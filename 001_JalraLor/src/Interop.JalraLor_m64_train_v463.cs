@@ -5,6 +5,10 @@ namespace JalraLor
 
     internal sealed partial class IMoreThanMaximumReasonsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs on the first add, and again after the last remove has released the connection
         /// point. It is only called from add accessors already holding the instance lock. It binds
@@ -1018,6 +1022,29 @@ namespace JalraLor
                             }
                         }
                     }
+                }
+            }
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IMoreThanMaximumReasonsEvents_SinkHelper helper = (IMoreThanMaximumReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
                 }
             }
         }

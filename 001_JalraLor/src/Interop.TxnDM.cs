@@ -8,64 +8,82 @@ namespace JalraLor
 {
   // Event delegates
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterCreateInsufficientItemsInPoolReasonEventHandler(ref string param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterCreateInsufficientItemsInPoolReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] InsufficientItemsInPoolReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterCreateResourceReasonEventHandler(ref string param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterCreateResourceReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IResourceReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler(ref string param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IUnschedulabilityReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterDeleteInsufficientItemsInPoolReasonEventHandler(string param0, JalraLor.SPS_RESOURCE_UTIL_OP_LOCATION param1);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterDeleteInsufficientItemsInPoolReasonEventHandler([In, MarshalAs(UnmanagedType.BStr)] string @ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string @HostKey);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterDeleteResourceReasonEventHandler(string param0, JalraLor.SPS_RESOURCE_UTIL_OP_LOCATION param1);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterDeleteResourceReasonEventHandler([In, MarshalAs(UnmanagedType.BStr)] string @ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string @HostKey);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler(string param0, JalraLor.SPS_RESOURCE_UTIL_OP_LOCATION param1);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler([In, MarshalAs(UnmanagedType.BStr)] string @ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string @HostKey);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterModifyInsufficientItemsInPoolReasonEventHandler(ref string param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterModifyInsufficientItemsInPoolReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] InsufficientItemsInPoolReason Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterModifyResourceReasonEventHandler(ref string param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterModifyResourceReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IResourceReason Object, [In, MarshalAs(UnmanagedType.BStr)] string @PropertyName);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler(ref string param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IUnschedulabilityReason Object, [In, MarshalAs(UnmanagedType.BStr)] string @PropertyName);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeCreateInsufficientItemsInPoolReasonEventHandler(ref JalraLor.InsufficientItemsInPoolReason param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeCreateInsufficientItemsInPoolReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] InsufficientItemsInPoolReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeCreateResourceReasonEventHandler(ref JalraLor.ResourceReason param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeCreateResourceReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IResourceReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler(ref JalraLor.UnschedulabilityReason param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IUnschedulabilityReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeDeleteInsufficientItemsInPoolReasonEventHandler(string param0, ref JalraLor.InsufficientItemsInPoolReason param1);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeDeleteInsufficientItemsInPoolReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] InsufficientItemsInPoolReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeDeleteResourceReasonEventHandler(string param0, ref JalraLor.ResourceReason param1);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeDeleteResourceReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IResourceReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler(string param0, ref JalraLor.UnschedulabilityReason param1);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IUnschedulabilityReason Object);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeModifyInsufficientItemsInPoolReasonEventHandler(ref JalraLor.InsufficientItemsInPoolReason param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeModifyInsufficientItemsInPoolReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] InsufficientItemsInPoolReason Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeModifyResourceReasonEventHandler(ref JalraLor.ResourceReason param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeModifyResourceReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IResourceReason Object, [In, MarshalAs(UnmanagedType.BStr)] string @PropertyName);
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal delegate void IInsufficientItemsInPoolReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler(ref JalraLor.UnschedulabilityReason param0);
+  [ComVisible(false)]
+  public delegate void IInsufficientItemsInPoolReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.IUnschedulabilityReason Object, [In, MarshalAs(UnmanagedType.BStr)] string @PropertyName);
 
   //
   // Event sink helpers
   //
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
-  internal class IInsufficientItemsInPoolReasonsEvents_SinkHelper : IInsufficientItemsInPoolReasonsEvents
+  public partial class IInsufficientItemsInPoolReasonsEvents_SinkHelper : IInsufficientItemsInPoolReasonsEvents
   {
     public int m_dwCookie;
     public IInsufficientItemsInPoolReasonsEvents_AfterCreateInsufficientItemsInPoolReasonEventHandler m_AfterCreateInsufficientItemsInPoolReasonDelegate;
@@ -89,164 +107,6 @@ namespace JalraLor
     public void RemoveListener()
     {
     }
-    public void BeforeCreateInsufficientItemsInPoolReason(out JalraLor.InsufficientItemsInPoolReason param0)
-    {
-      param0 = default(InsufficientItemsInPoolReason);
-      if ((((Delegate)m_BeforeCreateInsufficientItemsInPoolReasonDelegate) != null))
-      {
-        m_BeforeCreateInsufficientItemsInPoolReasonDelegate(ref param0);
-      }
-    }
-
-    public void AfterCreateInsufficientItemsInPoolReason(out string param0)
-    {
-      param0 = default(String);
-      if ((((Delegate)m_AfterCreateInsufficientItemsInPoolReasonDelegate) != null))
-      {
-        m_AfterCreateInsufficientItemsInPoolReasonDelegate(ref param0);
-      }
-    }
-
-    public void BeforeModifyInsufficientItemsInPoolReason(out JalraLor.InsufficientItemsInPoolReason param0)
-    {
-      param0 = default(InsufficientItemsInPoolReason);
-      if ((((Delegate)m_BeforeModifyInsufficientItemsInPoolReasonDelegate) != null))
-      {
-        m_BeforeModifyInsufficientItemsInPoolReasonDelegate(ref param0);
-      }
-    }
-
-    public void AfterModifyInsufficientItemsInPoolReason(out string param0)
-    {
-      param0 = default(String);
-      if ((((Delegate)m_AfterModifyInsufficientItemsInPoolReasonDelegate) != null))
-      {
-        m_AfterModifyInsufficientItemsInPoolReasonDelegate(ref param0);
-      }
-    }
-
-    public void BeforeDeleteInsufficientItemsInPoolReason(string param0, out JalraLor.InsufficientItemsInPoolReason param1)
-    {
-      param1 = default(InsufficientItemsInPoolReason);
-      if ((((Delegate)m_BeforeDeleteInsufficientItemsInPoolReasonDelegate) != null))
-      {
-        m_BeforeDeleteInsufficientItemsInPoolReasonDelegate(param0, ref param1);
-      }
-    }
-
-    public void AfterDeleteInsufficientItemsInPoolReason(string param0, JalraLor.SPS_RESOURCE_UTIL_OP_LOCATION param1)
-    {
-      if ((((Delegate)m_AfterDeleteInsufficientItemsInPoolReasonDelegate) != null))
-      {
-        m_AfterDeleteInsufficientItemsInPoolReasonDelegate(param0, param1);
-      }
-    }
-
-    public void BeforeCreateResourceReason(out JalraLor.ResourceReason param0)
-    {
-      param0 = default(ResourceReason);
-      if ((((Delegate)m_BeforeCreateResourceReasonDelegate) != null))
-      {
-        m_BeforeCreateResourceReasonDelegate(ref param0);
-      }
-    }
-
-    public void AfterCreateResourceReason(out string param0)
-    {
-      param0 = default(String);
-      if ((((Delegate)m_AfterCreateResourceReasonDelegate) != null))
-      {
-        m_AfterCreateResourceReasonDelegate(ref param0);
-      }
-    }
-
-    public void BeforeModifyResourceReason(out JalraLor.ResourceReason param0)
-    {
-      param0 = default(ResourceReason);
-      if ((((Delegate)m_BeforeModifyResourceReasonDelegate) != null))
-      {
-        m_BeforeModifyResourceReasonDelegate(ref param0);
-      }
-    }
-
-    public void AfterModifyResourceReason(out string param0)
-    {
-      param0 = default(String);
-      if ((((Delegate)m_AfterModifyResourceReasonDelegate) != null))
-      {
-        m_AfterModifyResourceReasonDelegate(ref param0);
-      }
-    }
-
-    public void BeforeDeleteResourceReason(string param0, out JalraLor.ResourceReason param1)
-    {
-      param1 = default(ResourceReason);
-      if ((((Delegate)m_BeforeDeleteResourceReasonDelegate) != null))
-      {
-        m_BeforeDeleteResourceReasonDelegate(param0, ref param1);
-      }
-    }
-
-    public void AfterDeleteResourceReason(string param0, JalraLor.SPS_RESOURCE_UTIL_OP_LOCATION param1)
-    {
-      if ((((Delegate)m_AfterDeleteResourceReasonDelegate) != null))
-      {
-        m_AfterDeleteResourceReasonDelegate(param0, param1);
-      }
-    }
-
-    public void BeforeCreateUnschedulabilityReason(out JalraLor.UnschedulabilityReason param0)
-    {
-      param0 = default(UnschedulabilityReason);
-      if ((((Delegate)m_BeforeCreateUnschedulabilityReasonDelegate) != null))
-      {
-        m_BeforeCreateUnschedulabilityReasonDelegate(ref param0);
-      }
-    }
-
-    public void AfterCreateUnschedulabilityReason(out string param0)
-    {
-      param0 = default(String);
-      if ((((Delegate)m_AfterCreateUnschedulabilityReasonDelegate) != null))
-      {
-        m_AfterCreateUnschedulabilityReasonDelegate(ref param0);
-      }
-    }
-
-    public void BeforeModifyUnschedulabilityReason(out JalraLor.UnschedulabilityReason param0)
-    {
-      param0 = default(UnschedulabilityReason);
-      if ((((Delegate)m_BeforeModifyUnschedulabilityReasonDelegate) != null))
-      {
-        m_BeforeModifyUnschedulabilityReasonDelegate(ref param0);
-      }
-    }
-
-    public void AfterModifyUnschedulabilityReason(out string param0)
-    {
-      param0 = default(String);
-      if ((((Delegate)m_AfterModifyUnschedulabilityReasonDelegate) != null))
-      {
-        m_AfterModifyUnschedulabilityReasonDelegate(ref param0);
-      }
-    }
-
-    public void BeforeDeleteUnschedulabilityReason(string param0, out JalraLor.UnschedulabilityReason param1)
-    {
-      param1 = default(UnschedulabilityReason);
-      if ((((Delegate)m_BeforeDeleteUnschedulabilityReasonDelegate) != null))
-      {
-        m_BeforeDeleteUnschedulabilityReasonDelegate(param0, ref param1);
-      }
-    }
-
-    public void AfterDeleteUnschedulabilityReason(string param0, JalraLor.SPS_RESOURCE_UTIL_OP_LOCATION param1)
-    {
-      if ((((Delegate)m_AfterDeleteUnschedulabilityReasonDelegate) != null))
-      {
-        m_AfterDeleteUnschedulabilityReasonDelegate(param0, param1);
-      }
-    }
   }
 
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
@@ -254,6 +114,9 @@ namespace JalraLor
   [SuppressUnmanagedCodeSecurityAttribute()]
   internal sealed partial class IInsufficientItemsInPoolReasonsEvents_EventProvider : IDisposable
   {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
     private IConnectionPointContainer m_ConnectionPointContainer;
     public IInsufficientItemsInPoolReasonsEvents_EventProvider(object RCWObject)
     {
@@ -1281,6 +1144,29 @@ namespace JalraLor
         }
       }
       return;
+    }
+
+    public void Finalize()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IInsufficientItemsInPoolReasonsEvents_SinkHelper helper = (IInsufficientItemsInPoolReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
     }
 
     public void Dispose()

@@ -287,6 +287,7 @@ namespace JalraLor {
     /// .NET event form of IResourcesWithNonContactPeriodsEvents. Each event name matches a source
     /// method, and each event's delegate must keep that method's parameter list and marshalling.
     /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::JalraLor.IResourcesWithNonContactPeriodsEvents), typeof(global::JalraLor.IResourcesWithNonContactPeriodsEvents_EventProvider))]
     [global::System.Runtime.InteropServices.ComVisible(false), global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IResourcesWithNonContactPeriodsEvents_Event
     {

@@ -112,6 +112,7 @@ namespace JalraLor
     /// are meant to be wired to the IObjectsWithDictionaryEvents source interface, and each event's
     /// name must match a method there for a sink to be hooked up.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(JalraLor.IObjectsWithDictionaryEvents), typeof(JalraLor.IObjectsWithDictionaryEvents_EventProvider))]
     [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public interface IObjectsWithDictionaryEvents_Event

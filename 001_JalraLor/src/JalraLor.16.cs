@@ -8,6 +8,10 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IInsufficientWildcardResourceAvailableReasonEvents_SinkHelper : IInsufficientWildcardResourceAvailableReasonEvents
     {
+        public int m_dwCookie;
+        public IInsufficientWildcardResourceAvailableReasonEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IInsufficientWildcardResourceAvailableReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// The server calls this through COM on the sink. The null check is needed because each
         /// sink holds a delegate for only one of its two events.
@@ -39,6 +43,10 @@ namespace JalraLor
     }
     internal sealed partial class IInsufficientWildcardResourceAvailableReasonEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             IConnectionPoint tempConnectionPoint = null;
@@ -206,6 +214,29 @@ namespace JalraLor
         {
             m_ConnectionPointContainer=(IConnectionPointContainer) a;
         }
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IInsufficientWildcardResourceAvailableReasonEvents_SinkHelper helper = (IInsufficientWildcardResourceAvailableReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Dispose runs the finalization logic directly and then suppresses the finalizer, so that
         /// logic does not run a second time on collection.
@@ -221,6 +252,44 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IECPPathwaysEvents_SinkHelper : IECPPathwaysEvents
     {
+        public int m_dwCookie;
+        public IECPPathwaysEvents_AfterCreateECPPathwayEventHandler m_AfterCreateECPPathwayDelegate;
+        public IECPPathwaysEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IECPPathwaysEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IECPPathwaysEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IECPPathwaysEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IECPPathwaysEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IECPPathwaysEvents_AfterDeleteECPPathwayEventHandler m_AfterDeleteECPPathwayDelegate;
+        public IECPPathwaysEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IECPPathwaysEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IECPPathwaysEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IECPPathwaysEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IECPPathwaysEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IECPPathwaysEvents_AfterModifyECPPathwayEventHandler m_AfterModifyECPPathwayDelegate;
+        public IECPPathwaysEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IECPPathwaysEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IECPPathwaysEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IECPPathwaysEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IECPPathwaysEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IECPPathwaysEvents_BeforeCreateECPPathwayEventHandler m_BeforeCreateECPPathwayDelegate;
+        public IECPPathwaysEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IECPPathwaysEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IECPPathwaysEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IECPPathwaysEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IECPPathwaysEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IECPPathwaysEvents_BeforeDeleteECPPathwayEventHandler m_BeforeDeleteECPPathwayDelegate;
+        public IECPPathwaysEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IECPPathwaysEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IECPPathwaysEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IECPPathwaysEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IECPPathwaysEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IECPPathwaysEvents_BeforeModifyECPPathwayEventHandler m_BeforeModifyECPPathwayDelegate;
+        public IECPPathwaysEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IECPPathwaysEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IECPPathwaysEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IECPPathwaysEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IECPPathwaysEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+
         /// <summary>
         /// Every notice method forwards its arguments unchanged to one stored delegate. A sink with
         /// no delegate for a notice ignores that notice.

@@ -8,6 +8,10 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IRequirementsReschedulingOptionsEvents_SinkHelper : IRequirementsReschedulingOptionsEvents
 	{
+		public int m_dwCookie;
+		public IRequirementsReschedulingOptionsEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IRequirementsReschedulingOptionsEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		public void AfterModify(string AffectedVersion)
 		{
 			// The server calls every advised sink for every event, and a helper made for
@@ -41,6 +45,10 @@ namespace JalraLor
 
 	internal sealed partial class IRequirementsReschedulingOptionsEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
@@ -227,6 +235,32 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class ISCAvoidOvertimesEvents_SinkHelper : ISCAvoidOvertimesEvents
 	{
+		public int m_dwCookie;
+		public ISCAvoidOvertimesEvents_AfterCreateIncludeLocationSCEventHandler m_AfterCreateIncludeLocationSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterCreateIncludePostSCEventHandler m_AfterCreateIncludePostSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterCreateIncludeStaffMemberSCEventHandler m_AfterCreateIncludeStaffMemberSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterCreateSCAvoidOvertimeEventHandler m_AfterCreateSCAvoidOvertimeDelegate;
+		public ISCAvoidOvertimesEvents_AfterDeleteIncludeLocationSCEventHandler m_AfterDeleteIncludeLocationSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterDeleteIncludePostSCEventHandler m_AfterDeleteIncludePostSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterDeleteIncludeStaffMemberSCEventHandler m_AfterDeleteIncludeStaffMemberSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterDeleteSCAvoidOvertimeEventHandler m_AfterDeleteSCAvoidOvertimeDelegate;
+		public ISCAvoidOvertimesEvents_AfterModifyIncludeLocationSCEventHandler m_AfterModifyIncludeLocationSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterModifyIncludePostSCEventHandler m_AfterModifyIncludePostSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterModifyIncludeStaffMemberSCEventHandler m_AfterModifyIncludeStaffMemberSCDelegate;
+		public ISCAvoidOvertimesEvents_AfterModifySCAvoidOvertimeEventHandler m_AfterModifySCAvoidOvertimeDelegate;
+		public ISCAvoidOvertimesEvents_BeforeCreateIncludeLocationSCEventHandler m_BeforeCreateIncludeLocationSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeCreateIncludePostSCEventHandler m_BeforeCreateIncludePostSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeCreateIncludeStaffMemberSCEventHandler m_BeforeCreateIncludeStaffMemberSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeCreateSCAvoidOvertimeEventHandler m_BeforeCreateSCAvoidOvertimeDelegate;
+		public ISCAvoidOvertimesEvents_BeforeDeleteIncludeLocationSCEventHandler m_BeforeDeleteIncludeLocationSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeDeleteIncludePostSCEventHandler m_BeforeDeleteIncludePostSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeDeleteIncludeStaffMemberSCEventHandler m_BeforeDeleteIncludeStaffMemberSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeDeleteSCAvoidOvertimeEventHandler m_BeforeDeleteSCAvoidOvertimeDelegate;
+		public ISCAvoidOvertimesEvents_BeforeModifyIncludeLocationSCEventHandler m_BeforeModifyIncludeLocationSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeModifyIncludePostSCEventHandler m_BeforeModifyIncludePostSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeModifyIncludeStaffMemberSCEventHandler m_BeforeModifyIncludeStaffMemberSCDelegate;
+		public ISCAvoidOvertimesEvents_BeforeModifySCAvoidOvertimeEventHandler m_BeforeModifySCAvoidOvertimeDelegate;
+
 		public void AfterCreateIncludeLocationSC(IIncludeLocationSC pNewIncludeLocationSC)
 		{
 			// Each helper carries one delegate, so on all the other callbacks the null check skips

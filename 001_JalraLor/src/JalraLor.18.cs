@@ -2,102 +2,83 @@ using System;
 namespace JalraLor
 {
     /// <summary>
-    /// These delegates are not exposed to COM. Each string parameter is marshaled in only, as a
-    /// BSTR, so a handler can read the value but can't pass a change back to the server.
+    /// These delegates are not exposed to COM. Each takes the parameters of its
+    /// ISCLoadBalancingsEvents method, marshalled in only.
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeCreateSCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string SCLoadBalancingName);
+    public delegate void ISCLoadBalancingsEvents_BeforeCreateSCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SCLoadBalancing Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterCreateSCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string SCLoadBalancingName);
-    /// <summary>
-    /// Modify events for a group carry the current name, the new name and both descriptions. A
-    /// handler has to take all four strings, in this order.
-    /// </summary>
+    public delegate void ISCLoadBalancingsEvents_AfterCreateSCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SCLoadBalancing Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeModifySCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string SCLoadBalancingName,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string NewSCLoadBalancingName,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DescriptionShort,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DescriptionLong);
+    public delegate void ISCLoadBalancingsEvents_BeforeModifySCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SCLoadBalancing Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterModifySCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string SCLoadBalancingName);
+    public delegate void ISCLoadBalancingsEvents_AfterModifySCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SCLoadBalancing Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeDeleteSCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string SCLoadBalancingName);
+    public delegate void ISCLoadBalancingsEvents_BeforeDeleteSCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] SCLoadBalancing Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterDeleteSCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string SCLoadBalancingName);
-    /// <summary>
-    /// Include events for equipment items pass only the product id of the item concerned.
-    /// </summary>
+    public delegate void ISCLoadBalancingsEvents_AfterDeleteSCLoadBalancingEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string TMSProductId);
+    public delegate void ISCLoadBalancingsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeEquipmentItemSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterCreateIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string TMSProductId);
-    /// <summary>
-    /// Modifying an included equipment item also passes the aggregate name as a second string,
-    /// after the product id.
-    /// </summary>
+    public delegate void ISCLoadBalancingsEvents_AfterCreateIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeEquipmentItemSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string TMSProductId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string SCAggregateName);
+    public delegate void ISCLoadBalancingsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeEquipmentItemSC Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterModifyIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string TMSProductId);
+    public delegate void ISCLoadBalancingsEvents_AfterModifyIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeEquipmentItemSC Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string TMSProductId);
+    public delegate void ISCLoadBalancingsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeEquipmentItemSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string TMSProductId);
-    /// <summary>
-    /// Include events for posts pass the post id.
-    /// </summary>
+    public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeCreateIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PostId);
+    public delegate void ISCLoadBalancingsEvents_BeforeCreateIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludePostSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterCreateIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PostId);
+    public delegate void ISCLoadBalancingsEvents_AfterCreateIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludePostSC Object);
     /// <summary>
     /// A post modify passes the old id first and the new id second. Swapping them in a handler
     /// would mix up the two posts.
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeModifyIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PostId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string NewPostId);
+    public delegate void ISCLoadBalancingsEvents_BeforeModifyIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludePostSC Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterModifyIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PostId);
+    public delegate void ISCLoadBalancingsEvents_AfterModifyIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludePostSC Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeDeleteIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PostId);
+    public delegate void ISCLoadBalancingsEvents_BeforeDeleteIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludePostSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PostId);
-    /// <summary>
-    /// Include events for locations pass the location id.
-    /// </summary>
+    public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludePostSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeCreateIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string LocationId);
+    public delegate void ISCLoadBalancingsEvents_BeforeCreateIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeLocationSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterCreateIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string LocationId);
+    public delegate void ISCLoadBalancingsEvents_AfterCreateIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeLocationSC Object);
     /// <summary>
     /// A location modify passes the old id first and the new id second.
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeModifyIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string LocationId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string NewLocationId);
+    public delegate void ISCLoadBalancingsEvents_BeforeModifyIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeLocationSC Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterModifyIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string LocationId);
+    public delegate void ISCLoadBalancingsEvents_AfterModifyIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeLocationSC Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeDeleteIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string LocationId);
+    public delegate void ISCLoadBalancingsEvents_BeforeDeleteIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeLocationSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string LocationId);
-    /// <summary>
-    /// Include events for staff pass the unique user name.
-    /// </summary>
+    public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludeLocationSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeCreateIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UniqueUserName);
+    public delegate void ISCLoadBalancingsEvents_BeforeCreateIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeStaffMemberSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterCreateIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UniqueUserName);
-    /// <summary>
-    /// A staff modify passes the current unique user name first and the new one second.
-    /// </summary>
+    public delegate void ISCLoadBalancingsEvents_AfterCreateIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeStaffMemberSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeModifyIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UniqueUserName,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string NewUniqueUserName);
+    public delegate void ISCLoadBalancingsEvents_BeforeModifyIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeStaffMemberSC Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterModifyIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UniqueUserName);
+    public delegate void ISCLoadBalancingsEvents_AfterModifyIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeStaffMemberSC Object,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UniqueUserName);
+    public delegate void ISCLoadBalancingsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IIncludeStaffMemberSC Object);
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UniqueUserName);
+    public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
     internal sealed partial class ISCLoadBalancingsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Finds the server's connection point for this event interface on the container and starts
         /// an empty sink list. Callers hold the lock and call this only while m_ConnectionPoint is
@@ -1029,8 +1010,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Subscribes handler to AfterModifySCLoadBalancing. This event's delegate takes only the
-        /// group name.
+        /// Subscribes handler to AfterModifySCLoadBalancing.
         /// </summary>
         public void add_AfterModifySCLoadBalancing(ISCLoadBalancingsEvents_AfterModifySCLoadBalancingEventHandler handler)
         {
@@ -1700,8 +1680,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Subscribes handler to BeforeModifyIncludeEquipmentItemSC. Its delegate takes the product
-        /// id and the aggregate name.
+        /// Subscribes handler to BeforeModifyIncludeEquipmentItemSC.
         /// </summary>
         public void add_BeforeModifyIncludeEquipmentItemSC(ISCLoadBalancingsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler handler)
         {
@@ -1762,8 +1741,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Subscribes handler to BeforeModifyIncludeLocationSC. Its delegate receives the old and
-        /// the new location id.
+        /// Subscribes handler to BeforeModifyIncludeLocationSC.
         /// </summary>
         public void add_BeforeModifyIncludeLocationSC(ISCLoadBalancingsEvents_BeforeModifyIncludeLocationSCEventHandler handler)
         {
@@ -1824,8 +1802,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Subscribes handler to BeforeModifyIncludePostSC. Its delegate receives the old and the
-        /// new post id.
+        /// Subscribes handler to BeforeModifyIncludePostSC.
         /// </summary>
         public void add_BeforeModifyIncludePostSC(ISCLoadBalancingsEvents_BeforeModifyIncludePostSCEventHandler handler)
         {
@@ -1886,8 +1863,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Subscribes handler to BeforeModifyIncludeStaffMemberSC. Its delegate receives the old
-        /// and the new unique user name.
+        /// Subscribes handler to BeforeModifyIncludeStaffMemberSC.
         /// </summary>
         public void add_BeforeModifyIncludeStaffMemberSC(ISCLoadBalancingsEvents_BeforeModifyIncludeStaffMemberSCEventHandler handler)
         {
@@ -1947,8 +1923,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Subscribes handler to BeforeModifySCLoadBalancing. Its delegate takes four strings:
-        /// name, new name, short description and long description.
+        /// Subscribes handler to BeforeModifySCLoadBalancing.
         /// </summary>
         public void add_BeforeModifySCLoadBalancing(ISCLoadBalancingsEvents_BeforeModifySCLoadBalancingEventHandler handler)
         {
@@ -2018,6 +1993,29 @@ namespace JalraLor
             // Only the container is stored here. The connection point itself comes later from
             // Init.
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISCLoadBalancingsEvents_SinkHelper helper = (ISCLoadBalancingsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

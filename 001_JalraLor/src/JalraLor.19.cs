@@ -4,6 +4,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IReallocateDeferedResourcesSolutionEvents_SinkHelper : global::JalraLor.IReallocateDeferedResourcesSolutionEvents
     {
+        public int m_dwCookie;
+        public IReallocateDeferedResourcesSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IReallocateDeferedResourcesSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// The component calls every advised sink for every event on this interface. A sink that
         /// was set up for BeforeModify also gets AfterModify and drops it here because its delegate
@@ -45,6 +49,10 @@ namespace JalraLor
 
     internal sealed partial class IReallocateDeferedResourcesSolutionEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Called lazily on the first add, so a provider that never gets a handler never looks up a
         /// connection point. The connection point and the sink list are always created together.
@@ -184,6 +192,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IReallocateDeferedResourcesSolutionEvents_SinkHelper helper = (IReallocateDeferedResourcesSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer's cleanup now and then suppresses finalization, so that cleanup does
         /// not run a second time on the finalizer thread.
@@ -199,6 +230,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IHCSuggestedTimeEvents_SinkHelper : global::JalraLor.IHCSuggestedTimeEvents
     {
+        public int m_dwCookie;
+        public IHCSuggestedTimeEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCSuggestedTimeEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Events for which this sink has no delegate are ignored; each sink serves a single
         /// handler.
@@ -234,6 +269,10 @@ namespace JalraLor
 
     internal sealed partial class IHCSuggestedTimeEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Lazily creates the connection point for the suggested-time event interface together with
         /// the sink list. Both are reset once the last handler is removed.
@@ -347,6 +386,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCSuggestedTimeEvents_SinkHelper helper = (IHCSuggestedTimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Cleanup runs once here; the finalizer is then suppressed.
         /// </summary>
@@ -362,6 +424,10 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IPreferencePatternEvents_SinkHelper : global::JalraLor.IPreferencePatternEvents
     {
+        public int m_dwCookie;
+        public IPreferencePatternEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IPreferencePatternEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Receives every preference-pattern event from the component and forwards only those this
         /// sink was created for.
@@ -396,6 +462,10 @@ namespace JalraLor
     }
     internal sealed partial class IPreferencePatternEvents_EventProvider : global::JalraLor.IPreferencePatternEvents_Event, global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// The connection point is looked up on first use and released again when the last handler
         /// goes, so Init may run more than once in the provider's lifetime.
@@ -524,6 +594,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IPreferencePatternEvents_SinkHelper helper = (IPreferencePatternEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Cleanup runs once here, and the finalizer will not repeat it.
         /// </summary>
@@ -538,6 +631,26 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IHCNonContactPeriodsByWeeksEvents_SinkHelper : global::JalraLor.IHCNonContactPeriodsByWeeksEvents
     {
+        public int m_dwCookie;
+        public IHCNonContactPeriodsByWeeksEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_AfterCreateHCNonContactPeriodsByWeekEventHandler m_AfterCreateHCNonContactPeriodsByWeekDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_AfterDeleteHCNonContactPeriodsByWeekEventHandler m_AfterDeleteHCNonContactPeriodsByWeekDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_AfterModifyHCNonContactPeriodsByWeekEventHandler m_AfterModifyHCNonContactPeriodsByWeekDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeCreateHCNonContactPeriodsByWeekEventHandler m_BeforeCreateHCNonContactPeriodsByWeekDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeDeleteHCNonContactPeriodsByWeekEventHandler m_BeforeDeleteHCNonContactPeriodsByWeekDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeModifyHCNonContactPeriodsByWeekEventHandler m_BeforeModifyHCNonContactPeriodsByWeekDelegate;
+        public IHCNonContactPeriodsByWeeksEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
         /// <summary>
         /// Each of the eighteen callbacks forwards only when this sink's matching delegate is set.
         /// Every sink receives all of them and ignores the rest.

@@ -4,6 +4,20 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ISCSuggestedTimesEvents_SinkHelper : ISCSuggestedTimesEvents
     {
+        public int m_dwCookie;
+        public ISCSuggestedTimesEvents_AfterCreateIncludeActivitySCEventHandler m_AfterCreateIncludeActivitySCDelegate;
+        public ISCSuggestedTimesEvents_AfterCreateSCSuggestedTimeEventHandler m_AfterCreateSCSuggestedTimeDelegate;
+        public ISCSuggestedTimesEvents_AfterDeleteIncludeActivitySCEventHandler m_AfterDeleteIncludeActivitySCDelegate;
+        public ISCSuggestedTimesEvents_AfterDeleteSCSuggestedTimeEventHandler m_AfterDeleteSCSuggestedTimeDelegate;
+        public ISCSuggestedTimesEvents_AfterModifyIncludeActivitySCEventHandler m_AfterModifyIncludeActivitySCDelegate;
+        public ISCSuggestedTimesEvents_AfterModifySCSuggestedTimeEventHandler m_AfterModifySCSuggestedTimeDelegate;
+        public ISCSuggestedTimesEvents_BeforeCreateIncludeActivitySCEventHandler m_BeforeCreateIncludeActivitySCDelegate;
+        public ISCSuggestedTimesEvents_BeforeCreateSCSuggestedTimeEventHandler m_BeforeCreateSCSuggestedTimeDelegate;
+        public ISCSuggestedTimesEvents_BeforeDeleteIncludeActivitySCEventHandler m_BeforeDeleteIncludeActivitySCDelegate;
+        public ISCSuggestedTimesEvents_BeforeDeleteSCSuggestedTimeEventHandler m_BeforeDeleteSCSuggestedTimeDelegate;
+        public ISCSuggestedTimesEvents_BeforeModifyIncludeActivitySCEventHandler m_BeforeModifyIncludeActivitySCDelegate;
+        public ISCSuggestedTimesEvents_BeforeModifySCSuggestedTimeEventHandler m_BeforeModifySCSuggestedTimeDelegate;
+
         /// <summary>
         /// Each event method calls only its own delegate and only when it is set. A helper made for
         /// one event ignores all the others it receives from the server.
@@ -102,6 +116,10 @@ namespace JalraLor
     }
     internal sealed partial class ISCSuggestedTimesEvents_EventProvider : global::System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for the suggested-times event interface on the container
         /// given to the constructor, then starts an empty list of sink helpers. Callers run it only
@@ -634,6 +652,23 @@ namespace JalraLor
         public ISCSuggestedTimesEvents_EventProvider(object container) {
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container);
         }
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ISCSuggestedTimesEvents_SinkHelper helper = (ISCSuggestedTimesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer logic directly and then tells the GC not to run it again, so the
         /// cleanup happens once whether Dispose is called or not.

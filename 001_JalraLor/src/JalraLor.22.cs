@@ -11,6 +11,26 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IHCSharedWithDepartmentsEvents_SinkHelper : IHCSharedWithDepartmentsEvents
     {
+        public int m_dwCookie;
+        public IHCSharedWithDepartmentsEvents_AfterCreateConstraintEventHandler m_AfterCreateConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_AfterCreateHCSharedWithDepartmentEventHandler m_AfterCreateHCSharedWithDepartmentDelegate;
+        public IHCSharedWithDepartmentsEvents_AfterCreateHardConstraintEventHandler m_AfterCreateHardConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_AfterDeleteConstraintEventHandler m_AfterDeleteConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_AfterDeleteHCSharedWithDepartmentEventHandler m_AfterDeleteHCSharedWithDepartmentDelegate;
+        public IHCSharedWithDepartmentsEvents_AfterDeleteHardConstraintEventHandler m_AfterDeleteHardConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_AfterModifyConstraintEventHandler m_AfterModifyConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_AfterModifyHCSharedWithDepartmentEventHandler m_AfterModifyHCSharedWithDepartmentDelegate;
+        public IHCSharedWithDepartmentsEvents_AfterModifyHardConstraintEventHandler m_AfterModifyHardConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeCreateConstraintEventHandler m_BeforeCreateConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeCreateHCSharedWithDepartmentEventHandler m_BeforeCreateHCSharedWithDepartmentDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeCreateHardConstraintEventHandler m_BeforeCreateHardConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeDeleteConstraintEventHandler m_BeforeDeleteConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeDeleteHCSharedWithDepartmentEventHandler m_BeforeDeleteHCSharedWithDepartmentDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeDeleteHardConstraintEventHandler m_BeforeDeleteHardConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeModifyConstraintEventHandler m_BeforeModifyConstraintDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeModifyHCSharedWithDepartmentEventHandler m_BeforeModifyHCSharedWithDepartmentDelegate;
+        public IHCSharedWithDepartmentsEvents_BeforeModifyHardConstraintEventHandler m_BeforeModifyHardConstraintDelegate;
+
         /// <summary>
         /// Each sink is created by an add_ call that sets exactly one delegate. Every callback
         /// checks its own delegate for null, so the events this sink was not subscribed for return
@@ -209,6 +229,10 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ISCUsageSpreadEvents_SinkHelper : ISCUsageSpreadEvents
     {
+        public int m_dwCookie;
+        public ISCUsageSpreadEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ISCUsageSpreadEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// A handler exception propagates back through the COM call to the server that raised the
         /// event.

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 namespace JalraLor
 {
     // Events Interface
+    [ComEventInterface(typeof(IPostsEvents), typeof(IPostsEvents_EventProvider))]
     public interface IPostsEvents_Event
     {
         /// <summary>

@@ -11,6 +11,10 @@ using System.Runtime.InteropServices.ComTypes;
 [ClassInterface(ClassInterfaceType.None)]
 public sealed partial class ISCLoadBalancingEvents_SinkHelper : ISCLoadBalancingEvents
 {
+    public int m_dwCookie;
+    public ISCLoadBalancingEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public ISCLoadBalancingEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     /// <summary>
     /// This is called by the server through the connection point. A sink created for BeforeModify
     /// has no AfterModify delegate, so the call does nothing.
@@ -47,6 +51,10 @@ public sealed partial class ISCLoadBalancingEvents_SinkHelper : ISCLoadBalancing
 
 internal sealed partial class ISCLoadBalancingEvents_EventProvider: System.IDisposable
 {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     /// <summary>
     /// Looks up the event connection point on the server object and starts an empty list of sinks.
     /// This is called only while the lock is held.
@@ -240,6 +248,10 @@ internal sealed partial class ISCLoadBalancingEvents_EventProvider: System.IDisp
 [ClassInterface(ClassInterfaceType.None)]
 public sealed partial class IActivityTypeEvents_SinkHelper : IActivityTypeEvents
 {
+    public int m_dwCookie;
+    public IActivityTypeEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public IActivityTypeEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     public void AfterModify(string value)
     {
         if (m_AfterModifyDelegate != null)
@@ -264,6 +276,10 @@ public sealed partial class IActivityTypeEvents_SinkHelper : IActivityTypeEvents
 
 internal sealed partial class IActivityTypeEvents_EventProvider : IActivityTypeEvents_Event, System.IDisposable
 {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     private void Init()
     {
         IConnectionPoint tmp = null;
@@ -271,6 +287,18 @@ internal sealed partial class IActivityTypeEvents_EventProvider : IActivityTypeE
         m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
         m_ConnectionPoint = (IConnectionPoint)tmp;
         m_aEventSinkHelpers = new ArrayList();
+    }
+
+    event IActivityTypeEvents_AfterModifyEventHandler IActivityTypeEvents_Event.AfterModify
+    {
+        add { add_AfterModify(value); }
+        remove { remove_AfterModify(value); }
+    }
+
+    event IActivityTypeEvents_BeforeModifyEventHandler IActivityTypeEvents_Event.BeforeModify
+    {
+        add { add_BeforeModify(value); }
+        remove { remove_BeforeModify(value); }
     }
 
     public void add_AfterModify(IActivityTypeEvents_AfterModifyEventHandler handler)
@@ -428,6 +456,10 @@ internal sealed partial class IActivityTypeEvents_EventProvider : IActivityTypeE
 [ClassInterface(ClassInterfaceType.None)]
 public sealed partial class IAllocateFurtherResourcesSolutionEvents_SinkHelper : IAllocateFurtherResourcesSolutionEvents
 {
+    public int m_dwCookie;
+    public IAllocateFurtherResourcesSolutionEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+    public IAllocateFurtherResourcesSolutionEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
     public void AfterModify(string value)
     {
         if (m_AfterModifyDelegate != null)
@@ -452,6 +484,10 @@ public sealed partial class IAllocateFurtherResourcesSolutionEvents_SinkHelper :
 
 internal sealed partial class IAllocateFurtherResourcesSolutionEvents_EventProvider: System.IDisposable
 {
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
     private void Init()
     {
         IConnectionPoint tmp = null;

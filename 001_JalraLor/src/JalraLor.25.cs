@@ -4,6 +4,20 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IObjectsWithDictionaryEvents_SinkHelper : JalraLor.IObjectsWithDictionaryEvents {
+        public int m_dwCookie;
+        public IObjectsWithDictionaryEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IObjectsWithDictionaryEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IObjectsWithDictionaryEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IObjectsWithDictionaryEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IObjectsWithDictionaryEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IObjectsWithDictionaryEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IObjectsWithDictionaryEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IObjectsWithDictionaryEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IObjectsWithDictionaryEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IObjectsWithDictionaryEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IObjectsWithDictionaryEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IObjectsWithDictionaryEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+
         
         /// <summary>
         /// The server calls every advised helper for every event on the interface. A helper only
@@ -118,6 +132,10 @@ namespace JalraLor {
     }
     
     internal sealed partial class IObjectsWithDictionaryEvents_EventProvider : JalraLor.IObjectsWithDictionaryEvents_Event, System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         
         /// <summary>
         /// Binds this provider to the server's event connection point and starts an empty list of
@@ -152,6 +170,66 @@ namespace JalraLor {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
+        event IObjectsWithDictionaryEvents_AfterCreateObjectWithDictionaryEventHandler IObjectsWithDictionaryEvents_Event.AfterCreateObjectWithDictionary {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_AfterCreateObjectWithIdEventHandler IObjectsWithDictionaryEvents_Event.AfterCreateObjectWithId {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_AfterDeleteObjectWithDictionaryEventHandler IObjectsWithDictionaryEvents_Event.AfterDeleteObjectWithDictionary {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithDictionaryEvents_Event.AfterDeleteObjectWithId {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_AfterModifyObjectWithDictionaryEventHandler IObjectsWithDictionaryEvents_Event.AfterModifyObjectWithDictionary {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_AfterModifyObjectWithIdEventHandler IObjectsWithDictionaryEvents_Event.AfterModifyObjectWithId {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_BeforeCreateObjectWithDictionaryEventHandler IObjectsWithDictionaryEvents_Event.BeforeCreateObjectWithDictionary {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithDictionaryEvents_Event.BeforeCreateObjectWithId {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_BeforeDeleteObjectWithDictionaryEventHandler IObjectsWithDictionaryEvents_Event.BeforeDeleteObjectWithDictionary {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithDictionaryEvents_Event.BeforeDeleteObjectWithId {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_BeforeModifyObjectWithDictionaryEventHandler IObjectsWithDictionaryEvents_Event.BeforeModifyObjectWithDictionary {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IObjectsWithDictionaryEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithDictionaryEvents_Event.BeforeModifyObjectWithId {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
         /// <summary>
         /// Attaches a new sink helper that forwards only this event to the handler.
         /// </summary>

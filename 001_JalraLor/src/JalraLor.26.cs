@@ -9,6 +9,10 @@ namespace JalraLor
 	public sealed partial class IStudentGroupEvents_SinkHelper :
 	JalraLor.IStudentGroupEvents
 	{
+		public int m_dwCookie;
+		public IStudentGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IStudentGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// The helper serves only one event, so the other delegate stays null and its notice is
 		/// ignored.
@@ -46,6 +50,10 @@ namespace JalraLor
 		JalraLor.IStudentGroupEvents_Event, 
 		global::System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
 		private void Init()
 		{
@@ -64,6 +72,18 @@ namespace JalraLor
 		}
 		
 				
+		event IStudentGroupEvents_AfterModifyEventHandler IStudentGroupEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IStudentGroupEvents_BeforeModifyEventHandler IStudentGroupEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
+		}
+
 		public void add_AfterModify(IStudentGroupEvents_AfterModifyEventHandler d)
 		{
 			lock (this)

@@ -9,6 +9,20 @@ namespace JalraLor
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed partial class IJourneysEvents_SinkHelper : IJourneysEvents
 	{
+		public int m_dwCookie;
+		public IJourneysEvents_AfterCreateJourneyEventHandler m_AfterCreateJourneyDelegate;
+		public IJourneysEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+		public IJourneysEvents_AfterDeleteJourneyEventHandler m_AfterDeleteJourneyDelegate;
+		public IJourneysEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+		public IJourneysEvents_AfterModifyJourneyEventHandler m_AfterModifyJourneyDelegate;
+		public IJourneysEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+		public IJourneysEvents_BeforeCreateJourneyEventHandler m_BeforeCreateJourneyDelegate;
+		public IJourneysEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+		public IJourneysEvents_BeforeDeleteJourneyEventHandler m_BeforeDeleteJourneyDelegate;
+		public IJourneysEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+		public IJourneysEvents_BeforeModifyJourneyEventHandler m_BeforeModifyJourneyDelegate;
+		public IJourneysEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+
 		/// <summary>
 		/// Each sink method forwards one server callback to the single delegate stored for it. When
 		/// no delegate is stored, the call returns without doing anything.
@@ -139,6 +153,10 @@ namespace JalraLor
 	}
 	internal sealed partial class IJourneysEvents_EventProvider : IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Runs only under the lock from an add_ method, and only when no connection point is open.
 		/// </summary>
@@ -890,6 +908,29 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IJourneysEvents_SinkHelper helper = (IJourneysEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Suppressing finalization after the explicit cleanup stops the cleanup from running a
 		/// second time on the finalizer thread.
@@ -905,6 +946,14 @@ namespace JalraLor
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed partial class IBlockingActivityDetailsEvents_SinkHelper : IBlockingActivityDetailsEvents
 	{
+		public int m_dwCookie;
+		public IBlockingActivityDetailsEvents_AfterCreateBlockingActivityDetailEventHandler m_AfterCreateBlockingActivityDetailDelegate;
+		public IBlockingActivityDetailsEvents_AfterDeleteBlockingActivityDetailEventHandler m_AfterDeleteBlockingActivityDetailDelegate;
+		public IBlockingActivityDetailsEvents_AfterModifyBlockingActivityDetailEventHandler m_AfterModifyBlockingActivityDetailDelegate;
+		public IBlockingActivityDetailsEvents_BeforeCreateBlockingActivityDetailEventHandler m_BeforeCreateBlockingActivityDetailDelegate;
+		public IBlockingActivityDetailsEvents_BeforeDeleteBlockingActivityDetailEventHandler m_BeforeDeleteBlockingActivityDetailDelegate;
+		public IBlockingActivityDetailsEvents_BeforeModifyBlockingActivityDetailEventHandler m_BeforeModifyBlockingActivityDetailDelegate;
+
 		/// <summary>
 		/// Each method forwards one server callback to the single delegate stored for it. When no
 		/// delegate is stored, the call returns without doing anything.

@@ -4,6 +4,10 @@ namespace JalraLor
 	internal sealed partial class ISCBestFitsEvents_EventProvider :
 		System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Every handler gets its own sink and its own Advise cookie, rather than sharing one sink.
 		/// The server therefore calls each sink for every event, and each sink forwards only the
@@ -603,6 +607,29 @@ namespace JalraLor
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ISCBestFitsEvents_SinkHelper helper = (ISCBestFitsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// The finalizer is suppressed after the explicit cleanup so the same cleanup does not run
 		/// again on the finalizer thread.
@@ -619,6 +646,20 @@ namespace JalraLor
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public sealed partial class ISCBestFitsEvents_SinkHelper : ISCBestFitsEvents
 	{
+		public int m_dwCookie;
+		public ISCBestFitsEvents_AfterCreateIncludeLocationSCEventHandler m_AfterCreateIncludeLocationSCDelegate;
+		public ISCBestFitsEvents_AfterCreateSCBestFitEventHandler m_AfterCreateSCBestFitDelegate;
+		public ISCBestFitsEvents_AfterDeleteIncludeLocationSCEventHandler m_AfterDeleteIncludeLocationSCDelegate;
+		public ISCBestFitsEvents_AfterDeleteSCBestFitEventHandler m_AfterDeleteSCBestFitDelegate;
+		public ISCBestFitsEvents_AfterModifyIncludeLocationSCEventHandler m_AfterModifyIncludeLocationSCDelegate;
+		public ISCBestFitsEvents_AfterModifySCBestFitEventHandler m_AfterModifySCBestFitDelegate;
+		public ISCBestFitsEvents_BeforeCreateIncludeLocationSCEventHandler m_BeforeCreateIncludeLocationSCDelegate;
+		public ISCBestFitsEvents_BeforeCreateSCBestFitEventHandler m_BeforeCreateSCBestFitDelegate;
+		public ISCBestFitsEvents_BeforeDeleteIncludeLocationSCEventHandler m_BeforeDeleteIncludeLocationSCDelegate;
+		public ISCBestFitsEvents_BeforeDeleteSCBestFitEventHandler m_BeforeDeleteSCBestFitDelegate;
+		public ISCBestFitsEvents_BeforeModifyIncludeLocationSCEventHandler m_BeforeModifyIncludeLocationSCDelegate;
+		public ISCBestFitsEvents_BeforeModifySCBestFitEventHandler m_BeforeModifySCBestFitDelegate;
+
 		/// <summary>
 		/// All delegate fields start null. A notification with no handler set for it falls through
 		/// silently instead of throwing.

@@ -64,6 +64,10 @@ namespace JalraLor
     //   Guid: {BC8FE355-5AEE-47F5-84D9-911A76918EB3}
     internal sealed partial class IObjectsWithUserTextEvents_EventProvider : IObjectsWithUserTextEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Called lazily by the first add, and again after the last remove has released the
         /// connection point. Each call starts a fresh, empty sink list, so list and connection
@@ -81,6 +85,78 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IObjectsWithUserTextEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithUserTextEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithUserTextEvents_AfterCreateObjectWithIdEventHandler IObjectsWithUserTextEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithUserTextEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithUserTextEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithUserTextEvents_AfterModifyObjectWithIdEventHandler IObjectsWithUserTextEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithUserTextEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithUserTextEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithUserTextEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithUserTextEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithUserTextEvents_BeforeCreateObjectWithUserTextEventHandler IObjectsWithUserTextEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IObjectsWithUserTextEvents_AfterCreateObjectWithUserTextEventHandler IObjectsWithUserTextEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IObjectsWithUserTextEvents_BeforeModifyObjectWithUserTextEventHandler IObjectsWithUserTextEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IObjectsWithUserTextEvents_AfterModifyObjectWithUserTextEventHandler IObjectsWithUserTextEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IObjectsWithUserTextEvents_BeforeDeleteObjectWithUserTextEventHandler IObjectsWithUserTextEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IObjectsWithUserTextEvents_AfterDeleteObjectWithUserTextEventHandler IObjectsWithUserTextEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
         }
 
         /// <summary>
@@ -885,6 +961,29 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
         }
 
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IObjectsWithUserTextEvents_SinkHelper helper = (IObjectsWithUserTextEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the class's Finalize cleanup directly, then suppresses the finalizer so that
         /// cleanup does not run a second time on collection.
@@ -901,6 +1000,10 @@ namespace JalraLor
     //   Guid: {A93AF2EF-0B4E-4B44-92EC-009DD2A26C68}
     internal sealed partial class IActivityGroupEvents_EventProvider : IActivityGroupEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Same lazy setup as the other provider, for this interface's connection point.
         /// </summary>
@@ -913,6 +1016,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IActivityGroupEvents_AfterModifyEventHandler IActivityGroupEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IActivityGroupEvents_BeforeModifyEventHandler IActivityGroupEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -1055,6 +1170,29 @@ namespace JalraLor
         public IActivityGroupEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IActivityGroupEvents_SinkHelper helper = (IActivityGroupEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

@@ -67,6 +67,10 @@ namespace JalraLor
     public interface IApplication
     {
         /// <summary>
+        /// No DispId is known for ActiveCollege, so the runtime looks it up by name.
+        /// </summary>
+        College ActiveCollege { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        /// <summary>
         /// Sign-in and sign-out are keyed by the name passed in, so use the same string for both
         /// calls and for IsLastSignedInApplication.
         /// </summary>

@@ -64,6 +64,18 @@ namespace JalraLor
 
         #region IObjectWithNameEvents_EventProvider Members
 
+        event IObjectWithNameEvents_AfterModifyEventHandler IObjectWithNameEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IObjectWithNameEvents_BeforeModifyEventHandler IObjectWithNameEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(IObjectWithNameEvents_AfterModifyEventHandler handler)
         {
             // Locks on this instance, so add and remove on any event of this provider are
@@ -303,52 +315,51 @@ namespace JalraLor
     public sealed class IModuleGroupsEvents_SinkHelper : IModuleGroupsEvents
     {
         /// <summary>
-        /// Cookie slot kept in the same form as the other sink. It is private here and nothing
-        /// shown sets it.
+        /// Cookie slot kept in the same form as the other sink. The provider sets it after Advise.
         /// </summary>
-        int m_dwCookie;
-        IModuleGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
-        IModuleGroupsEvents_AfterCreateModuleGroupEventHandler m_AfterCreateModuleGroupDelegate;
-        IModuleGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
-        IModuleGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
-        IModuleGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
-        IModuleGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
-        IModuleGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
-        IModuleGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
-        IModuleGroupsEvents_AfterDeleteModuleGroupEventHandler m_AfterDeleteModuleGroupDelegate;
-        IModuleGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
-        IModuleGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
-        IModuleGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
-        IModuleGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
-        IModuleGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
-        IModuleGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
-        IModuleGroupsEvents_AfterModifyModuleGroupEventHandler m_AfterModifyModuleGroupDelegate;
-        IModuleGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
-        IModuleGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
-        IModuleGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
-        IModuleGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
-        IModuleGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
-        IModuleGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
-        IModuleGroupsEvents_BeforeCreateModuleGroupEventHandler m_BeforeCreateModuleGroupDelegate;
-        IModuleGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
-        IModuleGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
-        IModuleGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
-        IModuleGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
-        IModuleGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
-        IModuleGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
-        IModuleGroupsEvents_BeforeDeleteModuleGroupEventHandler m_BeforeDeleteModuleGroupDelegate;
-        IModuleGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
-        IModuleGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
-        IModuleGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
-        IModuleGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
-        IModuleGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
-        IModuleGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
-        IModuleGroupsEvents_BeforeModifyModuleGroupEventHandler m_BeforeModifyModuleGroupDelegate;
-        IModuleGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
-        IModuleGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
-        IModuleGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
-        IModuleGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
-        IModuleGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
+        public int m_dwCookie;
+        public IModuleGroupsEvents_AfterCreateGroupEventHandler m_AfterCreateGroupDelegate;
+        public IModuleGroupsEvents_AfterCreateModuleGroupEventHandler m_AfterCreateModuleGroupDelegate;
+        public IModuleGroupsEvents_AfterCreateObjectWithDictionaryEventHandler m_AfterCreateObjectWithDictionaryDelegate;
+        public IModuleGroupsEvents_AfterCreateObjectWithIdEventHandler m_AfterCreateObjectWithIdDelegate;
+        public IModuleGroupsEvents_AfterCreateObjectWithNameEventHandler m_AfterCreateObjectWithNameDelegate;
+        public IModuleGroupsEvents_AfterCreateObjectWithTagsEventHandler m_AfterCreateObjectWithTagsDelegate;
+        public IModuleGroupsEvents_AfterCreateObjectWithUserTextEventHandler m_AfterCreateObjectWithUserTextDelegate;
+        public IModuleGroupsEvents_AfterDeleteGroupEventHandler m_AfterDeleteGroupDelegate;
+        public IModuleGroupsEvents_AfterDeleteModuleGroupEventHandler m_AfterDeleteModuleGroupDelegate;
+        public IModuleGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler m_AfterDeleteObjectWithDictionaryDelegate;
+        public IModuleGroupsEvents_AfterDeleteObjectWithIdEventHandler m_AfterDeleteObjectWithIdDelegate;
+        public IModuleGroupsEvents_AfterDeleteObjectWithNameEventHandler m_AfterDeleteObjectWithNameDelegate;
+        public IModuleGroupsEvents_AfterDeleteObjectWithTagsEventHandler m_AfterDeleteObjectWithTagsDelegate;
+        public IModuleGroupsEvents_AfterDeleteObjectWithUserTextEventHandler m_AfterDeleteObjectWithUserTextDelegate;
+        public IModuleGroupsEvents_AfterModifyGroupEventHandler m_AfterModifyGroupDelegate;
+        public IModuleGroupsEvents_AfterModifyModuleGroupEventHandler m_AfterModifyModuleGroupDelegate;
+        public IModuleGroupsEvents_AfterModifyObjectWithDictionaryEventHandler m_AfterModifyObjectWithDictionaryDelegate;
+        public IModuleGroupsEvents_AfterModifyObjectWithIdEventHandler m_AfterModifyObjectWithIdDelegate;
+        public IModuleGroupsEvents_AfterModifyObjectWithNameEventHandler m_AfterModifyObjectWithNameDelegate;
+        public IModuleGroupsEvents_AfterModifyObjectWithTagsEventHandler m_AfterModifyObjectWithTagsDelegate;
+        public IModuleGroupsEvents_AfterModifyObjectWithUserTextEventHandler m_AfterModifyObjectWithUserTextDelegate;
+        public IModuleGroupsEvents_BeforeCreateGroupEventHandler m_BeforeCreateGroupDelegate;
+        public IModuleGroupsEvents_BeforeCreateModuleGroupEventHandler m_BeforeCreateModuleGroupDelegate;
+        public IModuleGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler m_BeforeCreateObjectWithDictionaryDelegate;
+        public IModuleGroupsEvents_BeforeCreateObjectWithIdEventHandler m_BeforeCreateObjectWithIdDelegate;
+        public IModuleGroupsEvents_BeforeCreateObjectWithNameEventHandler m_BeforeCreateObjectWithNameDelegate;
+        public IModuleGroupsEvents_BeforeCreateObjectWithTagsEventHandler m_BeforeCreateObjectWithTagsDelegate;
+        public IModuleGroupsEvents_BeforeCreateObjectWithUserTextEventHandler m_BeforeCreateObjectWithUserTextDelegate;
+        public IModuleGroupsEvents_BeforeDeleteGroupEventHandler m_BeforeDeleteGroupDelegate;
+        public IModuleGroupsEvents_BeforeDeleteModuleGroupEventHandler m_BeforeDeleteModuleGroupDelegate;
+        public IModuleGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler m_BeforeDeleteObjectWithDictionaryDelegate;
+        public IModuleGroupsEvents_BeforeDeleteObjectWithIdEventHandler m_BeforeDeleteObjectWithIdDelegate;
+        public IModuleGroupsEvents_BeforeDeleteObjectWithNameEventHandler m_BeforeDeleteObjectWithNameDelegate;
+        public IModuleGroupsEvents_BeforeDeleteObjectWithTagsEventHandler m_BeforeDeleteObjectWithTagsDelegate;
+        public IModuleGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler m_BeforeDeleteObjectWithUserTextDelegate;
+        public IModuleGroupsEvents_BeforeModifyGroupEventHandler m_BeforeModifyGroupDelegate;
+        public IModuleGroupsEvents_BeforeModifyModuleGroupEventHandler m_BeforeModifyModuleGroupDelegate;
+        public IModuleGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler m_BeforeModifyObjectWithDictionaryDelegate;
+        public IModuleGroupsEvents_BeforeModifyObjectWithIdEventHandler m_BeforeModifyObjectWithIdDelegate;
+        public IModuleGroupsEvents_BeforeModifyObjectWithNameEventHandler m_BeforeModifyObjectWithNameDelegate;
+        public IModuleGroupsEvents_BeforeModifyObjectWithTagsEventHandler m_BeforeModifyObjectWithTagsDelegate;
+        public IModuleGroupsEvents_BeforeModifyObjectWithUserTextEventHandler m_BeforeModifyObjectWithUserTextDelegate;
 
         internal IModuleGroupsEvents_SinkHelper()
         {

@@ -281,6 +281,7 @@ namespace JalraLor {
     /// Managed event surface for the events of IHardConstraintEvents. Subscribers attach delegates
     /// here instead of implementing the sink themselves.
     /// </summary>
+    [ComEventInterface(typeof(IHardConstraintEvents), typeof(IHardConstraintEvents_EventProvider))]
     [ComVisible(false)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IHardConstraintEvents_Event {

@@ -5,6 +5,7 @@ namespace JalraLor
     /// <summary>
     ///Events raised before and after objects are created, deleted or modified.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(IObjectsWithWeekPatternEvents), typeof(IObjectsWithWeekPatternEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisible(false)]
     [System.Runtime.InteropServices.TypeLibType((short)16)]
     public interface IObjectsWithWeekPatternEvents_Event

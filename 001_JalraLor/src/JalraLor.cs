@@ -4,8 +4,7 @@ namespace JalraLor
     /// This is a dispatch-only interface (InterfaceIsIDispatch), so every call is late-bound
     /// through IDispatch::Invoke by DispId. The DispId values must match the server's type library.
     /// Member order and names do not affect the calls, but a wrong DispId reaches a different
-    /// server member. DefaultMember "Name" makes Name the default member for late-bound callers,
-    /// even though no Name member is declared here.
+    /// server member. DefaultMember "Name" makes Name the default member for late-bound callers.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("69C951F9-87A2-4049-A03F-1EFE44ED2CFE")]
@@ -14,6 +13,17 @@ namespace JalraLor
     [System.Reflection.DefaultMemberAttribute("Name")]
     public interface IActivity
     {
+        
+        /// <summary>
+        /// Properties declared without a DispId have no known one; the runtime looks them up by
+        /// name.
+        /// </summary>
+        ActivityType ActivityType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// WeeksToAdd and WeeksToDrop are marshalled as VARIANTs (UnmanagedType.Struct), so any
@@ -53,6 +63,13 @@ namespace JalraLor
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Boolean DenyRequest([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String Reason);
+        
+        Department Department
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// Like CheckActivityForWeeks, this returns a VARIANT seen as object.
@@ -100,6 +117,15 @@ namespace JalraLor
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IUnschedulabilityReasons HardConstraintViolations([System.Runtime.InteropServices.InAttribute()] System.Int32 Period);
         
+        [System.Runtime.InteropServices.DispIdAttribute(400)]
+        System.String HostKey
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(400)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
         /// <summary>
         /// Unlike the requirement methods, this takes cpAllResourceType rather than cpResourceType.
         /// </summary>
@@ -124,10 +150,27 @@ namespace JalraLor
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MakeManual();
         
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        System.String Name
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(1890)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Boolean NormalizeVariants();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(471)]
+        System.Int32 PlannedSize
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(471)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(469)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -160,6 +203,20 @@ namespace JalraLor
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Boolean ScheduleWithPossibleRequest([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String Requester, [System.Runtime.InteropServices.InAttribute()] System.Boolean p1);
         
+        object ScheduledFinishDateTimes
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
+        object ScheduledStartDateTimes
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
         /// <summary>
         /// Number defaults to 0 and Resources to null, so a caller can set only the requirement
         /// type. The returned IResources comes back through the COM interface and is not a copy
@@ -170,6 +227,13 @@ namespace JalraLor
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IResources SetResourceRequirement([System.Runtime.InteropServices.InAttribute()] cpResourceType ResourceType, [System.Runtime.InteropServices.InAttribute()] cpResourceRequirementType Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int)(0)))] System.Int32 Number, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(null)] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IResources Resources);
         
+        object SuggestedDaysInWeek
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(455)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Boolean Unschedule();
@@ -177,6 +241,13 @@ namespace JalraLor
         [System.Runtime.InteropServices.DispIdAttribute(1112)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void UnscheduleMany();
+        
+        WeekInYearPattern WeekPattern
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
     }
 
     /// <summary>

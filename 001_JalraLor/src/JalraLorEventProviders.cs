@@ -5,6 +5,9 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class ITimeBlockGroupEvents_SinkHelper : JalraLor.ITimeBlockGroupEvents {
+        public int m_dwCookie;
+        public ITimeBlockGroupEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ITimeBlockGroupEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         /// <summary>
         /// A helper holds only the one delegate it was created for, and the others stay null. The
@@ -33,6 +36,10 @@ namespace JalraLor {
     }
 
     internal sealed partial class ITimeBlockGroupEvents_EventProvider : JalraLor.ITimeBlockGroupEvents_Event, System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
@@ -205,6 +212,13 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IActivitySchedulabilitiesEvents_SinkHelper : JalraLor.IActivitySchedulabilitiesEvents {
+        public int m_dwCookie;
+        public IActivitySchedulabilitiesEvents_AfterCreateActivitySchedulabilityEventHandler m_AfterCreateActivitySchedulabilityDelegate;
+        public IActivitySchedulabilitiesEvents_AfterDeleteActivitySchedulabilityEventHandler m_AfterDeleteActivitySchedulabilityDelegate;
+        public IActivitySchedulabilitiesEvents_AfterModifyActivitySchedulabilityEventHandler m_AfterModifyActivitySchedulabilityDelegate;
+        public IActivitySchedulabilitiesEvents_BeforeCreateActivitySchedulabilityEventHandler m_BeforeCreateActivitySchedulabilityDelegate;
+        public IActivitySchedulabilitiesEvents_BeforeDeleteActivitySchedulabilityEventHandler m_BeforeDeleteActivitySchedulabilityDelegate;
+        public IActivitySchedulabilitiesEvents_BeforeModifyActivitySchedulabilityEventHandler m_BeforeModifyActivitySchedulabilityDelegate;
 
         /// <summary>
         /// Every callback forwards only if this helper was created for that event. A helper made
@@ -262,6 +276,10 @@ namespace JalraLor {
     }
 
     internal sealed partial class IActivitySchedulabilitiesEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
@@ -599,6 +617,9 @@ namespace JalraLor {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IIncludeStaffMemberSCEvents_SinkHelper : JalraLor.IIncludeStaffMemberSCEvents {
+        public int m_dwCookie;
+        public IIncludeStaffMemberSCEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IIncludeStaffMemberSCEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         /// <summary>
         /// Each helper serves one delegate, and the other stays null, so this call may do nothing.
@@ -626,6 +647,10 @@ namespace JalraLor {
     }
 
     internal sealed partial class IIncludeStaffMemberSCEvents_EventProvider : System.IDisposable {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;

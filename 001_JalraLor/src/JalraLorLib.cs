@@ -2,6 +2,10 @@ namespace JalraLor
 {
     internal sealed partial class IConstraintsEvents_EventProvider : System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         /// <summary>
         /// Finds the server's connection point for this event interface and starts an empty list of
@@ -377,6 +381,9 @@ namespace JalraLor
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class IObjectWithEmailEvents_SinkHelper : JalraLor.IObjectWithEmailEvents
     {
+        public int m_dwCookie;
+        public IObjectWithEmailEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IObjectWithEmailEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
 
         public void AfterModify(string newEmailAddress)
         {
@@ -414,6 +421,10 @@ namespace JalraLor
 {
     internal sealed partial class IObjectWithEmailEvents_EventProvider : JalraLor.IObjectWithEmailEvents_Event, System.IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 
         private void Init()
         {
@@ -427,6 +438,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IObjectWithEmailEvents_AfterModifyEventHandler IObjectWithEmailEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IObjectWithEmailEvents_BeforeModifyEventHandler IObjectWithEmailEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IObjectWithEmailEvents_AfterModifyEventHandler h)

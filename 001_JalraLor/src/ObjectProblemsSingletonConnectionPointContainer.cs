@@ -7,6 +7,14 @@ namespace JalraLor
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IObjectsWithProblemsEvents_SinkHelper : IObjectsWithProblemsEvents
     {
+        public int m_dwCookie;
+        public IObjectsWithProblemsEvents_AfterCreateObjectWithProblemsEventHandler m_AfterCreateObjectWithProblemsDelegate;
+        public IObjectsWithProblemsEvents_AfterDeleteObjectWithProblemsEventHandler m_AfterDeleteObjectWithProblemsDelegate;
+        public IObjectsWithProblemsEvents_AfterModifyObjectWithProblemsEventHandler m_AfterModifyObjectWithProblemsDelegate;
+        public IObjectsWithProblemsEvents_BeforeCreateObjectWithProblemsEventHandler m_BeforeCreateObjectWithProblemsDelegate;
+        public IObjectsWithProblemsEvents_BeforeDeleteObjectWithProblemsEventHandler m_BeforeDeleteObjectWithProblemsDelegate;
+        public IObjectsWithProblemsEvents_BeforeModifyObjectWithProblemsEventHandler m_BeforeModifyObjectWithProblemsDelegate;
+
         /// <summary>
         /// Event handler for OT:IObjectsWithProblemsEvents.AfterCreateObjectWithProblems event
         /// </summary>
@@ -159,6 +167,42 @@ namespace JalraLor
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
+        event IObjectsWithProblemsEvents_AfterCreateObjectWithProblemsEventHandler IObjectsWithProblemsEvents_Event.AfterCreateObjectWithProblems
+        {
+            add { add_AfterCreateObjectWithProblems(value); }
+            remove { remove_AfterCreateObjectWithProblems(value); }
+        }
+
+        event IObjectsWithProblemsEvents_AfterDeleteObjectWithProblemsEventHandler IObjectsWithProblemsEvents_Event.AfterDeleteObjectWithProblems
+        {
+            add { add_AfterDeleteObjectWithProblems(value); }
+            remove { remove_AfterDeleteObjectWithProblems(value); }
+        }
+
+        event IObjectsWithProblemsEvents_AfterModifyObjectWithProblemsEventHandler IObjectsWithProblemsEvents_Event.AfterModifyObjectWithProblems
+        {
+            add { add_AfterModifyObjectWithProblems(value); }
+            remove { remove_AfterModifyObjectWithProblems(value); }
+        }
+
+        event IObjectsWithProblemsEvents_BeforeCreateObjectWithProblemsEventHandler IObjectsWithProblemsEvents_Event.BeforeCreateObjectWithProblems
+        {
+            add { add_BeforeCreateObjectWithProblems(value); }
+            remove { remove_BeforeCreateObjectWithProblems(value); }
+        }
+
+        event IObjectsWithProblemsEvents_BeforeDeleteObjectWithProblemsEventHandler IObjectsWithProblemsEvents_Event.BeforeDeleteObjectWithProblems
+        {
+            add { add_BeforeDeleteObjectWithProblems(value); }
+            remove { remove_BeforeDeleteObjectWithProblems(value); }
+        }
+
+        event IObjectsWithProblemsEvents_BeforeModifyObjectWithProblemsEventHandler IObjectsWithProblemsEvents_Event.BeforeModifyObjectWithProblems
+        {
+            add { add_BeforeModifyObjectWithProblems(value); }
+            remove { remove_BeforeModifyObjectWithProblems(value); }
+        }
+
         public void add_AfterCreateObjectWithProblems(JalraLor.IObjectsWithProblemsEvents_AfterCreateObjectWithProblemsEventHandler h)
         {
             // Every add_ and remove_ method locks this same object. That serialises changes to the

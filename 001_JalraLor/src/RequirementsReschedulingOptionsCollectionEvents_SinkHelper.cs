@@ -10,6 +10,14 @@ namespace JalraLor
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IRequirementsReschedulingOptionsCollectionEvents_SinkHelper : IRequirementsReschedulingOptionsCollectionEvents
     {
+        public int m_dwCookie;
+        public IRequirementsReschedulingOptionsCollectionEvents_AfterCreateRequirementsReschedulingOptionsEventHandler m_AfterCreateRequirementsReschedulingOptionsDelegate;
+        public IRequirementsReschedulingOptionsCollectionEvents_AfterDeleteRequirementsReschedulingOptionsEventHandler m_AfterDeleteRequirementsReschedulingOptionsDelegate;
+        public IRequirementsReschedulingOptionsCollectionEvents_AfterModifyRequirementsReschedulingOptionsEventHandler m_AfterModifyRequirementsReschedulingOptionsDelegate;
+        public IRequirementsReschedulingOptionsCollectionEvents_BeforeCreateRequirementsReschedulingOptionsEventHandler m_BeforeCreateRequirementsReschedulingOptionsDelegate;
+        public IRequirementsReschedulingOptionsCollectionEvents_BeforeDeleteRequirementsReschedulingOptionsEventHandler m_BeforeDeleteRequirementsReschedulingOptionsDelegate;
+        public IRequirementsReschedulingOptionsCollectionEvents_BeforeModifyRequirementsReschedulingOptionsEventHandler m_BeforeModifyRequirementsReschedulingOptionsDelegate;
+
         /// <summary>
         /// Called by the server through the connection point; forwards to the one handler this
         /// helper holds, and does nothing when that handler is null.
@@ -88,6 +96,10 @@ namespace JalraLor
 
     internal sealed partial class IRequirementsReschedulingOptionsCollectionEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Looks up the connection point for this event interface and starts an empty helper list.
         /// Runs lazily from the first add, and again after the last remove has cleared both fields.
@@ -461,6 +473,29 @@ namespace JalraLor
         public IRequirementsReschedulingOptionsCollectionEvents_EventProvider(Object container)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IRequirementsReschedulingOptionsCollectionEvents_SinkHelper helper = (IRequirementsReschedulingOptionsCollectionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
 
         /// <summary>

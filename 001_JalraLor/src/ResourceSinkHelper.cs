@@ -4,6 +4,10 @@ namespace JalraLor
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class IResourceEvents_SinkHelper : IResourceEvents
 	{
+		public int m_dwCookie;
+		public IResourceEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+		public IResourceEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
 		/// <summary>
 		/// Called by the server through the connection point; with no delegate set the notification
 		/// is dropped.
@@ -37,6 +41,10 @@ namespace JalraLor
 	}
 	internal sealed partial class IResourceEvents_EventProvider : IResourceEvents_Event, System.IDisposable
 	{
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
 		/// <summary>
 		/// Looks up the connection point lazily on first subscription and starts a fresh helper
 		/// list; the byte array is the events interface ID the server expects.
@@ -49,6 +57,18 @@ namespace JalraLor
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
+		event IResourceEvents_AfterModifyEventHandler IResourceEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IResourceEvents_BeforeModifyEventHandler IResourceEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
+		}
+
 		/// <summary>
 		/// Each handler gets its own sink helper and its own Advise cookie, so one handler can be
 		/// removed without disturbing others.

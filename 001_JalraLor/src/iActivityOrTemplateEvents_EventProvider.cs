@@ -11,6 +11,10 @@ namespace JalraLor {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IActivityOrTemplateEvents_SinkHelper : IActivityOrTemplateEvents
     {
+        public int m_dwCookie;
+        public IActivityOrTemplateEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IActivityOrTemplateEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Invoked by the server on the thread its connection point delivers on; a helper advised
         /// for BeforeModify has a null delegate here and returns.
@@ -42,6 +46,10 @@ namespace JalraLor {
     
     internal sealed partial class IActivityOrTemplateEvents_EventProvider : IActivityOrTemplateEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Sets up the connection point and a fresh helper list together, so both are either null
         /// or set after each add or last remove.
@@ -56,6 +64,18 @@ namespace JalraLor {
         }
         
         
+        event IActivityOrTemplateEvents_AfterModifyEventHandler IActivityOrTemplateEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IActivityOrTemplateEvents_BeforeModifyEventHandler IActivityOrTemplateEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// The lock on this covers Init, Advise and the list update, so concurrent adds cannot both
         /// run Init or lose a list entry.
@@ -200,6 +220,29 @@ namespace JalraLor {
         }
         
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IActivityOrTemplateEvents_SinkHelper helper = (IActivityOrTemplateEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();

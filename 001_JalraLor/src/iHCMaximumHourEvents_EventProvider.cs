@@ -11,6 +11,10 @@ namespace JalraLor {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class IHCMaximumHourEvents_SinkHelper : IHCMaximumHourEvents
     {
+        public int m_dwCookie;
+        public IHCMaximumHourEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public IHCMaximumHourEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Fires only the handler this helper was advised with; a helper made for BeforeModify
         /// holds a null AfterModify delegate and ignores the call.
@@ -42,6 +46,10 @@ namespace JalraLor {
     
     internal sealed partial class IHCMaximumHourEvents_EventProvider : IHCMaximumHourEvents_Event, IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         private void Init()
         {
             IConnectionPoint tmp = null;
@@ -52,6 +60,18 @@ namespace JalraLor {
         }
         
         
+        event IHCMaximumHourEvents_AfterModifyEventHandler IHCMaximumHourEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCMaximumHourEvents_BeforeModifyEventHandler IHCMaximumHourEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Uses one sink per handler, so two subscriptions of the same delegate give two cookies
         /// and two notifications per event.
@@ -199,6 +219,29 @@ namespace JalraLor {
         }
         
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCMaximumHourEvents_SinkHelper helper = (IHCMaximumHourEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();

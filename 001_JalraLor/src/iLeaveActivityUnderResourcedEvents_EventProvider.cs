@@ -11,6 +11,10 @@ namespace JalraLor {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class ILeaveActivityUnderResourcedEvents_SinkHelper : ILeaveActivityUnderResourcedEvents
     {
+        public int m_dwCookie;
+        public ILeaveActivityUnderResourcedEvents_AfterModifyEventHandler m_AfterModifyDelegate;
+        public ILeaveActivityUnderResourcedEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
+
         /// <summary>
         /// Called by the server through the connection point; does nothing when this helper was
         /// advised for BeforeModify only, since each helper carries a single handler.
@@ -46,6 +50,10 @@ namespace JalraLor {
     
     internal sealed partial class ILeaveActivityUnderResourcedEvents_EventProvider : IDisposable
     {
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
         /// <summary>
         /// Runs lazily on the first add, and again after the last handler is removed, because
         /// removal releases the connection point and nulls the helper list.
@@ -207,6 +215,29 @@ namespace JalraLor {
         }
         
         
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ILeaveActivityUnderResourcedEvents_SinkHelper helper = (ILeaveActivityUnderResourcedEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();

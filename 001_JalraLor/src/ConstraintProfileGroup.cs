@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace JalraLor
+{
+	[ComImport]
+	[Guid("E205FF12-1BD5-11CF-BA52-00A0C908DD98")]
+	public interface ConstraintProfileGroup : Group
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace JalraLor
+{
+	/// <summary>
+	/// IECPPathway is not in the library's files, so neither is the Guid this would carry.
+	/// </summary>
+	public interface ECPPathway : IECPPathwayEvents_Event
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace JalraLor
+{
+    [ComVisible(false)]
+    public delegate void IHCEnsureAvailabilityEvents_AfterModifyEventHandler([In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
+    [ComVisible(false)]
+    public delegate void IHCEnsureAvailabilityEvents_BeforeModifyEventHandler([In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace JalraLor
+{
+    [ComVisible(false)]
+    public delegate void ISCPrimaryForSuitabilityEvents_AfterModifyEventHandler([MarshalAs(UnmanagedType.BStr), In] string PropertyName);
+    [ComVisible(false)]
+    public delegate void ISCPrimaryForSuitabilityEvents_BeforeModifyEventHandler([MarshalAs(UnmanagedType.BStr), In] string PropertyName);
+}

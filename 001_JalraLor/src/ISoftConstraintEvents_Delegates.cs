@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace JalraLor
+{
+    [ComVisible(false)]
+    public delegate void ISoftConstraintEvents_AfterModifyEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string PropertyName);
+    [ComVisible(false)]
+    public delegate void ISoftConstraintEvents_BeforeModifyEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string PropertyName);
+}
