@@ -15,14 +15,13 @@ namespace JalraLor
     }
 
     /// <summary>
-    /// Same pattern as PostGroups, but without the event interface, so a single group raises no
-    /// notifications through this type.
+    /// Same pattern as PostGroups, for a single group and its own event interface.
     /// </summary>
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(PostGroupClass))]
     [global::System.Runtime.InteropServices.GuidAttribute("9DE7DB93-308C-4C04-9844-BA7E6C7AAF60")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public interface PostGroup : IPostGroup
+    public interface PostGroup : IPostGroup, IPostGroupEvents_Event
     {
     }
 
