@@ -6,7 +6,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class ITagGroupsEvents_EventProvider : IDisposable
+    internal sealed partial class ITagGroupsEvents_EventProvider : ITagGroupsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -36,6 +36,258 @@ namespace JalraLor
             // Every Init replaces the list, so the cookies in it always belong to the current
             // connection point.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event ITagGroupsEvents_AfterCreateGroupEventHandler ITagGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event ITagGroupsEvents_AfterCreateObjectWithDictionaryEventHandler ITagGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ITagGroupsEvents_AfterCreateObjectWithIdEventHandler ITagGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ITagGroupsEvents_AfterCreateObjectWithNameEventHandler ITagGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ITagGroupsEvents_AfterCreateObjectWithTagsEventHandler ITagGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ITagGroupsEvents_AfterCreateObjectWithUserTextEventHandler ITagGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ITagGroupsEvents_AfterCreateTagGroupEventHandler ITagGroupsEvents_Event.AfterCreateTagGroup
+        {
+            add { add_AfterCreateTagGroup(value); }
+            remove { remove_AfterCreateTagGroup(value); }
+        }
+
+        event ITagGroupsEvents_AfterDeleteGroupEventHandler ITagGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event ITagGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler ITagGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ITagGroupsEvents_AfterDeleteObjectWithIdEventHandler ITagGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ITagGroupsEvents_AfterDeleteObjectWithNameEventHandler ITagGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ITagGroupsEvents_AfterDeleteObjectWithTagsEventHandler ITagGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ITagGroupsEvents_AfterDeleteObjectWithUserTextEventHandler ITagGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ITagGroupsEvents_AfterDeleteTagGroupEventHandler ITagGroupsEvents_Event.AfterDeleteTagGroup
+        {
+            add { add_AfterDeleteTagGroup(value); }
+            remove { remove_AfterDeleteTagGroup(value); }
+        }
+
+        event ITagGroupsEvents_AfterModifyGroupEventHandler ITagGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event ITagGroupsEvents_AfterModifyObjectWithDictionaryEventHandler ITagGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ITagGroupsEvents_AfterModifyObjectWithIdEventHandler ITagGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ITagGroupsEvents_AfterModifyObjectWithNameEventHandler ITagGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ITagGroupsEvents_AfterModifyObjectWithTagsEventHandler ITagGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ITagGroupsEvents_AfterModifyObjectWithUserTextEventHandler ITagGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ITagGroupsEvents_AfterModifyTagGroupEventHandler ITagGroupsEvents_Event.AfterModifyTagGroup
+        {
+            add { add_AfterModifyTagGroup(value); }
+            remove { remove_AfterModifyTagGroup(value); }
+        }
+
+        event ITagGroupsEvents_BeforeCreateGroupEventHandler ITagGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event ITagGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler ITagGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ITagGroupsEvents_BeforeCreateObjectWithIdEventHandler ITagGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ITagGroupsEvents_BeforeCreateObjectWithNameEventHandler ITagGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ITagGroupsEvents_BeforeCreateObjectWithTagsEventHandler ITagGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ITagGroupsEvents_BeforeCreateObjectWithUserTextEventHandler ITagGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ITagGroupsEvents_BeforeCreateTagGroupEventHandler ITagGroupsEvents_Event.BeforeCreateTagGroup
+        {
+            add { add_BeforeCreateTagGroup(value); }
+            remove { remove_BeforeCreateTagGroup(value); }
+        }
+
+        event ITagGroupsEvents_BeforeDeleteGroupEventHandler ITagGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event ITagGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler ITagGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ITagGroupsEvents_BeforeDeleteObjectWithIdEventHandler ITagGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ITagGroupsEvents_BeforeDeleteObjectWithNameEventHandler ITagGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ITagGroupsEvents_BeforeDeleteObjectWithTagsEventHandler ITagGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ITagGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler ITagGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ITagGroupsEvents_BeforeDeleteTagGroupEventHandler ITagGroupsEvents_Event.BeforeDeleteTagGroup
+        {
+            add { add_BeforeDeleteTagGroup(value); }
+            remove { remove_BeforeDeleteTagGroup(value); }
+        }
+
+        event ITagGroupsEvents_BeforeModifyGroupEventHandler ITagGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event ITagGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler ITagGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ITagGroupsEvents_BeforeModifyObjectWithIdEventHandler ITagGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ITagGroupsEvents_BeforeModifyObjectWithNameEventHandler ITagGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ITagGroupsEvents_BeforeModifyObjectWithTagsEventHandler ITagGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ITagGroupsEvents_BeforeModifyObjectWithUserTextEventHandler ITagGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event ITagGroupsEvents_BeforeModifyTagGroupEventHandler ITagGroupsEvents_Event.BeforeModifyTagGroup
+        {
+            add { add_BeforeModifyTagGroup(value); }
+            remove { remove_BeforeModifyTagGroup(value); }
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 namespace JalraLor
 {
-    internal sealed partial class ITimeBlockGroupsEvents_EventProvider : System.IDisposable
+    internal sealed partial class ITimeBlockGroupsEvents_EventProvider : ITimeBlockGroupsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -51,6 +51,258 @@ namespace JalraLor
             // one left" test in each remove_ method therefore counts subscribers of all events
             // together, not just one event kind.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ITimeBlockGroupsEvents_AfterCreateGroupEventHandler ITimeBlockGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterCreateObjectWithDictionaryEventHandler ITimeBlockGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterCreateObjectWithIdEventHandler ITimeBlockGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterCreateObjectWithNameEventHandler ITimeBlockGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterCreateObjectWithTagsEventHandler ITimeBlockGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterCreateObjectWithUserTextEventHandler ITimeBlockGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterCreateTimeBlockGroupEventHandler ITimeBlockGroupsEvents_Event.AfterCreateTimeBlockGroup
+        {
+            add { add_AfterCreateTimeBlockGroup(value); }
+            remove { remove_AfterCreateTimeBlockGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterDeleteGroupEventHandler ITimeBlockGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler ITimeBlockGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterDeleteObjectWithIdEventHandler ITimeBlockGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterDeleteObjectWithNameEventHandler ITimeBlockGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterDeleteObjectWithTagsEventHandler ITimeBlockGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterDeleteObjectWithUserTextEventHandler ITimeBlockGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterDeleteTimeBlockGroupEventHandler ITimeBlockGroupsEvents_Event.AfterDeleteTimeBlockGroup
+        {
+            add { add_AfterDeleteTimeBlockGroup(value); }
+            remove { remove_AfterDeleteTimeBlockGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterModifyGroupEventHandler ITimeBlockGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterModifyObjectWithDictionaryEventHandler ITimeBlockGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterModifyObjectWithIdEventHandler ITimeBlockGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterModifyObjectWithNameEventHandler ITimeBlockGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterModifyObjectWithTagsEventHandler ITimeBlockGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterModifyObjectWithUserTextEventHandler ITimeBlockGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ITimeBlockGroupsEvents_AfterModifyTimeBlockGroupEventHandler ITimeBlockGroupsEvents_Event.AfterModifyTimeBlockGroup
+        {
+            add { add_AfterModifyTimeBlockGroup(value); }
+            remove { remove_AfterModifyTimeBlockGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeCreateGroupEventHandler ITimeBlockGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler ITimeBlockGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeCreateObjectWithIdEventHandler ITimeBlockGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeCreateObjectWithNameEventHandler ITimeBlockGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeCreateObjectWithTagsEventHandler ITimeBlockGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeCreateObjectWithUserTextEventHandler ITimeBlockGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeCreateTimeBlockGroupEventHandler ITimeBlockGroupsEvents_Event.BeforeCreateTimeBlockGroup
+        {
+            add { add_BeforeCreateTimeBlockGroup(value); }
+            remove { remove_BeforeCreateTimeBlockGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeDeleteGroupEventHandler ITimeBlockGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler ITimeBlockGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeDeleteObjectWithIdEventHandler ITimeBlockGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeDeleteObjectWithNameEventHandler ITimeBlockGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeDeleteObjectWithTagsEventHandler ITimeBlockGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler ITimeBlockGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeDeleteTimeBlockGroupEventHandler ITimeBlockGroupsEvents_Event.BeforeDeleteTimeBlockGroup
+        {
+            add { add_BeforeDeleteTimeBlockGroup(value); }
+            remove { remove_BeforeDeleteTimeBlockGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeModifyGroupEventHandler ITimeBlockGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler ITimeBlockGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeModifyObjectWithIdEventHandler ITimeBlockGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeModifyObjectWithNameEventHandler ITimeBlockGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeModifyObjectWithTagsEventHandler ITimeBlockGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeModifyObjectWithUserTextEventHandler ITimeBlockGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event ITimeBlockGroupsEvents_BeforeModifyTimeBlockGroupEventHandler ITimeBlockGroupsEvents_Event.BeforeModifyTimeBlockGroup
+        {
+            add { add_BeforeModifyTimeBlockGroup(value); }
+            remove { remove_BeforeModifyTimeBlockGroup(value); }
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace JalraLor
 {
-    internal sealed partial class ITravelPositionsEvents_EventProvider : System.IDisposable
+    internal sealed partial class ITravelPositionsEvents_EventProvider : ITravelPositionsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -29,6 +29,78 @@ namespace JalraLor
             m_ConnectionPoint =
                 (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ITravelPositionsEvents_AfterCreateObjectWithIdEventHandler ITravelPositionsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ITravelPositionsEvents_AfterCreateTravelPositionEventHandler ITravelPositionsEvents_Event.AfterCreateTravelPosition
+        {
+            add { add_AfterCreateTravelPosition(value); }
+            remove { remove_AfterCreateTravelPosition(value); }
+        }
+
+        event ITravelPositionsEvents_AfterDeleteObjectWithIdEventHandler ITravelPositionsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ITravelPositionsEvents_AfterDeleteTravelPositionEventHandler ITravelPositionsEvents_Event.AfterDeleteTravelPosition
+        {
+            add { add_AfterDeleteTravelPosition(value); }
+            remove { remove_AfterDeleteTravelPosition(value); }
+        }
+
+        event ITravelPositionsEvents_AfterModifyObjectWithIdEventHandler ITravelPositionsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ITravelPositionsEvents_AfterModifyTravelPositionEventHandler ITravelPositionsEvents_Event.AfterModifyTravelPosition
+        {
+            add { add_AfterModifyTravelPosition(value); }
+            remove { remove_AfterModifyTravelPosition(value); }
+        }
+
+        event ITravelPositionsEvents_BeforeCreateObjectWithIdEventHandler ITravelPositionsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ITravelPositionsEvents_BeforeCreateTravelPositionEventHandler ITravelPositionsEvents_Event.BeforeCreateTravelPosition
+        {
+            add { add_BeforeCreateTravelPosition(value); }
+            remove { remove_BeforeCreateTravelPosition(value); }
+        }
+
+        event ITravelPositionsEvents_BeforeDeleteObjectWithIdEventHandler ITravelPositionsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ITravelPositionsEvents_BeforeDeleteTravelPositionEventHandler ITravelPositionsEvents_Event.BeforeDeleteTravelPosition
+        {
+            add { add_BeforeDeleteTravelPosition(value); }
+            remove { remove_BeforeDeleteTravelPosition(value); }
+        }
+
+        event ITravelPositionsEvents_BeforeModifyObjectWithIdEventHandler ITravelPositionsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ITravelPositionsEvents_BeforeModifyTravelPositionEventHandler ITravelPositionsEvents_Event.BeforeModifyTravelPosition
+        {
+            add { add_BeforeModifyTravelPosition(value); }
+            remove { remove_BeforeModifyTravelPosition(value); }
         }
 
         /// <summary>

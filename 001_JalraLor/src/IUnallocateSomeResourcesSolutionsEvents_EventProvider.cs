@@ -5,7 +5,7 @@ using System.Collections;
 namespace JalraLor
 {
 	[ClassInterface(ClassInterfaceType.None)]
-	internal sealed partial class IUnallocateSomeResourcesSolutionsEvents_EventProvider : IDisposable
+	internal sealed partial class IUnallocateSomeResourcesSolutionsEvents_EventProvider : IUnallocateSomeResourcesSolutionsEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -47,6 +47,150 @@ namespace JalraLor
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pNewCP;
 			// A new list is made on every Init because the last remove sets the field to null.
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterCreateChangeResourcesSolution
+		{
+			add { add_AfterCreateChangeResourcesSolution(value); }
+			remove { remove_AfterCreateChangeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterCreateMismatchSolution
+		{
+			add { add_AfterCreateMismatchSolution(value); }
+			remove { remove_AfterCreateMismatchSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterCreateProblemSolution
+		{
+			add { add_AfterCreateProblemSolution(value); }
+			remove { remove_AfterCreateProblemSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterCreateUnallocateSomeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterCreateUnallocateSomeResourcesSolution
+		{
+			add { add_AfterCreateUnallocateSomeResourcesSolution(value); }
+			remove { remove_AfterCreateUnallocateSomeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterDeleteChangeResourcesSolution
+		{
+			add { add_AfterDeleteChangeResourcesSolution(value); }
+			remove { remove_AfterDeleteChangeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterDeleteMismatchSolution
+		{
+			add { add_AfterDeleteMismatchSolution(value); }
+			remove { remove_AfterDeleteMismatchSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterDeleteProblemSolution
+		{
+			add { add_AfterDeleteProblemSolution(value); }
+			remove { remove_AfterDeleteProblemSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterDeleteUnallocateSomeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterDeleteUnallocateSomeResourcesSolution
+		{
+			add { add_AfterDeleteUnallocateSomeResourcesSolution(value); }
+			remove { remove_AfterDeleteUnallocateSomeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterModifyChangeResourcesSolution
+		{
+			add { add_AfterModifyChangeResourcesSolution(value); }
+			remove { remove_AfterModifyChangeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterModifyMismatchSolution
+		{
+			add { add_AfterModifyMismatchSolution(value); }
+			remove { remove_AfterModifyMismatchSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterModifyProblemSolution
+		{
+			add { add_AfterModifyProblemSolution(value); }
+			remove { remove_AfterModifyProblemSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_AfterModifyUnallocateSomeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.AfterModifyUnallocateSomeResourcesSolution
+		{
+			add { add_AfterModifyUnallocateSomeResourcesSolution(value); }
+			remove { remove_AfterModifyUnallocateSomeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeCreateChangeResourcesSolution
+		{
+			add { add_BeforeCreateChangeResourcesSolution(value); }
+			remove { remove_BeforeCreateChangeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeCreateMismatchSolution
+		{
+			add { add_BeforeCreateMismatchSolution(value); }
+			remove { remove_BeforeCreateMismatchSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeCreateProblemSolution
+		{
+			add { add_BeforeCreateProblemSolution(value); }
+			remove { remove_BeforeCreateProblemSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeCreateUnallocateSomeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeCreateUnallocateSomeResourcesSolution
+		{
+			add { add_BeforeCreateUnallocateSomeResourcesSolution(value); }
+			remove { remove_BeforeCreateUnallocateSomeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeDeleteChangeResourcesSolution
+		{
+			add { add_BeforeDeleteChangeResourcesSolution(value); }
+			remove { remove_BeforeDeleteChangeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeDeleteMismatchSolution
+		{
+			add { add_BeforeDeleteMismatchSolution(value); }
+			remove { remove_BeforeDeleteMismatchSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeDeleteProblemSolution
+		{
+			add { add_BeforeDeleteProblemSolution(value); }
+			remove { remove_BeforeDeleteProblemSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteUnallocateSomeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeDeleteUnallocateSomeResourcesSolution
+		{
+			add { add_BeforeDeleteUnallocateSomeResourcesSolution(value); }
+			remove { remove_BeforeDeleteUnallocateSomeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeModifyChangeResourcesSolution
+		{
+			add { add_BeforeModifyChangeResourcesSolution(value); }
+			remove { remove_BeforeModifyChangeResourcesSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeModifyMismatchSolution
+		{
+			add { add_BeforeModifyMismatchSolution(value); }
+			remove { remove_BeforeModifyMismatchSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeModifyProblemSolution
+		{
+			add { add_BeforeModifyProblemSolution(value); }
+			remove { remove_BeforeModifyProblemSolution(value); }
+		}
+
+		event IUnallocateSomeResourcesSolutionsEvents_BeforeModifyUnallocateSomeResourcesSolutionEventHandler IUnallocateSomeResourcesSolutionsEvents_Event.BeforeModifyUnallocateSomeResourcesSolution
+		{
+			add { add_BeforeModifyUnallocateSomeResourcesSolution(value); }
+			remove { remove_BeforeModifyUnallocateSomeResourcesSolution(value); }
 		}
 		
 		/// <summary>

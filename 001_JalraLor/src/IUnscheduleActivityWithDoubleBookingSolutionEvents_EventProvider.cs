@@ -7,7 +7,7 @@ using JalraLor;
 
 namespace JalraLor
 {
-internal sealed partial class IUnscheduleActivityWithDoubleBookingSolutionEvents_EventProvider : IDisposable
+internal sealed partial class IUnscheduleActivityWithDoubleBookingSolutionEvents_EventProvider : IUnscheduleActivityWithDoubleBookingSolutionEvents_Event, IDisposable
 {
 	private System.Collections.ArrayList m_aEventSinkHelpers;
 	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -24,6 +24,18 @@ internal sealed partial class IUnscheduleActivityWithDoubleBookingSolutionEvents
 		m_ConnectionPointContainer.FindConnectionPoint(ref IID_LOCAL, out cpLocal);
 		m_ConnectionPoint = (IConnectionPoint) cpLocal;
 		m_aEventSinkHelpers = new ArrayList();
+	}
+
+	event IUnscheduleActivityWithDoubleBookingSolutionEvents_AfterModifyEventHandler IUnscheduleActivityWithDoubleBookingSolutionEvents_Event.AfterModify
+	{
+		add { add_AfterModify(value); }
+		remove { remove_AfterModify(value); }
+	}
+
+	event IUnscheduleActivityWithDoubleBookingSolutionEvents_BeforeModifyEventHandler IUnscheduleActivityWithDoubleBookingSolutionEvents_Event.BeforeModify
+	{
+		add { add_BeforeModify(value); }
+		remove { remove_BeforeModify(value); }
 	}
 
 	/// <summary>

@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace JalraLor
 {
-    internal sealed partial class IUsagePreferencePatternsEvents_EventProvider : IDisposable {
+    internal sealed partial class IUsagePreferencePatternsEvents_EventProvider : IUsagePreferencePatternsEvents_Event, IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -28,6 +28,294 @@ namespace JalraLor
             m_ConnectionPoint = (IConnectionPoint) tmp;
             // The helper list starts empty whenever a connection point is newly obtained.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IUsagePreferencePatternsEvents_AfterCreateObjectWithDictionaryEventHandler IUsagePreferencePatternsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterCreateObjectWithIdEventHandler IUsagePreferencePatternsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterCreateObjectWithNameEventHandler IUsagePreferencePatternsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterCreateObjectWithTagsEventHandler IUsagePreferencePatternsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterCreateObjectWithUserTextEventHandler IUsagePreferencePatternsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterCreateObjectWithWeekPatternEventHandler IUsagePreferencePatternsEvents_Event.AfterCreateObjectWithWeekPattern
+        {
+            add { add_AfterCreateObjectWithWeekPattern(value); }
+            remove { remove_AfterCreateObjectWithWeekPattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterCreatePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.AfterCreatePreferencePattern
+        {
+            add { add_AfterCreatePreferencePattern(value); }
+            remove { remove_AfterCreatePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterCreateUsagePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.AfterCreateUsagePreferencePattern
+        {
+            add { add_AfterCreateUsagePreferencePattern(value); }
+            remove { remove_AfterCreateUsagePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterDeleteObjectWithDictionaryEventHandler IUsagePreferencePatternsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterDeleteObjectWithIdEventHandler IUsagePreferencePatternsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterDeleteObjectWithNameEventHandler IUsagePreferencePatternsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterDeleteObjectWithTagsEventHandler IUsagePreferencePatternsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterDeleteObjectWithUserTextEventHandler IUsagePreferencePatternsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterDeleteObjectWithWeekPatternEventHandler IUsagePreferencePatternsEvents_Event.AfterDeleteObjectWithWeekPattern
+        {
+            add { add_AfterDeleteObjectWithWeekPattern(value); }
+            remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterDeletePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.AfterDeletePreferencePattern
+        {
+            add { add_AfterDeletePreferencePattern(value); }
+            remove { remove_AfterDeletePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterDeleteUsagePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.AfterDeleteUsagePreferencePattern
+        {
+            add { add_AfterDeleteUsagePreferencePattern(value); }
+            remove { remove_AfterDeleteUsagePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterModifyObjectWithDictionaryEventHandler IUsagePreferencePatternsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterModifyObjectWithIdEventHandler IUsagePreferencePatternsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterModifyObjectWithNameEventHandler IUsagePreferencePatternsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterModifyObjectWithTagsEventHandler IUsagePreferencePatternsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterModifyObjectWithUserTextEventHandler IUsagePreferencePatternsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterModifyObjectWithWeekPatternEventHandler IUsagePreferencePatternsEvents_Event.AfterModifyObjectWithWeekPattern
+        {
+            add { add_AfterModifyObjectWithWeekPattern(value); }
+            remove { remove_AfterModifyObjectWithWeekPattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterModifyPreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.AfterModifyPreferencePattern
+        {
+            add { add_AfterModifyPreferencePattern(value); }
+            remove { remove_AfterModifyPreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_AfterModifyUsagePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.AfterModifyUsagePreferencePattern
+        {
+            add { add_AfterModifyUsagePreferencePattern(value); }
+            remove { remove_AfterModifyUsagePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeCreateObjectWithDictionaryEventHandler IUsagePreferencePatternsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeCreateObjectWithIdEventHandler IUsagePreferencePatternsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeCreateObjectWithNameEventHandler IUsagePreferencePatternsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeCreateObjectWithTagsEventHandler IUsagePreferencePatternsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeCreateObjectWithUserTextEventHandler IUsagePreferencePatternsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeCreateObjectWithWeekPatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeCreateObjectWithWeekPattern
+        {
+            add { add_BeforeCreateObjectWithWeekPattern(value); }
+            remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeCreatePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeCreatePreferencePattern
+        {
+            add { add_BeforeCreatePreferencePattern(value); }
+            remove { remove_BeforeCreatePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeCreateUsagePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeCreateUsagePreferencePattern
+        {
+            add { add_BeforeCreateUsagePreferencePattern(value); }
+            remove { remove_BeforeCreateUsagePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeDeleteObjectWithDictionaryEventHandler IUsagePreferencePatternsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeDeleteObjectWithIdEventHandler IUsagePreferencePatternsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeDeleteObjectWithNameEventHandler IUsagePreferencePatternsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeDeleteObjectWithTagsEventHandler IUsagePreferencePatternsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeDeleteObjectWithUserTextEventHandler IUsagePreferencePatternsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeDeleteObjectWithWeekPatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeDeleteObjectWithWeekPattern
+        {
+            add { add_BeforeDeleteObjectWithWeekPattern(value); }
+            remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeDeletePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeDeletePreferencePattern
+        {
+            add { add_BeforeDeletePreferencePattern(value); }
+            remove { remove_BeforeDeletePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeDeleteUsagePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeDeleteUsagePreferencePattern
+        {
+            add { add_BeforeDeleteUsagePreferencePattern(value); }
+            remove { remove_BeforeDeleteUsagePreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeModifyObjectWithDictionaryEventHandler IUsagePreferencePatternsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeModifyObjectWithIdEventHandler IUsagePreferencePatternsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeModifyObjectWithNameEventHandler IUsagePreferencePatternsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeModifyObjectWithTagsEventHandler IUsagePreferencePatternsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeModifyObjectWithUserTextEventHandler IUsagePreferencePatternsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeModifyObjectWithWeekPatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeModifyObjectWithWeekPattern
+        {
+            add { add_BeforeModifyObjectWithWeekPattern(value); }
+            remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeModifyPreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeModifyPreferencePattern
+        {
+            add { add_BeforeModifyPreferencePattern(value); }
+            remove { remove_BeforeModifyPreferencePattern(value); }
+        }
+
+        event IUsagePreferencePatternsEvents_BeforeModifyUsagePreferencePatternEventHandler IUsagePreferencePatternsEvents_Event.BeforeModifyUsagePreferencePattern
+        {
+            add { add_BeforeModifyUsagePreferencePattern(value); }
+            remove { remove_BeforeModifyUsagePreferencePattern(value); }
         }
 
         public void add_AfterCreateObjectWithDictionary(IUsagePreferencePatternsEvents_AfterCreateObjectWithDictionaryEventHandler handler) {

@@ -2,7 +2,7 @@ namespace JalraLor
 {
 
 
-    internal sealed partial class IUserCreatableConstraintViolationReasonsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IUserCreatableConstraintViolationReasonsEvents_EventProvider : IUserCreatableConstraintViolationReasonsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -45,6 +45,114 @@ namespace JalraLor
             // per event, decides when a remove_ call releases the connection point. Init sets this
             // list together with m_ConnectionPoint, so the two are null or non-null together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterCreateResourceReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterCreateResourceReason
+        {
+            add { add_AfterCreateResourceReason(value); }
+            remove { remove_AfterCreateResourceReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterCreateUserCreatableConstraintViolationReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterCreateUserCreatableConstraintViolationReason
+        {
+            add { add_AfterCreateUserCreatableConstraintViolationReason(value); }
+            remove { remove_AfterCreateUserCreatableConstraintViolationReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterDeleteResourceReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterDeleteResourceReason
+        {
+            add { add_AfterDeleteResourceReason(value); }
+            remove { remove_AfterDeleteResourceReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterDeleteUserCreatableConstraintViolationReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterDeleteUserCreatableConstraintViolationReason
+        {
+            add { add_AfterDeleteUserCreatableConstraintViolationReason(value); }
+            remove { remove_AfterDeleteUserCreatableConstraintViolationReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterModifyResourceReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterModifyResourceReason
+        {
+            add { add_AfterModifyResourceReason(value); }
+            remove { remove_AfterModifyResourceReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_AfterModifyUserCreatableConstraintViolationReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.AfterModifyUserCreatableConstraintViolationReason
+        {
+            add { add_AfterModifyUserCreatableConstraintViolationReason(value); }
+            remove { remove_AfterModifyUserCreatableConstraintViolationReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeCreateResourceReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeCreateResourceReason
+        {
+            add { add_BeforeCreateResourceReason(value); }
+            remove { remove_BeforeCreateResourceReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeCreateUserCreatableConstraintViolationReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeCreateUserCreatableConstraintViolationReason
+        {
+            add { add_BeforeCreateUserCreatableConstraintViolationReason(value); }
+            remove { remove_BeforeCreateUserCreatableConstraintViolationReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeDeleteResourceReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeDeleteResourceReason
+        {
+            add { add_BeforeDeleteResourceReason(value); }
+            remove { remove_BeforeDeleteResourceReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeDeleteUserCreatableConstraintViolationReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeDeleteUserCreatableConstraintViolationReason
+        {
+            add { add_BeforeDeleteUserCreatableConstraintViolationReason(value); }
+            remove { remove_BeforeDeleteUserCreatableConstraintViolationReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeModifyResourceReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeModifyResourceReason
+        {
+            add { add_BeforeModifyResourceReason(value); }
+            remove { remove_BeforeModifyResourceReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeModifyUserCreatableConstraintViolationReasonEventHandler IUserCreatableConstraintViolationReasonsEvents_Event.BeforeModifyUserCreatableConstraintViolationReason
+        {
+            add { add_BeforeModifyUserCreatableConstraintViolationReason(value); }
+            remove { remove_BeforeModifyUserCreatableConstraintViolationReason(value); }
         }
 
         /// <summary>

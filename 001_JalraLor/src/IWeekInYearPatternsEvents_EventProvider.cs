@@ -9,7 +9,7 @@ namespace JalraLor {
     ///Event provider class is responsible for providing users with an event connection point
     ///container functionality.
     ///</summary>
-    internal sealed partial class IWeekInYearPatternsEvents_EventProvider : IDisposable {
+    internal sealed partial class IWeekInYearPatternsEvents_EventProvider : IWeekInYearPatternsEvents_Event, IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -48,6 +48,78 @@ namespace JalraLor {
             // The list is created only after the connection point is found, so a non-null list
             // always goes with a live connection point.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IWeekInYearPatternsEvents_AfterCreatePatternEventHandler IWeekInYearPatternsEvents_Event.AfterCreatePattern
+        {
+            add { add_AfterCreatePattern(value); }
+            remove { remove_AfterCreatePattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_AfterCreateWeekInYearPatternEventHandler IWeekInYearPatternsEvents_Event.AfterCreateWeekInYearPattern
+        {
+            add { add_AfterCreateWeekInYearPattern(value); }
+            remove { remove_AfterCreateWeekInYearPattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_AfterDeletePatternEventHandler IWeekInYearPatternsEvents_Event.AfterDeletePattern
+        {
+            add { add_AfterDeletePattern(value); }
+            remove { remove_AfterDeletePattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_AfterDeleteWeekInYearPatternEventHandler IWeekInYearPatternsEvents_Event.AfterDeleteWeekInYearPattern
+        {
+            add { add_AfterDeleteWeekInYearPattern(value); }
+            remove { remove_AfterDeleteWeekInYearPattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_AfterModifyPatternEventHandler IWeekInYearPatternsEvents_Event.AfterModifyPattern
+        {
+            add { add_AfterModifyPattern(value); }
+            remove { remove_AfterModifyPattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_AfterModifyWeekInYearPatternEventHandler IWeekInYearPatternsEvents_Event.AfterModifyWeekInYearPattern
+        {
+            add { add_AfterModifyWeekInYearPattern(value); }
+            remove { remove_AfterModifyWeekInYearPattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_BeforeCreatePatternEventHandler IWeekInYearPatternsEvents_Event.BeforeCreatePattern
+        {
+            add { add_BeforeCreatePattern(value); }
+            remove { remove_BeforeCreatePattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_BeforeCreateWeekInYearPatternEventHandler IWeekInYearPatternsEvents_Event.BeforeCreateWeekInYearPattern
+        {
+            add { add_BeforeCreateWeekInYearPattern(value); }
+            remove { remove_BeforeCreateWeekInYearPattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_BeforeDeletePatternEventHandler IWeekInYearPatternsEvents_Event.BeforeDeletePattern
+        {
+            add { add_BeforeDeletePattern(value); }
+            remove { remove_BeforeDeletePattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_BeforeDeleteWeekInYearPatternEventHandler IWeekInYearPatternsEvents_Event.BeforeDeleteWeekInYearPattern
+        {
+            add { add_BeforeDeleteWeekInYearPattern(value); }
+            remove { remove_BeforeDeleteWeekInYearPattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_BeforeModifyPatternEventHandler IWeekInYearPatternsEvents_Event.BeforeModifyPattern
+        {
+            add { add_BeforeModifyPattern(value); }
+            remove { remove_BeforeModifyPattern(value); }
+        }
+
+        event IWeekInYearPatternsEvents_BeforeModifyWeekInYearPatternEventHandler IWeekInYearPatternsEvents_Event.BeforeModifyWeekInYearPattern
+        {
+            add { add_BeforeModifyWeekInYearPattern(value); }
+            remove { remove_BeforeModifyWeekInYearPattern(value); }
         }
         
         /// <summary>

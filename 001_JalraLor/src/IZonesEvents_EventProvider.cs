@@ -9,7 +9,7 @@ namespace JalraLor
 {
     [ComVisible(false)]
     [DebuggerStepThrough]
-    internal sealed partial class IZonesEvents_EventProvider : IDisposable
+    internal sealed partial class IZonesEvents_EventProvider : IZonesEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -60,6 +60,295 @@ namespace JalraLor
             // together with the connection point, so both are rebuilt as a pair.
             this.m_aEventSinkHelpers = new ArrayList();
         }
+
+        event IZonesEvents_AfterCreateObjectWithDictionaryEventHandler IZonesEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IZonesEvents_AfterCreateObjectWithIdEventHandler IZonesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IZonesEvents_AfterCreateObjectWithNameEventHandler IZonesEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IZonesEvents_AfterCreateObjectWithTagsEventHandler IZonesEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IZonesEvents_AfterCreateObjectWithUserTextEventHandler IZonesEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IZonesEvents_AfterCreateSchedulableObjectEventHandler IZonesEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event IZonesEvents_AfterCreateTravelPositionEventHandler IZonesEvents_Event.AfterCreateTravelPosition
+        {
+            add { add_AfterCreateTravelPosition(value); }
+            remove { remove_AfterCreateTravelPosition(value); }
+        }
+
+        event IZonesEvents_AfterCreateZoneEventHandler IZonesEvents_Event.AfterCreateZone
+        {
+            add { add_AfterCreateZone(value); }
+            remove { remove_AfterCreateZone(value); }
+        }
+
+        event IZonesEvents_AfterDeleteObjectWithDictionaryEventHandler IZonesEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IZonesEvents_AfterDeleteObjectWithIdEventHandler IZonesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IZonesEvents_AfterDeleteObjectWithNameEventHandler IZonesEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IZonesEvents_AfterDeleteObjectWithTagsEventHandler IZonesEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IZonesEvents_AfterDeleteObjectWithUserTextEventHandler IZonesEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IZonesEvents_AfterDeleteSchedulableObjectEventHandler IZonesEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event IZonesEvents_AfterDeleteTravelPositionEventHandler IZonesEvents_Event.AfterDeleteTravelPosition
+        {
+            add { add_AfterDeleteTravelPosition(value); }
+            remove { remove_AfterDeleteTravelPosition(value); }
+        }
+
+        event IZonesEvents_AfterDeleteZoneEventHandler IZonesEvents_Event.AfterDeleteZone
+        {
+            add { add_AfterDeleteZone(value); }
+            remove { remove_AfterDeleteZone(value); }
+        }
+
+        event IZonesEvents_AfterModifyObjectWithDictionaryEventHandler IZonesEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IZonesEvents_AfterModifyObjectWithIdEventHandler IZonesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IZonesEvents_AfterModifyObjectWithNameEventHandler IZonesEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IZonesEvents_AfterModifyObjectWithTagsEventHandler IZonesEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IZonesEvents_AfterModifyObjectWithUserTextEventHandler IZonesEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IZonesEvents_AfterModifySchedulableObjectEventHandler IZonesEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event IZonesEvents_AfterModifyTravelPositionEventHandler IZonesEvents_Event.AfterModifyTravelPosition
+        {
+            add { add_AfterModifyTravelPosition(value); }
+            remove { remove_AfterModifyTravelPosition(value); }
+        }
+
+        event IZonesEvents_AfterModifyZoneEventHandler IZonesEvents_Event.AfterModifyZone
+        {
+            add { add_AfterModifyZone(value); }
+            remove { remove_AfterModifyZone(value); }
+        }
+
+        event IZonesEvents_BeforeCreateObjectWithDictionaryEventHandler IZonesEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IZonesEvents_BeforeCreateObjectWithIdEventHandler IZonesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IZonesEvents_BeforeCreateObjectWithNameEventHandler IZonesEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IZonesEvents_BeforeCreateObjectWithTagsEventHandler IZonesEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IZonesEvents_BeforeCreateObjectWithUserTextEventHandler IZonesEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IZonesEvents_BeforeCreateSchedulableObjectEventHandler IZonesEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event IZonesEvents_BeforeCreateTravelPositionEventHandler IZonesEvents_Event.BeforeCreateTravelPosition
+        {
+            add { add_BeforeCreateTravelPosition(value); }
+            remove { remove_BeforeCreateTravelPosition(value); }
+        }
+
+        event IZonesEvents_BeforeCreateZoneEventHandler IZonesEvents_Event.BeforeCreateZone
+        {
+            add { add_BeforeCreateZone(value); }
+            remove { remove_BeforeCreateZone(value); }
+        }
+
+        event IZonesEvents_BeforeDeleteObjectWithDictionaryEventHandler IZonesEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IZonesEvents_BeforeDeleteObjectWithIdEventHandler IZonesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IZonesEvents_BeforeDeleteObjectWithNameEventHandler IZonesEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IZonesEvents_BeforeDeleteObjectWithTagsEventHandler IZonesEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IZonesEvents_BeforeDeleteObjectWithUserTextEventHandler IZonesEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IZonesEvents_BeforeDeleteSchedulableObjectEventHandler IZonesEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event IZonesEvents_BeforeDeleteTravelPositionEventHandler IZonesEvents_Event.BeforeDeleteTravelPosition
+        {
+            add { add_BeforeDeleteTravelPosition(value); }
+            remove { remove_BeforeDeleteTravelPosition(value); }
+        }
+
+        event IZonesEvents_BeforeDeleteZoneEventHandler IZonesEvents_Event.BeforeDeleteZone
+        {
+            add { add_BeforeDeleteZone(value); }
+            remove { remove_BeforeDeleteZone(value); }
+        }
+
+        event IZonesEvents_BeforeModifyObjectWithDictionaryEventHandler IZonesEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IZonesEvents_BeforeModifyObjectWithIdEventHandler IZonesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IZonesEvents_BeforeModifyObjectWithNameEventHandler IZonesEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IZonesEvents_BeforeModifyObjectWithTagsEventHandler IZonesEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IZonesEvents_BeforeModifyObjectWithUserTextEventHandler IZonesEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IZonesEvents_BeforeModifySchedulableObjectEventHandler IZonesEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
+        }
+
+        event IZonesEvents_BeforeModifyTravelPositionEventHandler IZonesEvents_Event.BeforeModifyTravelPosition
+        {
+            add { add_BeforeModifyTravelPosition(value); }
+            remove { remove_BeforeModifyTravelPosition(value); }
+        }
+
+        event IZonesEvents_BeforeModifyZoneEventHandler IZonesEvents_Event.BeforeModifyZone
+        {
+            add { add_BeforeModifyZone(value); }
+            remove { remove_BeforeModifyZone(value); }
+        }
+
         /// <summary>
         /// Subscribes h to AfterCreateObjectWithDictionary by advising a new sink on the server's
         /// connection point and listing that sink with its cookie. Each call makes its own sink, so

@@ -144,7 +144,7 @@ namespace JalraLor {
     // prov.Dispose(); // Unadvise event sinks.               
     // }        
     //
-    internal sealed partial class IResourcesForActivitiesEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IResourcesForActivitiesEvents_EventProvider : IResourcesForActivitiesEvents_Event, System.IDisposable {
         
         /// <summary>
         /// Looks up the connection point for the outgoing event interface, which is identified by
@@ -159,6 +159,42 @@ namespace JalraLor {
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IResourcesForActivitiesEvents_AfterCreateResourcesForActivityEventHandler IResourcesForActivitiesEvents_Event.AfterCreateResourcesForActivity
+        {
+            add { add_AfterCreateResourcesForActivity(value); }
+            remove { remove_AfterCreateResourcesForActivity(value); }
+        }
+
+        event IResourcesForActivitiesEvents_AfterDeleteResourcesForActivityEventHandler IResourcesForActivitiesEvents_Event.AfterDeleteResourcesForActivity
+        {
+            add { add_AfterDeleteResourcesForActivity(value); }
+            remove { remove_AfterDeleteResourcesForActivity(value); }
+        }
+
+        event IResourcesForActivitiesEvents_AfterModifyResourcesForActivityEventHandler IResourcesForActivitiesEvents_Event.AfterModifyResourcesForActivity
+        {
+            add { add_AfterModifyResourcesForActivity(value); }
+            remove { remove_AfterModifyResourcesForActivity(value); }
+        }
+
+        event IResourcesForActivitiesEvents_BeforeCreateResourcesForActivityEventHandler IResourcesForActivitiesEvents_Event.BeforeCreateResourcesForActivity
+        {
+            add { add_BeforeCreateResourcesForActivity(value); }
+            remove { remove_BeforeCreateResourcesForActivity(value); }
+        }
+
+        event IResourcesForActivitiesEvents_BeforeDeleteResourcesForActivityEventHandler IResourcesForActivitiesEvents_Event.BeforeDeleteResourcesForActivity
+        {
+            add { add_BeforeDeleteResourcesForActivity(value); }
+            remove { remove_BeforeDeleteResourcesForActivity(value); }
+        }
+
+        event IResourcesForActivitiesEvents_BeforeModifyResourcesForActivityEventHandler IResourcesForActivitiesEvents_Event.BeforeModifyResourcesForActivity
+        {
+            add { add_BeforeModifyResourcesForActivity(value); }
+            remove { remove_BeforeModifyResourcesForActivity(value); }
         }
         
         // Adds a new event handler to the invocation list.
@@ -641,7 +677,7 @@ namespace JalraLor {
     // prov.Dispose(); // Unadvise event sinks.               
     // }        
     //
-    internal sealed partial class ISchedulingResourceSettingsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class ISchedulingResourceSettingsEvents_EventProvider : ISchedulingResourceSettingsEvents_Event, System.IDisposable {
         
         /// <summary>
         /// Finds the connection point for this event interface, identified by the fixed 16-byte
@@ -654,6 +690,42 @@ namespace JalraLor {
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event ISchedulingResourceSettingsEvents_AfterCreateSchedulingResourceSettingEventHandler ISchedulingResourceSettingsEvents_Event.AfterCreateSchedulingResourceSetting
+        {
+            add { add_AfterCreateSchedulingResourceSetting(value); }
+            remove { remove_AfterCreateSchedulingResourceSetting(value); }
+        }
+
+        event ISchedulingResourceSettingsEvents_AfterDeleteSchedulingResourceSettingEventHandler ISchedulingResourceSettingsEvents_Event.AfterDeleteSchedulingResourceSetting
+        {
+            add { add_AfterDeleteSchedulingResourceSetting(value); }
+            remove { remove_AfterDeleteSchedulingResourceSetting(value); }
+        }
+
+        event ISchedulingResourceSettingsEvents_AfterModifySchedulingResourceSettingEventHandler ISchedulingResourceSettingsEvents_Event.AfterModifySchedulingResourceSetting
+        {
+            add { add_AfterModifySchedulingResourceSetting(value); }
+            remove { remove_AfterModifySchedulingResourceSetting(value); }
+        }
+
+        event ISchedulingResourceSettingsEvents_BeforeCreateSchedulingResourceSettingEventHandler ISchedulingResourceSettingsEvents_Event.BeforeCreateSchedulingResourceSetting
+        {
+            add { add_BeforeCreateSchedulingResourceSetting(value); }
+            remove { remove_BeforeCreateSchedulingResourceSetting(value); }
+        }
+
+        event ISchedulingResourceSettingsEvents_BeforeDeleteSchedulingResourceSettingEventHandler ISchedulingResourceSettingsEvents_Event.BeforeDeleteSchedulingResourceSetting
+        {
+            add { add_BeforeDeleteSchedulingResourceSetting(value); }
+            remove { remove_BeforeDeleteSchedulingResourceSetting(value); }
+        }
+
+        event ISchedulingResourceSettingsEvents_BeforeModifySchedulingResourceSettingEventHandler ISchedulingResourceSettingsEvents_Event.BeforeModifySchedulingResourceSetting
+        {
+            add { add_BeforeModifySchedulingResourceSetting(value); }
+            remove { remove_BeforeModifySchedulingResourceSetting(value); }
         }
         
         // Adds a new event handler to the invocation list.

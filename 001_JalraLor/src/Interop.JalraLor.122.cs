@@ -3,7 +3,7 @@ namespace JalraLor {
     using System.Collections;
     using System.Runtime.InteropServices;
     
-    internal sealed partial class ITagsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class ITagsEvents_EventProvider : ITagsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -1892,6 +1892,222 @@ namespace JalraLor {
             // The list is created only after the connection point exists, so the two fields are
             // always null or non-null together.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event ITagsEvents_AfterCreateObjectWithDictionaryEventHandler ITagsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ITagsEvents_AfterCreateObjectWithIdEventHandler ITagsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ITagsEvents_AfterCreateObjectWithNameEventHandler ITagsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ITagsEvents_AfterCreateObjectWithTagsEventHandler ITagsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ITagsEvents_AfterCreateObjectWithUserTextEventHandler ITagsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ITagsEvents_AfterCreateTagEventHandler ITagsEvents_Event.AfterCreateTag
+        {
+            add { add_AfterCreateTag(value); }
+            remove { remove_AfterCreateTag(value); }
+        }
+
+        event ITagsEvents_AfterDeleteObjectWithDictionaryEventHandler ITagsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ITagsEvents_AfterDeleteObjectWithIdEventHandler ITagsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ITagsEvents_AfterDeleteObjectWithNameEventHandler ITagsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ITagsEvents_AfterDeleteObjectWithTagsEventHandler ITagsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ITagsEvents_AfterDeleteObjectWithUserTextEventHandler ITagsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ITagsEvents_AfterDeleteTagEventHandler ITagsEvents_Event.AfterDeleteTag
+        {
+            add { add_AfterDeleteTag(value); }
+            remove { remove_AfterDeleteTag(value); }
+        }
+
+        event ITagsEvents_AfterModifyObjectWithDictionaryEventHandler ITagsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ITagsEvents_AfterModifyObjectWithIdEventHandler ITagsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ITagsEvents_AfterModifyObjectWithNameEventHandler ITagsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ITagsEvents_AfterModifyObjectWithTagsEventHandler ITagsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ITagsEvents_AfterModifyObjectWithUserTextEventHandler ITagsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ITagsEvents_AfterModifyTagEventHandler ITagsEvents_Event.AfterModifyTag
+        {
+            add { add_AfterModifyTag(value); }
+            remove { remove_AfterModifyTag(value); }
+        }
+
+        event ITagsEvents_BeforeCreateObjectWithDictionaryEventHandler ITagsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ITagsEvents_BeforeCreateObjectWithIdEventHandler ITagsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ITagsEvents_BeforeCreateObjectWithNameEventHandler ITagsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ITagsEvents_BeforeCreateObjectWithTagsEventHandler ITagsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ITagsEvents_BeforeCreateObjectWithUserTextEventHandler ITagsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ITagsEvents_BeforeCreateTagEventHandler ITagsEvents_Event.BeforeCreateTag
+        {
+            add { add_BeforeCreateTag(value); }
+            remove { remove_BeforeCreateTag(value); }
+        }
+
+        event ITagsEvents_BeforeDeleteObjectWithDictionaryEventHandler ITagsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ITagsEvents_BeforeDeleteObjectWithIdEventHandler ITagsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ITagsEvents_BeforeDeleteObjectWithNameEventHandler ITagsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ITagsEvents_BeforeDeleteObjectWithTagsEventHandler ITagsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ITagsEvents_BeforeDeleteObjectWithUserTextEventHandler ITagsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ITagsEvents_BeforeDeleteTagEventHandler ITagsEvents_Event.BeforeDeleteTag
+        {
+            add { add_BeforeDeleteTag(value); }
+            remove { remove_BeforeDeleteTag(value); }
+        }
+
+        event ITagsEvents_BeforeModifyObjectWithDictionaryEventHandler ITagsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ITagsEvents_BeforeModifyObjectWithIdEventHandler ITagsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ITagsEvents_BeforeModifyObjectWithNameEventHandler ITagsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ITagsEvents_BeforeModifyObjectWithTagsEventHandler ITagsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ITagsEvents_BeforeModifyObjectWithUserTextEventHandler ITagsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event ITagsEvents_BeforeModifyTagEventHandler ITagsEvents_Event.BeforeModifyTag
+        {
+            add { add_BeforeModifyTag(value); }
+            remove { remove_BeforeModifyTag(value); }
         }
 
         public void Finalize() {

@@ -218,7 +218,7 @@ namespace JalraLor
     /// <summary>
     /// Event provider for wrong time and unschedulability reason events.
     /// </summary>
-    internal sealed partial class IWrongTimeReasonsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IWrongTimeReasonsEvents_EventProvider : IWrongTimeReasonsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -241,6 +241,78 @@ namespace JalraLor
             // earlier, released connection point are never mixed with the new one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }//Init
+
+        event IWrongTimeReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IWrongTimeReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_AfterCreateWrongTimeReasonEventHandler IWrongTimeReasonsEvents_Event.AfterCreateWrongTimeReason
+        {
+            add { add_AfterCreateWrongTimeReason(value); }
+            remove { remove_AfterCreateWrongTimeReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IWrongTimeReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_AfterDeleteWrongTimeReasonEventHandler IWrongTimeReasonsEvents_Event.AfterDeleteWrongTimeReason
+        {
+            add { add_AfterDeleteWrongTimeReason(value); }
+            remove { remove_AfterDeleteWrongTimeReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IWrongTimeReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_AfterModifyWrongTimeReasonEventHandler IWrongTimeReasonsEvents_Event.AfterModifyWrongTimeReason
+        {
+            add { add_AfterModifyWrongTimeReason(value); }
+            remove { remove_AfterModifyWrongTimeReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IWrongTimeReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_BeforeCreateWrongTimeReasonEventHandler IWrongTimeReasonsEvents_Event.BeforeCreateWrongTimeReason
+        {
+            add { add_BeforeCreateWrongTimeReason(value); }
+            remove { remove_BeforeCreateWrongTimeReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IWrongTimeReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_BeforeDeleteWrongTimeReasonEventHandler IWrongTimeReasonsEvents_Event.BeforeDeleteWrongTimeReason
+        {
+            add { add_BeforeDeleteWrongTimeReason(value); }
+            remove { remove_BeforeDeleteWrongTimeReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IWrongTimeReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
+        }
+
+        event IWrongTimeReasonsEvents_BeforeModifyWrongTimeReasonEventHandler IWrongTimeReasonsEvents_Event.BeforeModifyWrongTimeReason
+        {
+            add { add_BeforeModifyWrongTimeReason(value); }
+            remove { remove_BeforeModifyWrongTimeReason(value); }
+        }
 
         /// <summary>
         /// Adds a new handler receiving AfterCreateUnschedulabilityReason events.

@@ -578,7 +578,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IUnschedulabilityReasonsEvents_EventProvider : IDisposable
+    internal sealed partial class IUnschedulabilityReasonsEvents_EventProvider : IUnschedulabilityReasonsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -760,6 +760,42 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventItfGuid, out pCP);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IUnschedulabilityReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IUnschedulabilityReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event IUnschedulabilityReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IUnschedulabilityReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event IUnschedulabilityReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IUnschedulabilityReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event IUnschedulabilityReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IUnschedulabilityReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event IUnschedulabilityReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IUnschedulabilityReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event IUnschedulabilityReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IUnschedulabilityReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
         }
 
         /// <summary>

@@ -859,7 +859,7 @@ namespace JalraLor {
     }
     
     internal sealed partial class IUnschedulabilityReasonEvents_EventProvider
-                : System.IDisposable {
+                : IUnschedulabilityReasonEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -892,6 +892,19 @@ namespace JalraLor {
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        event IUnschedulabilityReasonEvents_AfterModifyEventHandler IUnschedulabilityReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IUnschedulabilityReasonEvents_BeforeModifyEventHandler IUnschedulabilityReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Each call advises a separate sink, so duplicate handlers receive duplicate calls.
         /// </summary>

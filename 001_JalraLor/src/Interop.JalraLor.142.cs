@@ -6,7 +6,7 @@ namespace JalraLor {
     #region IIncludeStudentSetSCsEvents_EventProvider
 
     /// This class provides the Event functionality for the Interface IIncludeStudentSetSCsEvents
-    internal sealed partial class IIncludeStudentSetSCsEvents_EventProvider : IDisposable 
+    internal sealed partial class IIncludeStudentSetSCsEvents_EventProvider : IIncludeStudentSetSCsEvents_Event, IDisposable 
     {
         #region Constructor
 
@@ -520,6 +520,42 @@ namespace JalraLor {
 		    m_aEventSinkHelpers = new System.Collections.ArrayList();
 	    }
 
+        event IIncludeStudentSetSCsEvents_AfterModifyIncludeStudentSetSCEventHandler IIncludeStudentSetSCsEvents_Event.AfterModifyIncludeStudentSetSC
+        {
+            add { add_AfterModifyIncludeStudentSetSC(value); }
+            remove { remove_AfterModifyIncludeStudentSetSC(value); }
+        }
+
+        event IIncludeStudentSetSCsEvents_BeforeDeleteIncludeStudentSetSCEventHandler IIncludeStudentSetSCsEvents_Event.BeforeDeleteIncludeStudentSetSC
+        {
+            add { add_BeforeDeleteIncludeStudentSetSC(value); }
+            remove { remove_BeforeDeleteIncludeStudentSetSC(value); }
+        }
+
+        event IIncludeStudentSetSCsEvents_BeforeCreateIncludeStudentSetSCEventHandler IIncludeStudentSetSCsEvents_Event.BeforeCreateIncludeStudentSetSC
+        {
+            add { add_BeforeCreateIncludeStudentSetSC(value); }
+            remove { remove_BeforeCreateIncludeStudentSetSC(value); }
+        }
+
+        event IIncludeStudentSetSCsEvents_AfterDeleteIncludeStudentSetSCEventHandler IIncludeStudentSetSCsEvents_Event.AfterDeleteIncludeStudentSetSC
+        {
+            add { add_AfterDeleteIncludeStudentSetSC(value); }
+            remove { remove_AfterDeleteIncludeStudentSetSC(value); }
+        }
+
+        event IIncludeStudentSetSCsEvents_AfterCreateIncludeStudentSetSCEventHandler IIncludeStudentSetSCsEvents_Event.AfterCreateIncludeStudentSetSC
+        {
+            add { add_AfterCreateIncludeStudentSetSC(value); }
+            remove { remove_AfterCreateIncludeStudentSetSC(value); }
+        }
+
+        event IIncludeStudentSetSCsEvents_BeforeModifyIncludeStudentSetSCEventHandler IIncludeStudentSetSCsEvents_Event.BeforeModifyIncludeStudentSetSC
+        {
+            add { add_BeforeModifyIncludeStudentSetSC(value); }
+            remove { remove_BeforeModifyIncludeStudentSetSC(value); }
+        }
+
 	    /// Not part of COM Interface
         /// This is where the connection point object is maintained.
 	    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -539,7 +575,7 @@ namespace JalraLor {
     #region IMainWindowsEvents_EventProvider
 
     /// This class provides the Event functionality for the Interface IMainWindowsEvents
-    internal sealed partial class IMainWindowsEvents_EventProvider : IDisposable 
+    internal sealed partial class IMainWindowsEvents_EventProvider : IMainWindowsEvents_Event, IDisposable 
     {
         #region Constructor
 
@@ -1034,6 +1070,42 @@ namespace JalraLor {
 		    // is removed.
 		    m_aEventSinkHelpers = new System.Collections.ArrayList();
 	    }
+
+        event IMainWindowsEvents_AfterModifyMainWindowEventHandler IMainWindowsEvents_Event.AfterModifyMainWindow
+        {
+            add { add_AfterModifyMainWindow(value); }
+            remove { remove_AfterModifyMainWindow(value); }
+        }
+
+        event IMainWindowsEvents_BeforeDeleteMainWindowEventHandler IMainWindowsEvents_Event.BeforeDeleteMainWindow
+        {
+            add { add_BeforeDeleteMainWindow(value); }
+            remove { remove_BeforeDeleteMainWindow(value); }
+        }
+
+        event IMainWindowsEvents_BeforeModifyMainWindowEventHandler IMainWindowsEvents_Event.BeforeModifyMainWindow
+        {
+            add { add_BeforeModifyMainWindow(value); }
+            remove { remove_BeforeModifyMainWindow(value); }
+        }
+
+        event IMainWindowsEvents_BeforeCreateMainWindowEventHandler IMainWindowsEvents_Event.BeforeCreateMainWindow
+        {
+            add { add_BeforeCreateMainWindow(value); }
+            remove { remove_BeforeCreateMainWindow(value); }
+        }
+
+        event IMainWindowsEvents_AfterCreateMainWindowEventHandler IMainWindowsEvents_Event.AfterCreateMainWindow
+        {
+            add { add_AfterCreateMainWindow(value); }
+            remove { remove_AfterCreateMainWindow(value); }
+        }
+
+        event IMainWindowsEvents_AfterDeleteMainWindowEventHandler IMainWindowsEvents_Event.AfterDeleteMainWindow
+        {
+            add { add_AfterDeleteMainWindow(value); }
+            remove { remove_AfterDeleteMainWindow(value); }
+        }
 
 	    /// Not part of COM Interface
         /// This is where the connection point object is maintained.

@@ -247,7 +247,7 @@ namespace JalraLor {
     }
     
     
-    internal sealed partial class IUserCreatableConstraintViolationReasonEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IUserCreatableConstraintViolationReasonEvents_EventProvider : IUserCreatableConstraintViolationReasonEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -279,6 +279,18 @@ namespace JalraLor {
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pcp);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pcp));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IUserCreatableConstraintViolationReasonEvents_AfterModifyEventHandler IUserCreatableConstraintViolationReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IUserCreatableConstraintViolationReasonEvents_BeforeModifyEventHandler IUserCreatableConstraintViolationReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         /// <summary>

@@ -1,6 +1,6 @@
 namespace JalraLor
 {
-    internal sealed partial class IZoneGroupsEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IZoneGroupsEvents_EventProvider : IZoneGroupsEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -46,6 +46,258 @@ namespace JalraLor
             // the unbound state, where the previous list was already dropped, so every binding
             // starts with an empty list.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IZoneGroupsEvents_AfterCreateGroupEventHandler IZoneGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IZoneGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IZoneGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IZoneGroupsEvents_AfterCreateObjectWithIdEventHandler IZoneGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IZoneGroupsEvents_AfterCreateObjectWithNameEventHandler IZoneGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IZoneGroupsEvents_AfterCreateObjectWithTagsEventHandler IZoneGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IZoneGroupsEvents_AfterCreateObjectWithUserTextEventHandler IZoneGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IZoneGroupsEvents_AfterCreateZoneGroupEventHandler IZoneGroupsEvents_Event.AfterCreateZoneGroup
+        {
+            add { add_AfterCreateZoneGroup(value); }
+            remove { remove_AfterCreateZoneGroup(value); }
+        }
+
+        event IZoneGroupsEvents_AfterDeleteGroupEventHandler IZoneGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IZoneGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IZoneGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IZoneGroupsEvents_AfterDeleteObjectWithIdEventHandler IZoneGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IZoneGroupsEvents_AfterDeleteObjectWithNameEventHandler IZoneGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IZoneGroupsEvents_AfterDeleteObjectWithTagsEventHandler IZoneGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IZoneGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IZoneGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IZoneGroupsEvents_AfterDeleteZoneGroupEventHandler IZoneGroupsEvents_Event.AfterDeleteZoneGroup
+        {
+            add { add_AfterDeleteZoneGroup(value); }
+            remove { remove_AfterDeleteZoneGroup(value); }
+        }
+
+        event IZoneGroupsEvents_AfterModifyGroupEventHandler IZoneGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IZoneGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IZoneGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IZoneGroupsEvents_AfterModifyObjectWithIdEventHandler IZoneGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IZoneGroupsEvents_AfterModifyObjectWithNameEventHandler IZoneGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IZoneGroupsEvents_AfterModifyObjectWithTagsEventHandler IZoneGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IZoneGroupsEvents_AfterModifyObjectWithUserTextEventHandler IZoneGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IZoneGroupsEvents_AfterModifyZoneGroupEventHandler IZoneGroupsEvents_Event.AfterModifyZoneGroup
+        {
+            add { add_AfterModifyZoneGroup(value); }
+            remove { remove_AfterModifyZoneGroup(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeCreateGroupEventHandler IZoneGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IZoneGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeCreateObjectWithIdEventHandler IZoneGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeCreateObjectWithNameEventHandler IZoneGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeCreateObjectWithTagsEventHandler IZoneGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IZoneGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeCreateZoneGroupEventHandler IZoneGroupsEvents_Event.BeforeCreateZoneGroup
+        {
+            add { add_BeforeCreateZoneGroup(value); }
+            remove { remove_BeforeCreateZoneGroup(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeDeleteGroupEventHandler IZoneGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IZoneGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeDeleteObjectWithIdEventHandler IZoneGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeDeleteObjectWithNameEventHandler IZoneGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IZoneGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IZoneGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeDeleteZoneGroupEventHandler IZoneGroupsEvents_Event.BeforeDeleteZoneGroup
+        {
+            add { add_BeforeDeleteZoneGroup(value); }
+            remove { remove_BeforeDeleteZoneGroup(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeModifyGroupEventHandler IZoneGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IZoneGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeModifyObjectWithIdEventHandler IZoneGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeModifyObjectWithNameEventHandler IZoneGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeModifyObjectWithTagsEventHandler IZoneGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IZoneGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IZoneGroupsEvents_BeforeModifyZoneGroupEventHandler IZoneGroupsEvents_Event.BeforeModifyZoneGroup
+        {
+            add { add_BeforeModifyZoneGroup(value); }
+            remove { remove_BeforeModifyZoneGroup(value); }
         }
         
         /// <summary>

@@ -120,7 +120,7 @@ namespace JalraLor
     /// <summary>
     ///活动接口的 COM 源接口。
     ///</summary>
-    internal sealed partial class IIncludeStaffMemberSCsEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IIncludeStaffMemberSCsEvents_EventProvider : IIncludeStaffMemberSCsEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -159,6 +159,42 @@ namespace JalraLor
             // The list is created together with the connection point. Both become null together
             // when the last sink is removed.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IIncludeStaffMemberSCsEvents_AfterCreateIncludeStaffMemberSCEventHandler IIncludeStaffMemberSCsEvents_Event.AfterCreateIncludeStaffMemberSC
+        {
+            add { add_AfterCreateIncludeStaffMemberSC(value); }
+            remove { remove_AfterCreateIncludeStaffMemberSC(value); }
+        }
+
+        event IIncludeStaffMemberSCsEvents_AfterDeleteIncludeStaffMemberSCEventHandler IIncludeStaffMemberSCsEvents_Event.AfterDeleteIncludeStaffMemberSC
+        {
+            add { add_AfterDeleteIncludeStaffMemberSC(value); }
+            remove { remove_AfterDeleteIncludeStaffMemberSC(value); }
+        }
+
+        event IIncludeStaffMemberSCsEvents_AfterModifyIncludeStaffMemberSCEventHandler IIncludeStaffMemberSCsEvents_Event.AfterModifyIncludeStaffMemberSC
+        {
+            add { add_AfterModifyIncludeStaffMemberSC(value); }
+            remove { remove_AfterModifyIncludeStaffMemberSC(value); }
+        }
+
+        event IIncludeStaffMemberSCsEvents_BeforeCreateIncludeStaffMemberSCEventHandler IIncludeStaffMemberSCsEvents_Event.BeforeCreateIncludeStaffMemberSC
+        {
+            add { add_BeforeCreateIncludeStaffMemberSC(value); }
+            remove { remove_BeforeCreateIncludeStaffMemberSC(value); }
+        }
+
+        event IIncludeStaffMemberSCsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler IIncludeStaffMemberSCsEvents_Event.BeforeDeleteIncludeStaffMemberSC
+        {
+            add { add_BeforeDeleteIncludeStaffMemberSC(value); }
+            remove { remove_BeforeDeleteIncludeStaffMemberSC(value); }
+        }
+
+        event IIncludeStaffMemberSCsEvents_BeforeModifyIncludeStaffMemberSCEventHandler IIncludeStaffMemberSCsEvents_Event.BeforeModifyIncludeStaffMemberSC
+        {
+            add { add_BeforeModifyIncludeStaffMemberSC(value); }
+            remove { remove_BeforeModifyIncludeStaffMemberSC(value); }
         }
         
         /// <summary>
@@ -588,7 +624,7 @@ namespace JalraLor
     /// <summary>
     ///活动接口的 COM 源接口。
     ///</summary>
-    internal sealed partial class IPooledResourceDistributionEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IPooledResourceDistributionEvents_EventProvider : IPooledResourceDistributionEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -627,6 +663,18 @@ namespace JalraLor
             // The list is created together with the connection point. Both become null together
             // when the last sink is removed.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IPooledResourceDistributionEvents_AfterModifyEventHandler IPooledResourceDistributionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IPooledResourceDistributionEvents_BeforeModifyEventHandler IPooledResourceDistributionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         /// <summary>

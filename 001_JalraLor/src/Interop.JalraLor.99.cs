@@ -49,7 +49,7 @@ namespace JalraLor
         }
     }
     
-    internal sealed partial class ISCSuggestedTimeEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class ISCSuggestedTimeEvents_EventProvider : ISCSuggestedTimeEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -87,6 +87,18 @@ namespace JalraLor
             // A fresh list is safe here because Init only runs when the previous list has already
             // been dropped or was never created.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event ISCSuggestedTimeEvents_AfterModifyEventHandler ISCSuggestedTimeEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISCSuggestedTimeEvents_BeforeModifyEventHandler ISCSuggestedTimeEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         /// <summary>
@@ -316,7 +328,7 @@ namespace JalraLor
         }
     }
     
-    internal sealed partial class IHCAvoidConcurrencyEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IHCAvoidConcurrencyEvents_EventProvider : IHCAvoidConcurrencyEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -351,6 +363,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempCP);
             this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempCP));
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IHCAvoidConcurrencyEvents_AfterModifyEventHandler IHCAvoidConcurrencyEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCAvoidConcurrencyEvents_BeforeModifyEventHandler IHCAvoidConcurrencyEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         /// <summary>

@@ -47,7 +47,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IReallocateDeferedResourcesSolutionEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IReallocateDeferedResourcesSolutionEvents_EventProvider : IReallocateDeferedResourcesSolutionEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -67,6 +67,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref connectionPointIID, out tempConnectionPoint);
             m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IReallocateDeferedResourcesSolutionEvents_AfterModifyEventHandler IReallocateDeferedResourcesSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionEvents_BeforeModifyEventHandler IReallocateDeferedResourcesSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>
@@ -267,7 +279,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IHCSuggestedTimeEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IHCSuggestedTimeEvents_EventProvider : IHCSuggestedTimeEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -284,6 +296,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref connectionPointIID, out tempConnectionPoint);
             m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IHCSuggestedTimeEvents_AfterModifyEventHandler IHCSuggestedTimeEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCSuggestedTimeEvents_BeforeModifyEventHandler IHCSuggestedTimeEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace JalraLor
 {
 	[ComImport]
 	[Guid("AE001949-CBAE-4438-ACF4-801061C73241")]
-	public interface UnschedulabilityReason : IUnschedulabilityReason
+	public interface UnschedulabilityReason : IUnschedulabilityReason, IUnschedulabilityReasonEvents_Event
 	{
 	}
 }

@@ -4,7 +4,7 @@ namespace JalraLor
 {
 	[ComImport]
 	[Guid("09210DB2-DEEA-4111-8006-08834BE71F39")]
-	public interface UnscheduleActivityWithDoubleBookingSolution : IUnscheduleActivityWithDoubleBookingSolution
+	public interface UnscheduleActivityWithDoubleBookingSolution : IUnscheduleActivityWithDoubleBookingSolution, IUnscheduleActivityWithDoubleBookingSolutionEvents_Event
 	{
 	}
 }

@@ -1,0 +1,34 @@
+namespace JalraLor
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(IUnallocateSomeResourcesSolutionsEvents), typeof(IUnallocateSomeResourcesSolutionsEvents_EventProvider))]
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface IUnallocateSomeResourcesSolutionsEvents_Event
+    {
+        event IUnallocateSomeResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler AfterCreateChangeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler AfterCreateMismatchSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler AfterCreateProblemSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterCreateUnallocateSomeResourcesSolutionEventHandler AfterCreateUnallocateSomeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler AfterDeleteChangeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler AfterDeleteMismatchSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler AfterDeleteProblemSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterDeleteUnallocateSomeResourcesSolutionEventHandler AfterDeleteUnallocateSomeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler AfterModifyChangeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler AfterModifyMismatchSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler AfterModifyProblemSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_AfterModifyUnallocateSomeResourcesSolutionEventHandler AfterModifyUnallocateSomeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler BeforeCreateChangeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler BeforeCreateMismatchSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler BeforeCreateProblemSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeCreateUnallocateSomeResourcesSolutionEventHandler BeforeCreateUnallocateSomeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler BeforeDeleteChangeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler BeforeDeleteMismatchSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler BeforeDeleteProblemSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeDeleteUnallocateSomeResourcesSolutionEventHandler BeforeDeleteUnallocateSomeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler BeforeModifyChangeResourcesSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler BeforeModifyMismatchSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler BeforeModifyProblemSolution;
+        event IUnallocateSomeResourcesSolutionsEvents_BeforeModifyUnallocateSomeResourcesSolutionEventHandler BeforeModifyUnallocateSomeResourcesSolution;
+    }
+}

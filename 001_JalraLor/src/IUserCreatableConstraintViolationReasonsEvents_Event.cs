@@ -1,0 +1,28 @@
+namespace JalraLor
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(IUserCreatableConstraintViolationReasonsEvents), typeof(IUserCreatableConstraintViolationReasonsEvents_EventProvider))]
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface IUserCreatableConstraintViolationReasonsEvents_Event
+    {
+        event IUserCreatableConstraintViolationReasonsEvents_AfterCreateResourceReasonEventHandler AfterCreateResourceReason;
+        event IUserCreatableConstraintViolationReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler AfterCreateUnschedulabilityReason;
+        event IUserCreatableConstraintViolationReasonsEvents_AfterCreateUserCreatableConstraintViolationReasonEventHandler AfterCreateUserCreatableConstraintViolationReason;
+        event IUserCreatableConstraintViolationReasonsEvents_AfterDeleteResourceReasonEventHandler AfterDeleteResourceReason;
+        event IUserCreatableConstraintViolationReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler AfterDeleteUnschedulabilityReason;
+        event IUserCreatableConstraintViolationReasonsEvents_AfterDeleteUserCreatableConstraintViolationReasonEventHandler AfterDeleteUserCreatableConstraintViolationReason;
+        event IUserCreatableConstraintViolationReasonsEvents_AfterModifyResourceReasonEventHandler AfterModifyResourceReason;
+        event IUserCreatableConstraintViolationReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler AfterModifyUnschedulabilityReason;
+        event IUserCreatableConstraintViolationReasonsEvents_AfterModifyUserCreatableConstraintViolationReasonEventHandler AfterModifyUserCreatableConstraintViolationReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeCreateResourceReasonEventHandler BeforeCreateResourceReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler BeforeCreateUnschedulabilityReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeCreateUserCreatableConstraintViolationReasonEventHandler BeforeCreateUserCreatableConstraintViolationReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeDeleteResourceReasonEventHandler BeforeDeleteResourceReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler BeforeDeleteUnschedulabilityReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeDeleteUserCreatableConstraintViolationReasonEventHandler BeforeDeleteUserCreatableConstraintViolationReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeModifyResourceReasonEventHandler BeforeModifyResourceReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler BeforeModifyUnschedulabilityReason;
+        event IUserCreatableConstraintViolationReasonsEvents_BeforeModifyUserCreatableConstraintViolationReasonEventHandler BeforeModifyUserCreatableConstraintViolationReason;
+    }
+}
