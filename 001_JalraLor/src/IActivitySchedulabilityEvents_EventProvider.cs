@@ -4,7 +4,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 namespace JalraLor
 {
-	internal sealed partial class IActivitySchedulabilityEvents_EventProvider : IDisposable
+	internal sealed partial class IActivitySchedulabilityEvents_EventProvider : IActivitySchedulabilityEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -21,6 +21,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventInterface, out tmp);
 			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IActivitySchedulabilityEvents_AfterModifyEventHandler IActivitySchedulabilityEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IActivitySchedulabilityEvents_BeforeModifyEventHandler IActivitySchedulabilityEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>

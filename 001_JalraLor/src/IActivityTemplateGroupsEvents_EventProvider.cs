@@ -1,5 +1,5 @@
 namespace JalraLor {
-    internal sealed partial class IActivityTemplateGroupsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IActivityTemplateGroupsEvents_EventProvider : IActivityTemplateGroupsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -23,6 +23,259 @@ namespace JalraLor {
             // list was nulled when the last subscription went away.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        event IActivityTemplateGroupsEvents_AfterCreateActivityTemplateGroupEventHandler IActivityTemplateGroupsEvents_Event.AfterCreateActivityTemplateGroup
+        {
+            add { add_AfterCreateActivityTemplateGroup(value); }
+            remove { remove_AfterCreateActivityTemplateGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterCreateGroupEventHandler IActivityTemplateGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IActivityTemplateGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterCreateObjectWithIdEventHandler IActivityTemplateGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterCreateObjectWithNameEventHandler IActivityTemplateGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterCreateObjectWithTagsEventHandler IActivityTemplateGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterCreateObjectWithUserTextEventHandler IActivityTemplateGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterDeleteActivityTemplateGroupEventHandler IActivityTemplateGroupsEvents_Event.AfterDeleteActivityTemplateGroup
+        {
+            add { add_AfterDeleteActivityTemplateGroup(value); }
+            remove { remove_AfterDeleteActivityTemplateGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterDeleteGroupEventHandler IActivityTemplateGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IActivityTemplateGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterDeleteObjectWithIdEventHandler IActivityTemplateGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterDeleteObjectWithNameEventHandler IActivityTemplateGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterDeleteObjectWithTagsEventHandler IActivityTemplateGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IActivityTemplateGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterModifyActivityTemplateGroupEventHandler IActivityTemplateGroupsEvents_Event.AfterModifyActivityTemplateGroup
+        {
+            add { add_AfterModifyActivityTemplateGroup(value); }
+            remove { remove_AfterModifyActivityTemplateGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterModifyGroupEventHandler IActivityTemplateGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IActivityTemplateGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterModifyObjectWithIdEventHandler IActivityTemplateGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterModifyObjectWithNameEventHandler IActivityTemplateGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterModifyObjectWithTagsEventHandler IActivityTemplateGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_AfterModifyObjectWithUserTextEventHandler IActivityTemplateGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeCreateActivityTemplateGroupEventHandler IActivityTemplateGroupsEvents_Event.BeforeCreateActivityTemplateGroup
+        {
+            add { add_BeforeCreateActivityTemplateGroup(value); }
+            remove { remove_BeforeCreateActivityTemplateGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeCreateGroupEventHandler IActivityTemplateGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IActivityTemplateGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeCreateObjectWithIdEventHandler IActivityTemplateGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeCreateObjectWithNameEventHandler IActivityTemplateGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeCreateObjectWithTagsEventHandler IActivityTemplateGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IActivityTemplateGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeDeleteActivityTemplateGroupEventHandler IActivityTemplateGroupsEvents_Event.BeforeDeleteActivityTemplateGroup
+        {
+            add { add_BeforeDeleteActivityTemplateGroup(value); }
+            remove { remove_BeforeDeleteActivityTemplateGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeDeleteGroupEventHandler IActivityTemplateGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IActivityTemplateGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeDeleteObjectWithIdEventHandler IActivityTemplateGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeDeleteObjectWithNameEventHandler IActivityTemplateGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IActivityTemplateGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IActivityTemplateGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeModifyActivityTemplateGroupEventHandler IActivityTemplateGroupsEvents_Event.BeforeModifyActivityTemplateGroup
+        {
+            add { add_BeforeModifyActivityTemplateGroup(value); }
+            remove { remove_BeforeModifyActivityTemplateGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeModifyGroupEventHandler IActivityTemplateGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IActivityTemplateGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeModifyObjectWithIdEventHandler IActivityTemplateGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeModifyObjectWithNameEventHandler IActivityTemplateGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeModifyObjectWithTagsEventHandler IActivityTemplateGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IActivityTemplateGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IActivityTemplateGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
         /// <summary>
         /// Subscribes a handler to AfterCreateActivityTemplateGroup. Every add method, for any
         /// event, gives the handler its own sink helper and its own Advise, so each helper carries

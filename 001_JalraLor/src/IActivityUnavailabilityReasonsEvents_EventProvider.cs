@@ -3,7 +3,7 @@ using System.Collections;
 using System.Runtime.InteropServices.ComTypes;
 namespace JalraLor
 {
-	internal sealed partial class IActivityUnavailabilityReasonsEvents_EventProvider : System.IDisposable
+	internal sealed partial class IActivityUnavailabilityReasonsEvents_EventProvider : IActivityUnavailabilityReasonsEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -26,6 +26,79 @@ namespace JalraLor
 			// Unadvise needs later.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_AfterCreateActivityUnavailabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.AfterCreateActivityUnavailabilityReason
+		{
+			add { add_AfterCreateActivityUnavailabilityReason(value); }
+			remove { remove_AfterCreateActivityUnavailabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.AfterCreateUnschedulabilityReason
+		{
+			add { add_AfterCreateUnschedulabilityReason(value); }
+			remove { remove_AfterCreateUnschedulabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_AfterDeleteActivityUnavailabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.AfterDeleteActivityUnavailabilityReason
+		{
+			add { add_AfterDeleteActivityUnavailabilityReason(value); }
+			remove { remove_AfterDeleteActivityUnavailabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+		{
+			add { add_AfterDeleteUnschedulabilityReason(value); }
+			remove { remove_AfterDeleteUnschedulabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_AfterModifyActivityUnavailabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.AfterModifyActivityUnavailabilityReason
+		{
+			add { add_AfterModifyActivityUnavailabilityReason(value); }
+			remove { remove_AfterModifyActivityUnavailabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.AfterModifyUnschedulabilityReason
+		{
+			add { add_AfterModifyUnschedulabilityReason(value); }
+			remove { remove_AfterModifyUnschedulabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_BeforeCreateActivityUnavailabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.BeforeCreateActivityUnavailabilityReason
+		{
+			add { add_BeforeCreateActivityUnavailabilityReason(value); }
+			remove { remove_BeforeCreateActivityUnavailabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+		{
+			add { add_BeforeCreateUnschedulabilityReason(value); }
+			remove { remove_BeforeCreateUnschedulabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_BeforeDeleteActivityUnavailabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.BeforeDeleteActivityUnavailabilityReason
+		{
+			add { add_BeforeDeleteActivityUnavailabilityReason(value); }
+			remove { remove_BeforeDeleteActivityUnavailabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+		{
+			add { add_BeforeDeleteUnschedulabilityReason(value); }
+			remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_BeforeModifyActivityUnavailabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.BeforeModifyActivityUnavailabilityReason
+		{
+			add { add_BeforeModifyActivityUnavailabilityReason(value); }
+			remove { remove_BeforeModifyActivityUnavailabilityReason(value); }
+		}
+
+		event JalraLor.IActivityUnavailabilityReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IActivityUnavailabilityReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+		{
+			add { add_BeforeModifyUnschedulabilityReason(value); }
+			remove { remove_BeforeModifyUnschedulabilityReason(value); }
+		}
+
 		/// <summary>
 		/// Each add creates its own sink and gets its own cookie. Adding the same handler twice
 		/// therefore makes two registrations, and the handler is called twice per event.

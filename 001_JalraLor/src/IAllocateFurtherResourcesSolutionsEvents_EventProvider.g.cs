@@ -4,7 +4,7 @@ namespace JalraLor
 {
     
     
-    internal sealed partial class IAllocateFurtherResourcesSolutionsEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IAllocateFurtherResourcesSolutionsEvents_EventProvider : IAllocateFurtherResourcesSolutionsEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -34,6 +34,150 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _IAllocateFurtherResourcesSolutionsEvents, out pConnectionPoint);
             this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterCreateAllocateFurtherResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterCreateAllocateFurtherResourcesSolution
+        {
+            add { add_AfterCreateAllocateFurtherResourcesSolution(value); }
+            remove { remove_AfterCreateAllocateFurtherResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterCreateChangeResourcesSolution
+        {
+            add { add_AfterCreateChangeResourcesSolution(value); }
+            remove { remove_AfterCreateChangeResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterCreateMismatchSolution
+        {
+            add { add_AfterCreateMismatchSolution(value); }
+            remove { remove_AfterCreateMismatchSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterDeleteAllocateFurtherResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterDeleteAllocateFurtherResourcesSolution
+        {
+            add { add_AfterDeleteAllocateFurtherResourcesSolution(value); }
+            remove { remove_AfterDeleteAllocateFurtherResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterDeleteChangeResourcesSolution
+        {
+            add { add_AfterDeleteChangeResourcesSolution(value); }
+            remove { remove_AfterDeleteChangeResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterDeleteMismatchSolution
+        {
+            add { add_AfterDeleteMismatchSolution(value); }
+            remove { remove_AfterDeleteMismatchSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterModifyAllocateFurtherResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterModifyAllocateFurtherResourcesSolution
+        {
+            add { add_AfterModifyAllocateFurtherResourcesSolution(value); }
+            remove { remove_AfterModifyAllocateFurtherResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterModifyChangeResourcesSolution
+        {
+            add { add_AfterModifyChangeResourcesSolution(value); }
+            remove { remove_AfterModifyChangeResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterModifyMismatchSolution
+        {
+            add { add_AfterModifyMismatchSolution(value); }
+            remove { remove_AfterModifyMismatchSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeCreateAllocateFurtherResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeCreateAllocateFurtherResourcesSolution
+        {
+            add { add_BeforeCreateAllocateFurtherResourcesSolution(value); }
+            remove { remove_BeforeCreateAllocateFurtherResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeCreateChangeResourcesSolution
+        {
+            add { add_BeforeCreateChangeResourcesSolution(value); }
+            remove { remove_BeforeCreateChangeResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeCreateMismatchSolution
+        {
+            add { add_BeforeCreateMismatchSolution(value); }
+            remove { remove_BeforeCreateMismatchSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeDeleteAllocateFurtherResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeDeleteAllocateFurtherResourcesSolution
+        {
+            add { add_BeforeDeleteAllocateFurtherResourcesSolution(value); }
+            remove { remove_BeforeDeleteAllocateFurtherResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeDeleteChangeResourcesSolution
+        {
+            add { add_BeforeDeleteChangeResourcesSolution(value); }
+            remove { remove_BeforeDeleteChangeResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeDeleteMismatchSolution
+        {
+            add { add_BeforeDeleteMismatchSolution(value); }
+            remove { remove_BeforeDeleteMismatchSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeModifyAllocateFurtherResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeModifyAllocateFurtherResourcesSolution
+        {
+            add { add_BeforeModifyAllocateFurtherResourcesSolution(value); }
+            remove { remove_BeforeModifyAllocateFurtherResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeModifyChangeResourcesSolution
+        {
+            add { add_BeforeModifyChangeResourcesSolution(value); }
+            remove { remove_BeforeModifyChangeResourcesSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeModifyMismatchSolution
+        {
+            add { add_BeforeModifyMismatchSolution(value); }
+            remove { remove_BeforeModifyMismatchSolution(value); }
+        }
+
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler IAllocateFurtherResourcesSolutionsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
         }
         
         public void add_AfterCreateAllocateFurtherResourcesSolution(IAllocateFurtherResourcesSolutionsEvents_AfterCreateAllocateFurtherResourcesSolutionEventHandler handler)

@@ -6,7 +6,7 @@ namespace JalraLor
     // This class is used to provide the client with a 
     // strongly typed connection point interface.
     // 
-    internal sealed partial class IAvoidConcurrencyReasonsEvents_EventProvider : IDisposable
+    internal sealed partial class IAvoidConcurrencyReasonsEvents_EventProvider : IAvoidConcurrencyReasonsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -30,6 +30,114 @@ namespace JalraLor
             // A new list is made each time Init runs, so it is empty whenever the connection point
             // is fetched again.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterCreateAvoidConcurrencyReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterCreateAvoidConcurrencyReason
+        {
+            add { add_AfterCreateAvoidConcurrencyReason(value); }
+            remove { remove_AfterCreateAvoidConcurrencyReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterCreateResourceReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterCreateResourceReason
+        {
+            add { add_AfterCreateResourceReason(value); }
+            remove { remove_AfterCreateResourceReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterDeleteAvoidConcurrencyReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterDeleteAvoidConcurrencyReason
+        {
+            add { add_AfterDeleteAvoidConcurrencyReason(value); }
+            remove { remove_AfterDeleteAvoidConcurrencyReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterDeleteResourceReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterDeleteResourceReason
+        {
+            add { add_AfterDeleteResourceReason(value); }
+            remove { remove_AfterDeleteResourceReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterModifyAvoidConcurrencyReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterModifyAvoidConcurrencyReason
+        {
+            add { add_AfterModifyAvoidConcurrencyReason(value); }
+            remove { remove_AfterModifyAvoidConcurrencyReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterModifyResourceReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterModifyResourceReason
+        {
+            add { add_AfterModifyResourceReason(value); }
+            remove { remove_AfterModifyResourceReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeCreateAvoidConcurrencyReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeCreateAvoidConcurrencyReason
+        {
+            add { add_BeforeCreateAvoidConcurrencyReason(value); }
+            remove { remove_BeforeCreateAvoidConcurrencyReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeCreateResourceReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeCreateResourceReason
+        {
+            add { add_BeforeCreateResourceReason(value); }
+            remove { remove_BeforeCreateResourceReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeDeleteAvoidConcurrencyReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeDeleteAvoidConcurrencyReason
+        {
+            add { add_BeforeDeleteAvoidConcurrencyReason(value); }
+            remove { remove_BeforeDeleteAvoidConcurrencyReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeDeleteResourceReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeDeleteResourceReason
+        {
+            add { add_BeforeDeleteResourceReason(value); }
+            remove { remove_BeforeDeleteResourceReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeModifyAvoidConcurrencyReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeModifyAvoidConcurrencyReason
+        {
+            add { add_BeforeModifyAvoidConcurrencyReason(value); }
+            remove { remove_BeforeModifyAvoidConcurrencyReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeModifyResourceReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeModifyResourceReason
+        {
+            add { add_BeforeModifyResourceReason(value); }
+            remove { remove_BeforeModifyResourceReason(value); }
+        }
+
+        event IAvoidConcurrencyReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IAvoidConcurrencyReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
         }
 	
         // 

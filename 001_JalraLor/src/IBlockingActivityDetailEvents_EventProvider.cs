@@ -5,7 +5,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class IBlockingActivityDetailEvents_EventProvider : IDisposable
+    internal sealed partial class IBlockingActivityDetailEvents_EventProvider : IBlockingActivityDetailEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -27,6 +27,18 @@ namespace JalraLor
 
             // Create and init the ArrayList to hold the SinkHelpers for this CP
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IBlockingActivityDetailEvents_AfterModifyEventHandler IBlockingActivityDetailEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IBlockingActivityDetailEvents_BeforeModifyEventHandler IBlockingActivityDetailEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace JalraLor {
     using System.Runtime.InteropServices.ComTypes;
     
     
-    internal sealed partial class IChangeResourcesSolutionsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IChangeResourcesSolutionsEvents_EventProvider : IChangeResourcesSolutionsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -28,6 +28,114 @@ namespace JalraLor {
             // A fresh list goes with every new connection point. Cookies held by earlier helpers
             // belonged to a connection point that has since been released.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterCreateChangeResourcesSolution
+        {
+            add { add_AfterCreateChangeResourcesSolution(value); }
+            remove { remove_AfterCreateChangeResourcesSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterCreateMismatchSolution
+        {
+            add { add_AfterCreateMismatchSolution(value); }
+            remove { remove_AfterCreateMismatchSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterDeleteChangeResourcesSolution
+        {
+            add { add_AfterDeleteChangeResourcesSolution(value); }
+            remove { remove_AfterDeleteChangeResourcesSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterDeleteMismatchSolution
+        {
+            add { add_AfterDeleteMismatchSolution(value); }
+            remove { remove_AfterDeleteMismatchSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterModifyChangeResourcesSolution
+        {
+            add { add_AfterModifyChangeResourcesSolution(value); }
+            remove { remove_AfterModifyChangeResourcesSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterModifyMismatchSolution
+        {
+            add { add_AfterModifyMismatchSolution(value); }
+            remove { remove_AfterModifyMismatchSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler IChangeResourcesSolutionsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeCreateChangeResourcesSolution
+        {
+            add { add_BeforeCreateChangeResourcesSolution(value); }
+            remove { remove_BeforeCreateChangeResourcesSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeCreateMismatchSolution
+        {
+            add { add_BeforeCreateMismatchSolution(value); }
+            remove { remove_BeforeCreateMismatchSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeDeleteChangeResourcesSolution
+        {
+            add { add_BeforeDeleteChangeResourcesSolution(value); }
+            remove { remove_BeforeDeleteChangeResourcesSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeDeleteMismatchSolution
+        {
+            add { add_BeforeDeleteMismatchSolution(value); }
+            remove { remove_BeforeDeleteMismatchSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeModifyChangeResourcesSolution
+        {
+            add { add_BeforeModifyChangeResourcesSolution(value); }
+            remove { remove_BeforeModifyChangeResourcesSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeModifyMismatchSolution
+        {
+            add { add_BeforeModifyMismatchSolution(value); }
+            remove { remove_BeforeModifyMismatchSolution(value); }
+        }
+
+        event IChangeResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler IChangeResourcesSolutionsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
         }
         
         /// <summary>

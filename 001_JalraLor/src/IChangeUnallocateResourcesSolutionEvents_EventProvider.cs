@@ -4,7 +4,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 namespace JalraLor
 {
-    internal sealed partial class IChangeUnallocateResourcesSolutionEvents_EventProvider : IDisposable
+    internal sealed partial class IChangeUnallocateResourcesSolutionEvents_EventProvider : IChangeUnallocateResourcesSolutionEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -23,6 +23,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
             this.m_ConnectionPoint = (IConnectionPoint)tmp;
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IChangeUnallocateResourcesSolutionEvents_AfterModifyEventHandler IChangeUnallocateResourcesSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionEvents_BeforeModifyEventHandler IChangeUnallocateResourcesSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

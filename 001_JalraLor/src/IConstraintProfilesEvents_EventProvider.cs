@@ -3,7 +3,7 @@ namespace JalraLor
     using System;
     using System.Runtime.InteropServices;
 
-    internal sealed partial class IConstraintProfilesEvents_EventProvider : System.IDisposable
+    internal sealed partial class IConstraintProfilesEvents_EventProvider : IConstraintProfilesEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -30,6 +30,222 @@ namespace JalraLor
             // The list is created only after the lookup succeeded. A failed lookup therefore
             // leaves both fields null, and the next add_ tries Init again.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IConstraintProfilesEvents_AfterCreateConstraintProfileEventHandler IConstraintProfilesEvents_Event.AfterCreateConstraintProfile
+        {
+            add { add_AfterCreateConstraintProfile(value); }
+            remove { remove_AfterCreateConstraintProfile(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterCreateObjectWithDictionaryEventHandler IConstraintProfilesEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterCreateObjectWithIdEventHandler IConstraintProfilesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterCreateObjectWithNameEventHandler IConstraintProfilesEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterCreateObjectWithTagsEventHandler IConstraintProfilesEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterCreateObjectWithUserTextEventHandler IConstraintProfilesEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterDeleteConstraintProfileEventHandler IConstraintProfilesEvents_Event.AfterDeleteConstraintProfile
+        {
+            add { add_AfterDeleteConstraintProfile(value); }
+            remove { remove_AfterDeleteConstraintProfile(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterDeleteObjectWithDictionaryEventHandler IConstraintProfilesEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterDeleteObjectWithIdEventHandler IConstraintProfilesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterDeleteObjectWithNameEventHandler IConstraintProfilesEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterDeleteObjectWithTagsEventHandler IConstraintProfilesEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterDeleteObjectWithUserTextEventHandler IConstraintProfilesEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterModifyConstraintProfileEventHandler IConstraintProfilesEvents_Event.AfterModifyConstraintProfile
+        {
+            add { add_AfterModifyConstraintProfile(value); }
+            remove { remove_AfterModifyConstraintProfile(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterModifyObjectWithDictionaryEventHandler IConstraintProfilesEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterModifyObjectWithIdEventHandler IConstraintProfilesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterModifyObjectWithNameEventHandler IConstraintProfilesEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterModifyObjectWithTagsEventHandler IConstraintProfilesEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IConstraintProfilesEvents_AfterModifyObjectWithUserTextEventHandler IConstraintProfilesEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeCreateConstraintProfileEventHandler IConstraintProfilesEvents_Event.BeforeCreateConstraintProfile
+        {
+            add { add_BeforeCreateConstraintProfile(value); }
+            remove { remove_BeforeCreateConstraintProfile(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeCreateObjectWithDictionaryEventHandler IConstraintProfilesEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeCreateObjectWithIdEventHandler IConstraintProfilesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeCreateObjectWithNameEventHandler IConstraintProfilesEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeCreateObjectWithTagsEventHandler IConstraintProfilesEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeCreateObjectWithUserTextEventHandler IConstraintProfilesEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeDeleteConstraintProfileEventHandler IConstraintProfilesEvents_Event.BeforeDeleteConstraintProfile
+        {
+            add { add_BeforeDeleteConstraintProfile(value); }
+            remove { remove_BeforeDeleteConstraintProfile(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeDeleteObjectWithDictionaryEventHandler IConstraintProfilesEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeDeleteObjectWithIdEventHandler IConstraintProfilesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeDeleteObjectWithNameEventHandler IConstraintProfilesEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeDeleteObjectWithTagsEventHandler IConstraintProfilesEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeDeleteObjectWithUserTextEventHandler IConstraintProfilesEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeModifyConstraintProfileEventHandler IConstraintProfilesEvents_Event.BeforeModifyConstraintProfile
+        {
+            add { add_BeforeModifyConstraintProfile(value); }
+            remove { remove_BeforeModifyConstraintProfile(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeModifyObjectWithDictionaryEventHandler IConstraintProfilesEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeModifyObjectWithIdEventHandler IConstraintProfilesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeModifyObjectWithNameEventHandler IConstraintProfilesEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeModifyObjectWithTagsEventHandler IConstraintProfilesEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IConstraintProfilesEvents_BeforeModifyObjectWithUserTextEventHandler IConstraintProfilesEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace JalraLor
     /// <summary>
     ///Wrapper class for sink helper EventProvider
     ///</summary>
-    internal sealed partial class ICoursesEvents_EventProvider : IDisposable
+    internal sealed partial class ICoursesEvents_EventProvider : ICoursesEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -33,6 +33,258 @@ namespace JalraLor
             // The list is replaced only here. Every add reaches this line only when
             // m_ConnectionPoint is null, so a list still holding helpers is never discarded.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ICoursesEvents_AfterCreateCourseEventHandler ICoursesEvents_Event.AfterCreateCourse
+        {
+            add { add_AfterCreateCourse(value); }
+            remove { remove_AfterCreateCourse(value); }
+        }
+
+        event ICoursesEvents_AfterCreateObjectWithDictionaryEventHandler ICoursesEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ICoursesEvents_AfterCreateObjectWithIdEventHandler ICoursesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ICoursesEvents_AfterCreateObjectWithNameEventHandler ICoursesEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ICoursesEvents_AfterCreateObjectWithSizeEventHandler ICoursesEvents_Event.AfterCreateObjectWithSize
+        {
+            add { add_AfterCreateObjectWithSize(value); }
+            remove { remove_AfterCreateObjectWithSize(value); }
+        }
+
+        event ICoursesEvents_AfterCreateObjectWithTagsEventHandler ICoursesEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ICoursesEvents_AfterCreateObjectWithUserTextEventHandler ICoursesEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ICoursesEvents_AfterDeleteCourseEventHandler ICoursesEvents_Event.AfterDeleteCourse
+        {
+            add { add_AfterDeleteCourse(value); }
+            remove { remove_AfterDeleteCourse(value); }
+        }
+
+        event ICoursesEvents_AfterDeleteObjectWithDictionaryEventHandler ICoursesEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ICoursesEvents_AfterDeleteObjectWithIdEventHandler ICoursesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ICoursesEvents_AfterDeleteObjectWithNameEventHandler ICoursesEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ICoursesEvents_AfterDeleteObjectWithSizeEventHandler ICoursesEvents_Event.AfterDeleteObjectWithSize
+        {
+            add { add_AfterDeleteObjectWithSize(value); }
+            remove { remove_AfterDeleteObjectWithSize(value); }
+        }
+
+        event ICoursesEvents_AfterDeleteObjectWithTagsEventHandler ICoursesEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ICoursesEvents_AfterDeleteObjectWithUserTextEventHandler ICoursesEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ICoursesEvents_AfterModifyCourseEventHandler ICoursesEvents_Event.AfterModifyCourse
+        {
+            add { add_AfterModifyCourse(value); }
+            remove { remove_AfterModifyCourse(value); }
+        }
+
+        event ICoursesEvents_AfterModifyObjectWithDictionaryEventHandler ICoursesEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ICoursesEvents_AfterModifyObjectWithIdEventHandler ICoursesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ICoursesEvents_AfterModifyObjectWithNameEventHandler ICoursesEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ICoursesEvents_AfterModifyObjectWithSizeEventHandler ICoursesEvents_Event.AfterModifyObjectWithSize
+        {
+            add { add_AfterModifyObjectWithSize(value); }
+            remove { remove_AfterModifyObjectWithSize(value); }
+        }
+
+        event ICoursesEvents_AfterModifyObjectWithTagsEventHandler ICoursesEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ICoursesEvents_AfterModifyObjectWithUserTextEventHandler ICoursesEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ICoursesEvents_BeforeCreateCourseEventHandler ICoursesEvents_Event.BeforeCreateCourse
+        {
+            add { add_BeforeCreateCourse(value); }
+            remove { remove_BeforeCreateCourse(value); }
+        }
+
+        event ICoursesEvents_BeforeCreateObjectWithDictionaryEventHandler ICoursesEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ICoursesEvents_BeforeCreateObjectWithIdEventHandler ICoursesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ICoursesEvents_BeforeCreateObjectWithNameEventHandler ICoursesEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ICoursesEvents_BeforeCreateObjectWithSizeEventHandler ICoursesEvents_Event.BeforeCreateObjectWithSize
+        {
+            add { add_BeforeCreateObjectWithSize(value); }
+            remove { remove_BeforeCreateObjectWithSize(value); }
+        }
+
+        event ICoursesEvents_BeforeCreateObjectWithTagsEventHandler ICoursesEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ICoursesEvents_BeforeCreateObjectWithUserTextEventHandler ICoursesEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ICoursesEvents_BeforeDeleteCourseEventHandler ICoursesEvents_Event.BeforeDeleteCourse
+        {
+            add { add_BeforeDeleteCourse(value); }
+            remove { remove_BeforeDeleteCourse(value); }
+        }
+
+        event ICoursesEvents_BeforeDeleteObjectWithDictionaryEventHandler ICoursesEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ICoursesEvents_BeforeDeleteObjectWithIdEventHandler ICoursesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ICoursesEvents_BeforeDeleteObjectWithNameEventHandler ICoursesEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ICoursesEvents_BeforeDeleteObjectWithSizeEventHandler ICoursesEvents_Event.BeforeDeleteObjectWithSize
+        {
+            add { add_BeforeDeleteObjectWithSize(value); }
+            remove { remove_BeforeDeleteObjectWithSize(value); }
+        }
+
+        event ICoursesEvents_BeforeDeleteObjectWithTagsEventHandler ICoursesEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ICoursesEvents_BeforeDeleteObjectWithUserTextEventHandler ICoursesEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ICoursesEvents_BeforeModifyCourseEventHandler ICoursesEvents_Event.BeforeModifyCourse
+        {
+            add { add_BeforeModifyCourse(value); }
+            remove { remove_BeforeModifyCourse(value); }
+        }
+
+        event ICoursesEvents_BeforeModifyObjectWithDictionaryEventHandler ICoursesEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ICoursesEvents_BeforeModifyObjectWithIdEventHandler ICoursesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ICoursesEvents_BeforeModifyObjectWithNameEventHandler ICoursesEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ICoursesEvents_BeforeModifyObjectWithSizeEventHandler ICoursesEvents_Event.BeforeModifyObjectWithSize
+        {
+            add { add_BeforeModifyObjectWithSize(value); }
+            remove { remove_BeforeModifyObjectWithSize(value); }
+        }
+
+        event ICoursesEvents_BeforeModifyObjectWithTagsEventHandler ICoursesEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ICoursesEvents_BeforeModifyObjectWithUserTextEventHandler ICoursesEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
         
         /// <summary>

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.ComTypes ;
 
 namespace JalraLor
 {
-    internal sealed partial class IEquipmentItemGroupsEvents_EventProvider : IDisposable
+    internal sealed partial class IEquipmentItemGroupsEvents_EventProvider : IEquipmentItemGroupsEvents_Event, IDisposable
     {
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -33,6 +33,259 @@ namespace JalraLor
 			m_aEventSinkHelpers = new System.Collections.ArrayList () ;
 
 		}
+
+		event IEquipmentItemGroupsEvents_AfterCreateEquipmentItemGroupEventHandler IEquipmentItemGroupsEvents_Event.AfterCreateEquipmentItemGroup
+		{
+			add { add_AfterCreateEquipmentItemGroup(value); }
+			remove { remove_AfterCreateEquipmentItemGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterCreateGroupEventHandler IEquipmentItemGroupsEvents_Event.AfterCreateGroup
+		{
+			add { add_AfterCreateGroup(value); }
+			remove { remove_AfterCreateGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IEquipmentItemGroupsEvents_Event.AfterCreateObjectWithDictionary
+		{
+			add { add_AfterCreateObjectWithDictionary(value); }
+			remove { remove_AfterCreateObjectWithDictionary(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterCreateObjectWithIdEventHandler IEquipmentItemGroupsEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterCreateObjectWithNameEventHandler IEquipmentItemGroupsEvents_Event.AfterCreateObjectWithName
+		{
+			add { add_AfterCreateObjectWithName(value); }
+			remove { remove_AfterCreateObjectWithName(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterCreateObjectWithTagsEventHandler IEquipmentItemGroupsEvents_Event.AfterCreateObjectWithTags
+		{
+			add { add_AfterCreateObjectWithTags(value); }
+			remove { remove_AfterCreateObjectWithTags(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterCreateObjectWithUserTextEventHandler IEquipmentItemGroupsEvents_Event.AfterCreateObjectWithUserText
+		{
+			add { add_AfterCreateObjectWithUserText(value); }
+			remove { remove_AfterCreateObjectWithUserText(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterDeleteEquipmentItemGroupEventHandler IEquipmentItemGroupsEvents_Event.AfterDeleteEquipmentItemGroup
+		{
+			add { add_AfterDeleteEquipmentItemGroup(value); }
+			remove { remove_AfterDeleteEquipmentItemGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterDeleteGroupEventHandler IEquipmentItemGroupsEvents_Event.AfterDeleteGroup
+		{
+			add { add_AfterDeleteGroup(value); }
+			remove { remove_AfterDeleteGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IEquipmentItemGroupsEvents_Event.AfterDeleteObjectWithDictionary
+		{
+			add { add_AfterDeleteObjectWithDictionary(value); }
+			remove { remove_AfterDeleteObjectWithDictionary(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterDeleteObjectWithIdEventHandler IEquipmentItemGroupsEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterDeleteObjectWithNameEventHandler IEquipmentItemGroupsEvents_Event.AfterDeleteObjectWithName
+		{
+			add { add_AfterDeleteObjectWithName(value); }
+			remove { remove_AfterDeleteObjectWithName(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterDeleteObjectWithTagsEventHandler IEquipmentItemGroupsEvents_Event.AfterDeleteObjectWithTags
+		{
+			add { add_AfterDeleteObjectWithTags(value); }
+			remove { remove_AfterDeleteObjectWithTags(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IEquipmentItemGroupsEvents_Event.AfterDeleteObjectWithUserText
+		{
+			add { add_AfterDeleteObjectWithUserText(value); }
+			remove { remove_AfterDeleteObjectWithUserText(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterModifyEquipmentItemGroupEventHandler IEquipmentItemGroupsEvents_Event.AfterModifyEquipmentItemGroup
+		{
+			add { add_AfterModifyEquipmentItemGroup(value); }
+			remove { remove_AfterModifyEquipmentItemGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterModifyGroupEventHandler IEquipmentItemGroupsEvents_Event.AfterModifyGroup
+		{
+			add { add_AfterModifyGroup(value); }
+			remove { remove_AfterModifyGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IEquipmentItemGroupsEvents_Event.AfterModifyObjectWithDictionary
+		{
+			add { add_AfterModifyObjectWithDictionary(value); }
+			remove { remove_AfterModifyObjectWithDictionary(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterModifyObjectWithIdEventHandler IEquipmentItemGroupsEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterModifyObjectWithNameEventHandler IEquipmentItemGroupsEvents_Event.AfterModifyObjectWithName
+		{
+			add { add_AfterModifyObjectWithName(value); }
+			remove { remove_AfterModifyObjectWithName(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterModifyObjectWithTagsEventHandler IEquipmentItemGroupsEvents_Event.AfterModifyObjectWithTags
+		{
+			add { add_AfterModifyObjectWithTags(value); }
+			remove { remove_AfterModifyObjectWithTags(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_AfterModifyObjectWithUserTextEventHandler IEquipmentItemGroupsEvents_Event.AfterModifyObjectWithUserText
+		{
+			add { add_AfterModifyObjectWithUserText(value); }
+			remove { remove_AfterModifyObjectWithUserText(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeCreateEquipmentItemGroupEventHandler IEquipmentItemGroupsEvents_Event.BeforeCreateEquipmentItemGroup
+		{
+			add { add_BeforeCreateEquipmentItemGroup(value); }
+			remove { remove_BeforeCreateEquipmentItemGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeCreateGroupEventHandler IEquipmentItemGroupsEvents_Event.BeforeCreateGroup
+		{
+			add { add_BeforeCreateGroup(value); }
+			remove { remove_BeforeCreateGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IEquipmentItemGroupsEvents_Event.BeforeCreateObjectWithDictionary
+		{
+			add { add_BeforeCreateObjectWithDictionary(value); }
+			remove { remove_BeforeCreateObjectWithDictionary(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeCreateObjectWithIdEventHandler IEquipmentItemGroupsEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeCreateObjectWithNameEventHandler IEquipmentItemGroupsEvents_Event.BeforeCreateObjectWithName
+		{
+			add { add_BeforeCreateObjectWithName(value); }
+			remove { remove_BeforeCreateObjectWithName(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeCreateObjectWithTagsEventHandler IEquipmentItemGroupsEvents_Event.BeforeCreateObjectWithTags
+		{
+			add { add_BeforeCreateObjectWithTags(value); }
+			remove { remove_BeforeCreateObjectWithTags(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IEquipmentItemGroupsEvents_Event.BeforeCreateObjectWithUserText
+		{
+			add { add_BeforeCreateObjectWithUserText(value); }
+			remove { remove_BeforeCreateObjectWithUserText(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeDeleteEquipmentItemGroupEventHandler IEquipmentItemGroupsEvents_Event.BeforeDeleteEquipmentItemGroup
+		{
+			add { add_BeforeDeleteEquipmentItemGroup(value); }
+			remove { remove_BeforeDeleteEquipmentItemGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeDeleteGroupEventHandler IEquipmentItemGroupsEvents_Event.BeforeDeleteGroup
+		{
+			add { add_BeforeDeleteGroup(value); }
+			remove { remove_BeforeDeleteGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IEquipmentItemGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+		{
+			add { add_BeforeDeleteObjectWithDictionary(value); }
+			remove { remove_BeforeDeleteObjectWithDictionary(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeDeleteObjectWithIdEventHandler IEquipmentItemGroupsEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeDeleteObjectWithNameEventHandler IEquipmentItemGroupsEvents_Event.BeforeDeleteObjectWithName
+		{
+			add { add_BeforeDeleteObjectWithName(value); }
+			remove { remove_BeforeDeleteObjectWithName(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IEquipmentItemGroupsEvents_Event.BeforeDeleteObjectWithTags
+		{
+			add { add_BeforeDeleteObjectWithTags(value); }
+			remove { remove_BeforeDeleteObjectWithTags(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IEquipmentItemGroupsEvents_Event.BeforeDeleteObjectWithUserText
+		{
+			add { add_BeforeDeleteObjectWithUserText(value); }
+			remove { remove_BeforeDeleteObjectWithUserText(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeModifyEquipmentItemGroupEventHandler IEquipmentItemGroupsEvents_Event.BeforeModifyEquipmentItemGroup
+		{
+			add { add_BeforeModifyEquipmentItemGroup(value); }
+			remove { remove_BeforeModifyEquipmentItemGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeModifyGroupEventHandler IEquipmentItemGroupsEvents_Event.BeforeModifyGroup
+		{
+			add { add_BeforeModifyGroup(value); }
+			remove { remove_BeforeModifyGroup(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IEquipmentItemGroupsEvents_Event.BeforeModifyObjectWithDictionary
+		{
+			add { add_BeforeModifyObjectWithDictionary(value); }
+			remove { remove_BeforeModifyObjectWithDictionary(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeModifyObjectWithIdEventHandler IEquipmentItemGroupsEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeModifyObjectWithNameEventHandler IEquipmentItemGroupsEvents_Event.BeforeModifyObjectWithName
+		{
+			add { add_BeforeModifyObjectWithName(value); }
+			remove { remove_BeforeModifyObjectWithName(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeModifyObjectWithTagsEventHandler IEquipmentItemGroupsEvents_Event.BeforeModifyObjectWithTags
+		{
+			add { add_BeforeModifyObjectWithTags(value); }
+			remove { remove_BeforeModifyObjectWithTags(value); }
+		}
+
+		event IEquipmentItemGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IEquipmentItemGroupsEvents_Event.BeforeModifyObjectWithUserText
+		{
+			add { add_BeforeModifyObjectWithUserText(value); }
+			remove { remove_BeforeModifyObjectWithUserText(value); }
+		}
+
 		/// <summary>
 		/// Subscribes handler to AfterCreateEquipmentItemGroup. Every add, for any event, advises
 		/// its own sink helper and gets its own cookie; helpers are never shared between handlers.

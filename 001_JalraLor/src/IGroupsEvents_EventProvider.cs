@@ -7,7 +7,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class IGroupsEvents_EventProvider : IDisposable
+    internal sealed partial class IGroupsEvents_EventProvider : IGroupsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -34,6 +34,222 @@ namespace JalraLor
             // A new list is created rather than an old one cleared. The shown code reaches this
             // line only when no list exists yet or the last removal set it to null.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IGroupsEvents_AfterCreateGroupEventHandler IGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IGroupsEvents_AfterCreateObjectWithIdEventHandler IGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IGroupsEvents_AfterCreateObjectWithNameEventHandler IGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IGroupsEvents_AfterCreateObjectWithTagsEventHandler IGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IGroupsEvents_AfterCreateObjectWithUserTextEventHandler IGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IGroupsEvents_AfterDeleteGroupEventHandler IGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IGroupsEvents_AfterDeleteObjectWithIdEventHandler IGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IGroupsEvents_AfterDeleteObjectWithNameEventHandler IGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IGroupsEvents_AfterDeleteObjectWithTagsEventHandler IGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IGroupsEvents_AfterModifyGroupEventHandler IGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IGroupsEvents_AfterModifyObjectWithIdEventHandler IGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IGroupsEvents_AfterModifyObjectWithNameEventHandler IGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IGroupsEvents_AfterModifyObjectWithTagsEventHandler IGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IGroupsEvents_AfterModifyObjectWithUserTextEventHandler IGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IGroupsEvents_BeforeCreateGroupEventHandler IGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IGroupsEvents_BeforeCreateObjectWithIdEventHandler IGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IGroupsEvents_BeforeCreateObjectWithNameEventHandler IGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IGroupsEvents_BeforeCreateObjectWithTagsEventHandler IGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IGroupsEvents_BeforeDeleteGroupEventHandler IGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IGroupsEvents_BeforeDeleteObjectWithIdEventHandler IGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IGroupsEvents_BeforeDeleteObjectWithNameEventHandler IGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IGroupsEvents_BeforeModifyGroupEventHandler IGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IGroupsEvents_BeforeModifyObjectWithIdEventHandler IGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IGroupsEvents_BeforeModifyObjectWithNameEventHandler IGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IGroupsEvents_BeforeModifyObjectWithTagsEventHandler IGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace JalraLor
 
     [CompilerGenerated]
     [StructLayout(LayoutKind.Auto, CharSet=CharSet.Auto)]
-    internal sealed partial class ICourseGroupsEvents_EventProvider : IDisposable
+    internal sealed partial class ICourseGroupsEvents_EventProvider : ICourseGroupsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -35,6 +35,258 @@ namespace JalraLor
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppCP;
             // Init only runs while no sink is advised, so starting a new list drops no cookies.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event ICourseGroupsEvents_AfterCreateCourseGroupEventHandler ICourseGroupsEvents_Event.AfterCreateCourseGroup
+        {
+            add { add_AfterCreateCourseGroup(value); }
+            remove { remove_AfterCreateCourseGroup(value); }
+        }
+
+        event ICourseGroupsEvents_AfterCreateGroupEventHandler ICourseGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event ICourseGroupsEvents_AfterCreateObjectWithDictionaryEventHandler ICourseGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ICourseGroupsEvents_AfterCreateObjectWithIdEventHandler ICourseGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ICourseGroupsEvents_AfterCreateObjectWithNameEventHandler ICourseGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ICourseGroupsEvents_AfterCreateObjectWithTagsEventHandler ICourseGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ICourseGroupsEvents_AfterCreateObjectWithUserTextEventHandler ICourseGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ICourseGroupsEvents_AfterDeleteCourseGroupEventHandler ICourseGroupsEvents_Event.AfterDeleteCourseGroup
+        {
+            add { add_AfterDeleteCourseGroup(value); }
+            remove { remove_AfterDeleteCourseGroup(value); }
+        }
+
+        event ICourseGroupsEvents_AfterDeleteGroupEventHandler ICourseGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event ICourseGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler ICourseGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ICourseGroupsEvents_AfterDeleteObjectWithIdEventHandler ICourseGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ICourseGroupsEvents_AfterDeleteObjectWithNameEventHandler ICourseGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ICourseGroupsEvents_AfterDeleteObjectWithTagsEventHandler ICourseGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ICourseGroupsEvents_AfterDeleteObjectWithUserTextEventHandler ICourseGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ICourseGroupsEvents_AfterModifyCourseGroupEventHandler ICourseGroupsEvents_Event.AfterModifyCourseGroup
+        {
+            add { add_AfterModifyCourseGroup(value); }
+            remove { remove_AfterModifyCourseGroup(value); }
+        }
+
+        event ICourseGroupsEvents_AfterModifyGroupEventHandler ICourseGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event ICourseGroupsEvents_AfterModifyObjectWithDictionaryEventHandler ICourseGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ICourseGroupsEvents_AfterModifyObjectWithIdEventHandler ICourseGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ICourseGroupsEvents_AfterModifyObjectWithNameEventHandler ICourseGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ICourseGroupsEvents_AfterModifyObjectWithTagsEventHandler ICourseGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ICourseGroupsEvents_AfterModifyObjectWithUserTextEventHandler ICourseGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeCreateCourseGroupEventHandler ICourseGroupsEvents_Event.BeforeCreateCourseGroup
+        {
+            add { add_BeforeCreateCourseGroup(value); }
+            remove { remove_BeforeCreateCourseGroup(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeCreateGroupEventHandler ICourseGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler ICourseGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeCreateObjectWithIdEventHandler ICourseGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeCreateObjectWithNameEventHandler ICourseGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeCreateObjectWithTagsEventHandler ICourseGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeCreateObjectWithUserTextEventHandler ICourseGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeDeleteCourseGroupEventHandler ICourseGroupsEvents_Event.BeforeDeleteCourseGroup
+        {
+            add { add_BeforeDeleteCourseGroup(value); }
+            remove { remove_BeforeDeleteCourseGroup(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeDeleteGroupEventHandler ICourseGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler ICourseGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeDeleteObjectWithIdEventHandler ICourseGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeDeleteObjectWithNameEventHandler ICourseGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeDeleteObjectWithTagsEventHandler ICourseGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler ICourseGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeModifyCourseGroupEventHandler ICourseGroupsEvents_Event.BeforeModifyCourseGroup
+        {
+            add { add_BeforeModifyCourseGroup(value); }
+            remove { remove_BeforeModifyCourseGroup(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeModifyGroupEventHandler ICourseGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler ICourseGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeModifyObjectWithIdEventHandler ICourseGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeModifyObjectWithNameEventHandler ICourseGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeModifyObjectWithTagsEventHandler ICourseGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ICourseGroupsEvents_BeforeModifyObjectWithUserTextEventHandler ICourseGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class ISCPreferredStartsEvents_EventProvider : System.IDisposable
+    internal sealed partial class ISCPreferredStartsEvents_EventProvider : ISCPreferredStartsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -85,6 +85,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
             this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISCPreferredStartsEvents_AfterModifyEventHandler ISCPreferredStartsEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISCPreferredStartsEvents_BeforeModifyEventHandler ISCPreferredStartsEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(ISCPreferredStartsEvents_AfterModifyEventHandler handler)
@@ -283,7 +295,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IAvoidConcurrencyReasonEvents_EventProvider : System.IDisposable
+    internal sealed partial class IAvoidConcurrencyReasonEvents_EventProvider : IAvoidConcurrencyReasonEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -317,6 +329,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
             this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IAvoidConcurrencyReasonEvents_AfterModifyEventHandler IAvoidConcurrencyReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IAvoidConcurrencyReasonEvents_BeforeModifyEventHandler IAvoidConcurrencyReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

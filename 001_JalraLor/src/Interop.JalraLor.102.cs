@@ -5,7 +5,7 @@ namespace JalraLor {
     using System.Runtime.InteropServices.ComTypes;
     
     
-    internal sealed partial class IChangeUnallocateResourcesSolutionsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IChangeUnallocateResourcesSolutionsEvents_EventProvider : IChangeUnallocateResourcesSolutionsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -45,6 +45,186 @@ namespace JalraLor {
             // A new list replaces any earlier one. This point is reached only while the connection
             // point is null, and remove always nulls the list at the same time.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterCreateChangeResourcesSolution
+        {
+            add { add_AfterCreateChangeResourcesSolution(value); }
+            remove { remove_AfterCreateChangeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateChangeUnallocateResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterCreateChangeUnallocateResourcesSolution
+        {
+            add { add_AfterCreateChangeUnallocateResourcesSolution(value); }
+            remove { remove_AfterCreateChangeUnallocateResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterCreateMismatchSolution
+        {
+            add { add_AfterCreateMismatchSolution(value); }
+            remove { remove_AfterCreateMismatchSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateUnallocateSomeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterCreateUnallocateSomeResourcesSolution
+        {
+            add { add_AfterCreateUnallocateSomeResourcesSolution(value); }
+            remove { remove_AfterCreateUnallocateSomeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterDeleteChangeResourcesSolution
+        {
+            add { add_AfterDeleteChangeResourcesSolution(value); }
+            remove { remove_AfterDeleteChangeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteChangeUnallocateResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterDeleteChangeUnallocateResourcesSolution
+        {
+            add { add_AfterDeleteChangeUnallocateResourcesSolution(value); }
+            remove { remove_AfterDeleteChangeUnallocateResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterDeleteMismatchSolution
+        {
+            add { add_AfterDeleteMismatchSolution(value); }
+            remove { remove_AfterDeleteMismatchSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteUnallocateSomeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterDeleteUnallocateSomeResourcesSolution
+        {
+            add { add_AfterDeleteUnallocateSomeResourcesSolution(value); }
+            remove { remove_AfterDeleteUnallocateSomeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterModifyChangeResourcesSolution
+        {
+            add { add_AfterModifyChangeResourcesSolution(value); }
+            remove { remove_AfterModifyChangeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyChangeUnallocateResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterModifyChangeUnallocateResourcesSolution
+        {
+            add { add_AfterModifyChangeUnallocateResourcesSolution(value); }
+            remove { remove_AfterModifyChangeUnallocateResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterModifyMismatchSolution
+        {
+            add { add_AfterModifyMismatchSolution(value); }
+            remove { remove_AfterModifyMismatchSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyUnallocateSomeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.AfterModifyUnallocateSomeResourcesSolution
+        {
+            add { add_AfterModifyUnallocateSomeResourcesSolution(value); }
+            remove { remove_AfterModifyUnallocateSomeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeCreateChangeResourcesSolution
+        {
+            add { add_BeforeCreateChangeResourcesSolution(value); }
+            remove { remove_BeforeCreateChangeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateChangeUnallocateResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeCreateChangeUnallocateResourcesSolution
+        {
+            add { add_BeforeCreateChangeUnallocateResourcesSolution(value); }
+            remove { remove_BeforeCreateChangeUnallocateResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeCreateMismatchSolution
+        {
+            add { add_BeforeCreateMismatchSolution(value); }
+            remove { remove_BeforeCreateMismatchSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateUnallocateSomeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeCreateUnallocateSomeResourcesSolution
+        {
+            add { add_BeforeCreateUnallocateSomeResourcesSolution(value); }
+            remove { remove_BeforeCreateUnallocateSomeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeDeleteChangeResourcesSolution
+        {
+            add { add_BeforeDeleteChangeResourcesSolution(value); }
+            remove { remove_BeforeDeleteChangeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteChangeUnallocateResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeDeleteChangeUnallocateResourcesSolution
+        {
+            add { add_BeforeDeleteChangeUnallocateResourcesSolution(value); }
+            remove { remove_BeforeDeleteChangeUnallocateResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeDeleteMismatchSolution
+        {
+            add { add_BeforeDeleteMismatchSolution(value); }
+            remove { remove_BeforeDeleteMismatchSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteUnallocateSomeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeDeleteUnallocateSomeResourcesSolution
+        {
+            add { add_BeforeDeleteUnallocateSomeResourcesSolution(value); }
+            remove { remove_BeforeDeleteUnallocateSomeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeModifyChangeResourcesSolution
+        {
+            add { add_BeforeModifyChangeResourcesSolution(value); }
+            remove { remove_BeforeModifyChangeResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyChangeUnallocateResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeModifyChangeUnallocateResourcesSolution
+        {
+            add { add_BeforeModifyChangeUnallocateResourcesSolution(value); }
+            remove { remove_BeforeModifyChangeUnallocateResourcesSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeModifyMismatchSolution
+        {
+            add { add_BeforeModifyMismatchSolution(value); }
+            remove { remove_BeforeModifyMismatchSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
+        }
+
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyUnallocateSomeResourcesSolutionEventHandler IChangeUnallocateResourcesSolutionsEvents_Event.BeforeModifyUnallocateSomeResourcesSolution
+        {
+            add { add_BeforeModifyUnallocateSomeResourcesSolution(value); }
+            remove { remove_BeforeModifyUnallocateSomeResourcesSolution(value); }
         }
         
         /// <summary>

@@ -48,7 +48,7 @@ namespace JalraLor
     }
     
     
-    internal sealed partial class IPeriodPreferencePatternEvents_EventProvider : System.IDisposable
+    internal sealed partial class IPeriodPreferencePatternEvents_EventProvider : IPeriodPreferencePatternEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -67,6 +67,18 @@ namespace JalraLor
             // The helper list is created together with the connection point, so the two are always
             // both null or both set.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event JalraLor.IPeriodPreferencePatternEvents_AfterModifyEventHandler IPeriodPreferencePatternEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event JalraLor.IPeriodPreferencePatternEvents_BeforeModifyEventHandler IPeriodPreferencePatternEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         public void add_AfterModify(JalraLor.IPeriodPreferencePatternEvents_AfterModifyEventHandler handler)
@@ -265,7 +277,7 @@ namespace JalraLor
         }
     }
     
-    internal sealed partial class IIncludeLocationSCEvents_EventProvider : System.IDisposable
+    internal sealed partial class IIncludeLocationSCEvents_EventProvider : IIncludeLocationSCEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -279,6 +291,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event JalraLor.IIncludeLocationSCEvents_AfterModifyEventHandler IIncludeLocationSCEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event JalraLor.IIncludeLocationSCEvents_BeforeModifyEventHandler IIncludeLocationSCEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         public void add_AfterModify(JalraLor.IIncludeLocationSCEvents_AfterModifyEventHandler handler)
@@ -445,7 +469,7 @@ namespace JalraLor
         }
     }
     
-    internal sealed partial class ILessThanMinimumReasonEvents_EventProvider : System.IDisposable
+    internal sealed partial class ILessThanMinimumReasonEvents_EventProvider : ILessThanMinimumReasonEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -459,6 +483,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event JalraLor.ILessThanMinimumReasonEvents_AfterModifyEventHandler ILessThanMinimumReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event JalraLor.ILessThanMinimumReasonEvents_BeforeModifyEventHandler ILessThanMinimumReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         public void add_AfterModify(JalraLor.ILessThanMinimumReasonEvents_AfterModifyEventHandler handler)
@@ -622,7 +658,7 @@ namespace JalraLor
         }
     }
     
-    internal sealed partial class IGeneralSchedulingOptionsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IGeneralSchedulingOptionsEvents_EventProvider : IGeneralSchedulingOptionsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -636,6 +672,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event JalraLor.IGeneralSchedulingOptionsEvents_AfterModifyEventHandler IGeneralSchedulingOptionsEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event JalraLor.IGeneralSchedulingOptionsEvents_BeforeModifyEventHandler IGeneralSchedulingOptionsEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         public void add_AfterModify(JalraLor.IGeneralSchedulingOptionsEvents_AfterModifyEventHandler handler)

@@ -4,7 +4,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
 
     #region EventProvider class for IBlockingActivityDetailsEvents
-    internal sealed partial class IBlockingActivityDetailsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IBlockingActivityDetailsEvents_EventProvider : IBlockingActivityDetailsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -30,6 +30,42 @@ namespace JalraLor
             // A new, empty list on every Init. The sink list and the connection point are created
             // together and dropped together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IBlockingActivityDetailsEvents_AfterCreateBlockingActivityDetailEventHandler IBlockingActivityDetailsEvents_Event.AfterCreateBlockingActivityDetail
+        {
+            add { add_AfterCreateBlockingActivityDetail(value); }
+            remove { remove_AfterCreateBlockingActivityDetail(value); }
+        }
+
+        event IBlockingActivityDetailsEvents_AfterDeleteBlockingActivityDetailEventHandler IBlockingActivityDetailsEvents_Event.AfterDeleteBlockingActivityDetail
+        {
+            add { add_AfterDeleteBlockingActivityDetail(value); }
+            remove { remove_AfterDeleteBlockingActivityDetail(value); }
+        }
+
+        event IBlockingActivityDetailsEvents_AfterModifyBlockingActivityDetailEventHandler IBlockingActivityDetailsEvents_Event.AfterModifyBlockingActivityDetail
+        {
+            add { add_AfterModifyBlockingActivityDetail(value); }
+            remove { remove_AfterModifyBlockingActivityDetail(value); }
+        }
+
+        event IBlockingActivityDetailsEvents_BeforeCreateBlockingActivityDetailEventHandler IBlockingActivityDetailsEvents_Event.BeforeCreateBlockingActivityDetail
+        {
+            add { add_BeforeCreateBlockingActivityDetail(value); }
+            remove { remove_BeforeCreateBlockingActivityDetail(value); }
+        }
+
+        event IBlockingActivityDetailsEvents_BeforeDeleteBlockingActivityDetailEventHandler IBlockingActivityDetailsEvents_Event.BeforeDeleteBlockingActivityDetail
+        {
+            add { add_BeforeDeleteBlockingActivityDetail(value); }
+            remove { remove_BeforeDeleteBlockingActivityDetail(value); }
+        }
+
+        event IBlockingActivityDetailsEvents_BeforeModifyBlockingActivityDetailEventHandler IBlockingActivityDetailsEvents_Event.BeforeModifyBlockingActivityDetail
+        {
+            add { add_BeforeModifyBlockingActivityDetail(value); }
+            remove { remove_BeforeModifyBlockingActivityDetail(value); }
         }
         
         /// <summary>

@@ -317,7 +317,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IDictionaryEvents_EventProvider : IDisposable
+    internal sealed partial class IDictionaryEvents_EventProvider : IDictionaryEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -334,6 +334,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
             this.m_ConnectionPoint = (IConnectionPoint)pCP;
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IDictionaryEvents_AfterModifyEventHandler IDictionaryEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IDictionaryEvents_BeforeModifyEventHandler IDictionaryEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IDictionaryEvents_AfterModifyEventHandler eventHandler)

@@ -47,7 +47,7 @@ namespace JalraLor
     /// <summary>
     ///Source interface helper class provide callback to Event interface implementation. Provides default connection point handling for the attached connectable object.
     ///</summary>
-    internal sealed partial class IOverBookingSolutionEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IOverBookingSolutionEvents_EventProvider : IOverBookingSolutionEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -68,6 +68,18 @@ namespace JalraLor
             // Init is called only while m_ConnectionPoint is null, which keeps live helpers from
             // being dropped.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IOverBookingSolutionEvents_AfterModifyEventHandler IOverBookingSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IOverBookingSolutionEvents_BeforeModifyEventHandler IOverBookingSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         /// <summary>
@@ -323,7 +335,7 @@ namespace JalraLor
     /// <summary>
     ///Source interface helper class provide callback to Event interface implementation. Provides default connection point handling for the attached connectable object.
     ///</summary>
-    internal sealed partial class IChangeResourcesSolutionEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IChangeResourcesSolutionEvents_EventProvider : IChangeResourcesSolutionEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -340,6 +352,18 @@ namespace JalraLor
             // The list is rebuilt only here, which is reached only while there is no connection
             // point.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IChangeResourcesSolutionEvents_AfterModifyEventHandler IChangeResourcesSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IChangeResourcesSolutionEvents_BeforeModifyEventHandler IChangeResourcesSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         /// <summary>
@@ -567,7 +591,7 @@ namespace JalraLor
     /// <summary>
     ///Source interface helper class provide callback to Event interface implementation. Provides default connection point handling for the attached connectable object.
     ///</summary>
-    internal sealed partial class INoResourceAvailableReasonEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class INoResourceAvailableReasonEvents_EventProvider : INoResourceAvailableReasonEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -581,6 +605,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_INoResourceAvailableReasonEvents, out connectionPoint);
             this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(connectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event INoResourceAvailableReasonEvents_AfterModifyEventHandler INoResourceAvailableReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event INoResourceAvailableReasonEvents_BeforeModifyEventHandler INoResourceAvailableReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         /// <summary>

@@ -4,7 +4,7 @@ namespace JalraLor
 {
     
     
-    internal sealed partial class IActivityGroupsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IActivityGroupsEvents_EventProvider : IActivityGroupsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -31,6 +31,258 @@ namespace JalraLor
             // released earlier are never carried over, because the release also drops the old
             // list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IActivityGroupsEvents_AfterCreateActivityGroupEventHandler IActivityGroupsEvents_Event.AfterCreateActivityGroup
+        {
+            add { add_AfterCreateActivityGroup(value); }
+            remove { remove_AfterCreateActivityGroup(value); }
+        }
+
+        event IActivityGroupsEvents_AfterCreateGroupEventHandler IActivityGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IActivityGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IActivityGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IActivityGroupsEvents_AfterCreateObjectWithIdEventHandler IActivityGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IActivityGroupsEvents_AfterCreateObjectWithNameEventHandler IActivityGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IActivityGroupsEvents_AfterCreateObjectWithTagsEventHandler IActivityGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IActivityGroupsEvents_AfterCreateObjectWithUserTextEventHandler IActivityGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IActivityGroupsEvents_AfterDeleteActivityGroupEventHandler IActivityGroupsEvents_Event.AfterDeleteActivityGroup
+        {
+            add { add_AfterDeleteActivityGroup(value); }
+            remove { remove_AfterDeleteActivityGroup(value); }
+        }
+
+        event IActivityGroupsEvents_AfterDeleteGroupEventHandler IActivityGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IActivityGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IActivityGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IActivityGroupsEvents_AfterDeleteObjectWithIdEventHandler IActivityGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IActivityGroupsEvents_AfterDeleteObjectWithNameEventHandler IActivityGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IActivityGroupsEvents_AfterDeleteObjectWithTagsEventHandler IActivityGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IActivityGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IActivityGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IActivityGroupsEvents_AfterModifyActivityGroupEventHandler IActivityGroupsEvents_Event.AfterModifyActivityGroup
+        {
+            add { add_AfterModifyActivityGroup(value); }
+            remove { remove_AfterModifyActivityGroup(value); }
+        }
+
+        event IActivityGroupsEvents_AfterModifyGroupEventHandler IActivityGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IActivityGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IActivityGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IActivityGroupsEvents_AfterModifyObjectWithIdEventHandler IActivityGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IActivityGroupsEvents_AfterModifyObjectWithNameEventHandler IActivityGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IActivityGroupsEvents_AfterModifyObjectWithTagsEventHandler IActivityGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IActivityGroupsEvents_AfterModifyObjectWithUserTextEventHandler IActivityGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeCreateActivityGroupEventHandler IActivityGroupsEvents_Event.BeforeCreateActivityGroup
+        {
+            add { add_BeforeCreateActivityGroup(value); }
+            remove { remove_BeforeCreateActivityGroup(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeCreateGroupEventHandler IActivityGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IActivityGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeCreateObjectWithIdEventHandler IActivityGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeCreateObjectWithNameEventHandler IActivityGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeCreateObjectWithTagsEventHandler IActivityGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IActivityGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeDeleteActivityGroupEventHandler IActivityGroupsEvents_Event.BeforeDeleteActivityGroup
+        {
+            add { add_BeforeDeleteActivityGroup(value); }
+            remove { remove_BeforeDeleteActivityGroup(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeDeleteGroupEventHandler IActivityGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IActivityGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeDeleteObjectWithIdEventHandler IActivityGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeDeleteObjectWithNameEventHandler IActivityGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IActivityGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IActivityGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeModifyActivityGroupEventHandler IActivityGroupsEvents_Event.BeforeModifyActivityGroup
+        {
+            add { add_BeforeModifyActivityGroup(value); }
+            remove { remove_BeforeModifyActivityGroup(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeModifyGroupEventHandler IActivityGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IActivityGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeModifyObjectWithIdEventHandler IActivityGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeModifyObjectWithNameEventHandler IActivityGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeModifyObjectWithTagsEventHandler IActivityGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IActivityGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IActivityGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
         
         /// <summary>

@@ -2,7 +2,7 @@ namespace JalraLor
 {
     
     
-    internal sealed partial class IECPPathwaysEvents_EventProvider : System.IDisposable
+    internal sealed partial class IECPPathwaysEvents_EventProvider : IECPPathwaysEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -47,6 +47,222 @@ namespace JalraLor
             // release the connection point, so no helper from an earlier connection point survives
             // into a new one.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IECPPathwaysEvents_AfterCreateECPPathwayEventHandler IECPPathwaysEvents_Event.AfterCreateECPPathway
+        {
+            add { add_AfterCreateECPPathway(value); }
+            remove { remove_AfterCreateECPPathway(value); }
+        }
+
+        event IECPPathwaysEvents_AfterCreateObjectWithDictionaryEventHandler IECPPathwaysEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IECPPathwaysEvents_AfterCreateObjectWithIdEventHandler IECPPathwaysEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IECPPathwaysEvents_AfterCreateObjectWithNameEventHandler IECPPathwaysEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IECPPathwaysEvents_AfterCreateObjectWithTagsEventHandler IECPPathwaysEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IECPPathwaysEvents_AfterCreateObjectWithUserTextEventHandler IECPPathwaysEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IECPPathwaysEvents_AfterDeleteECPPathwayEventHandler IECPPathwaysEvents_Event.AfterDeleteECPPathway
+        {
+            add { add_AfterDeleteECPPathway(value); }
+            remove { remove_AfterDeleteECPPathway(value); }
+        }
+
+        event IECPPathwaysEvents_AfterDeleteObjectWithDictionaryEventHandler IECPPathwaysEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IECPPathwaysEvents_AfterDeleteObjectWithIdEventHandler IECPPathwaysEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IECPPathwaysEvents_AfterDeleteObjectWithNameEventHandler IECPPathwaysEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IECPPathwaysEvents_AfterDeleteObjectWithTagsEventHandler IECPPathwaysEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IECPPathwaysEvents_AfterDeleteObjectWithUserTextEventHandler IECPPathwaysEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IECPPathwaysEvents_AfterModifyECPPathwayEventHandler IECPPathwaysEvents_Event.AfterModifyECPPathway
+        {
+            add { add_AfterModifyECPPathway(value); }
+            remove { remove_AfterModifyECPPathway(value); }
+        }
+
+        event IECPPathwaysEvents_AfterModifyObjectWithDictionaryEventHandler IECPPathwaysEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IECPPathwaysEvents_AfterModifyObjectWithIdEventHandler IECPPathwaysEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IECPPathwaysEvents_AfterModifyObjectWithNameEventHandler IECPPathwaysEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IECPPathwaysEvents_AfterModifyObjectWithTagsEventHandler IECPPathwaysEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IECPPathwaysEvents_AfterModifyObjectWithUserTextEventHandler IECPPathwaysEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeCreateECPPathwayEventHandler IECPPathwaysEvents_Event.BeforeCreateECPPathway
+        {
+            add { add_BeforeCreateECPPathway(value); }
+            remove { remove_BeforeCreateECPPathway(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeCreateObjectWithDictionaryEventHandler IECPPathwaysEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeCreateObjectWithIdEventHandler IECPPathwaysEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeCreateObjectWithNameEventHandler IECPPathwaysEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeCreateObjectWithTagsEventHandler IECPPathwaysEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeCreateObjectWithUserTextEventHandler IECPPathwaysEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeDeleteECPPathwayEventHandler IECPPathwaysEvents_Event.BeforeDeleteECPPathway
+        {
+            add { add_BeforeDeleteECPPathway(value); }
+            remove { remove_BeforeDeleteECPPathway(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeDeleteObjectWithDictionaryEventHandler IECPPathwaysEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeDeleteObjectWithIdEventHandler IECPPathwaysEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeDeleteObjectWithNameEventHandler IECPPathwaysEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeDeleteObjectWithTagsEventHandler IECPPathwaysEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeDeleteObjectWithUserTextEventHandler IECPPathwaysEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeModifyECPPathwayEventHandler IECPPathwaysEvents_Event.BeforeModifyECPPathway
+        {
+            add { add_BeforeModifyECPPathway(value); }
+            remove { remove_BeforeModifyECPPathway(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeModifyObjectWithDictionaryEventHandler IECPPathwaysEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeModifyObjectWithIdEventHandler IECPPathwaysEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeModifyObjectWithNameEventHandler IECPPathwaysEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeModifyObjectWithTagsEventHandler IECPPathwaysEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IECPPathwaysEvents_BeforeModifyObjectWithUserTextEventHandler IECPPathwaysEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
         
         /// <summary>

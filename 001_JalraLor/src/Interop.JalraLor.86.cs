@@ -43,7 +43,7 @@ namespace JalraLor
     }
   }
 
-  internal sealed partial class IActivityUnavailabilityReasonEvents_EventProvider : IDisposable
+  internal sealed partial class IActivityUnavailabilityReasonEvents_EventProvider : IActivityUnavailabilityReasonEvents_Event, IDisposable
   {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -84,6 +84,18 @@ namespace JalraLor
       this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
       this.m_ConnectionPoint = (IConnectionPoint) ppCP;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+    event IActivityUnavailabilityReasonEvents_AfterModifyEventHandler IActivityUnavailabilityReasonEvents_Event.AfterModify
+    {
+      add { add_AfterModify(value); }
+      remove { remove_AfterModify(value); }
+    }
+
+    event IActivityUnavailabilityReasonEvents_BeforeModifyEventHandler IActivityUnavailabilityReasonEvents_Event.BeforeModify
+    {
+      add { add_BeforeModify(value); }
+      remove { remove_BeforeModify(value); }
     }
 
     /// <summary>

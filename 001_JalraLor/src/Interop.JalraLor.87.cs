@@ -5,7 +5,7 @@ namespace JalraLor
 {
     // Summary:
     //     Event provider class for JalraLor.IDictionariesEvents interface.
-    internal sealed partial class IDictionariesEvents_EventProvider : IDisposable
+    internal sealed partial class IDictionariesEvents_EventProvider : IDictionariesEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -28,6 +28,78 @@ namespace JalraLor
             // The list holds one sink helper per registered handler. Removal relies on it to map a
             // handler back to its Advise cookie.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IDictionariesEvents_AfterCreateDictionaryEventHandler IDictionariesEvents_Event.AfterCreateDictionary
+        {
+            add { add_AfterCreateDictionary(value); }
+            remove { remove_AfterCreateDictionary(value); }
+        }
+
+        event IDictionariesEvents_AfterCreateObjectWithIdEventHandler IDictionariesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IDictionariesEvents_AfterDeleteDictionaryEventHandler IDictionariesEvents_Event.AfterDeleteDictionary
+        {
+            add { add_AfterDeleteDictionary(value); }
+            remove { remove_AfterDeleteDictionary(value); }
+        }
+
+        event IDictionariesEvents_AfterDeleteObjectWithIdEventHandler IDictionariesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IDictionariesEvents_AfterModifyDictionaryEventHandler IDictionariesEvents_Event.AfterModifyDictionary
+        {
+            add { add_AfterModifyDictionary(value); }
+            remove { remove_AfterModifyDictionary(value); }
+        }
+
+        event IDictionariesEvents_AfterModifyObjectWithIdEventHandler IDictionariesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IDictionariesEvents_BeforeCreateDictionaryEventHandler IDictionariesEvents_Event.BeforeCreateDictionary
+        {
+            add { add_BeforeCreateDictionary(value); }
+            remove { remove_BeforeCreateDictionary(value); }
+        }
+
+        event IDictionariesEvents_BeforeCreateObjectWithIdEventHandler IDictionariesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IDictionariesEvents_BeforeDeleteDictionaryEventHandler IDictionariesEvents_Event.BeforeDeleteDictionary
+        {
+            add { add_BeforeDeleteDictionary(value); }
+            remove { remove_BeforeDeleteDictionary(value); }
+        }
+
+        event IDictionariesEvents_BeforeDeleteObjectWithIdEventHandler IDictionariesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IDictionariesEvents_BeforeModifyDictionaryEventHandler IDictionariesEvents_Event.BeforeModifyDictionary
+        {
+            add { add_BeforeModifyDictionary(value); }
+            remove { remove_BeforeModifyDictionary(value); }
+        }
+
+        event IDictionariesEvents_BeforeModifyObjectWithIdEventHandler IDictionariesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
         }
 
 
@@ -881,7 +953,7 @@ namespace JalraLor
     // Summary:
     //     Event provider class for JalraLor.IResourceUnavailabilityReasonEvents interface.
     //
-    internal sealed partial class IResourceUnavailabilityReasonEvents_EventProvider : IDisposable
+    internal sealed partial class IResourceUnavailabilityReasonEvents_EventProvider : IResourceUnavailabilityReasonEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -900,6 +972,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out pICP);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IResourceUnavailabilityReasonEvents_AfterModifyEventHandler IResourceUnavailabilityReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IResourceUnavailabilityReasonEvents_BeforeModifyEventHandler IResourceUnavailabilityReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         // Summary:

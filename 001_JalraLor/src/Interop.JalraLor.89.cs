@@ -1,6 +1,6 @@
 namespace JalraLor
 {
-    internal sealed partial class IGeneralSchedulingOptionsCollectionEvents_EventProvider : System.IDisposable
+    internal sealed partial class IGeneralSchedulingOptionsCollectionEvents_EventProvider : IGeneralSchedulingOptionsCollectionEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -30,6 +30,42 @@ namespace JalraLor
             // The helper list is made here alongside the connection point, so the two are created
             // together and set back to null together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IGeneralSchedulingOptionsCollectionEvents_AfterCreateGeneralSchedulingOptionsEventHandler IGeneralSchedulingOptionsCollectionEvents_Event.AfterCreateGeneralSchedulingOptions
+        {
+            add { add_AfterCreateGeneralSchedulingOptions(value); }
+            remove { remove_AfterCreateGeneralSchedulingOptions(value); }
+        }
+
+        event IGeneralSchedulingOptionsCollectionEvents_AfterDeleteGeneralSchedulingOptionsEventHandler IGeneralSchedulingOptionsCollectionEvents_Event.AfterDeleteGeneralSchedulingOptions
+        {
+            add { add_AfterDeleteGeneralSchedulingOptions(value); }
+            remove { remove_AfterDeleteGeneralSchedulingOptions(value); }
+        }
+
+        event IGeneralSchedulingOptionsCollectionEvents_AfterModifyGeneralSchedulingOptionsEventHandler IGeneralSchedulingOptionsCollectionEvents_Event.AfterModifyGeneralSchedulingOptions
+        {
+            add { add_AfterModifyGeneralSchedulingOptions(value); }
+            remove { remove_AfterModifyGeneralSchedulingOptions(value); }
+        }
+
+        event IGeneralSchedulingOptionsCollectionEvents_BeforeCreateGeneralSchedulingOptionsEventHandler IGeneralSchedulingOptionsCollectionEvents_Event.BeforeCreateGeneralSchedulingOptions
+        {
+            add { add_BeforeCreateGeneralSchedulingOptions(value); }
+            remove { remove_BeforeCreateGeneralSchedulingOptions(value); }
+        }
+
+        event IGeneralSchedulingOptionsCollectionEvents_BeforeDeleteGeneralSchedulingOptionsEventHandler IGeneralSchedulingOptionsCollectionEvents_Event.BeforeDeleteGeneralSchedulingOptions
+        {
+            add { add_BeforeDeleteGeneralSchedulingOptions(value); }
+            remove { remove_BeforeDeleteGeneralSchedulingOptions(value); }
+        }
+
+        event IGeneralSchedulingOptionsCollectionEvents_BeforeModifyGeneralSchedulingOptionsEventHandler IGeneralSchedulingOptionsCollectionEvents_Event.BeforeModifyGeneralSchedulingOptions
+        {
+            add { add_BeforeModifyGeneralSchedulingOptions(value); }
+            remove { remove_BeforeModifyGeneralSchedulingOptions(value); }
         }
 
         public void add_AfterCreateGeneralSchedulingOptions(IGeneralSchedulingOptionsCollectionEvents_AfterCreateGeneralSchedulingOptionsEventHandler
@@ -696,7 +732,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IHCEnsureResourceMatchEvents_EventProvider : System.IDisposable
+    internal sealed partial class IHCEnsureResourceMatchEvents_EventProvider : IHCEnsureResourceMatchEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -720,6 +756,18 @@ namespace JalraLor
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)
                 tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHCEnsureResourceMatchEvents_AfterModifyEventHandler IHCEnsureResourceMatchEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCEnsureResourceMatchEvents_BeforeModifyEventHandler IHCEnsureResourceMatchEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IHCEnsureResourceMatchEvents_AfterModifyEventHandler

@@ -107,7 +107,7 @@ namespace JalraLor
         }
     }
     
-    internal sealed partial class IProblemSolutionsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IProblemSolutionsEvents_EventProvider : IProblemSolutionsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -145,6 +145,42 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out cpoint);
             this.m_ConnectionPoint = ((IConnectionPoint)(cpoint));
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IProblemSolutionsEvents_AfterCreateProblemSolutionEventHandler IProblemSolutionsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event IProblemSolutionsEvents_AfterDeleteProblemSolutionEventHandler IProblemSolutionsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event IProblemSolutionsEvents_AfterModifyProblemSolutionEventHandler IProblemSolutionsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event IProblemSolutionsEvents_BeforeCreateProblemSolutionEventHandler IProblemSolutionsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event IProblemSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IProblemSolutionsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event IProblemSolutionsEvents_BeforeModifyProblemSolutionEventHandler IProblemSolutionsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
         }
         
         public void add_AfterCreateProblemSolution(IProblemSolutionsEvents_AfterCreateProblemSolutionEventHandler handler)
@@ -749,7 +785,7 @@ namespace JalraLor
         }
     }
     
-    internal sealed partial class IDisabledHardConstraintsObjectsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IDisabledHardConstraintsObjectsEvents_EventProvider : IDisabledHardConstraintsObjectsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -787,6 +823,42 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out cpoint);
             this.m_ConnectionPoint = ((IConnectionPoint)(cpoint));
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IDisabledHardConstraintsObjectsEvents_AfterCreateDisabledHardConstraintsObjectEventHandler IDisabledHardConstraintsObjectsEvents_Event.AfterCreateDisabledHardConstraintsObject
+        {
+            add { add_AfterCreateDisabledHardConstraintsObject(value); }
+            remove { remove_AfterCreateDisabledHardConstraintsObject(value); }
+        }
+
+        event IDisabledHardConstraintsObjectsEvents_AfterDeleteDisabledHardConstraintsObjectEventHandler IDisabledHardConstraintsObjectsEvents_Event.AfterDeleteDisabledHardConstraintsObject
+        {
+            add { add_AfterDeleteDisabledHardConstraintsObject(value); }
+            remove { remove_AfterDeleteDisabledHardConstraintsObject(value); }
+        }
+
+        event IDisabledHardConstraintsObjectsEvents_AfterModifyDisabledHardConstraintsObjectEventHandler IDisabledHardConstraintsObjectsEvents_Event.AfterModifyDisabledHardConstraintsObject
+        {
+            add { add_AfterModifyDisabledHardConstraintsObject(value); }
+            remove { remove_AfterModifyDisabledHardConstraintsObject(value); }
+        }
+
+        event IDisabledHardConstraintsObjectsEvents_BeforeCreateDisabledHardConstraintsObjectEventHandler IDisabledHardConstraintsObjectsEvents_Event.BeforeCreateDisabledHardConstraintsObject
+        {
+            add { add_BeforeCreateDisabledHardConstraintsObject(value); }
+            remove { remove_BeforeCreateDisabledHardConstraintsObject(value); }
+        }
+
+        event IDisabledHardConstraintsObjectsEvents_BeforeDeleteDisabledHardConstraintsObjectEventHandler IDisabledHardConstraintsObjectsEvents_Event.BeforeDeleteDisabledHardConstraintsObject
+        {
+            add { add_BeforeDeleteDisabledHardConstraintsObject(value); }
+            remove { remove_BeforeDeleteDisabledHardConstraintsObject(value); }
+        }
+
+        event IDisabledHardConstraintsObjectsEvents_BeforeModifyDisabledHardConstraintsObjectEventHandler IDisabledHardConstraintsObjectsEvents_Event.BeforeModifyDisabledHardConstraintsObject
+        {
+            add { add_BeforeModifyDisabledHardConstraintsObject(value); }
+            remove { remove_BeforeModifyDisabledHardConstraintsObject(value); }
         }
         
         public void add_AfterCreateDisabledHardConstraintsObject(IDisabledHardConstraintsObjectsEvents_AfterCreateDisabledHardConstraintsObjectEventHandler handler)

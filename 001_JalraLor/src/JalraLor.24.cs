@@ -49,7 +49,7 @@ public sealed partial class ISCLoadBalancingEvents_SinkHelper : ISCLoadBalancing
 
 }
 
-internal sealed partial class ISCLoadBalancingEvents_EventProvider: System.IDisposable
+internal sealed partial class ISCLoadBalancingEvents_EventProvider: ISCLoadBalancingEvents_Event, System.IDisposable
 {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -70,6 +70,18 @@ internal sealed partial class ISCLoadBalancingEvents_EventProvider: System.IDisp
         // A fresh list is created whenever the connection point is re-acquired, so old sinks never
         // carry over into a new connection.
         m_aEventSinkHelpers = new ArrayList();
+    }
+
+    event ISCLoadBalancingEvents_AfterModifyEventHandler ISCLoadBalancingEvents_Event.AfterModify
+    {
+        add { add_AfterModify(value); }
+        remove { remove_AfterModify(value); }
+    }
+
+    event ISCLoadBalancingEvents_BeforeModifyEventHandler ISCLoadBalancingEvents_Event.BeforeModify
+    {
+        add { add_BeforeModify(value); }
+        remove { remove_BeforeModify(value); }
     }
 
     public void add_AfterModify(ISCLoadBalancingEvents_AfterModifyEventHandler handler)
@@ -482,7 +494,7 @@ public sealed partial class IAllocateFurtherResourcesSolutionEvents_SinkHelper :
 
 }
 
-internal sealed partial class IAllocateFurtherResourcesSolutionEvents_EventProvider: System.IDisposable
+internal sealed partial class IAllocateFurtherResourcesSolutionEvents_EventProvider: IAllocateFurtherResourcesSolutionEvents_Event, System.IDisposable
 {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -495,6 +507,18 @@ internal sealed partial class IAllocateFurtherResourcesSolutionEvents_EventProvi
         m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
         m_ConnectionPoint = (IConnectionPoint)tmp;
         m_aEventSinkHelpers = new ArrayList();
+    }
+
+    event IAllocateFurtherResourcesSolutionEvents_AfterModifyEventHandler IAllocateFurtherResourcesSolutionEvents_Event.AfterModify
+    {
+        add { add_AfterModify(value); }
+        remove { remove_AfterModify(value); }
+    }
+
+    event IAllocateFurtherResourcesSolutionEvents_BeforeModifyEventHandler IAllocateFurtherResourcesSolutionEvents_Event.BeforeModify
+    {
+        add { add_BeforeModify(value); }
+        remove { remove_BeforeModify(value); }
     }
 
     public void add_AfterModify(IAllocateFurtherResourcesSolutionEvents_AfterModifyEventHandler handler)

@@ -275,7 +275,7 @@ namespace JalraLor {
         }
     }
 
-    internal sealed partial class IActivitySchedulabilitiesEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IActivitySchedulabilitiesEvents_EventProvider : IActivitySchedulabilitiesEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -305,6 +305,42 @@ namespace JalraLor {
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event JalraLor.IActivitySchedulabilitiesEvents_AfterCreateActivitySchedulabilityEventHandler IActivitySchedulabilitiesEvents_Event.AfterCreateActivitySchedulability
+        {
+            add { add_AfterCreateActivitySchedulability(value); }
+            remove { remove_AfterCreateActivitySchedulability(value); }
+        }
+
+        event JalraLor.IActivitySchedulabilitiesEvents_AfterDeleteActivitySchedulabilityEventHandler IActivitySchedulabilitiesEvents_Event.AfterDeleteActivitySchedulability
+        {
+            add { add_AfterDeleteActivitySchedulability(value); }
+            remove { remove_AfterDeleteActivitySchedulability(value); }
+        }
+
+        event JalraLor.IActivitySchedulabilitiesEvents_AfterModifyActivitySchedulabilityEventHandler IActivitySchedulabilitiesEvents_Event.AfterModifyActivitySchedulability
+        {
+            add { add_AfterModifyActivitySchedulability(value); }
+            remove { remove_AfterModifyActivitySchedulability(value); }
+        }
+
+        event JalraLor.IActivitySchedulabilitiesEvents_BeforeCreateActivitySchedulabilityEventHandler IActivitySchedulabilitiesEvents_Event.BeforeCreateActivitySchedulability
+        {
+            add { add_BeforeCreateActivitySchedulability(value); }
+            remove { remove_BeforeCreateActivitySchedulability(value); }
+        }
+
+        event JalraLor.IActivitySchedulabilitiesEvents_BeforeDeleteActivitySchedulabilityEventHandler IActivitySchedulabilitiesEvents_Event.BeforeDeleteActivitySchedulability
+        {
+            add { add_BeforeDeleteActivitySchedulability(value); }
+            remove { remove_BeforeDeleteActivitySchedulability(value); }
+        }
+
+        event JalraLor.IActivitySchedulabilitiesEvents_BeforeModifyActivitySchedulabilityEventHandler IActivitySchedulabilitiesEvents_Event.BeforeModifyActivitySchedulability
+        {
+            add { add_BeforeModifyActivitySchedulability(value); }
+            remove { remove_BeforeModifyActivitySchedulability(value); }
         }
 
         public void add_AfterCreateActivitySchedulability(JalraLor.IActivitySchedulabilitiesEvents_AfterCreateActivitySchedulabilityEventHandler a) {
@@ -646,7 +682,7 @@ namespace JalraLor {
         }
     }
 
-    internal sealed partial class IIncludeStaffMemberSCEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IIncludeStaffMemberSCEvents_EventProvider : IIncludeStaffMemberSCEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -676,6 +712,18 @@ namespace JalraLor {
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event JalraLor.IIncludeStaffMemberSCEvents_AfterModifyEventHandler IIncludeStaffMemberSCEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event JalraLor.IIncludeStaffMemberSCEvents_BeforeModifyEventHandler IIncludeStaffMemberSCEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(JalraLor.IIncludeStaffMemberSCEvents_AfterModifyEventHandler a) {

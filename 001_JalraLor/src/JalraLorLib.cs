@@ -1,6 +1,6 @@
 namespace JalraLor
 {
-    internal sealed partial class IConstraintsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IConstraintsEvents_EventProvider : IConstraintsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -25,6 +25,42 @@ namespace JalraLor
             // The helper list is created here, together with the connection point, so the list is
             // non-null exactly when the connection point is non-null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IConstraintsEvents_AfterCreateConstraintEventHandler IConstraintsEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IConstraintsEvents_AfterDeleteConstraintEventHandler IConstraintsEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IConstraintsEvents_AfterModifyConstraintEventHandler IConstraintsEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IConstraintsEvents_BeforeCreateConstraintEventHandler IConstraintsEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IConstraintsEvents_BeforeDeleteConstraintEventHandler IConstraintsEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IConstraintsEvents_BeforeModifyConstraintEventHandler IConstraintsEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
         }
 
         public void add_AfterCreateConstraint(IConstraintsEvents_AfterCreateConstraintEventHandler h)

@@ -1,0 +1,34 @@
+namespace JalraLor
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(IAllocateFurtherResourcesSolutionsEvents), typeof(IAllocateFurtherResourcesSolutionsEvents_EventProvider))]
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface IAllocateFurtherResourcesSolutionsEvents_Event
+    {
+        event IAllocateFurtherResourcesSolutionsEvents_AfterCreateAllocateFurtherResourcesSolutionEventHandler AfterCreateAllocateFurtherResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler AfterCreateChangeResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler AfterCreateMismatchSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler AfterCreateProblemSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterDeleteAllocateFurtherResourcesSolutionEventHandler AfterDeleteAllocateFurtherResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler AfterDeleteChangeResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler AfterDeleteMismatchSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler AfterDeleteProblemSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterModifyAllocateFurtherResourcesSolutionEventHandler AfterModifyAllocateFurtherResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler AfterModifyChangeResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler AfterModifyMismatchSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler AfterModifyProblemSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeCreateAllocateFurtherResourcesSolutionEventHandler BeforeCreateAllocateFurtherResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler BeforeCreateChangeResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler BeforeCreateMismatchSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler BeforeCreateProblemSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeDeleteAllocateFurtherResourcesSolutionEventHandler BeforeDeleteAllocateFurtherResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler BeforeDeleteChangeResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler BeforeDeleteMismatchSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler BeforeDeleteProblemSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeModifyAllocateFurtherResourcesSolutionEventHandler BeforeModifyAllocateFurtherResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler BeforeModifyChangeResourcesSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler BeforeModifyMismatchSolution;
+        event IAllocateFurtherResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler BeforeModifyProblemSolution;
+    }
+}

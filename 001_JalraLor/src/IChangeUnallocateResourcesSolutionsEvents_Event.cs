@@ -1,0 +1,40 @@
+namespace JalraLor
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(IChangeUnallocateResourcesSolutionsEvents), typeof(IChangeUnallocateResourcesSolutionsEvents_EventProvider))]
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface IChangeUnallocateResourcesSolutionsEvents_Event
+    {
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler AfterCreateChangeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateChangeUnallocateResourcesSolutionEventHandler AfterCreateChangeUnallocateResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler AfterCreateMismatchSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler AfterCreateProblemSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterCreateUnallocateSomeResourcesSolutionEventHandler AfterCreateUnallocateSomeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler AfterDeleteChangeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteChangeUnallocateResourcesSolutionEventHandler AfterDeleteChangeUnallocateResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler AfterDeleteMismatchSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler AfterDeleteProblemSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterDeleteUnallocateSomeResourcesSolutionEventHandler AfterDeleteUnallocateSomeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler AfterModifyChangeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyChangeUnallocateResourcesSolutionEventHandler AfterModifyChangeUnallocateResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler AfterModifyMismatchSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler AfterModifyProblemSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_AfterModifyUnallocateSomeResourcesSolutionEventHandler AfterModifyUnallocateSomeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler BeforeCreateChangeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateChangeUnallocateResourcesSolutionEventHandler BeforeCreateChangeUnallocateResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler BeforeCreateMismatchSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler BeforeCreateProblemSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeCreateUnallocateSomeResourcesSolutionEventHandler BeforeCreateUnallocateSomeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler BeforeDeleteChangeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteChangeUnallocateResourcesSolutionEventHandler BeforeDeleteChangeUnallocateResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler BeforeDeleteMismatchSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler BeforeDeleteProblemSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeDeleteUnallocateSomeResourcesSolutionEventHandler BeforeDeleteUnallocateSomeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler BeforeModifyChangeResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyChangeUnallocateResourcesSolutionEventHandler BeforeModifyChangeUnallocateResourcesSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler BeforeModifyMismatchSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler BeforeModifyProblemSolution;
+        event IChangeUnallocateResourcesSolutionsEvents_BeforeModifyUnallocateSomeResourcesSolutionEventHandler BeforeModifyUnallocateSomeResourcesSolution;
+    }
+}
