@@ -6,6 +6,7 @@ namespace JalraLor
     /// .NET event view of the source interface. Adding a handler hooks up the COM connection point,
     /// so handlers must be removed to release it.
     /// </summary>
+    [ComEventInterface(typeof(ISchedulableObjectsEvents), typeof(ISchedulableObjectsEvents_EventProvider))]
     [ComVisible(false), TypeLibType((short) 0x10)]
     public interface ISchedulableObjectsEvents_Event
     {

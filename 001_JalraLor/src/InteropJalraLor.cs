@@ -7,6 +7,7 @@ namespace JalraLor {
     /// callers subscribe here with ordinary += and -=. Each event is typed by its own handler
     /// delegate, so its signature must stay in step with that delegate's parameter list.
     /// </summary>
+    [ComEventInterface(typeof(IResourcesWithConcurrencyAvoidanceEvents), typeof(IResourcesWithConcurrencyAvoidanceEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IResourcesWithConcurrencyAvoidanceEvents_Event
