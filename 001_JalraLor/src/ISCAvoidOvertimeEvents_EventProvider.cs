@@ -7,7 +7,7 @@ using JalraLor;
 
 namespace JalraLor
 {
-internal sealed partial class ISCAvoidOvertimeEvents_EventProvider : IDisposable
+internal sealed partial class ISCAvoidOvertimeEvents_EventProvider : ISCAvoidOvertimeEvents_Event, IDisposable
 {
 	private System.Collections.ArrayList m_aEventSinkHelpers;
 	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -23,6 +23,18 @@ internal sealed partial class ISCAvoidOvertimeEvents_EventProvider : IDisposable
 		m_ConnectionPointContainer.FindConnectionPoint(ref IID_LOCAL, out cpLocal);
 		m_ConnectionPoint = (IConnectionPoint) cpLocal;
 		m_aEventSinkHelpers = new ArrayList();
+	}
+
+	event ISCAvoidOvertimeEvents_AfterModifyEventHandler ISCAvoidOvertimeEvents_Event.AfterModify
+	{
+		add { add_AfterModify(value); }
+		remove { remove_AfterModify(value); }
+	}
+
+	event ISCAvoidOvertimeEvents_BeforeModifyEventHandler ISCAvoidOvertimeEvents_Event.BeforeModify
+	{
+		add { add_BeforeModify(value); }
+		remove { remove_BeforeModify(value); }
 	}
 
 	public void add_AfterModify(ISCAvoidOvertimeEvents_AfterModifyEventHandler handler)

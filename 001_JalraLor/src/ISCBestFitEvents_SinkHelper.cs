@@ -52,7 +52,7 @@ namespace JalraLor
 
 	#region ISCBestFitEvents_EventProvider Class
 	internal sealed partial class ISCBestFitEvents_EventProvider
-		: System.IDisposable
+		: ISCBestFitEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -90,6 +90,18 @@ namespace JalraLor
 			// Each added handler gets its own helper in this list, matched later by delegate
 			// equality.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event ISCBestFitEvents_AfterModifyEventHandler ISCBestFitEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event ISCBestFitEvents_BeforeModifyEventHandler ISCBestFitEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>

@@ -45,7 +45,7 @@ namespace JalraLor {
 		}
 	}
 
-	internal sealed partial class ISCLeastSpecializedEvents_EventProvider : IDisposable
+	internal sealed partial class ISCLeastSpecializedEvents_EventProvider : ISCLeastSpecializedEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -63,6 +63,18 @@ namespace JalraLor {
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event ISCLeastSpecializedEvents_AfterModifyEventHandler ISCLeastSpecializedEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event ISCLeastSpecializedEvents_BeforeModifyEventHandler ISCLeastSpecializedEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(ISCLeastSpecializedEvents_AfterModifyEventHandler eventHandler)

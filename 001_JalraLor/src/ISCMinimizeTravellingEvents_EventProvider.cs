@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace JalraLor
 {
-	internal sealed partial class ISCMinimizeTravellingEvents_EventProvider : IDisposable
+	internal sealed partial class ISCMinimizeTravellingEvents_EventProvider : ISCMinimizeTravellingEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -24,6 +24,19 @@ namespace JalraLor
 			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
+
+		event ISCMinimizeTravellingEvents_AfterModifyEventHandler ISCMinimizeTravellingEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event ISCMinimizeTravellingEvents_BeforeModifyEventHandler ISCMinimizeTravellingEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
+		}
+
 		public void add_AfterModify(ISCMinimizeTravellingEvents_AfterModifyEventHandler handler)
 		{
 			lock (this)

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 namespace JalraLor
 {
-	internal sealed partial class ISCPreferredStartsCollectionEvents_EventProvider : IDisposable
+	internal sealed partial class ISCPreferredStartsCollectionEvents_EventProvider : ISCPreferredStartsCollectionEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -4165,6 +4165,367 @@ namespace JalraLor
 			// earlier, released connection point is carried over.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludeActivitySCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludeActivitySC
+		{
+			add { add_AfterCreateIncludeActivitySC(value); }
+			remove { remove_AfterCreateIncludeActivitySC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludeCollegeSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludeCollegeSC
+		{
+			add { add_AfterCreateIncludeCollegeSC(value); }
+			remove { remove_AfterCreateIncludeCollegeSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludeEquipmentItemSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludeEquipmentItemSC
+		{
+			add { add_AfterCreateIncludeEquipmentItemSC(value); }
+			remove { remove_AfterCreateIncludeEquipmentItemSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludeLocationSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludeLocationSC
+		{
+			add { add_AfterCreateIncludeLocationSC(value); }
+			remove { remove_AfterCreateIncludeLocationSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludeModuleSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludeModuleSC
+		{
+			add { add_AfterCreateIncludeModuleSC(value); }
+			remove { remove_AfterCreateIncludeModuleSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludePooledResourceSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludePooledResourceSC
+		{
+			add { add_AfterCreateIncludePooledResourceSC(value); }
+			remove { remove_AfterCreateIncludePooledResourceSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludePostSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludePostSC
+		{
+			add { add_AfterCreateIncludePostSC(value); }
+			remove { remove_AfterCreateIncludePostSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludeStaffMemberSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludeStaffMemberSC
+		{
+			add { add_AfterCreateIncludeStaffMemberSC(value); }
+			remove { remove_AfterCreateIncludeStaffMemberSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateIncludeStudentSetSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateIncludeStudentSetSC
+		{
+			add { add_AfterCreateIncludeStudentSetSC(value); }
+			remove { remove_AfterCreateIncludeStudentSetSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterCreateSCPreferredStartsEventHandler ISCPreferredStartsCollectionEvents_Event.AfterCreateSCPreferredStarts
+		{
+			add { add_AfterCreateSCPreferredStarts(value); }
+			remove { remove_AfterCreateSCPreferredStarts(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludeActivitySCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludeActivitySC
+		{
+			add { add_AfterDeleteIncludeActivitySC(value); }
+			remove { remove_AfterDeleteIncludeActivitySC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludeCollegeSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludeCollegeSC
+		{
+			add { add_AfterDeleteIncludeCollegeSC(value); }
+			remove { remove_AfterDeleteIncludeCollegeSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludeEquipmentItemSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludeEquipmentItemSC
+		{
+			add { add_AfterDeleteIncludeEquipmentItemSC(value); }
+			remove { remove_AfterDeleteIncludeEquipmentItemSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludeLocationSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludeLocationSC
+		{
+			add { add_AfterDeleteIncludeLocationSC(value); }
+			remove { remove_AfterDeleteIncludeLocationSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludeModuleSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludeModuleSC
+		{
+			add { add_AfterDeleteIncludeModuleSC(value); }
+			remove { remove_AfterDeleteIncludeModuleSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludePooledResourceSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludePooledResourceSC
+		{
+			add { add_AfterDeleteIncludePooledResourceSC(value); }
+			remove { remove_AfterDeleteIncludePooledResourceSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludePostSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludePostSC
+		{
+			add { add_AfterDeleteIncludePostSC(value); }
+			remove { remove_AfterDeleteIncludePostSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludeStaffMemberSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludeStaffMemberSC
+		{
+			add { add_AfterDeleteIncludeStaffMemberSC(value); }
+			remove { remove_AfterDeleteIncludeStaffMemberSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteIncludeStudentSetSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteIncludeStudentSetSC
+		{
+			add { add_AfterDeleteIncludeStudentSetSC(value); }
+			remove { remove_AfterDeleteIncludeStudentSetSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterDeleteSCPreferredStartsEventHandler ISCPreferredStartsCollectionEvents_Event.AfterDeleteSCPreferredStarts
+		{
+			add { add_AfterDeleteSCPreferredStarts(value); }
+			remove { remove_AfterDeleteSCPreferredStarts(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludeActivitySCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludeActivitySC
+		{
+			add { add_AfterModifyIncludeActivitySC(value); }
+			remove { remove_AfterModifyIncludeActivitySC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludeCollegeSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludeCollegeSC
+		{
+			add { add_AfterModifyIncludeCollegeSC(value); }
+			remove { remove_AfterModifyIncludeCollegeSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludeEquipmentItemSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludeEquipmentItemSC
+		{
+			add { add_AfterModifyIncludeEquipmentItemSC(value); }
+			remove { remove_AfterModifyIncludeEquipmentItemSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludeLocationSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludeLocationSC
+		{
+			add { add_AfterModifyIncludeLocationSC(value); }
+			remove { remove_AfterModifyIncludeLocationSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludeModuleSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludeModuleSC
+		{
+			add { add_AfterModifyIncludeModuleSC(value); }
+			remove { remove_AfterModifyIncludeModuleSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludePooledResourceSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludePooledResourceSC
+		{
+			add { add_AfterModifyIncludePooledResourceSC(value); }
+			remove { remove_AfterModifyIncludePooledResourceSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludePostSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludePostSC
+		{
+			add { add_AfterModifyIncludePostSC(value); }
+			remove { remove_AfterModifyIncludePostSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludeStaffMemberSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludeStaffMemberSC
+		{
+			add { add_AfterModifyIncludeStaffMemberSC(value); }
+			remove { remove_AfterModifyIncludeStaffMemberSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifyIncludeStudentSetSCEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifyIncludeStudentSetSC
+		{
+			add { add_AfterModifyIncludeStudentSetSC(value); }
+			remove { remove_AfterModifyIncludeStudentSetSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_AfterModifySCPreferredStartsEventHandler ISCPreferredStartsCollectionEvents_Event.AfterModifySCPreferredStarts
+		{
+			add { add_AfterModifySCPreferredStarts(value); }
+			remove { remove_AfterModifySCPreferredStarts(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludeActivitySCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludeActivitySC
+		{
+			add { add_BeforeCreateIncludeActivitySC(value); }
+			remove { remove_BeforeCreateIncludeActivitySC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludeCollegeSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludeCollegeSC
+		{
+			add { add_BeforeCreateIncludeCollegeSC(value); }
+			remove { remove_BeforeCreateIncludeCollegeSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludeEquipmentItemSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludeEquipmentItemSC
+		{
+			add { add_BeforeCreateIncludeEquipmentItemSC(value); }
+			remove { remove_BeforeCreateIncludeEquipmentItemSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludeLocationSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludeLocationSC
+		{
+			add { add_BeforeCreateIncludeLocationSC(value); }
+			remove { remove_BeforeCreateIncludeLocationSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludeModuleSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludeModuleSC
+		{
+			add { add_BeforeCreateIncludeModuleSC(value); }
+			remove { remove_BeforeCreateIncludeModuleSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludePooledResourceSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludePooledResourceSC
+		{
+			add { add_BeforeCreateIncludePooledResourceSC(value); }
+			remove { remove_BeforeCreateIncludePooledResourceSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludePostSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludePostSC
+		{
+			add { add_BeforeCreateIncludePostSC(value); }
+			remove { remove_BeforeCreateIncludePostSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludeStaffMemberSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludeStaffMemberSC
+		{
+			add { add_BeforeCreateIncludeStaffMemberSC(value); }
+			remove { remove_BeforeCreateIncludeStaffMemberSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateIncludeStudentSetSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateIncludeStudentSetSC
+		{
+			add { add_BeforeCreateIncludeStudentSetSC(value); }
+			remove { remove_BeforeCreateIncludeStudentSetSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeCreateSCPreferredStartsEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeCreateSCPreferredStarts
+		{
+			add { add_BeforeCreateSCPreferredStarts(value); }
+			remove { remove_BeforeCreateSCPreferredStarts(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeActivitySCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludeActivitySC
+		{
+			add { add_BeforeDeleteIncludeActivitySC(value); }
+			remove { remove_BeforeDeleteIncludeActivitySC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeCollegeSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludeCollegeSC
+		{
+			add { add_BeforeDeleteIncludeCollegeSC(value); }
+			remove { remove_BeforeDeleteIncludeCollegeSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludeEquipmentItemSC
+		{
+			add { add_BeforeDeleteIncludeEquipmentItemSC(value); }
+			remove { remove_BeforeDeleteIncludeEquipmentItemSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeLocationSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludeLocationSC
+		{
+			add { add_BeforeDeleteIncludeLocationSC(value); }
+			remove { remove_BeforeDeleteIncludeLocationSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeModuleSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludeModuleSC
+		{
+			add { add_BeforeDeleteIncludeModuleSC(value); }
+			remove { remove_BeforeDeleteIncludeModuleSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludePooledResourceSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludePooledResourceSC
+		{
+			add { add_BeforeDeleteIncludePooledResourceSC(value); }
+			remove { remove_BeforeDeleteIncludePooledResourceSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludePostSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludePostSC
+		{
+			add { add_BeforeDeleteIncludePostSC(value); }
+			remove { remove_BeforeDeleteIncludePostSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeStaffMemberSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludeStaffMemberSC
+		{
+			add { add_BeforeDeleteIncludeStaffMemberSC(value); }
+			remove { remove_BeforeDeleteIncludeStaffMemberSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteIncludeStudentSetSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteIncludeStudentSetSC
+		{
+			add { add_BeforeDeleteIncludeStudentSetSC(value); }
+			remove { remove_BeforeDeleteIncludeStudentSetSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeDeleteSCPreferredStartsEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeDeleteSCPreferredStarts
+		{
+			add { add_BeforeDeleteSCPreferredStarts(value); }
+			remove { remove_BeforeDeleteSCPreferredStarts(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludeActivitySCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludeActivitySC
+		{
+			add { add_BeforeModifyIncludeActivitySC(value); }
+			remove { remove_BeforeModifyIncludeActivitySC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludeCollegeSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludeCollegeSC
+		{
+			add { add_BeforeModifyIncludeCollegeSC(value); }
+			remove { remove_BeforeModifyIncludeCollegeSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludeEquipmentItemSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludeEquipmentItemSC
+		{
+			add { add_BeforeModifyIncludeEquipmentItemSC(value); }
+			remove { remove_BeforeModifyIncludeEquipmentItemSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludeLocationSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludeLocationSC
+		{
+			add { add_BeforeModifyIncludeLocationSC(value); }
+			remove { remove_BeforeModifyIncludeLocationSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludeModuleSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludeModuleSC
+		{
+			add { add_BeforeModifyIncludeModuleSC(value); }
+			remove { remove_BeforeModifyIncludeModuleSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludePooledResourceSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludePooledResourceSC
+		{
+			add { add_BeforeModifyIncludePooledResourceSC(value); }
+			remove { remove_BeforeModifyIncludePooledResourceSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludePostSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludePostSC
+		{
+			add { add_BeforeModifyIncludePostSC(value); }
+			remove { remove_BeforeModifyIncludePostSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludeStaffMemberSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludeStaffMemberSC
+		{
+			add { add_BeforeModifyIncludeStaffMemberSC(value); }
+			remove { remove_BeforeModifyIncludeStaffMemberSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifyIncludeStudentSetSCEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifyIncludeStudentSetSC
+		{
+			add { add_BeforeModifyIncludeStudentSetSC(value); }
+			remove { remove_BeforeModifyIncludeStudentSetSC(value); }
+		}
+
+		event ISCPreferredStartsCollectionEvents_BeforeModifySCPreferredStartsEventHandler ISCPreferredStartsCollectionEvents_Event.BeforeModifySCPreferredStarts
+		{
+			add { add_BeforeModifySCPreferredStarts(value); }
+			remove { remove_BeforeModifySCPreferredStarts(value); }
+		}
+
 		/// <summary>
 		/// Runs the Finalize method of this type through reflection, because C# code cannot call
 		/// Finalize by name. It takes no lock of its own.

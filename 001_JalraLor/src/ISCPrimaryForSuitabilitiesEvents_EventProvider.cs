@@ -3,7 +3,7 @@ namespace JalraLor
   using System;
 
   /// ISCPrimaryForSuitabilitiesEvents event source
-  internal sealed partial class ISCPrimaryForSuitabilitiesEvents_EventProvider : IDisposable
+  internal sealed partial class ISCPrimaryForSuitabilitiesEvents_EventProvider : ISCPrimaryForSuitabilitiesEvents_Event, IDisposable
   {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;

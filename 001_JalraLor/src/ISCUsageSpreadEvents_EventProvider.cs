@@ -7,7 +7,7 @@ namespace JalraLor
     /// <summary>
     /// ISCUsageSpreadEvents_EventProvider wrapper class
     /// </summary>
-    internal sealed partial class ISCUsageSpreadEvents_EventProvider : System.IDisposable
+    internal sealed partial class ISCUsageSpreadEvents_EventProvider : ISCUsageSpreadEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -29,6 +29,18 @@ namespace JalraLor
             // A fresh list is created on every Init, so it is empty whenever the connection point
             // has just been found again.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISCUsageSpreadEvents_AfterModifyEventHandler ISCUsageSpreadEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISCUsageSpreadEvents_BeforeModifyEventHandler ISCUsageSpreadEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         /// <summary>

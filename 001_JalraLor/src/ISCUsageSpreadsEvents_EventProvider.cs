@@ -3,7 +3,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Reflection;
 namespace JalraLor {
-internal sealed partial class ISCUsageSpreadsEvents_EventProvider : IDisposable {
+internal sealed partial class ISCUsageSpreadsEvents_EventProvider : ISCUsageSpreadsEvents_Event, IDisposable {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
     private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -29,6 +29,259 @@ internal sealed partial class ISCUsageSpreadsEvents_EventProvider : IDisposable 
         // by this fresh list.
         m_aEventSinkHelpers = new ArrayList();
     }
+
+    event ISCUsageSpreadsEvents_AfterCreateIncludeEquipmentItemSCEventHandler ISCUsageSpreadsEvents_Event.AfterCreateIncludeEquipmentItemSC
+    {
+        add { add_AfterCreateIncludeEquipmentItemSC(value); }
+        remove { remove_AfterCreateIncludeEquipmentItemSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterCreateIncludeLocationSCEventHandler ISCUsageSpreadsEvents_Event.AfterCreateIncludeLocationSC
+    {
+        add { add_AfterCreateIncludeLocationSC(value); }
+        remove { remove_AfterCreateIncludeLocationSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterCreateIncludePooledResourceSCEventHandler ISCUsageSpreadsEvents_Event.AfterCreateIncludePooledResourceSC
+    {
+        add { add_AfterCreateIncludePooledResourceSC(value); }
+        remove { remove_AfterCreateIncludePooledResourceSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterCreateIncludePostSCEventHandler ISCUsageSpreadsEvents_Event.AfterCreateIncludePostSC
+    {
+        add { add_AfterCreateIncludePostSC(value); }
+        remove { remove_AfterCreateIncludePostSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterCreateIncludeStaffMemberSCEventHandler ISCUsageSpreadsEvents_Event.AfterCreateIncludeStaffMemberSC
+    {
+        add { add_AfterCreateIncludeStaffMemberSC(value); }
+        remove { remove_AfterCreateIncludeStaffMemberSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterCreateIncludeStudentSetSCEventHandler ISCUsageSpreadsEvents_Event.AfterCreateIncludeStudentSetSC
+    {
+        add { add_AfterCreateIncludeStudentSetSC(value); }
+        remove { remove_AfterCreateIncludeStudentSetSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterCreateSCUsageSpreadEventHandler ISCUsageSpreadsEvents_Event.AfterCreateSCUsageSpread
+    {
+        add { add_AfterCreateSCUsageSpread(value); }
+        remove { remove_AfterCreateSCUsageSpread(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler ISCUsageSpreadsEvents_Event.AfterDeleteIncludeEquipmentItemSC
+    {
+        add { add_AfterDeleteIncludeEquipmentItemSC(value); }
+        remove { remove_AfterDeleteIncludeEquipmentItemSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterDeleteIncludeLocationSCEventHandler ISCUsageSpreadsEvents_Event.AfterDeleteIncludeLocationSC
+    {
+        add { add_AfterDeleteIncludeLocationSC(value); }
+        remove { remove_AfterDeleteIncludeLocationSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterDeleteIncludePooledResourceSCEventHandler ISCUsageSpreadsEvents_Event.AfterDeleteIncludePooledResourceSC
+    {
+        add { add_AfterDeleteIncludePooledResourceSC(value); }
+        remove { remove_AfterDeleteIncludePooledResourceSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterDeleteIncludePostSCEventHandler ISCUsageSpreadsEvents_Event.AfterDeleteIncludePostSC
+    {
+        add { add_AfterDeleteIncludePostSC(value); }
+        remove { remove_AfterDeleteIncludePostSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterDeleteIncludeStaffMemberSCEventHandler ISCUsageSpreadsEvents_Event.AfterDeleteIncludeStaffMemberSC
+    {
+        add { add_AfterDeleteIncludeStaffMemberSC(value); }
+        remove { remove_AfterDeleteIncludeStaffMemberSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterDeleteIncludeStudentSetSCEventHandler ISCUsageSpreadsEvents_Event.AfterDeleteIncludeStudentSetSC
+    {
+        add { add_AfterDeleteIncludeStudentSetSC(value); }
+        remove { remove_AfterDeleteIncludeStudentSetSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterDeleteSCUsageSpreadEventHandler ISCUsageSpreadsEvents_Event.AfterDeleteSCUsageSpread
+    {
+        add { add_AfterDeleteSCUsageSpread(value); }
+        remove { remove_AfterDeleteSCUsageSpread(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterModifyIncludeEquipmentItemSCEventHandler ISCUsageSpreadsEvents_Event.AfterModifyIncludeEquipmentItemSC
+    {
+        add { add_AfterModifyIncludeEquipmentItemSC(value); }
+        remove { remove_AfterModifyIncludeEquipmentItemSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterModifyIncludeLocationSCEventHandler ISCUsageSpreadsEvents_Event.AfterModifyIncludeLocationSC
+    {
+        add { add_AfterModifyIncludeLocationSC(value); }
+        remove { remove_AfterModifyIncludeLocationSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterModifyIncludePooledResourceSCEventHandler ISCUsageSpreadsEvents_Event.AfterModifyIncludePooledResourceSC
+    {
+        add { add_AfterModifyIncludePooledResourceSC(value); }
+        remove { remove_AfterModifyIncludePooledResourceSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterModifyIncludePostSCEventHandler ISCUsageSpreadsEvents_Event.AfterModifyIncludePostSC
+    {
+        add { add_AfterModifyIncludePostSC(value); }
+        remove { remove_AfterModifyIncludePostSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterModifyIncludeStaffMemberSCEventHandler ISCUsageSpreadsEvents_Event.AfterModifyIncludeStaffMemberSC
+    {
+        add { add_AfterModifyIncludeStaffMemberSC(value); }
+        remove { remove_AfterModifyIncludeStaffMemberSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterModifyIncludeStudentSetSCEventHandler ISCUsageSpreadsEvents_Event.AfterModifyIncludeStudentSetSC
+    {
+        add { add_AfterModifyIncludeStudentSetSC(value); }
+        remove { remove_AfterModifyIncludeStudentSetSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_AfterModifySCUsageSpreadEventHandler ISCUsageSpreadsEvents_Event.AfterModifySCUsageSpread
+    {
+        add { add_AfterModifySCUsageSpread(value); }
+        remove { remove_AfterModifySCUsageSpread(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler ISCUsageSpreadsEvents_Event.BeforeCreateIncludeEquipmentItemSC
+    {
+        add { add_BeforeCreateIncludeEquipmentItemSC(value); }
+        remove { remove_BeforeCreateIncludeEquipmentItemSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeCreateIncludeLocationSCEventHandler ISCUsageSpreadsEvents_Event.BeforeCreateIncludeLocationSC
+    {
+        add { add_BeforeCreateIncludeLocationSC(value); }
+        remove { remove_BeforeCreateIncludeLocationSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeCreateIncludePooledResourceSCEventHandler ISCUsageSpreadsEvents_Event.BeforeCreateIncludePooledResourceSC
+    {
+        add { add_BeforeCreateIncludePooledResourceSC(value); }
+        remove { remove_BeforeCreateIncludePooledResourceSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeCreateIncludePostSCEventHandler ISCUsageSpreadsEvents_Event.BeforeCreateIncludePostSC
+    {
+        add { add_BeforeCreateIncludePostSC(value); }
+        remove { remove_BeforeCreateIncludePostSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeCreateIncludeStaffMemberSCEventHandler ISCUsageSpreadsEvents_Event.BeforeCreateIncludeStaffMemberSC
+    {
+        add { add_BeforeCreateIncludeStaffMemberSC(value); }
+        remove { remove_BeforeCreateIncludeStaffMemberSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeCreateIncludeStudentSetSCEventHandler ISCUsageSpreadsEvents_Event.BeforeCreateIncludeStudentSetSC
+    {
+        add { add_BeforeCreateIncludeStudentSetSC(value); }
+        remove { remove_BeforeCreateIncludeStudentSetSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeCreateSCUsageSpreadEventHandler ISCUsageSpreadsEvents_Event.BeforeCreateSCUsageSpread
+    {
+        add { add_BeforeCreateSCUsageSpread(value); }
+        remove { remove_BeforeCreateSCUsageSpread(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler ISCUsageSpreadsEvents_Event.BeforeDeleteIncludeEquipmentItemSC
+    {
+        add { add_BeforeDeleteIncludeEquipmentItemSC(value); }
+        remove { remove_BeforeDeleteIncludeEquipmentItemSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeDeleteIncludeLocationSCEventHandler ISCUsageSpreadsEvents_Event.BeforeDeleteIncludeLocationSC
+    {
+        add { add_BeforeDeleteIncludeLocationSC(value); }
+        remove { remove_BeforeDeleteIncludeLocationSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeDeleteIncludePooledResourceSCEventHandler ISCUsageSpreadsEvents_Event.BeforeDeleteIncludePooledResourceSC
+    {
+        add { add_BeforeDeleteIncludePooledResourceSC(value); }
+        remove { remove_BeforeDeleteIncludePooledResourceSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeDeleteIncludePostSCEventHandler ISCUsageSpreadsEvents_Event.BeforeDeleteIncludePostSC
+    {
+        add { add_BeforeDeleteIncludePostSC(value); }
+        remove { remove_BeforeDeleteIncludePostSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler ISCUsageSpreadsEvents_Event.BeforeDeleteIncludeStaffMemberSC
+    {
+        add { add_BeforeDeleteIncludeStaffMemberSC(value); }
+        remove { remove_BeforeDeleteIncludeStaffMemberSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeDeleteIncludeStudentSetSCEventHandler ISCUsageSpreadsEvents_Event.BeforeDeleteIncludeStudentSetSC
+    {
+        add { add_BeforeDeleteIncludeStudentSetSC(value); }
+        remove { remove_BeforeDeleteIncludeStudentSetSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeDeleteSCUsageSpreadEventHandler ISCUsageSpreadsEvents_Event.BeforeDeleteSCUsageSpread
+    {
+        add { add_BeforeDeleteSCUsageSpread(value); }
+        remove { remove_BeforeDeleteSCUsageSpread(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler ISCUsageSpreadsEvents_Event.BeforeModifyIncludeEquipmentItemSC
+    {
+        add { add_BeforeModifyIncludeEquipmentItemSC(value); }
+        remove { remove_BeforeModifyIncludeEquipmentItemSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeModifyIncludeLocationSCEventHandler ISCUsageSpreadsEvents_Event.BeforeModifyIncludeLocationSC
+    {
+        add { add_BeforeModifyIncludeLocationSC(value); }
+        remove { remove_BeforeModifyIncludeLocationSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeModifyIncludePooledResourceSCEventHandler ISCUsageSpreadsEvents_Event.BeforeModifyIncludePooledResourceSC
+    {
+        add { add_BeforeModifyIncludePooledResourceSC(value); }
+        remove { remove_BeforeModifyIncludePooledResourceSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeModifyIncludePostSCEventHandler ISCUsageSpreadsEvents_Event.BeforeModifyIncludePostSC
+    {
+        add { add_BeforeModifyIncludePostSC(value); }
+        remove { remove_BeforeModifyIncludePostSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeModifyIncludeStaffMemberSCEventHandler ISCUsageSpreadsEvents_Event.BeforeModifyIncludeStaffMemberSC
+    {
+        add { add_BeforeModifyIncludeStaffMemberSC(value); }
+        remove { remove_BeforeModifyIncludeStaffMemberSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeModifyIncludeStudentSetSCEventHandler ISCUsageSpreadsEvents_Event.BeforeModifyIncludeStudentSetSC
+    {
+        add { add_BeforeModifyIncludeStudentSetSC(value); }
+        remove { remove_BeforeModifyIncludeStudentSetSC(value); }
+    }
+
+    event ISCUsageSpreadsEvents_BeforeModifySCUsageSpreadEventHandler ISCUsageSpreadsEvents_Event.BeforeModifySCUsageSpread
+    {
+        add { add_BeforeModifySCUsageSpread(value); }
+        remove { remove_BeforeModifySCUsageSpread(value); }
+    }
+
     /// <summary>
     /// Subscribes a handler to AfterCreateIncludeEquipmentItemSC. The first subscription of any
     /// event opens the connection point that all events in this provider share.

@@ -3,7 +3,7 @@ namespace JalraLor
     using System;
     
     
-    internal sealed partial class ISDBsEvents_EventProvider : System.IDisposable
+    internal sealed partial class ISDBsEvents_EventProvider : ISDBsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -45,6 +45,42 @@ namespace JalraLor
             // Each entry holds one advised helper with its cookie; removal searches this list to
             // find the cookie to Unadvise.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISDBsEvents_AfterCreateSDBEventHandler ISDBsEvents_Event.AfterCreateSDB
+        {
+            add { add_AfterCreateSDB(value); }
+            remove { remove_AfterCreateSDB(value); }
+        }
+
+        event ISDBsEvents_AfterDeleteSDBEventHandler ISDBsEvents_Event.AfterDeleteSDB
+        {
+            add { add_AfterDeleteSDB(value); }
+            remove { remove_AfterDeleteSDB(value); }
+        }
+
+        event ISDBsEvents_AfterModifySDBEventHandler ISDBsEvents_Event.AfterModifySDB
+        {
+            add { add_AfterModifySDB(value); }
+            remove { remove_AfterModifySDB(value); }
+        }
+
+        event ISDBsEvents_BeforeCreateSDBEventHandler ISDBsEvents_Event.BeforeCreateSDB
+        {
+            add { add_BeforeCreateSDB(value); }
+            remove { remove_BeforeCreateSDB(value); }
+        }
+
+        event ISDBsEvents_BeforeDeleteSDBEventHandler ISDBsEvents_Event.BeforeDeleteSDB
+        {
+            add { add_BeforeDeleteSDB(value); }
+            remove { remove_BeforeDeleteSDB(value); }
+        }
+
+        event ISDBsEvents_BeforeModifySDBEventHandler ISDBsEvents_Event.BeforeModifySDB
+        {
+            add { add_BeforeModifySDB(value); }
+            remove { remove_BeforeModifySDB(value); }
         }
         
         /// <summary>

@@ -1,5 +1,5 @@
 namespace JalraLor {
-    internal sealed partial class ISectionGroupsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class ISectionGroupsEvents_EventProvider : ISectionGroupsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -46,6 +46,259 @@ namespace JalraLor {
             // subscriptions at all.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
+
+        event ISectionGroupsEvents_AfterCreateGroupEventHandler ISectionGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event ISectionGroupsEvents_AfterCreateObjectWithDictionaryEventHandler ISectionGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ISectionGroupsEvents_AfterCreateObjectWithIdEventHandler ISectionGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ISectionGroupsEvents_AfterCreateObjectWithNameEventHandler ISectionGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ISectionGroupsEvents_AfterCreateObjectWithTagsEventHandler ISectionGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ISectionGroupsEvents_AfterCreateObjectWithUserTextEventHandler ISectionGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ISectionGroupsEvents_AfterCreateSectionGroupEventHandler ISectionGroupsEvents_Event.AfterCreateSectionGroup
+        {
+            add { add_AfterCreateSectionGroup(value); }
+            remove { remove_AfterCreateSectionGroup(value); }
+        }
+
+        event ISectionGroupsEvents_AfterDeleteGroupEventHandler ISectionGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event ISectionGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler ISectionGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ISectionGroupsEvents_AfterDeleteObjectWithIdEventHandler ISectionGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ISectionGroupsEvents_AfterDeleteObjectWithNameEventHandler ISectionGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ISectionGroupsEvents_AfterDeleteObjectWithTagsEventHandler ISectionGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ISectionGroupsEvents_AfterDeleteObjectWithUserTextEventHandler ISectionGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ISectionGroupsEvents_AfterDeleteSectionGroupEventHandler ISectionGroupsEvents_Event.AfterDeleteSectionGroup
+        {
+            add { add_AfterDeleteSectionGroup(value); }
+            remove { remove_AfterDeleteSectionGroup(value); }
+        }
+
+        event ISectionGroupsEvents_AfterModifyGroupEventHandler ISectionGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event ISectionGroupsEvents_AfterModifyObjectWithDictionaryEventHandler ISectionGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ISectionGroupsEvents_AfterModifyObjectWithIdEventHandler ISectionGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ISectionGroupsEvents_AfterModifyObjectWithNameEventHandler ISectionGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ISectionGroupsEvents_AfterModifyObjectWithTagsEventHandler ISectionGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ISectionGroupsEvents_AfterModifyObjectWithUserTextEventHandler ISectionGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ISectionGroupsEvents_AfterModifySectionGroupEventHandler ISectionGroupsEvents_Event.AfterModifySectionGroup
+        {
+            add { add_AfterModifySectionGroup(value); }
+            remove { remove_AfterModifySectionGroup(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeCreateGroupEventHandler ISectionGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler ISectionGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeCreateObjectWithIdEventHandler ISectionGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeCreateObjectWithNameEventHandler ISectionGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeCreateObjectWithTagsEventHandler ISectionGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeCreateObjectWithUserTextEventHandler ISectionGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeCreateSectionGroupEventHandler ISectionGroupsEvents_Event.BeforeCreateSectionGroup
+        {
+            add { add_BeforeCreateSectionGroup(value); }
+            remove { remove_BeforeCreateSectionGroup(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeDeleteGroupEventHandler ISectionGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler ISectionGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeDeleteObjectWithIdEventHandler ISectionGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeDeleteObjectWithNameEventHandler ISectionGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeDeleteObjectWithTagsEventHandler ISectionGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler ISectionGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeDeleteSectionGroupEventHandler ISectionGroupsEvents_Event.BeforeDeleteSectionGroup
+        {
+            add { add_BeforeDeleteSectionGroup(value); }
+            remove { remove_BeforeDeleteSectionGroup(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeModifyGroupEventHandler ISectionGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler ISectionGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeModifyObjectWithIdEventHandler ISectionGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeModifyObjectWithNameEventHandler ISectionGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeModifyObjectWithTagsEventHandler ISectionGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeModifyObjectWithUserTextEventHandler ISectionGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event ISectionGroupsEvents_BeforeModifySectionGroupEventHandler ISectionGroupsEvents_Event.BeforeModifySectionGroup
+        {
+            add { add_BeforeModifySectionGroup(value); }
+            remove { remove_BeforeModifySectionGroup(value); }
+        }
+
         /// <summary>
         /// Subscribes a handler to AfterCreateGroup by advising a new sink of its own. Adding the
         /// same handler twice gives two sinks and two cookies, and the handler is then called twice

@@ -5,7 +5,7 @@ namespace JalraLor
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class ISectionsEvents_EventProvider : IDisposable
+    internal sealed partial class ISectionsEvents_EventProvider : ISectionsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -30,6 +30,222 @@ namespace JalraLor
             // When Init runs after a release the previous list has already been dropped, so the
             // sinks list always starts empty alongside a newly found connection point.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event ISectionsEvents_AfterCreateObjectWithDictionaryEventHandler ISectionsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ISectionsEvents_AfterCreateObjectWithIdEventHandler ISectionsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ISectionsEvents_AfterCreateObjectWithNameEventHandler ISectionsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ISectionsEvents_AfterCreateObjectWithTagsEventHandler ISectionsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ISectionsEvents_AfterCreateObjectWithUserTextEventHandler ISectionsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ISectionsEvents_AfterCreateSectionEventHandler ISectionsEvents_Event.AfterCreateSection
+        {
+            add { add_AfterCreateSection(value); }
+            remove { remove_AfterCreateSection(value); }
+        }
+
+        event ISectionsEvents_AfterDeleteObjectWithDictionaryEventHandler ISectionsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ISectionsEvents_AfterDeleteObjectWithIdEventHandler ISectionsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ISectionsEvents_AfterDeleteObjectWithNameEventHandler ISectionsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ISectionsEvents_AfterDeleteObjectWithTagsEventHandler ISectionsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ISectionsEvents_AfterDeleteObjectWithUserTextEventHandler ISectionsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ISectionsEvents_AfterDeleteSectionEventHandler ISectionsEvents_Event.AfterDeleteSection
+        {
+            add { add_AfterDeleteSection(value); }
+            remove { remove_AfterDeleteSection(value); }
+        }
+
+        event ISectionsEvents_AfterModifyObjectWithDictionaryEventHandler ISectionsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ISectionsEvents_AfterModifyObjectWithIdEventHandler ISectionsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ISectionsEvents_AfterModifyObjectWithNameEventHandler ISectionsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ISectionsEvents_AfterModifyObjectWithTagsEventHandler ISectionsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ISectionsEvents_AfterModifyObjectWithUserTextEventHandler ISectionsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ISectionsEvents_AfterModifySectionEventHandler ISectionsEvents_Event.AfterModifySection
+        {
+            add { add_AfterModifySection(value); }
+            remove { remove_AfterModifySection(value); }
+        }
+
+        event ISectionsEvents_BeforeCreateObjectWithDictionaryEventHandler ISectionsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ISectionsEvents_BeforeCreateObjectWithIdEventHandler ISectionsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ISectionsEvents_BeforeCreateObjectWithNameEventHandler ISectionsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ISectionsEvents_BeforeCreateObjectWithTagsEventHandler ISectionsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ISectionsEvents_BeforeCreateObjectWithUserTextEventHandler ISectionsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ISectionsEvents_BeforeCreateSectionEventHandler ISectionsEvents_Event.BeforeCreateSection
+        {
+            add { add_BeforeCreateSection(value); }
+            remove { remove_BeforeCreateSection(value); }
+        }
+
+        event ISectionsEvents_BeforeDeleteObjectWithDictionaryEventHandler ISectionsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ISectionsEvents_BeforeDeleteObjectWithIdEventHandler ISectionsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ISectionsEvents_BeforeDeleteObjectWithNameEventHandler ISectionsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ISectionsEvents_BeforeDeleteObjectWithTagsEventHandler ISectionsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ISectionsEvents_BeforeDeleteObjectWithUserTextEventHandler ISectionsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ISectionsEvents_BeforeDeleteSectionEventHandler ISectionsEvents_Event.BeforeDeleteSection
+        {
+            add { add_BeforeDeleteSection(value); }
+            remove { remove_BeforeDeleteSection(value); }
+        }
+
+        event ISectionsEvents_BeforeModifyObjectWithDictionaryEventHandler ISectionsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ISectionsEvents_BeforeModifyObjectWithIdEventHandler ISectionsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ISectionsEvents_BeforeModifyObjectWithNameEventHandler ISectionsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ISectionsEvents_BeforeModifyObjectWithTagsEventHandler ISectionsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ISectionsEvents_BeforeModifyObjectWithUserTextEventHandler ISectionsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event ISectionsEvents_BeforeModifySectionEventHandler ISectionsEvents_Event.BeforeModifySection
+        {
+            add { add_BeforeModifySection(value); }
+            remove { remove_BeforeModifySection(value); }
         }
 
         /// <summary>

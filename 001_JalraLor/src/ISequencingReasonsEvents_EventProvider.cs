@@ -225,7 +225,7 @@ namespace JalraLor {
     /// one shared connection point. It keeps one sink per subscribed handler in
     /// m_aEventSinkHelpers.
     /// </summary>
-    internal sealed class ISequencingReasonsEvents_EventProvider : IDisposable {
+    internal sealed class ISequencingReasonsEvents_EventProvider : ISequencingReasonsEvents_Event, IDisposable {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         
@@ -247,6 +247,78 @@ namespace JalraLor {
             // sets the list to null together with the connection point, so the next add has to
             // start from an empty list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISequencingReasonsEvents_AfterCreateSequencingReasonEventHandler ISequencingReasonsEvents_Event.AfterCreateSequencingReason
+        {
+            add { add_AfterCreateSequencingReason(value); }
+            remove { remove_AfterCreateSequencingReason(value); }
+        }
+
+        event ISequencingReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler ISequencingReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event ISequencingReasonsEvents_AfterDeleteSequencingReasonEventHandler ISequencingReasonsEvents_Event.AfterDeleteSequencingReason
+        {
+            add { add_AfterDeleteSequencingReason(value); }
+            remove { remove_AfterDeleteSequencingReason(value); }
+        }
+
+        event ISequencingReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler ISequencingReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event ISequencingReasonsEvents_AfterModifySequencingReasonEventHandler ISequencingReasonsEvents_Event.AfterModifySequencingReason
+        {
+            add { add_AfterModifySequencingReason(value); }
+            remove { remove_AfterModifySequencingReason(value); }
+        }
+
+        event ISequencingReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler ISequencingReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event ISequencingReasonsEvents_BeforeCreateSequencingReasonEventHandler ISequencingReasonsEvents_Event.BeforeCreateSequencingReason
+        {
+            add { add_BeforeCreateSequencingReason(value); }
+            remove { remove_BeforeCreateSequencingReason(value); }
+        }
+
+        event ISequencingReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler ISequencingReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event ISequencingReasonsEvents_BeforeDeleteSequencingReasonEventHandler ISequencingReasonsEvents_Event.BeforeDeleteSequencingReason
+        {
+            add { add_BeforeDeleteSequencingReason(value); }
+            remove { remove_BeforeDeleteSequencingReason(value); }
+        }
+
+        event ISequencingReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler ISequencingReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event ISequencingReasonsEvents_BeforeModifySequencingReasonEventHandler ISequencingReasonsEvents_Event.BeforeModifySequencingReason
+        {
+            add { add_BeforeModifySequencingReason(value); }
+            remove { remove_BeforeModifySequencingReason(value); }
+        }
+
+        event ISequencingReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler ISequencingReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
         }
         
         public void add_AfterCreateSequencingReason(ISequencingReasonsEvents_AfterCreateSequencingReasonEventHandler eventHandler) {

@@ -8,7 +8,7 @@ namespace JalraLor
     
 #region Event Provider Wrapper class for JalraLor.ISetSuggestedTimeSolutionsEvents
     
-    internal sealed partial class ISetSuggestedTimeSolutionsEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class ISetSuggestedTimeSolutionsEvents_EventProvider : ISetSuggestedTimeSolutionsEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -52,6 +52,114 @@ namespace JalraLor
             // on the last removal. After any add_ or remove_ call that completes, either both are
             // set or both are null.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterCreateProblemSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterCreateSetSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterCreateSetSuggestedTimeSolution
+        {
+            add { add_AfterCreateSetSuggestedTimeSolution(value); }
+            remove { remove_AfterCreateSetSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterCreateSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterCreateSuggestedTimeSolution
+        {
+            add { add_AfterCreateSuggestedTimeSolution(value); }
+            remove { remove_AfterCreateSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterDeleteProblemSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterDeleteSetSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterDeleteSetSuggestedTimeSolution
+        {
+            add { add_AfterDeleteSetSuggestedTimeSolution(value); }
+            remove { remove_AfterDeleteSetSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterDeleteSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterDeleteSuggestedTimeSolution
+        {
+            add { add_AfterDeleteSuggestedTimeSolution(value); }
+            remove { remove_AfterDeleteSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterModifyProblemSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterModifySetSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterModifySetSuggestedTimeSolution
+        {
+            add { add_AfterModifySetSuggestedTimeSolution(value); }
+            remove { remove_AfterModifySetSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_AfterModifySuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.AfterModifySuggestedTimeSolution
+        {
+            add { add_AfterModifySuggestedTimeSolution(value); }
+            remove { remove_AfterModifySuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeCreateProblemSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeCreateSetSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeCreateSetSuggestedTimeSolution
+        {
+            add { add_BeforeCreateSetSuggestedTimeSolution(value); }
+            remove { remove_BeforeCreateSetSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeCreateSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeCreateSuggestedTimeSolution
+        {
+            add { add_BeforeCreateSuggestedTimeSolution(value); }
+            remove { remove_BeforeCreateSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeDeleteProblemSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeDeleteSetSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeDeleteSetSuggestedTimeSolution
+        {
+            add { add_BeforeDeleteSetSuggestedTimeSolution(value); }
+            remove { remove_BeforeDeleteSetSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeDeleteSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeDeleteSuggestedTimeSolution
+        {
+            add { add_BeforeDeleteSuggestedTimeSolution(value); }
+            remove { remove_BeforeDeleteSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeModifyProblemSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeModifySetSuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeModifySetSuggestedTimeSolution
+        {
+            add { add_BeforeModifySetSuggestedTimeSolution(value); }
+            remove { remove_BeforeModifySetSuggestedTimeSolution(value); }
+        }
+
+        event ISetSuggestedTimeSolutionsEvents_BeforeModifySuggestedTimeSolutionEventHandler ISetSuggestedTimeSolutionsEvents_Event.BeforeModifySuggestedTimeSolution
+        {
+            add { add_BeforeModifySuggestedTimeSolution(value); }
+            remove { remove_BeforeModifySuggestedTimeSolution(value); }
         }
         
 #region ISetSuggestedTimeSolutionsEvents_AfterCreateProblemSolutionEventProvider Members

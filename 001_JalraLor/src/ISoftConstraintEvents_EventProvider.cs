@@ -4,7 +4,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 namespace JalraLor
 {
-	internal sealed partial class ISoftConstraintEvents_EventProvider : IDisposable
+	internal sealed partial class ISoftConstraintEvents_EventProvider : ISoftConstraintEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -22,6 +22,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventInterface, out tmp);
 			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event ISoftConstraintEvents_AfterModifyEventHandler ISoftConstraintEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event ISoftConstraintEvents_BeforeModifyEventHandler ISoftConstraintEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>

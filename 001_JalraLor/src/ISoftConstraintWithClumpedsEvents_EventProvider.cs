@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace JalraLor
 {
-	internal sealed partial class ISoftConstraintWithClumpedsEvents_EventProvider : IDisposable
+	internal sealed partial class ISoftConstraintWithClumpedsEvents_EventProvider : ISoftConstraintWithClumpedsEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -49,6 +49,114 @@ namespace JalraLor
 			// The list is created only here and is set back to null on the last removal. A null
 			// list therefore means nothing is subscribed.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterCreateConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterCreateConstraint
+		{
+			add { add_AfterCreateConstraint(value); }
+			remove { remove_AfterCreateConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterCreateSoftConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterCreateSoftConstraint
+		{
+			add { add_AfterCreateSoftConstraint(value); }
+			remove { remove_AfterCreateSoftConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterCreateSoftConstraintWithClumpedEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterCreateSoftConstraintWithClumped
+		{
+			add { add_AfterCreateSoftConstraintWithClumped(value); }
+			remove { remove_AfterCreateSoftConstraintWithClumped(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterDeleteConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterDeleteConstraint
+		{
+			add { add_AfterDeleteConstraint(value); }
+			remove { remove_AfterDeleteConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterDeleteSoftConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterDeleteSoftConstraint
+		{
+			add { add_AfterDeleteSoftConstraint(value); }
+			remove { remove_AfterDeleteSoftConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterDeleteSoftConstraintWithClumpedEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterDeleteSoftConstraintWithClumped
+		{
+			add { add_AfterDeleteSoftConstraintWithClumped(value); }
+			remove { remove_AfterDeleteSoftConstraintWithClumped(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterModifyConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterModifyConstraint
+		{
+			add { add_AfterModifyConstraint(value); }
+			remove { remove_AfterModifyConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterModifySoftConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterModifySoftConstraint
+		{
+			add { add_AfterModifySoftConstraint(value); }
+			remove { remove_AfterModifySoftConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_AfterModifySoftConstraintWithClumpedEventHandler ISoftConstraintWithClumpedsEvents_Event.AfterModifySoftConstraintWithClumped
+		{
+			add { add_AfterModifySoftConstraintWithClumped(value); }
+			remove { remove_AfterModifySoftConstraintWithClumped(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeCreateConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeCreateConstraint
+		{
+			add { add_BeforeCreateConstraint(value); }
+			remove { remove_BeforeCreateConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeCreateSoftConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeCreateSoftConstraint
+		{
+			add { add_BeforeCreateSoftConstraint(value); }
+			remove { remove_BeforeCreateSoftConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeCreateSoftConstraintWithClumpedEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeCreateSoftConstraintWithClumped
+		{
+			add { add_BeforeCreateSoftConstraintWithClumped(value); }
+			remove { remove_BeforeCreateSoftConstraintWithClumped(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeDeleteConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeDeleteConstraint
+		{
+			add { add_BeforeDeleteConstraint(value); }
+			remove { remove_BeforeDeleteConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeDeleteSoftConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeDeleteSoftConstraint
+		{
+			add { add_BeforeDeleteSoftConstraint(value); }
+			remove { remove_BeforeDeleteSoftConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeDeleteSoftConstraintWithClumpedEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeDeleteSoftConstraintWithClumped
+		{
+			add { add_BeforeDeleteSoftConstraintWithClumped(value); }
+			remove { remove_BeforeDeleteSoftConstraintWithClumped(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeModifyConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeModifyConstraint
+		{
+			add { add_BeforeModifyConstraint(value); }
+			remove { remove_BeforeModifyConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeModifySoftConstraintEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeModifySoftConstraint
+		{
+			add { add_BeforeModifySoftConstraint(value); }
+			remove { remove_BeforeModifySoftConstraint(value); }
+		}
+
+		event ISoftConstraintWithClumpedsEvents_BeforeModifySoftConstraintWithClumpedEventHandler ISoftConstraintWithClumpedsEvents_Event.BeforeModifySoftConstraintWithClumped
+		{
+			add { add_BeforeModifySoftConstraintWithClumped(value); }
+			remove { remove_BeforeModifySoftConstraintWithClumped(value); }
 		}
 		
 		/// <summary>

@@ -1,6 +1,6 @@
 namespace JalraLor {
     #pragma warning disable 1591
-    internal sealed partial class IStartPreferencePatternsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IStartPreferencePatternsEvents_EventProvider : IStartPreferencePatternsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -46,6 +46,295 @@ namespace JalraLor {
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        event IStartPreferencePatternsEvents_AfterCreateObjectWithDictionaryEventHandler IStartPreferencePatternsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterCreateObjectWithIdEventHandler IStartPreferencePatternsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterCreateObjectWithNameEventHandler IStartPreferencePatternsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterCreateObjectWithTagsEventHandler IStartPreferencePatternsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterCreateObjectWithUserTextEventHandler IStartPreferencePatternsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterCreateObjectWithWeekPatternEventHandler IStartPreferencePatternsEvents_Event.AfterCreateObjectWithWeekPattern
+        {
+            add { add_AfterCreateObjectWithWeekPattern(value); }
+            remove { remove_AfterCreateObjectWithWeekPattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterCreatePreferencePatternEventHandler IStartPreferencePatternsEvents_Event.AfterCreatePreferencePattern
+        {
+            add { add_AfterCreatePreferencePattern(value); }
+            remove { remove_AfterCreatePreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterCreateStartPreferencePatternEventHandler IStartPreferencePatternsEvents_Event.AfterCreateStartPreferencePattern
+        {
+            add { add_AfterCreateStartPreferencePattern(value); }
+            remove { remove_AfterCreateStartPreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterDeleteObjectWithDictionaryEventHandler IStartPreferencePatternsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterDeleteObjectWithIdEventHandler IStartPreferencePatternsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterDeleteObjectWithNameEventHandler IStartPreferencePatternsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterDeleteObjectWithTagsEventHandler IStartPreferencePatternsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterDeleteObjectWithUserTextEventHandler IStartPreferencePatternsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterDeleteObjectWithWeekPatternEventHandler IStartPreferencePatternsEvents_Event.AfterDeleteObjectWithWeekPattern
+        {
+            add { add_AfterDeleteObjectWithWeekPattern(value); }
+            remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterDeletePreferencePatternEventHandler IStartPreferencePatternsEvents_Event.AfterDeletePreferencePattern
+        {
+            add { add_AfterDeletePreferencePattern(value); }
+            remove { remove_AfterDeletePreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterDeleteStartPreferencePatternEventHandler IStartPreferencePatternsEvents_Event.AfterDeleteStartPreferencePattern
+        {
+            add { add_AfterDeleteStartPreferencePattern(value); }
+            remove { remove_AfterDeleteStartPreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterModifyObjectWithDictionaryEventHandler IStartPreferencePatternsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterModifyObjectWithIdEventHandler IStartPreferencePatternsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterModifyObjectWithNameEventHandler IStartPreferencePatternsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterModifyObjectWithTagsEventHandler IStartPreferencePatternsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterModifyObjectWithUserTextEventHandler IStartPreferencePatternsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterModifyObjectWithWeekPatternEventHandler IStartPreferencePatternsEvents_Event.AfterModifyObjectWithWeekPattern
+        {
+            add { add_AfterModifyObjectWithWeekPattern(value); }
+            remove { remove_AfterModifyObjectWithWeekPattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterModifyPreferencePatternEventHandler IStartPreferencePatternsEvents_Event.AfterModifyPreferencePattern
+        {
+            add { add_AfterModifyPreferencePattern(value); }
+            remove { remove_AfterModifyPreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_AfterModifyStartPreferencePatternEventHandler IStartPreferencePatternsEvents_Event.AfterModifyStartPreferencePattern
+        {
+            add { add_AfterModifyStartPreferencePattern(value); }
+            remove { remove_AfterModifyStartPreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeCreateObjectWithDictionaryEventHandler IStartPreferencePatternsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeCreateObjectWithIdEventHandler IStartPreferencePatternsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeCreateObjectWithNameEventHandler IStartPreferencePatternsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeCreateObjectWithTagsEventHandler IStartPreferencePatternsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeCreateObjectWithUserTextEventHandler IStartPreferencePatternsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeCreateObjectWithWeekPatternEventHandler IStartPreferencePatternsEvents_Event.BeforeCreateObjectWithWeekPattern
+        {
+            add { add_BeforeCreateObjectWithWeekPattern(value); }
+            remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeCreatePreferencePatternEventHandler IStartPreferencePatternsEvents_Event.BeforeCreatePreferencePattern
+        {
+            add { add_BeforeCreatePreferencePattern(value); }
+            remove { remove_BeforeCreatePreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeCreateStartPreferencePatternEventHandler IStartPreferencePatternsEvents_Event.BeforeCreateStartPreferencePattern
+        {
+            add { add_BeforeCreateStartPreferencePattern(value); }
+            remove { remove_BeforeCreateStartPreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeDeleteObjectWithDictionaryEventHandler IStartPreferencePatternsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeDeleteObjectWithIdEventHandler IStartPreferencePatternsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeDeleteObjectWithNameEventHandler IStartPreferencePatternsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeDeleteObjectWithTagsEventHandler IStartPreferencePatternsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeDeleteObjectWithUserTextEventHandler IStartPreferencePatternsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeDeleteObjectWithWeekPatternEventHandler IStartPreferencePatternsEvents_Event.BeforeDeleteObjectWithWeekPattern
+        {
+            add { add_BeforeDeleteObjectWithWeekPattern(value); }
+            remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeDeletePreferencePatternEventHandler IStartPreferencePatternsEvents_Event.BeforeDeletePreferencePattern
+        {
+            add { add_BeforeDeletePreferencePattern(value); }
+            remove { remove_BeforeDeletePreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeDeleteStartPreferencePatternEventHandler IStartPreferencePatternsEvents_Event.BeforeDeleteStartPreferencePattern
+        {
+            add { add_BeforeDeleteStartPreferencePattern(value); }
+            remove { remove_BeforeDeleteStartPreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeModifyObjectWithDictionaryEventHandler IStartPreferencePatternsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeModifyObjectWithIdEventHandler IStartPreferencePatternsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeModifyObjectWithNameEventHandler IStartPreferencePatternsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeModifyObjectWithTagsEventHandler IStartPreferencePatternsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeModifyObjectWithUserTextEventHandler IStartPreferencePatternsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeModifyObjectWithWeekPatternEventHandler IStartPreferencePatternsEvents_Event.BeforeModifyObjectWithWeekPattern
+        {
+            add { add_BeforeModifyObjectWithWeekPattern(value); }
+            remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeModifyPreferencePatternEventHandler IStartPreferencePatternsEvents_Event.BeforeModifyPreferencePattern
+        {
+            add { add_BeforeModifyPreferencePattern(value); }
+            remove { remove_BeforeModifyPreferencePattern(value); }
+        }
+
+        event IStartPreferencePatternsEvents_BeforeModifyStartPreferencePatternEventHandler IStartPreferencePatternsEvents_Event.BeforeModifyStartPreferencePattern
+        {
+            add { add_BeforeModifyStartPreferencePattern(value); }
+            remove { remove_BeforeModifyStartPreferencePattern(value); }
+        }
+
         /// <summary>
         /// Subscribes handler by advising a new sink helper of its own on the server's connection
         /// point. Every subscription becomes a separate connection with its own cookie, and this

@@ -1,7 +1,7 @@
 namespace JalraLor {
     
     
-    internal sealed partial class IStudentGroupsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IStudentGroupsEvents_EventProvider : IStudentGroupsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -27,6 +27,258 @@ namespace JalraLor {
             // A new list is created on every Init, so no helper from an earlier, released
             // connection point is ever carried over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IStudentGroupsEvents_AfterCreateGroupEventHandler IStudentGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IStudentGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IStudentGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IStudentGroupsEvents_AfterCreateObjectWithIdEventHandler IStudentGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IStudentGroupsEvents_AfterCreateObjectWithNameEventHandler IStudentGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IStudentGroupsEvents_AfterCreateObjectWithTagsEventHandler IStudentGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IStudentGroupsEvents_AfterCreateObjectWithUserTextEventHandler IStudentGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IStudentGroupsEvents_AfterCreateStudentGroupEventHandler IStudentGroupsEvents_Event.AfterCreateStudentGroup
+        {
+            add { add_AfterCreateStudentGroup(value); }
+            remove { remove_AfterCreateStudentGroup(value); }
+        }
+
+        event IStudentGroupsEvents_AfterDeleteGroupEventHandler IStudentGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IStudentGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IStudentGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IStudentGroupsEvents_AfterDeleteObjectWithIdEventHandler IStudentGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IStudentGroupsEvents_AfterDeleteObjectWithNameEventHandler IStudentGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IStudentGroupsEvents_AfterDeleteObjectWithTagsEventHandler IStudentGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IStudentGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IStudentGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IStudentGroupsEvents_AfterDeleteStudentGroupEventHandler IStudentGroupsEvents_Event.AfterDeleteStudentGroup
+        {
+            add { add_AfterDeleteStudentGroup(value); }
+            remove { remove_AfterDeleteStudentGroup(value); }
+        }
+
+        event IStudentGroupsEvents_AfterModifyGroupEventHandler IStudentGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IStudentGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IStudentGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IStudentGroupsEvents_AfterModifyObjectWithIdEventHandler IStudentGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IStudentGroupsEvents_AfterModifyObjectWithNameEventHandler IStudentGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IStudentGroupsEvents_AfterModifyObjectWithTagsEventHandler IStudentGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IStudentGroupsEvents_AfterModifyObjectWithUserTextEventHandler IStudentGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IStudentGroupsEvents_AfterModifyStudentGroupEventHandler IStudentGroupsEvents_Event.AfterModifyStudentGroup
+        {
+            add { add_AfterModifyStudentGroup(value); }
+            remove { remove_AfterModifyStudentGroup(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeCreateGroupEventHandler IStudentGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IStudentGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeCreateObjectWithIdEventHandler IStudentGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeCreateObjectWithNameEventHandler IStudentGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeCreateObjectWithTagsEventHandler IStudentGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IStudentGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeCreateStudentGroupEventHandler IStudentGroupsEvents_Event.BeforeCreateStudentGroup
+        {
+            add { add_BeforeCreateStudentGroup(value); }
+            remove { remove_BeforeCreateStudentGroup(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeDeleteGroupEventHandler IStudentGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IStudentGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeDeleteObjectWithIdEventHandler IStudentGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeDeleteObjectWithNameEventHandler IStudentGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IStudentGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IStudentGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeDeleteStudentGroupEventHandler IStudentGroupsEvents_Event.BeforeDeleteStudentGroup
+        {
+            add { add_BeforeDeleteStudentGroup(value); }
+            remove { remove_BeforeDeleteStudentGroup(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeModifyGroupEventHandler IStudentGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IStudentGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeModifyObjectWithIdEventHandler IStudentGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeModifyObjectWithNameEventHandler IStudentGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeModifyObjectWithTagsEventHandler IStudentGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IStudentGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IStudentGroupsEvents_BeforeModifyStudentGroupEventHandler IStudentGroupsEvents_Event.BeforeModifyStudentGroup
+        {
+            add { add_BeforeModifyStudentGroup(value); }
+            remove { remove_BeforeModifyStudentGroup(value); }
         }
         
         /// <summary>

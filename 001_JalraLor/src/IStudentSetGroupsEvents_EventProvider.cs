@@ -7,7 +7,7 @@ namespace JalraLor
     using System.Collections;
 
     internal sealed partial class IStudentSetGroupsEvents_EventProvider :
-        System.IDisposable
+        IStudentSetGroupsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -51,6 +51,258 @@ namespace JalraLor
             // A fresh list every time Init runs. The previous list was dropped when the last
             // helper was removed, so no cookies from an earlier connection point carry over.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IStudentSetGroupsEvents_AfterCreateGroupEventHandler IStudentSetGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IStudentSetGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterCreateObjectWithIdEventHandler IStudentSetGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterCreateObjectWithNameEventHandler IStudentSetGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterCreateObjectWithTagsEventHandler IStudentSetGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterCreateObjectWithUserTextEventHandler IStudentSetGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterCreateStudentSetGroupEventHandler IStudentSetGroupsEvents_Event.AfterCreateStudentSetGroup
+        {
+            add { add_AfterCreateStudentSetGroup(value); }
+            remove { remove_AfterCreateStudentSetGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterDeleteGroupEventHandler IStudentSetGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IStudentSetGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterDeleteObjectWithIdEventHandler IStudentSetGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterDeleteObjectWithNameEventHandler IStudentSetGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterDeleteObjectWithTagsEventHandler IStudentSetGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IStudentSetGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterDeleteStudentSetGroupEventHandler IStudentSetGroupsEvents_Event.AfterDeleteStudentSetGroup
+        {
+            add { add_AfterDeleteStudentSetGroup(value); }
+            remove { remove_AfterDeleteStudentSetGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterModifyGroupEventHandler IStudentSetGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IStudentSetGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterModifyObjectWithIdEventHandler IStudentSetGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterModifyObjectWithNameEventHandler IStudentSetGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterModifyObjectWithTagsEventHandler IStudentSetGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterModifyObjectWithUserTextEventHandler IStudentSetGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IStudentSetGroupsEvents_AfterModifyStudentSetGroupEventHandler IStudentSetGroupsEvents_Event.AfterModifyStudentSetGroup
+        {
+            add { add_AfterModifyStudentSetGroup(value); }
+            remove { remove_AfterModifyStudentSetGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeCreateGroupEventHandler IStudentSetGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IStudentSetGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeCreateObjectWithIdEventHandler IStudentSetGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeCreateObjectWithNameEventHandler IStudentSetGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeCreateObjectWithTagsEventHandler IStudentSetGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IStudentSetGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeCreateStudentSetGroupEventHandler IStudentSetGroupsEvents_Event.BeforeCreateStudentSetGroup
+        {
+            add { add_BeforeCreateStudentSetGroup(value); }
+            remove { remove_BeforeCreateStudentSetGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeDeleteGroupEventHandler IStudentSetGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IStudentSetGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeDeleteObjectWithIdEventHandler IStudentSetGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeDeleteObjectWithNameEventHandler IStudentSetGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IStudentSetGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IStudentSetGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeDeleteStudentSetGroupEventHandler IStudentSetGroupsEvents_Event.BeforeDeleteStudentSetGroup
+        {
+            add { add_BeforeDeleteStudentSetGroup(value); }
+            remove { remove_BeforeDeleteStudentSetGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeModifyGroupEventHandler IStudentSetGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IStudentSetGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeModifyObjectWithIdEventHandler IStudentSetGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeModifyObjectWithNameEventHandler IStudentSetGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeModifyObjectWithTagsEventHandler IStudentSetGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IStudentSetGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IStudentSetGroupsEvents_BeforeModifyStudentSetGroupEventHandler IStudentSetGroupsEvents_Event.BeforeModifyStudentSetGroup
+        {
+            add { add_BeforeModifyStudentSetGroup(value); }
+            remove { remove_BeforeModifyStudentSetGroup(value); }
         }
 
         /// <summary>

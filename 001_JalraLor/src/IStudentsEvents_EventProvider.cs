@@ -5,7 +5,7 @@ namespace JalraLor
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IStudentsEvents_EventProvider : IDisposable
+    internal sealed partial class IStudentsEvents_EventProvider : IStudentsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -30,6 +30,294 @@ namespace JalraLor
             // This is a fresh list, because the old one was nulled together with the connection
             // point when the last subscription went.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IStudentsEvents_AfterCreateObjectWithDictionaryEventHandler IStudentsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IStudentsEvents_AfterCreateObjectWithEmailEventHandler IStudentsEvents_Event.AfterCreateObjectWithEmail
+        {
+            add { add_AfterCreateObjectWithEmail(value); }
+            remove { remove_AfterCreateObjectWithEmail(value); }
+        }
+
+        event IStudentsEvents_AfterCreateObjectWithIdEventHandler IStudentsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IStudentsEvents_AfterCreateObjectWithNameEventHandler IStudentsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IStudentsEvents_AfterCreateObjectWithTagsEventHandler IStudentsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IStudentsEvents_AfterCreateObjectWithUserTextEventHandler IStudentsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IStudentsEvents_AfterCreateSchedulableObjectEventHandler IStudentsEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event IStudentsEvents_AfterCreateStudentEventHandler IStudentsEvents_Event.AfterCreateStudent
+        {
+            add { add_AfterCreateStudent(value); }
+            remove { remove_AfterCreateStudent(value); }
+        }
+
+        event IStudentsEvents_AfterDeleteObjectWithDictionaryEventHandler IStudentsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IStudentsEvents_AfterDeleteObjectWithEmailEventHandler IStudentsEvents_Event.AfterDeleteObjectWithEmail
+        {
+            add { add_AfterDeleteObjectWithEmail(value); }
+            remove { remove_AfterDeleteObjectWithEmail(value); }
+        }
+
+        event IStudentsEvents_AfterDeleteObjectWithIdEventHandler IStudentsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IStudentsEvents_AfterDeleteObjectWithNameEventHandler IStudentsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IStudentsEvents_AfterDeleteObjectWithTagsEventHandler IStudentsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IStudentsEvents_AfterDeleteObjectWithUserTextEventHandler IStudentsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IStudentsEvents_AfterDeleteSchedulableObjectEventHandler IStudentsEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event IStudentsEvents_AfterDeleteStudentEventHandler IStudentsEvents_Event.AfterDeleteStudent
+        {
+            add { add_AfterDeleteStudent(value); }
+            remove { remove_AfterDeleteStudent(value); }
+        }
+
+        event IStudentsEvents_AfterModifyObjectWithDictionaryEventHandler IStudentsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IStudentsEvents_AfterModifyObjectWithEmailEventHandler IStudentsEvents_Event.AfterModifyObjectWithEmail
+        {
+            add { add_AfterModifyObjectWithEmail(value); }
+            remove { remove_AfterModifyObjectWithEmail(value); }
+        }
+
+        event IStudentsEvents_AfterModifyObjectWithIdEventHandler IStudentsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IStudentsEvents_AfterModifyObjectWithNameEventHandler IStudentsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IStudentsEvents_AfterModifyObjectWithTagsEventHandler IStudentsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IStudentsEvents_AfterModifyObjectWithUserTextEventHandler IStudentsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IStudentsEvents_AfterModifySchedulableObjectEventHandler IStudentsEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event IStudentsEvents_AfterModifyStudentEventHandler IStudentsEvents_Event.AfterModifyStudent
+        {
+            add { add_AfterModifyStudent(value); }
+            remove { remove_AfterModifyStudent(value); }
+        }
+
+        event IStudentsEvents_BeforeCreateObjectWithDictionaryEventHandler IStudentsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IStudentsEvents_BeforeCreateObjectWithEmailEventHandler IStudentsEvents_Event.BeforeCreateObjectWithEmail
+        {
+            add { add_BeforeCreateObjectWithEmail(value); }
+            remove { remove_BeforeCreateObjectWithEmail(value); }
+        }
+
+        event IStudentsEvents_BeforeCreateObjectWithIdEventHandler IStudentsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IStudentsEvents_BeforeCreateObjectWithNameEventHandler IStudentsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IStudentsEvents_BeforeCreateObjectWithTagsEventHandler IStudentsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IStudentsEvents_BeforeCreateObjectWithUserTextEventHandler IStudentsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IStudentsEvents_BeforeCreateSchedulableObjectEventHandler IStudentsEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event IStudentsEvents_BeforeCreateStudentEventHandler IStudentsEvents_Event.BeforeCreateStudent
+        {
+            add { add_BeforeCreateStudent(value); }
+            remove { remove_BeforeCreateStudent(value); }
+        }
+
+        event IStudentsEvents_BeforeDeleteObjectWithDictionaryEventHandler IStudentsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IStudentsEvents_BeforeDeleteObjectWithEmailEventHandler IStudentsEvents_Event.BeforeDeleteObjectWithEmail
+        {
+            add { add_BeforeDeleteObjectWithEmail(value); }
+            remove { remove_BeforeDeleteObjectWithEmail(value); }
+        }
+
+        event IStudentsEvents_BeforeDeleteObjectWithIdEventHandler IStudentsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IStudentsEvents_BeforeDeleteObjectWithNameEventHandler IStudentsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IStudentsEvents_BeforeDeleteObjectWithTagsEventHandler IStudentsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IStudentsEvents_BeforeDeleteObjectWithUserTextEventHandler IStudentsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IStudentsEvents_BeforeDeleteSchedulableObjectEventHandler IStudentsEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event IStudentsEvents_BeforeDeleteStudentEventHandler IStudentsEvents_Event.BeforeDeleteStudent
+        {
+            add { add_BeforeDeleteStudent(value); }
+            remove { remove_BeforeDeleteStudent(value); }
+        }
+
+        event IStudentsEvents_BeforeModifyObjectWithDictionaryEventHandler IStudentsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IStudentsEvents_BeforeModifyObjectWithEmailEventHandler IStudentsEvents_Event.BeforeModifyObjectWithEmail
+        {
+            add { add_BeforeModifyObjectWithEmail(value); }
+            remove { remove_BeforeModifyObjectWithEmail(value); }
+        }
+
+        event IStudentsEvents_BeforeModifyObjectWithIdEventHandler IStudentsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IStudentsEvents_BeforeModifyObjectWithNameEventHandler IStudentsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IStudentsEvents_BeforeModifyObjectWithTagsEventHandler IStudentsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IStudentsEvents_BeforeModifyObjectWithUserTextEventHandler IStudentsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IStudentsEvents_BeforeModifySchedulableObjectEventHandler IStudentsEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
+        }
+
+        event IStudentsEvents_BeforeModifyStudentEventHandler IStudentsEvents_Event.BeforeModifyStudent
+        {
+            add { add_BeforeModifyStudent(value); }
+            remove { remove_BeforeModifyStudent(value); }
         }
 
         /// <summary>

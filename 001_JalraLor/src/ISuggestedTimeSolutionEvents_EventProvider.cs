@@ -12,7 +12,7 @@ namespace JalraLor
     /// helper and one Advise cookie per subscribed delegate, and the connection point is looked up
     /// lazily on first subscription.
     /// </summary>
-    internal sealed class ISuggestedTimeSolutionEvents_EventProvider : IDisposable
+    internal sealed class ISuggestedTimeSolutionEvents_EventProvider : ISuggestedTimeSolutionEvents_Event, IDisposable
     {
         #region Member Variables
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -63,6 +63,19 @@ namespace JalraLor
             //Create Sink Helper Array
             m_aEventSinkHelpers = new ArrayList();
         }
+
+        event ISuggestedTimeSolutionEvents_AfterModifyEventHandler ISuggestedTimeSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISuggestedTimeSolutionEvents_BeforeModifyEventHandler ISuggestedTimeSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         #endregion
         
         #region ISuggestedTimeSolutionEvents Member Helpers

@@ -7,7 +7,7 @@ namespace JalraLor
 {
 	// ISuggestedTimeSolutionsEvents_EventProvider for sinking events thrown by the managed component.
 	// Uses the dynamic sink helper to achieve this
-	internal sealed class ISuggestedTimeSolutionsEvents_EventProvider : IDisposable
+	internal sealed class ISuggestedTimeSolutionsEvents_EventProvider : ISuggestedTimeSolutionsEvents_Event, IDisposable
 	{
 		// Local storage of the passed in connection point container.
 		private IConnectionPointContainer m_ConnectionPointContainer;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace JalraLor
 {
     [ComVisibleAttribute(false)]
-    internal sealed partial class ISuitabilitiesEvents_EventProvider : IDisposable
+    internal sealed partial class ISuitabilitiesEvents_EventProvider : ISuitabilitiesEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -33,6 +33,258 @@ namespace JalraLor
             // advised. The null check in every add ensures this, because every release clears
             // m_ConnectionPoint and the list together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISuitabilitiesEvents_AfterCreateObjectWithDictionaryEventHandler ISuitabilitiesEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterCreateObjectWithIdEventHandler ISuitabilitiesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterCreateObjectWithNameEventHandler ISuitabilitiesEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterCreateObjectWithTagsEventHandler ISuitabilitiesEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterCreateObjectWithUserTextEventHandler ISuitabilitiesEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterCreateSchedulableObjectEventHandler ISuitabilitiesEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterCreateSuitabilityEventHandler ISuitabilitiesEvents_Event.AfterCreateSuitability
+        {
+            add { add_AfterCreateSuitability(value); }
+            remove { remove_AfterCreateSuitability(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterDeleteObjectWithDictionaryEventHandler ISuitabilitiesEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterDeleteObjectWithIdEventHandler ISuitabilitiesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterDeleteObjectWithNameEventHandler ISuitabilitiesEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterDeleteObjectWithTagsEventHandler ISuitabilitiesEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterDeleteObjectWithUserTextEventHandler ISuitabilitiesEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterDeleteSchedulableObjectEventHandler ISuitabilitiesEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterDeleteSuitabilityEventHandler ISuitabilitiesEvents_Event.AfterDeleteSuitability
+        {
+            add { add_AfterDeleteSuitability(value); }
+            remove { remove_AfterDeleteSuitability(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterModifyObjectWithDictionaryEventHandler ISuitabilitiesEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterModifyObjectWithIdEventHandler ISuitabilitiesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterModifyObjectWithNameEventHandler ISuitabilitiesEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterModifyObjectWithTagsEventHandler ISuitabilitiesEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterModifyObjectWithUserTextEventHandler ISuitabilitiesEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterModifySchedulableObjectEventHandler ISuitabilitiesEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event ISuitabilitiesEvents_AfterModifySuitabilityEventHandler ISuitabilitiesEvents_Event.AfterModifySuitability
+        {
+            add { add_AfterModifySuitability(value); }
+            remove { remove_AfterModifySuitability(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeCreateObjectWithDictionaryEventHandler ISuitabilitiesEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeCreateObjectWithIdEventHandler ISuitabilitiesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeCreateObjectWithNameEventHandler ISuitabilitiesEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeCreateObjectWithTagsEventHandler ISuitabilitiesEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeCreateObjectWithUserTextEventHandler ISuitabilitiesEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeCreateSchedulableObjectEventHandler ISuitabilitiesEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeCreateSuitabilityEventHandler ISuitabilitiesEvents_Event.BeforeCreateSuitability
+        {
+            add { add_BeforeCreateSuitability(value); }
+            remove { remove_BeforeCreateSuitability(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeDeleteObjectWithDictionaryEventHandler ISuitabilitiesEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeDeleteObjectWithIdEventHandler ISuitabilitiesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeDeleteObjectWithNameEventHandler ISuitabilitiesEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeDeleteObjectWithTagsEventHandler ISuitabilitiesEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeDeleteObjectWithUserTextEventHandler ISuitabilitiesEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeDeleteSchedulableObjectEventHandler ISuitabilitiesEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeDeleteSuitabilityEventHandler ISuitabilitiesEvents_Event.BeforeDeleteSuitability
+        {
+            add { add_BeforeDeleteSuitability(value); }
+            remove { remove_BeforeDeleteSuitability(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeModifyObjectWithDictionaryEventHandler ISuitabilitiesEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeModifyObjectWithIdEventHandler ISuitabilitiesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeModifyObjectWithNameEventHandler ISuitabilitiesEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeModifyObjectWithTagsEventHandler ISuitabilitiesEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeModifyObjectWithUserTextEventHandler ISuitabilitiesEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeModifySchedulableObjectEventHandler ISuitabilitiesEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
+        }
+
+        event ISuitabilitiesEvents_BeforeModifySuitabilityEventHandler ISuitabilitiesEvents_Event.BeforeModifySuitability
+        {
+            add { add_BeforeModifySuitability(value); }
+            remove { remove_BeforeModifySuitability(value); }
         }
 
         /// <summary>

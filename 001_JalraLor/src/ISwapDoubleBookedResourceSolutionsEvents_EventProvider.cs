@@ -6,7 +6,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class ISwapDoubleBookedResourceSolutionsEvents_EventProvider : IDisposable
+    internal sealed partial class ISwapDoubleBookedResourceSolutionsEvents_EventProvider : ISwapDoubleBookedResourceSolutionsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;

@@ -1,6 +1,6 @@
 namespace JalraLor {
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    internal sealed partial class IStaffMemberGroupsEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IStaffMemberGroupsEvents_EventProvider : IStaffMemberGroupsEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -25,6 +25,258 @@ namespace JalraLor {
             // A fresh list on every Init, so sinks from an earlier connection point never remain
             // after it was released.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IStaffMemberGroupsEvents_AfterCreateGroupEventHandler IStaffMemberGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IStaffMemberGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterCreateObjectWithIdEventHandler IStaffMemberGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterCreateObjectWithNameEventHandler IStaffMemberGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterCreateObjectWithTagsEventHandler IStaffMemberGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterCreateObjectWithUserTextEventHandler IStaffMemberGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterCreateStaffMemberGroupEventHandler IStaffMemberGroupsEvents_Event.AfterCreateStaffMemberGroup
+        {
+            add { add_AfterCreateStaffMemberGroup(value); }
+            remove { remove_AfterCreateStaffMemberGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterDeleteGroupEventHandler IStaffMemberGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IStaffMemberGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterDeleteObjectWithIdEventHandler IStaffMemberGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterDeleteObjectWithNameEventHandler IStaffMemberGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterDeleteObjectWithTagsEventHandler IStaffMemberGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IStaffMemberGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterDeleteStaffMemberGroupEventHandler IStaffMemberGroupsEvents_Event.AfterDeleteStaffMemberGroup
+        {
+            add { add_AfterDeleteStaffMemberGroup(value); }
+            remove { remove_AfterDeleteStaffMemberGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterModifyGroupEventHandler IStaffMemberGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IStaffMemberGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterModifyObjectWithIdEventHandler IStaffMemberGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterModifyObjectWithNameEventHandler IStaffMemberGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterModifyObjectWithTagsEventHandler IStaffMemberGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterModifyObjectWithUserTextEventHandler IStaffMemberGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IStaffMemberGroupsEvents_AfterModifyStaffMemberGroupEventHandler IStaffMemberGroupsEvents_Event.AfterModifyStaffMemberGroup
+        {
+            add { add_AfterModifyStaffMemberGroup(value); }
+            remove { remove_AfterModifyStaffMemberGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeCreateGroupEventHandler IStaffMemberGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IStaffMemberGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeCreateObjectWithIdEventHandler IStaffMemberGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeCreateObjectWithNameEventHandler IStaffMemberGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeCreateObjectWithTagsEventHandler IStaffMemberGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IStaffMemberGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeCreateStaffMemberGroupEventHandler IStaffMemberGroupsEvents_Event.BeforeCreateStaffMemberGroup
+        {
+            add { add_BeforeCreateStaffMemberGroup(value); }
+            remove { remove_BeforeCreateStaffMemberGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeDeleteGroupEventHandler IStaffMemberGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IStaffMemberGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeDeleteObjectWithIdEventHandler IStaffMemberGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeDeleteObjectWithNameEventHandler IStaffMemberGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IStaffMemberGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IStaffMemberGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeDeleteStaffMemberGroupEventHandler IStaffMemberGroupsEvents_Event.BeforeDeleteStaffMemberGroup
+        {
+            add { add_BeforeDeleteStaffMemberGroup(value); }
+            remove { remove_BeforeDeleteStaffMemberGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeModifyGroupEventHandler IStaffMemberGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IStaffMemberGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeModifyObjectWithIdEventHandler IStaffMemberGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeModifyObjectWithNameEventHandler IStaffMemberGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeModifyObjectWithTagsEventHandler IStaffMemberGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IStaffMemberGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IStaffMemberGroupsEvents_BeforeModifyStaffMemberGroupEventHandler IStaffMemberGroupsEvents_Event.BeforeModifyStaffMemberGroup
+        {
+            add { add_BeforeModifyStaffMemberGroup(value); }
+            remove { remove_BeforeModifyStaffMemberGroup(value); }
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace JalraLor
     }
 
     
-    internal sealed partial class ISetSuggestedTimeSolutionEvents_EventProvider : System.IDisposable
+    internal sealed partial class ISetSuggestedTimeSolutionEvents_EventProvider : ISetSuggestedTimeSolutionEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -104,6 +104,18 @@ namespace JalraLor
             // when the connection point is null, and that happens solely when the list is also
             // null or not yet created.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISetSuggestedTimeSolutionEvents_AfterModifyEventHandler ISetSuggestedTimeSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISetSuggestedTimeSolutionEvents_BeforeModifyEventHandler ISetSuggestedTimeSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
             
         #endregion

@@ -45,7 +45,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class ISoftConstraintWithClumpedEvents_EventProvider : IDisposable
+    internal sealed partial class ISoftConstraintWithClumpedEvents_EventProvider : ISoftConstraintWithClumpedEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -64,6 +64,18 @@ namespace JalraLor
             // A fresh list is made each time Init runs, which only happens when no sinks are
             // registered.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event ISoftConstraintWithClumpedEvents_AfterModifyEventHandler ISoftConstraintWithClumpedEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISoftConstraintWithClumpedEvents_BeforeModifyEventHandler ISoftConstraintWithClumpedEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(ISoftConstraintWithClumpedEvents_AfterModifyEventHandler h)

@@ -567,7 +567,7 @@ namespace JalraLor
 			m_BeforeModifyDelegate = null;
 		}
 	}
-	internal sealed partial class ISCPreferredUsageEvents_EventProvider : IDisposable
+	internal sealed partial class ISCPreferredUsageEvents_EventProvider : ISCPreferredUsageEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -603,6 +603,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)(object)point;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event ISCPreferredUsageEvents_AfterModifyEventHandler ISCPreferredUsageEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event ISCPreferredUsageEvents_BeforeModifyEventHandler ISCPreferredUsageEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace JalraLor
     /// <summary>
     /// Wrapper class for Ensure Resource Obtainables events
     /// </summary>
-    internal sealed partial class ISCEnsureResourceObtainablesEvents_EventProvider : IDisposable
+    internal sealed partial class ISCEnsureResourceObtainablesEvents_EventProvider : ISCEnsureResourceObtainablesEvents_Event, IDisposable
     {
 	  #region Class Memebers Methods and constructor
 
@@ -39,6 +39,78 @@ namespace JalraLor
 		// A fresh list is made on every Init because the remove path sets it to null. A helper
 		// list that is non-null therefore always goes with a live connection point.
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_AfterCreateIncludeActivitySCEventHandler ISCEnsureResourceObtainablesEvents_Event.AfterCreateIncludeActivitySC
+	  {
+		add { add_AfterCreateIncludeActivitySC(value); }
+		remove { remove_AfterCreateIncludeActivitySC(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_AfterCreateSCEnsureResourceObtainableEventHandler ISCEnsureResourceObtainablesEvents_Event.AfterCreateSCEnsureResourceObtainable
+	  {
+		add { add_AfterCreateSCEnsureResourceObtainable(value); }
+		remove { remove_AfterCreateSCEnsureResourceObtainable(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_AfterDeleteIncludeActivitySCEventHandler ISCEnsureResourceObtainablesEvents_Event.AfterDeleteIncludeActivitySC
+	  {
+		add { add_AfterDeleteIncludeActivitySC(value); }
+		remove { remove_AfterDeleteIncludeActivitySC(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_AfterDeleteSCEnsureResourceObtainableEventHandler ISCEnsureResourceObtainablesEvents_Event.AfterDeleteSCEnsureResourceObtainable
+	  {
+		add { add_AfterDeleteSCEnsureResourceObtainable(value); }
+		remove { remove_AfterDeleteSCEnsureResourceObtainable(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_AfterModifyIncludeActivitySCEventHandler ISCEnsureResourceObtainablesEvents_Event.AfterModifyIncludeActivitySC
+	  {
+		add { add_AfterModifyIncludeActivitySC(value); }
+		remove { remove_AfterModifyIncludeActivitySC(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_AfterModifySCEnsureResourceObtainableEventHandler ISCEnsureResourceObtainablesEvents_Event.AfterModifySCEnsureResourceObtainable
+	  {
+		add { add_AfterModifySCEnsureResourceObtainable(value); }
+		remove { remove_AfterModifySCEnsureResourceObtainable(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_BeforeCreateIncludeActivitySCEventHandler ISCEnsureResourceObtainablesEvents_Event.BeforeCreateIncludeActivitySC
+	  {
+		add { add_BeforeCreateIncludeActivitySC(value); }
+		remove { remove_BeforeCreateIncludeActivitySC(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_BeforeCreateSCEnsureResourceObtainableEventHandler ISCEnsureResourceObtainablesEvents_Event.BeforeCreateSCEnsureResourceObtainable
+	  {
+		add { add_BeforeCreateSCEnsureResourceObtainable(value); }
+		remove { remove_BeforeCreateSCEnsureResourceObtainable(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_BeforeDeleteIncludeActivitySCEventHandler ISCEnsureResourceObtainablesEvents_Event.BeforeDeleteIncludeActivitySC
+	  {
+		add { add_BeforeDeleteIncludeActivitySC(value); }
+		remove { remove_BeforeDeleteIncludeActivitySC(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_BeforeDeleteSCEnsureResourceObtainableEventHandler ISCEnsureResourceObtainablesEvents_Event.BeforeDeleteSCEnsureResourceObtainable
+	  {
+		add { add_BeforeDeleteSCEnsureResourceObtainable(value); }
+		remove { remove_BeforeDeleteSCEnsureResourceObtainable(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_BeforeModifyIncludeActivitySCEventHandler ISCEnsureResourceObtainablesEvents_Event.BeforeModifyIncludeActivitySC
+	  {
+		add { add_BeforeModifyIncludeActivitySC(value); }
+		remove { remove_BeforeModifyIncludeActivitySC(value); }
+	  }
+
+	  event ISCEnsureResourceObtainablesEvents_BeforeModifySCEnsureResourceObtainableEventHandler ISCEnsureResourceObtainablesEvents_Event.BeforeModifySCEnsureResourceObtainable
+	  {
+		add { add_BeforeModifySCEnsureResourceObtainable(value); }
+		remove { remove_BeforeModifySCEnsureResourceObtainable(value); }
 	  }
 
       

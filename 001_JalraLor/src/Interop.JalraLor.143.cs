@@ -148,7 +148,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class ISoftConstraintsEvents_EventProvider : IDisposable
+    internal sealed partial class ISoftConstraintsEvents_EventProvider : ISoftConstraintsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -172,6 +172,78 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISoftConstraintsEvents_AfterCreateConstraintEventHandler ISoftConstraintsEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_AfterCreateSoftConstraintEventHandler ISoftConstraintsEvents_Event.AfterCreateSoftConstraint
+        {
+            add { add_AfterCreateSoftConstraint(value); }
+            remove { remove_AfterCreateSoftConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_AfterDeleteConstraintEventHandler ISoftConstraintsEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_AfterDeleteSoftConstraintEventHandler ISoftConstraintsEvents_Event.AfterDeleteSoftConstraint
+        {
+            add { add_AfterDeleteSoftConstraint(value); }
+            remove { remove_AfterDeleteSoftConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_AfterModifyConstraintEventHandler ISoftConstraintsEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_AfterModifySoftConstraintEventHandler ISoftConstraintsEvents_Event.AfterModifySoftConstraint
+        {
+            add { add_AfterModifySoftConstraint(value); }
+            remove { remove_AfterModifySoftConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_BeforeCreateConstraintEventHandler ISoftConstraintsEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_BeforeCreateSoftConstraintEventHandler ISoftConstraintsEvents_Event.BeforeCreateSoftConstraint
+        {
+            add { add_BeforeCreateSoftConstraint(value); }
+            remove { remove_BeforeCreateSoftConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_BeforeDeleteConstraintEventHandler ISoftConstraintsEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_BeforeDeleteSoftConstraintEventHandler ISoftConstraintsEvents_Event.BeforeDeleteSoftConstraint
+        {
+            add { add_BeforeDeleteSoftConstraint(value); }
+            remove { remove_BeforeDeleteSoftConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_BeforeModifyConstraintEventHandler ISoftConstraintsEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event ISoftConstraintsEvents_BeforeModifySoftConstraintEventHandler ISoftConstraintsEvents_Event.BeforeModifySoftConstraint
+        {
+            add { add_BeforeModifySoftConstraint(value); }
+            remove { remove_BeforeModifySoftConstraint(value); }
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ namespace JalraLor
     /// <summary>
     /// Event provider for ISCLeastSpecializedsEvents
     /// </summary>
-    internal sealed partial class ISCLeastSpecializedsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class ISCLeastSpecializedsEvents_EventProvider : ISCLeastSpecializedsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -49,6 +49,151 @@ namespace JalraLor
             // therefore always pairs with a live connection point.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
+
+        event ISCLeastSpecializedsEvents_AfterCreateIncludeEquipmentItemSCEventHandler ISCLeastSpecializedsEvents_Event.AfterCreateIncludeEquipmentItemSC
+        {
+            add { add_AfterCreateIncludeEquipmentItemSC(value); }
+            remove { remove_AfterCreateIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterCreateIncludeLocationSCEventHandler ISCLeastSpecializedsEvents_Event.AfterCreateIncludeLocationSC
+        {
+            add { add_AfterCreateIncludeLocationSC(value); }
+            remove { remove_AfterCreateIncludeLocationSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterCreateIncludeStaffMemberSCEventHandler ISCLeastSpecializedsEvents_Event.AfterCreateIncludeStaffMemberSC
+        {
+            add { add_AfterCreateIncludeStaffMemberSC(value); }
+            remove { remove_AfterCreateIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterCreateSCLeastSpecializedEventHandler ISCLeastSpecializedsEvents_Event.AfterCreateSCLeastSpecialized
+        {
+            add { add_AfterCreateSCLeastSpecialized(value); }
+            remove { remove_AfterCreateSCLeastSpecialized(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler ISCLeastSpecializedsEvents_Event.AfterDeleteIncludeEquipmentItemSC
+        {
+            add { add_AfterDeleteIncludeEquipmentItemSC(value); }
+            remove { remove_AfterDeleteIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterDeleteIncludeLocationSCEventHandler ISCLeastSpecializedsEvents_Event.AfterDeleteIncludeLocationSC
+        {
+            add { add_AfterDeleteIncludeLocationSC(value); }
+            remove { remove_AfterDeleteIncludeLocationSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterDeleteIncludeStaffMemberSCEventHandler ISCLeastSpecializedsEvents_Event.AfterDeleteIncludeStaffMemberSC
+        {
+            add { add_AfterDeleteIncludeStaffMemberSC(value); }
+            remove { remove_AfterDeleteIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterDeleteSCLeastSpecializedEventHandler ISCLeastSpecializedsEvents_Event.AfterDeleteSCLeastSpecialized
+        {
+            add { add_AfterDeleteSCLeastSpecialized(value); }
+            remove { remove_AfterDeleteSCLeastSpecialized(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterModifyIncludeEquipmentItemSCEventHandler ISCLeastSpecializedsEvents_Event.AfterModifyIncludeEquipmentItemSC
+        {
+            add { add_AfterModifyIncludeEquipmentItemSC(value); }
+            remove { remove_AfterModifyIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterModifyIncludeLocationSCEventHandler ISCLeastSpecializedsEvents_Event.AfterModifyIncludeLocationSC
+        {
+            add { add_AfterModifyIncludeLocationSC(value); }
+            remove { remove_AfterModifyIncludeLocationSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterModifyIncludeStaffMemberSCEventHandler ISCLeastSpecializedsEvents_Event.AfterModifyIncludeStaffMemberSC
+        {
+            add { add_AfterModifyIncludeStaffMemberSC(value); }
+            remove { remove_AfterModifyIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_AfterModifySCLeastSpecializedEventHandler ISCLeastSpecializedsEvents_Event.AfterModifySCLeastSpecialized
+        {
+            add { add_AfterModifySCLeastSpecialized(value); }
+            remove { remove_AfterModifySCLeastSpecialized(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeCreateIncludeEquipmentItemSC
+        {
+            add { add_BeforeCreateIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeCreateIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeCreateIncludeLocationSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeCreateIncludeLocationSC
+        {
+            add { add_BeforeCreateIncludeLocationSC(value); }
+            remove { remove_BeforeCreateIncludeLocationSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeCreateIncludeStaffMemberSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeCreateIncludeStaffMemberSC
+        {
+            add { add_BeforeCreateIncludeStaffMemberSC(value); }
+            remove { remove_BeforeCreateIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeCreateSCLeastSpecializedEventHandler ISCLeastSpecializedsEvents_Event.BeforeCreateSCLeastSpecialized
+        {
+            add { add_BeforeCreateSCLeastSpecialized(value); }
+            remove { remove_BeforeCreateSCLeastSpecialized(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeDeleteIncludeEquipmentItemSC
+        {
+            add { add_BeforeDeleteIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeDeleteIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeDeleteIncludeLocationSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeDeleteIncludeLocationSC
+        {
+            add { add_BeforeDeleteIncludeLocationSC(value); }
+            remove { remove_BeforeDeleteIncludeLocationSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeDeleteIncludeStaffMemberSC
+        {
+            add { add_BeforeDeleteIncludeStaffMemberSC(value); }
+            remove { remove_BeforeDeleteIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeDeleteSCLeastSpecializedEventHandler ISCLeastSpecializedsEvents_Event.BeforeDeleteSCLeastSpecialized
+        {
+            add { add_BeforeDeleteSCLeastSpecialized(value); }
+            remove { remove_BeforeDeleteSCLeastSpecialized(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeModifyIncludeEquipmentItemSC
+        {
+            add { add_BeforeModifyIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeModifyIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeModifyIncludeLocationSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeModifyIncludeLocationSC
+        {
+            add { add_BeforeModifyIncludeLocationSC(value); }
+            remove { remove_BeforeModifyIncludeLocationSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeModifyIncludeStaffMemberSCEventHandler ISCLeastSpecializedsEvents_Event.BeforeModifyIncludeStaffMemberSC
+        {
+            add { add_BeforeModifyIncludeStaffMemberSC(value); }
+            remove { remove_BeforeModifyIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLeastSpecializedsEvents_BeforeModifySCLeastSpecializedEventHandler ISCLeastSpecializedsEvents_Event.BeforeModifySCLeastSpecialized
+        {
+            add { add_BeforeModifySCLeastSpecialized(value); }
+            remove { remove_BeforeModifySCLeastSpecialized(value); }
+        }
+
         /// <summary>
         /// Each subscription gets its own sink object and its own Advise cookie, even when the same
         /// handler is added twice. Two adds of one handler need two removes.

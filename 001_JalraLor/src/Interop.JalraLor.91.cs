@@ -243,7 +243,7 @@ namespace JalraLor
         }
     };
     
-    internal sealed partial class ISchedulingResourceSettingEvents_EventProvider : IDisposable
+    internal sealed partial class ISchedulingResourceSettingEvents_EventProvider : ISchedulingResourceSettingEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -259,6 +259,19 @@ namespace JalraLor
             m_ConnectionPoint = (IConnectionPoint)tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
+
+        event ISchedulingResourceSettingEvents_AfterModifyEventHandler ISchedulingResourceSettingEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISchedulingResourceSettingEvents_BeforeModifyEventHandler ISchedulingResourceSettingEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(ISchedulingResourceSettingEvents_AfterModifyEventHandler handler)
         {
             lock (this)
@@ -421,7 +434,7 @@ namespace JalraLor
         }
     };
     
-    internal sealed partial class ISequencingReasonEvents_EventProvider : IDisposable
+    internal sealed partial class ISequencingReasonEvents_EventProvider : ISequencingReasonEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -437,6 +450,19 @@ namespace JalraLor
             m_ConnectionPoint = (IConnectionPoint)tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
+
+        event ISequencingReasonEvents_AfterModifyEventHandler ISequencingReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISequencingReasonEvents_BeforeModifyEventHandler ISequencingReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(ISequencingReasonEvents_AfterModifyEventHandler handler)
         {
             lock (this)
@@ -598,7 +624,7 @@ namespace JalraLor
         }
     };
     
-    internal sealed partial class ISCPrimaryForSuitabilityEvents_EventProvider : IDisposable
+    internal sealed partial class ISCPrimaryForSuitabilityEvents_EventProvider : ISCPrimaryForSuitabilityEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -614,6 +640,19 @@ namespace JalraLor
             m_ConnectionPoint = (IConnectionPoint)tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
+
+        event ISCPrimaryForSuitabilityEvents_AfterModifyEventHandler ISCPrimaryForSuitabilityEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISCPrimaryForSuitabilityEvents_BeforeModifyEventHandler ISCPrimaryForSuitabilityEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(ISCPrimaryForSuitabilityEvents_AfterModifyEventHandler handler)
         {
             lock (this)

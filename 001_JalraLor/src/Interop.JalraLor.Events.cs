@@ -957,7 +957,7 @@ namespace JalraLor {
             m_BeforeModifyDelegate = null;
         }
     }
-    internal sealed partial class ISwapDoubleBookedResourceSolutionEvents_EventProvider : IDisposable {
+    internal sealed partial class ISwapDoubleBookedResourceSolutionEvents_EventProvider : ISwapDoubleBookedResourceSolutionEvents_Event, IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -972,6 +972,19 @@ namespace JalraLor {
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        event ISwapDoubleBookedResourceSolutionEvents_AfterModifyEventHandler ISwapDoubleBookedResourceSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ISwapDoubleBookedResourceSolutionEvents_BeforeModifyEventHandler ISwapDoubleBookedResourceSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         /// <summary>
         /// Lazily connects, then advises a helper that carries only this handler.
         /// </summary>

@@ -73,7 +73,7 @@ namespace JalraLor
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ISCLoadBalancingsEvents_AfterDeleteIncludeStaffMemberSCEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId,[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
-    internal sealed partial class ISCLoadBalancingsEvents_EventProvider : System.IDisposable
+    internal sealed partial class ISCLoadBalancingsEvents_EventProvider : ISCLoadBalancingsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -101,6 +101,186 @@ namespace JalraLor
             // null, and then the list was either never made or already set to null by the last
             // removal.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ISCLoadBalancingsEvents_AfterCreateIncludeEquipmentItemSCEventHandler ISCLoadBalancingsEvents_Event.AfterCreateIncludeEquipmentItemSC
+        {
+            add { add_AfterCreateIncludeEquipmentItemSC(value); }
+            remove { remove_AfterCreateIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterCreateIncludeLocationSCEventHandler ISCLoadBalancingsEvents_Event.AfterCreateIncludeLocationSC
+        {
+            add { add_AfterCreateIncludeLocationSC(value); }
+            remove { remove_AfterCreateIncludeLocationSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterCreateIncludePostSCEventHandler ISCLoadBalancingsEvents_Event.AfterCreateIncludePostSC
+        {
+            add { add_AfterCreateIncludePostSC(value); }
+            remove { remove_AfterCreateIncludePostSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterCreateIncludeStaffMemberSCEventHandler ISCLoadBalancingsEvents_Event.AfterCreateIncludeStaffMemberSC
+        {
+            add { add_AfterCreateIncludeStaffMemberSC(value); }
+            remove { remove_AfterCreateIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterCreateSCLoadBalancingEventHandler ISCLoadBalancingsEvents_Event.AfterCreateSCLoadBalancing
+        {
+            add { add_AfterCreateSCLoadBalancing(value); }
+            remove { remove_AfterCreateSCLoadBalancing(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler ISCLoadBalancingsEvents_Event.AfterDeleteIncludeEquipmentItemSC
+        {
+            add { add_AfterDeleteIncludeEquipmentItemSC(value); }
+            remove { remove_AfterDeleteIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterDeleteIncludeLocationSCEventHandler ISCLoadBalancingsEvents_Event.AfterDeleteIncludeLocationSC
+        {
+            add { add_AfterDeleteIncludeLocationSC(value); }
+            remove { remove_AfterDeleteIncludeLocationSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterDeleteIncludePostSCEventHandler ISCLoadBalancingsEvents_Event.AfterDeleteIncludePostSC
+        {
+            add { add_AfterDeleteIncludePostSC(value); }
+            remove { remove_AfterDeleteIncludePostSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterDeleteIncludeStaffMemberSCEventHandler ISCLoadBalancingsEvents_Event.AfterDeleteIncludeStaffMemberSC
+        {
+            add { add_AfterDeleteIncludeStaffMemberSC(value); }
+            remove { remove_AfterDeleteIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterDeleteSCLoadBalancingEventHandler ISCLoadBalancingsEvents_Event.AfterDeleteSCLoadBalancing
+        {
+            add { add_AfterDeleteSCLoadBalancing(value); }
+            remove { remove_AfterDeleteSCLoadBalancing(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterModifyIncludeEquipmentItemSCEventHandler ISCLoadBalancingsEvents_Event.AfterModifyIncludeEquipmentItemSC
+        {
+            add { add_AfterModifyIncludeEquipmentItemSC(value); }
+            remove { remove_AfterModifyIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterModifyIncludeLocationSCEventHandler ISCLoadBalancingsEvents_Event.AfterModifyIncludeLocationSC
+        {
+            add { add_AfterModifyIncludeLocationSC(value); }
+            remove { remove_AfterModifyIncludeLocationSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterModifyIncludePostSCEventHandler ISCLoadBalancingsEvents_Event.AfterModifyIncludePostSC
+        {
+            add { add_AfterModifyIncludePostSC(value); }
+            remove { remove_AfterModifyIncludePostSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterModifyIncludeStaffMemberSCEventHandler ISCLoadBalancingsEvents_Event.AfterModifyIncludeStaffMemberSC
+        {
+            add { add_AfterModifyIncludeStaffMemberSC(value); }
+            remove { remove_AfterModifyIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_AfterModifySCLoadBalancingEventHandler ISCLoadBalancingsEvents_Event.AfterModifySCLoadBalancing
+        {
+            add { add_AfterModifySCLoadBalancing(value); }
+            remove { remove_AfterModifySCLoadBalancing(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler ISCLoadBalancingsEvents_Event.BeforeCreateIncludeEquipmentItemSC
+        {
+            add { add_BeforeCreateIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeCreateIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeCreateIncludeLocationSCEventHandler ISCLoadBalancingsEvents_Event.BeforeCreateIncludeLocationSC
+        {
+            add { add_BeforeCreateIncludeLocationSC(value); }
+            remove { remove_BeforeCreateIncludeLocationSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeCreateIncludePostSCEventHandler ISCLoadBalancingsEvents_Event.BeforeCreateIncludePostSC
+        {
+            add { add_BeforeCreateIncludePostSC(value); }
+            remove { remove_BeforeCreateIncludePostSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeCreateIncludeStaffMemberSCEventHandler ISCLoadBalancingsEvents_Event.BeforeCreateIncludeStaffMemberSC
+        {
+            add { add_BeforeCreateIncludeStaffMemberSC(value); }
+            remove { remove_BeforeCreateIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeCreateSCLoadBalancingEventHandler ISCLoadBalancingsEvents_Event.BeforeCreateSCLoadBalancing
+        {
+            add { add_BeforeCreateSCLoadBalancing(value); }
+            remove { remove_BeforeCreateSCLoadBalancing(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler ISCLoadBalancingsEvents_Event.BeforeDeleteIncludeEquipmentItemSC
+        {
+            add { add_BeforeDeleteIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeDeleteIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeDeleteIncludeLocationSCEventHandler ISCLoadBalancingsEvents_Event.BeforeDeleteIncludeLocationSC
+        {
+            add { add_BeforeDeleteIncludeLocationSC(value); }
+            remove { remove_BeforeDeleteIncludeLocationSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeDeleteIncludePostSCEventHandler ISCLoadBalancingsEvents_Event.BeforeDeleteIncludePostSC
+        {
+            add { add_BeforeDeleteIncludePostSC(value); }
+            remove { remove_BeforeDeleteIncludePostSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeDeleteIncludeStaffMemberSCEventHandler ISCLoadBalancingsEvents_Event.BeforeDeleteIncludeStaffMemberSC
+        {
+            add { add_BeforeDeleteIncludeStaffMemberSC(value); }
+            remove { remove_BeforeDeleteIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeDeleteSCLoadBalancingEventHandler ISCLoadBalancingsEvents_Event.BeforeDeleteSCLoadBalancing
+        {
+            add { add_BeforeDeleteSCLoadBalancing(value); }
+            remove { remove_BeforeDeleteSCLoadBalancing(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler ISCLoadBalancingsEvents_Event.BeforeModifyIncludeEquipmentItemSC
+        {
+            add { add_BeforeModifyIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeModifyIncludeEquipmentItemSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeModifyIncludeLocationSCEventHandler ISCLoadBalancingsEvents_Event.BeforeModifyIncludeLocationSC
+        {
+            add { add_BeforeModifyIncludeLocationSC(value); }
+            remove { remove_BeforeModifyIncludeLocationSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeModifyIncludePostSCEventHandler ISCLoadBalancingsEvents_Event.BeforeModifyIncludePostSC
+        {
+            add { add_BeforeModifyIncludePostSC(value); }
+            remove { remove_BeforeModifyIncludePostSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeModifyIncludeStaffMemberSCEventHandler ISCLoadBalancingsEvents_Event.BeforeModifyIncludeStaffMemberSC
+        {
+            add { add_BeforeModifyIncludeStaffMemberSC(value); }
+            remove { remove_BeforeModifyIncludeStaffMemberSC(value); }
+        }
+
+        event ISCLoadBalancingsEvents_BeforeModifySCLoadBalancingEventHandler ISCLoadBalancingsEvents_Event.BeforeModifySCLoadBalancing
+        {
+            add { add_BeforeModifySCLoadBalancing(value); }
+            remove { remove_BeforeModifySCLoadBalancing(value); }
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace JalraLor
             m_BeforeModifySCSuggestedTimeDelegate = null;
         }
     }
-    internal sealed partial class ISCSuggestedTimesEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class ISCSuggestedTimesEvents_EventProvider : ISCSuggestedTimesEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -138,6 +138,79 @@ namespace JalraLor
             // connection point to null.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
+
+        event ISCSuggestedTimesEvents_AfterCreateIncludeActivitySCEventHandler ISCSuggestedTimesEvents_Event.AfterCreateIncludeActivitySC
+        {
+            add { add_AfterCreateIncludeActivitySC(value); }
+            remove { remove_AfterCreateIncludeActivitySC(value); }
+        }
+
+        event ISCSuggestedTimesEvents_AfterCreateSCSuggestedTimeEventHandler ISCSuggestedTimesEvents_Event.AfterCreateSCSuggestedTime
+        {
+            add { add_AfterCreateSCSuggestedTime(value); }
+            remove { remove_AfterCreateSCSuggestedTime(value); }
+        }
+
+        event ISCSuggestedTimesEvents_AfterDeleteIncludeActivitySCEventHandler ISCSuggestedTimesEvents_Event.AfterDeleteIncludeActivitySC
+        {
+            add { add_AfterDeleteIncludeActivitySC(value); }
+            remove { remove_AfterDeleteIncludeActivitySC(value); }
+        }
+
+        event ISCSuggestedTimesEvents_AfterDeleteSCSuggestedTimeEventHandler ISCSuggestedTimesEvents_Event.AfterDeleteSCSuggestedTime
+        {
+            add { add_AfterDeleteSCSuggestedTime(value); }
+            remove { remove_AfterDeleteSCSuggestedTime(value); }
+        }
+
+        event ISCSuggestedTimesEvents_AfterModifyIncludeActivitySCEventHandler ISCSuggestedTimesEvents_Event.AfterModifyIncludeActivitySC
+        {
+            add { add_AfterModifyIncludeActivitySC(value); }
+            remove { remove_AfterModifyIncludeActivitySC(value); }
+        }
+
+        event ISCSuggestedTimesEvents_AfterModifySCSuggestedTimeEventHandler ISCSuggestedTimesEvents_Event.AfterModifySCSuggestedTime
+        {
+            add { add_AfterModifySCSuggestedTime(value); }
+            remove { remove_AfterModifySCSuggestedTime(value); }
+        }
+
+        event ISCSuggestedTimesEvents_BeforeCreateIncludeActivitySCEventHandler ISCSuggestedTimesEvents_Event.BeforeCreateIncludeActivitySC
+        {
+            add { add_BeforeCreateIncludeActivitySC(value); }
+            remove { remove_BeforeCreateIncludeActivitySC(value); }
+        }
+
+        event ISCSuggestedTimesEvents_BeforeCreateSCSuggestedTimeEventHandler ISCSuggestedTimesEvents_Event.BeforeCreateSCSuggestedTime
+        {
+            add { add_BeforeCreateSCSuggestedTime(value); }
+            remove { remove_BeforeCreateSCSuggestedTime(value); }
+        }
+
+        event ISCSuggestedTimesEvents_BeforeDeleteIncludeActivitySCEventHandler ISCSuggestedTimesEvents_Event.BeforeDeleteIncludeActivitySC
+        {
+            add { add_BeforeDeleteIncludeActivitySC(value); }
+            remove { remove_BeforeDeleteIncludeActivitySC(value); }
+        }
+
+        event ISCSuggestedTimesEvents_BeforeDeleteSCSuggestedTimeEventHandler ISCSuggestedTimesEvents_Event.BeforeDeleteSCSuggestedTime
+        {
+            add { add_BeforeDeleteSCSuggestedTime(value); }
+            remove { remove_BeforeDeleteSCSuggestedTime(value); }
+        }
+
+        event ISCSuggestedTimesEvents_BeforeModifyIncludeActivitySCEventHandler ISCSuggestedTimesEvents_Event.BeforeModifyIncludeActivitySC
+        {
+            add { add_BeforeModifyIncludeActivitySC(value); }
+            remove { remove_BeforeModifyIncludeActivitySC(value); }
+        }
+
+        event ISCSuggestedTimesEvents_BeforeModifySCSuggestedTimeEventHandler ISCSuggestedTimesEvents_Event.BeforeModifySCSuggestedTime
+        {
+            add { add_BeforeModifySCSuggestedTime(value); }
+            remove { remove_BeforeModifySCSuggestedTime(value); }
+        }
+
         public void add_AfterCreateIncludeActivitySC(ISCSuggestedTimesEvents_AfterCreateIncludeActivitySCEventHandler handler) {
             // Each add and remove locks this provider, so Init, Advise and the list update run as
             // one step with respect to other subscribers. A handler that blocks inside its event

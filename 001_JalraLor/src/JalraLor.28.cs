@@ -2,7 +2,7 @@ namespace JalraLor
 {
 	#region Events
 	internal sealed partial class ISCBestFitsEvents_EventProvider :
-		System.IDisposable
+		ISCBestFitsEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -605,6 +605,78 @@ namespace JalraLor
 			// The list is created together with the connection point and set back to null together
 			// with it. Remove methods rely on a null list meaning "not connected".
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event ISCBestFitsEvents_AfterCreateIncludeLocationSCEventHandler ISCBestFitsEvents_Event.AfterCreateIncludeLocationSC
+		{
+			add { add_AfterCreateIncludeLocationSC(value); }
+			remove { remove_AfterCreateIncludeLocationSC(value); }
+		}
+
+		event ISCBestFitsEvents_AfterCreateSCBestFitEventHandler ISCBestFitsEvents_Event.AfterCreateSCBestFit
+		{
+			add { add_AfterCreateSCBestFit(value); }
+			remove { remove_AfterCreateSCBestFit(value); }
+		}
+
+		event ISCBestFitsEvents_AfterDeleteIncludeLocationSCEventHandler ISCBestFitsEvents_Event.AfterDeleteIncludeLocationSC
+		{
+			add { add_AfterDeleteIncludeLocationSC(value); }
+			remove { remove_AfterDeleteIncludeLocationSC(value); }
+		}
+
+		event ISCBestFitsEvents_AfterDeleteSCBestFitEventHandler ISCBestFitsEvents_Event.AfterDeleteSCBestFit
+		{
+			add { add_AfterDeleteSCBestFit(value); }
+			remove { remove_AfterDeleteSCBestFit(value); }
+		}
+
+		event ISCBestFitsEvents_AfterModifyIncludeLocationSCEventHandler ISCBestFitsEvents_Event.AfterModifyIncludeLocationSC
+		{
+			add { add_AfterModifyIncludeLocationSC(value); }
+			remove { remove_AfterModifyIncludeLocationSC(value); }
+		}
+
+		event ISCBestFitsEvents_AfterModifySCBestFitEventHandler ISCBestFitsEvents_Event.AfterModifySCBestFit
+		{
+			add { add_AfterModifySCBestFit(value); }
+			remove { remove_AfterModifySCBestFit(value); }
+		}
+
+		event ISCBestFitsEvents_BeforeCreateIncludeLocationSCEventHandler ISCBestFitsEvents_Event.BeforeCreateIncludeLocationSC
+		{
+			add { add_BeforeCreateIncludeLocationSC(value); }
+			remove { remove_BeforeCreateIncludeLocationSC(value); }
+		}
+
+		event ISCBestFitsEvents_BeforeCreateSCBestFitEventHandler ISCBestFitsEvents_Event.BeforeCreateSCBestFit
+		{
+			add { add_BeforeCreateSCBestFit(value); }
+			remove { remove_BeforeCreateSCBestFit(value); }
+		}
+
+		event ISCBestFitsEvents_BeforeDeleteIncludeLocationSCEventHandler ISCBestFitsEvents_Event.BeforeDeleteIncludeLocationSC
+		{
+			add { add_BeforeDeleteIncludeLocationSC(value); }
+			remove { remove_BeforeDeleteIncludeLocationSC(value); }
+		}
+
+		event ISCBestFitsEvents_BeforeDeleteSCBestFitEventHandler ISCBestFitsEvents_Event.BeforeDeleteSCBestFit
+		{
+			add { add_BeforeDeleteSCBestFit(value); }
+			remove { remove_BeforeDeleteSCBestFit(value); }
+		}
+
+		event ISCBestFitsEvents_BeforeModifyIncludeLocationSCEventHandler ISCBestFitsEvents_Event.BeforeModifyIncludeLocationSC
+		{
+			add { add_BeforeModifyIncludeLocationSC(value); }
+			remove { remove_BeforeModifyIncludeLocationSC(value); }
+		}
+
+		event ISCBestFitsEvents_BeforeModifySCBestFitEventHandler ISCBestFitsEvents_Event.BeforeModifySCBestFit
+		{
+			add { add_BeforeModifySCBestFit(value); }
+			remove { remove_BeforeModifySCBestFit(value); }
 		}
 
 		public void Finalize()

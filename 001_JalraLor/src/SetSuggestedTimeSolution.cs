@@ -4,7 +4,7 @@ namespace JalraLor
 {
 	[ComImport]
 	[Guid("784E1A8E-BA8C-4E25-A2AC-2BB11042BDE6")]
-	public interface SetSuggestedTimeSolution : ISetSuggestedTimeSolution
+	public interface SetSuggestedTimeSolution : ISetSuggestedTimeSolution, ISetSuggestedTimeSolutionEvents_Event
 	{
 	}
 }
