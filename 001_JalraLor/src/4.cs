@@ -35,7 +35,7 @@ namespace JalraLor
 			this.m_BeforeModifyDelegate = null;
 		}
 	}
-	internal sealed partial class IJourneyEvents_EventProvider : global::System.IDisposable
+	internal sealed partial class IJourneyEvents_EventProvider : IJourneyEvents_Event, global::System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -73,6 +73,19 @@ namespace JalraLor
 			this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp_connectionPoint;
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
+
+		event IJourneyEvents_AfterModifyEventHandler IJourneyEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IJourneyEvents_BeforeModifyEventHandler IJourneyEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
+		}
+
 		/// <summary>
 		/// Each call registers a separate sink with the server. Adding the same handler twice means
 		/// it is called twice per event.

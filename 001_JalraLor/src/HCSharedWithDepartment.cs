@@ -4,7 +4,7 @@ namespace JalraLor
 {
 	[ComImport]
 	[Guid("7185A22B-F8A9-42B7-AB07-26F4E6847468")]
-	public interface HCSharedWithDepartment : IHCSharedWithDepartment
+	public interface HCSharedWithDepartment : IHCSharedWithDepartment, IHCSharedWithDepartmentEvents_Event
 	{
 	}
 }

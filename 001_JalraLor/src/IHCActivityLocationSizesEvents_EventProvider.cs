@@ -11,7 +11,7 @@ using System.Security;
 namespace JalraLor
 {
     [ComVisible(false)]
-    internal sealed partial class IHCActivityLocationSizesEvents_EventProvider : IDisposable
+    internal sealed partial class IHCActivityLocationSizesEvents_EventProvider : IHCActivityLocationSizesEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -916,6 +916,114 @@ namespace JalraLor
             // leaves it null, so the next add tries the lookup again.
             m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHCActivityLocationSizesEvents_AfterCreateConstraintEventHandler IHCActivityLocationSizesEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_AfterCreateHCActivityLocationSizeEventHandler IHCActivityLocationSizesEvents_Event.AfterCreateHCActivityLocationSize
+        {
+            add { add_AfterCreateHCActivityLocationSize(value); }
+            remove { remove_AfterCreateHCActivityLocationSize(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_AfterCreateHardConstraintEventHandler IHCActivityLocationSizesEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_AfterDeleteConstraintEventHandler IHCActivityLocationSizesEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_AfterDeleteHCActivityLocationSizeEventHandler IHCActivityLocationSizesEvents_Event.AfterDeleteHCActivityLocationSize
+        {
+            add { add_AfterDeleteHCActivityLocationSize(value); }
+            remove { remove_AfterDeleteHCActivityLocationSize(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_AfterDeleteHardConstraintEventHandler IHCActivityLocationSizesEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_AfterModifyConstraintEventHandler IHCActivityLocationSizesEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_AfterModifyHCActivityLocationSizeEventHandler IHCActivityLocationSizesEvents_Event.AfterModifyHCActivityLocationSize
+        {
+            add { add_AfterModifyHCActivityLocationSize(value); }
+            remove { remove_AfterModifyHCActivityLocationSize(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_AfterModifyHardConstraintEventHandler IHCActivityLocationSizesEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeCreateConstraintEventHandler IHCActivityLocationSizesEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeCreateHCActivityLocationSizeEventHandler IHCActivityLocationSizesEvents_Event.BeforeCreateHCActivityLocationSize
+        {
+            add { add_BeforeCreateHCActivityLocationSize(value); }
+            remove { remove_BeforeCreateHCActivityLocationSize(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeCreateHardConstraintEventHandler IHCActivityLocationSizesEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeDeleteConstraintEventHandler IHCActivityLocationSizesEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeDeleteHCActivityLocationSizeEventHandler IHCActivityLocationSizesEvents_Event.BeforeDeleteHCActivityLocationSize
+        {
+            add { add_BeforeDeleteHCActivityLocationSize(value); }
+            remove { remove_BeforeDeleteHCActivityLocationSize(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeDeleteHardConstraintEventHandler IHCActivityLocationSizesEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeModifyConstraintEventHandler IHCActivityLocationSizesEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeModifyHCActivityLocationSizeEventHandler IHCActivityLocationSizesEvents_Event.BeforeModifyHCActivityLocationSize
+        {
+            add { add_BeforeModifyHCActivityLocationSize(value); }
+            remove { remove_BeforeModifyHCActivityLocationSize(value); }
+        }
+
+        event IHCActivityLocationSizesEvents_BeforeModifyHardConstraintEventHandler IHCActivityLocationSizesEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
         }
 
         public void Finalize()

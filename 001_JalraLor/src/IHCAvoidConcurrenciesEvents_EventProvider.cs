@@ -5,7 +5,7 @@ namespace JalraLor
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     
-    internal sealed partial class IHCAvoidConcurrenciesEvents_EventProvider : IDisposable
+    internal sealed partial class IHCAvoidConcurrenciesEvents_EventProvider : IHCAvoidConcurrenciesEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -44,6 +44,114 @@ namespace JalraLor
             // Init runs only while no connection point is held, and the list is created alongside
             // it. After any completed add or remove, the two fields are both set or both null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterCreateConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterCreateHCAvoidConcurrencyEventHandler IHCAvoidConcurrenciesEvents_Event.AfterCreateHCAvoidConcurrency
+        {
+            add { add_AfterCreateHCAvoidConcurrency(value); }
+            remove { remove_AfterCreateHCAvoidConcurrency(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterCreateHardConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterDeleteConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterDeleteHCAvoidConcurrencyEventHandler IHCAvoidConcurrenciesEvents_Event.AfterDeleteHCAvoidConcurrency
+        {
+            add { add_AfterDeleteHCAvoidConcurrency(value); }
+            remove { remove_AfterDeleteHCAvoidConcurrency(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterDeleteHardConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterModifyConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterModifyHCAvoidConcurrencyEventHandler IHCAvoidConcurrenciesEvents_Event.AfterModifyHCAvoidConcurrency
+        {
+            add { add_AfterModifyHCAvoidConcurrency(value); }
+            remove { remove_AfterModifyHCAvoidConcurrency(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_AfterModifyHardConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeCreateConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeCreateHCAvoidConcurrencyEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeCreateHCAvoidConcurrency
+        {
+            add { add_BeforeCreateHCAvoidConcurrency(value); }
+            remove { remove_BeforeCreateHCAvoidConcurrency(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeCreateHardConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeDeleteConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeDeleteHCAvoidConcurrencyEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeDeleteHCAvoidConcurrency
+        {
+            add { add_BeforeDeleteHCAvoidConcurrency(value); }
+            remove { remove_BeforeDeleteHCAvoidConcurrency(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeDeleteHardConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeModifyConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeModifyHCAvoidConcurrencyEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeModifyHCAvoidConcurrency
+        {
+            add { add_BeforeModifyHCAvoidConcurrency(value); }
+            remove { remove_BeforeModifyHCAvoidConcurrency(value); }
+        }
+
+        event IHCAvoidConcurrenciesEvents_BeforeModifyHardConstraintEventHandler IHCAvoidConcurrenciesEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
         }
 
         /// <summary>

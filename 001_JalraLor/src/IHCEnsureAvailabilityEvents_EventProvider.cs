@@ -6,7 +6,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class IHCEnsureAvailabilityEvents_EventProvider : System.IDisposable
+    internal sealed partial class IHCEnsureAvailabilityEvents_EventProvider : IHCEnsureAvailabilityEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -27,6 +27,18 @@ namespace JalraLor
             // A fresh list is created together with the connection point, so the two are null or
             // non-null as a pair.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHCEnsureAvailabilityEvents_AfterModifyEventHandler IHCEnsureAvailabilityEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCEnsureAvailabilityEvents_BeforeModifyEventHandler IHCEnsureAvailabilityEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         public void add_AfterModify(IHCEnsureAvailabilityEvents_AfterModifyEventHandler handler)

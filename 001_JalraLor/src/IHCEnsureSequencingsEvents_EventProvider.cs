@@ -5,7 +5,7 @@ namespace JalraLor
     using System.Collections;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IHCEnsureSequencingsEvents_EventProvider : IDisposable
+    internal sealed partial class IHCEnsureSequencingsEvents_EventProvider : IHCEnsureSequencingsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -38,6 +38,114 @@ namespace JalraLor
             // Holds one sink helper per successful add_ call, in order of subscription. The
             // remove_ methods search it from the front.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IHCEnsureSequencingsEvents_AfterCreateConstraintEventHandler IHCEnsureSequencingsEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_AfterCreateHCEnsureSequencingEventHandler IHCEnsureSequencingsEvents_Event.AfterCreateHCEnsureSequencing
+        {
+            add { add_AfterCreateHCEnsureSequencing(value); }
+            remove { remove_AfterCreateHCEnsureSequencing(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_AfterCreateHardConstraintEventHandler IHCEnsureSequencingsEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_AfterDeleteConstraintEventHandler IHCEnsureSequencingsEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_AfterDeleteHCEnsureSequencingEventHandler IHCEnsureSequencingsEvents_Event.AfterDeleteHCEnsureSequencing
+        {
+            add { add_AfterDeleteHCEnsureSequencing(value); }
+            remove { remove_AfterDeleteHCEnsureSequencing(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_AfterDeleteHardConstraintEventHandler IHCEnsureSequencingsEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_AfterModifyConstraintEventHandler IHCEnsureSequencingsEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_AfterModifyHCEnsureSequencingEventHandler IHCEnsureSequencingsEvents_Event.AfterModifyHCEnsureSequencing
+        {
+            add { add_AfterModifyHCEnsureSequencing(value); }
+            remove { remove_AfterModifyHCEnsureSequencing(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_AfterModifyHardConstraintEventHandler IHCEnsureSequencingsEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeCreateConstraintEventHandler IHCEnsureSequencingsEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeCreateHCEnsureSequencingEventHandler IHCEnsureSequencingsEvents_Event.BeforeCreateHCEnsureSequencing
+        {
+            add { add_BeforeCreateHCEnsureSequencing(value); }
+            remove { remove_BeforeCreateHCEnsureSequencing(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeCreateHardConstraintEventHandler IHCEnsureSequencingsEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeDeleteConstraintEventHandler IHCEnsureSequencingsEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeDeleteHCEnsureSequencingEventHandler IHCEnsureSequencingsEvents_Event.BeforeDeleteHCEnsureSequencing
+        {
+            add { add_BeforeDeleteHCEnsureSequencing(value); }
+            remove { remove_BeforeDeleteHCEnsureSequencing(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeDeleteHardConstraintEventHandler IHCEnsureSequencingsEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeModifyConstraintEventHandler IHCEnsureSequencingsEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeModifyHCEnsureSequencingEventHandler IHCEnsureSequencingsEvents_Event.BeforeModifyHCEnsureSequencing
+        {
+            add { add_BeforeModifyHCEnsureSequencing(value); }
+            remove { remove_BeforeModifyHCEnsureSequencing(value); }
+        }
+
+        event IHCEnsureSequencingsEvents_BeforeModifyHardConstraintEventHandler IHCEnsureSequencingsEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 namespace JalraLor
 {
-	internal sealed partial class IHCFreeBlocksEvents_EventProvider : IDisposable
+	internal sealed partial class IHCFreeBlocksEvents_EventProvider : IHCFreeBlocksEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -3238,6 +3238,366 @@ namespace JalraLor
 			// A fresh list is made here. Init runs only while m_ConnectionPoint is null, and the
 			// list is cleared at the same moment as that field.
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateConstraintEventHandler IHCFreeBlocksEvents_Event.AfterCreateConstraint
+		{
+			add { add_AfterCreateConstraint(value); }
+			remove { remove_AfterCreateConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateHCFreeBlockEventHandler IHCFreeBlocksEvents_Event.AfterCreateHCFreeBlock
+		{
+			add { add_AfterCreateHCFreeBlock(value); }
+			remove { remove_AfterCreateHCFreeBlock(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateHCTimeConstraintEventHandler IHCFreeBlocksEvents_Event.AfterCreateHCTimeConstraint
+		{
+			add { add_AfterCreateHCTimeConstraint(value); }
+			remove { remove_AfterCreateHCTimeConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateHCUserCreatableEventHandler IHCFreeBlocksEvents_Event.AfterCreateHCUserCreatable
+		{
+			add { add_AfterCreateHCUserCreatable(value); }
+			remove { remove_AfterCreateHCUserCreatable(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateHardConstraintEventHandler IHCFreeBlocksEvents_Event.AfterCreateHardConstraint
+		{
+			add { add_AfterCreateHardConstraint(value); }
+			remove { remove_AfterCreateHardConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateObjectWithDictionaryEventHandler IHCFreeBlocksEvents_Event.AfterCreateObjectWithDictionary
+		{
+			add { add_AfterCreateObjectWithDictionary(value); }
+			remove { remove_AfterCreateObjectWithDictionary(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateObjectWithIdEventHandler IHCFreeBlocksEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateObjectWithNameEventHandler IHCFreeBlocksEvents_Event.AfterCreateObjectWithName
+		{
+			add { add_AfterCreateObjectWithName(value); }
+			remove { remove_AfterCreateObjectWithName(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateObjectWithTagsEventHandler IHCFreeBlocksEvents_Event.AfterCreateObjectWithTags
+		{
+			add { add_AfterCreateObjectWithTags(value); }
+			remove { remove_AfterCreateObjectWithTags(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterCreateObjectWithUserTextEventHandler IHCFreeBlocksEvents_Event.AfterCreateObjectWithUserText
+		{
+			add { add_AfterCreateObjectWithUserText(value); }
+			remove { remove_AfterCreateObjectWithUserText(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteConstraintEventHandler IHCFreeBlocksEvents_Event.AfterDeleteConstraint
+		{
+			add { add_AfterDeleteConstraint(value); }
+			remove { remove_AfterDeleteConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteHCFreeBlockEventHandler IHCFreeBlocksEvents_Event.AfterDeleteHCFreeBlock
+		{
+			add { add_AfterDeleteHCFreeBlock(value); }
+			remove { remove_AfterDeleteHCFreeBlock(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteHCTimeConstraintEventHandler IHCFreeBlocksEvents_Event.AfterDeleteHCTimeConstraint
+		{
+			add { add_AfterDeleteHCTimeConstraint(value); }
+			remove { remove_AfterDeleteHCTimeConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteHCUserCreatableEventHandler IHCFreeBlocksEvents_Event.AfterDeleteHCUserCreatable
+		{
+			add { add_AfterDeleteHCUserCreatable(value); }
+			remove { remove_AfterDeleteHCUserCreatable(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteHardConstraintEventHandler IHCFreeBlocksEvents_Event.AfterDeleteHardConstraint
+		{
+			add { add_AfterDeleteHardConstraint(value); }
+			remove { remove_AfterDeleteHardConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteObjectWithDictionaryEventHandler IHCFreeBlocksEvents_Event.AfterDeleteObjectWithDictionary
+		{
+			add { add_AfterDeleteObjectWithDictionary(value); }
+			remove { remove_AfterDeleteObjectWithDictionary(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteObjectWithIdEventHandler IHCFreeBlocksEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteObjectWithNameEventHandler IHCFreeBlocksEvents_Event.AfterDeleteObjectWithName
+		{
+			add { add_AfterDeleteObjectWithName(value); }
+			remove { remove_AfterDeleteObjectWithName(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteObjectWithTagsEventHandler IHCFreeBlocksEvents_Event.AfterDeleteObjectWithTags
+		{
+			add { add_AfterDeleteObjectWithTags(value); }
+			remove { remove_AfterDeleteObjectWithTags(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterDeleteObjectWithUserTextEventHandler IHCFreeBlocksEvents_Event.AfterDeleteObjectWithUserText
+		{
+			add { add_AfterDeleteObjectWithUserText(value); }
+			remove { remove_AfterDeleteObjectWithUserText(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyConstraintEventHandler IHCFreeBlocksEvents_Event.AfterModifyConstraint
+		{
+			add { add_AfterModifyConstraint(value); }
+			remove { remove_AfterModifyConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyHCFreeBlockEventHandler IHCFreeBlocksEvents_Event.AfterModifyHCFreeBlock
+		{
+			add { add_AfterModifyHCFreeBlock(value); }
+			remove { remove_AfterModifyHCFreeBlock(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyHCTimeConstraintEventHandler IHCFreeBlocksEvents_Event.AfterModifyHCTimeConstraint
+		{
+			add { add_AfterModifyHCTimeConstraint(value); }
+			remove { remove_AfterModifyHCTimeConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyHCUserCreatableEventHandler IHCFreeBlocksEvents_Event.AfterModifyHCUserCreatable
+		{
+			add { add_AfterModifyHCUserCreatable(value); }
+			remove { remove_AfterModifyHCUserCreatable(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyHardConstraintEventHandler IHCFreeBlocksEvents_Event.AfterModifyHardConstraint
+		{
+			add { add_AfterModifyHardConstraint(value); }
+			remove { remove_AfterModifyHardConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyObjectWithDictionaryEventHandler IHCFreeBlocksEvents_Event.AfterModifyObjectWithDictionary
+		{
+			add { add_AfterModifyObjectWithDictionary(value); }
+			remove { remove_AfterModifyObjectWithDictionary(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyObjectWithIdEventHandler IHCFreeBlocksEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyObjectWithNameEventHandler IHCFreeBlocksEvents_Event.AfterModifyObjectWithName
+		{
+			add { add_AfterModifyObjectWithName(value); }
+			remove { remove_AfterModifyObjectWithName(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyObjectWithTagsEventHandler IHCFreeBlocksEvents_Event.AfterModifyObjectWithTags
+		{
+			add { add_AfterModifyObjectWithTags(value); }
+			remove { remove_AfterModifyObjectWithTags(value); }
+		}
+
+		event IHCFreeBlocksEvents_AfterModifyObjectWithUserTextEventHandler IHCFreeBlocksEvents_Event.AfterModifyObjectWithUserText
+		{
+			add { add_AfterModifyObjectWithUserText(value); }
+			remove { remove_AfterModifyObjectWithUserText(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeCreateConstraint
+		{
+			add { add_BeforeCreateConstraint(value); }
+			remove { remove_BeforeCreateConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateHCFreeBlockEventHandler IHCFreeBlocksEvents_Event.BeforeCreateHCFreeBlock
+		{
+			add { add_BeforeCreateHCFreeBlock(value); }
+			remove { remove_BeforeCreateHCFreeBlock(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateHCTimeConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeCreateHCTimeConstraint
+		{
+			add { add_BeforeCreateHCTimeConstraint(value); }
+			remove { remove_BeforeCreateHCTimeConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateHCUserCreatableEventHandler IHCFreeBlocksEvents_Event.BeforeCreateHCUserCreatable
+		{
+			add { add_BeforeCreateHCUserCreatable(value); }
+			remove { remove_BeforeCreateHCUserCreatable(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateHardConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeCreateHardConstraint
+		{
+			add { add_BeforeCreateHardConstraint(value); }
+			remove { remove_BeforeCreateHardConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateObjectWithDictionaryEventHandler IHCFreeBlocksEvents_Event.BeforeCreateObjectWithDictionary
+		{
+			add { add_BeforeCreateObjectWithDictionary(value); }
+			remove { remove_BeforeCreateObjectWithDictionary(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateObjectWithIdEventHandler IHCFreeBlocksEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateObjectWithNameEventHandler IHCFreeBlocksEvents_Event.BeforeCreateObjectWithName
+		{
+			add { add_BeforeCreateObjectWithName(value); }
+			remove { remove_BeforeCreateObjectWithName(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateObjectWithTagsEventHandler IHCFreeBlocksEvents_Event.BeforeCreateObjectWithTags
+		{
+			add { add_BeforeCreateObjectWithTags(value); }
+			remove { remove_BeforeCreateObjectWithTags(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeCreateObjectWithUserTextEventHandler IHCFreeBlocksEvents_Event.BeforeCreateObjectWithUserText
+		{
+			add { add_BeforeCreateObjectWithUserText(value); }
+			remove { remove_BeforeCreateObjectWithUserText(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteConstraint
+		{
+			add { add_BeforeDeleteConstraint(value); }
+			remove { remove_BeforeDeleteConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteHCFreeBlockEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteHCFreeBlock
+		{
+			add { add_BeforeDeleteHCFreeBlock(value); }
+			remove { remove_BeforeDeleteHCFreeBlock(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteHCTimeConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteHCTimeConstraint
+		{
+			add { add_BeforeDeleteHCTimeConstraint(value); }
+			remove { remove_BeforeDeleteHCTimeConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteHCUserCreatableEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteHCUserCreatable
+		{
+			add { add_BeforeDeleteHCUserCreatable(value); }
+			remove { remove_BeforeDeleteHCUserCreatable(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteHardConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteHardConstraint
+		{
+			add { add_BeforeDeleteHardConstraint(value); }
+			remove { remove_BeforeDeleteHardConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteObjectWithDictionaryEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteObjectWithDictionary
+		{
+			add { add_BeforeDeleteObjectWithDictionary(value); }
+			remove { remove_BeforeDeleteObjectWithDictionary(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteObjectWithIdEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteObjectWithNameEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteObjectWithName
+		{
+			add { add_BeforeDeleteObjectWithName(value); }
+			remove { remove_BeforeDeleteObjectWithName(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteObjectWithTagsEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteObjectWithTags
+		{
+			add { add_BeforeDeleteObjectWithTags(value); }
+			remove { remove_BeforeDeleteObjectWithTags(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeDeleteObjectWithUserTextEventHandler IHCFreeBlocksEvents_Event.BeforeDeleteObjectWithUserText
+		{
+			add { add_BeforeDeleteObjectWithUserText(value); }
+			remove { remove_BeforeDeleteObjectWithUserText(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeModifyConstraint
+		{
+			add { add_BeforeModifyConstraint(value); }
+			remove { remove_BeforeModifyConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyHCFreeBlockEventHandler IHCFreeBlocksEvents_Event.BeforeModifyHCFreeBlock
+		{
+			add { add_BeforeModifyHCFreeBlock(value); }
+			remove { remove_BeforeModifyHCFreeBlock(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyHCTimeConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeModifyHCTimeConstraint
+		{
+			add { add_BeforeModifyHCTimeConstraint(value); }
+			remove { remove_BeforeModifyHCTimeConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyHCUserCreatableEventHandler IHCFreeBlocksEvents_Event.BeforeModifyHCUserCreatable
+		{
+			add { add_BeforeModifyHCUserCreatable(value); }
+			remove { remove_BeforeModifyHCUserCreatable(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyHardConstraintEventHandler IHCFreeBlocksEvents_Event.BeforeModifyHardConstraint
+		{
+			add { add_BeforeModifyHardConstraint(value); }
+			remove { remove_BeforeModifyHardConstraint(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyObjectWithDictionaryEventHandler IHCFreeBlocksEvents_Event.BeforeModifyObjectWithDictionary
+		{
+			add { add_BeforeModifyObjectWithDictionary(value); }
+			remove { remove_BeforeModifyObjectWithDictionary(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyObjectWithIdEventHandler IHCFreeBlocksEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyObjectWithNameEventHandler IHCFreeBlocksEvents_Event.BeforeModifyObjectWithName
+		{
+			add { add_BeforeModifyObjectWithName(value); }
+			remove { remove_BeforeModifyObjectWithName(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyObjectWithTagsEventHandler IHCFreeBlocksEvents_Event.BeforeModifyObjectWithTags
+		{
+			add { add_BeforeModifyObjectWithTags(value); }
+			remove { remove_BeforeModifyObjectWithTags(value); }
+		}
+
+		event IHCFreeBlocksEvents_BeforeModifyObjectWithUserTextEventHandler IHCFreeBlocksEvents_Event.BeforeModifyObjectWithUserText
+		{
+			add { add_BeforeModifyObjectWithUserText(value); }
+			remove { remove_BeforeModifyObjectWithUserText(value); }
 		}
 
 		public void Finalize()

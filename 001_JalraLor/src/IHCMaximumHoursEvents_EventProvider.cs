@@ -4,7 +4,7 @@ namespace JalraLor
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    sealed internal partial class IHCMaximumHoursEvents_EventProvider : IDisposable
+    sealed internal partial class IHCMaximumHoursEvents_EventProvider : IHCMaximumHoursEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -29,6 +29,366 @@ namespace JalraLor
             // A new list goes with each new connection point, so every cookie in it came from that
             // same connection point.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateConstraintEventHandler IHCMaximumHoursEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateHCMaximumHourEventHandler IHCMaximumHoursEvents_Event.AfterCreateHCMaximumHour
+        {
+            add { add_AfterCreateHCMaximumHour(value); }
+            remove { remove_AfterCreateHCMaximumHour(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateHCTimeConstraintEventHandler IHCMaximumHoursEvents_Event.AfterCreateHCTimeConstraint
+        {
+            add { add_AfterCreateHCTimeConstraint(value); }
+            remove { remove_AfterCreateHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateHCUserCreatableEventHandler IHCMaximumHoursEvents_Event.AfterCreateHCUserCreatable
+        {
+            add { add_AfterCreateHCUserCreatable(value); }
+            remove { remove_AfterCreateHCUserCreatable(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateHardConstraintEventHandler IHCMaximumHoursEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateObjectWithDictionaryEventHandler IHCMaximumHoursEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateObjectWithIdEventHandler IHCMaximumHoursEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateObjectWithNameEventHandler IHCMaximumHoursEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateObjectWithTagsEventHandler IHCMaximumHoursEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterCreateObjectWithUserTextEventHandler IHCMaximumHoursEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteConstraintEventHandler IHCMaximumHoursEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteHCMaximumHourEventHandler IHCMaximumHoursEvents_Event.AfterDeleteHCMaximumHour
+        {
+            add { add_AfterDeleteHCMaximumHour(value); }
+            remove { remove_AfterDeleteHCMaximumHour(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteHCTimeConstraintEventHandler IHCMaximumHoursEvents_Event.AfterDeleteHCTimeConstraint
+        {
+            add { add_AfterDeleteHCTimeConstraint(value); }
+            remove { remove_AfterDeleteHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteHCUserCreatableEventHandler IHCMaximumHoursEvents_Event.AfterDeleteHCUserCreatable
+        {
+            add { add_AfterDeleteHCUserCreatable(value); }
+            remove { remove_AfterDeleteHCUserCreatable(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteHardConstraintEventHandler IHCMaximumHoursEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteObjectWithDictionaryEventHandler IHCMaximumHoursEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteObjectWithIdEventHandler IHCMaximumHoursEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteObjectWithNameEventHandler IHCMaximumHoursEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteObjectWithTagsEventHandler IHCMaximumHoursEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterDeleteObjectWithUserTextEventHandler IHCMaximumHoursEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyConstraintEventHandler IHCMaximumHoursEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyHCMaximumHourEventHandler IHCMaximumHoursEvents_Event.AfterModifyHCMaximumHour
+        {
+            add { add_AfterModifyHCMaximumHour(value); }
+            remove { remove_AfterModifyHCMaximumHour(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyHCTimeConstraintEventHandler IHCMaximumHoursEvents_Event.AfterModifyHCTimeConstraint
+        {
+            add { add_AfterModifyHCTimeConstraint(value); }
+            remove { remove_AfterModifyHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyHCUserCreatableEventHandler IHCMaximumHoursEvents_Event.AfterModifyHCUserCreatable
+        {
+            add { add_AfterModifyHCUserCreatable(value); }
+            remove { remove_AfterModifyHCUserCreatable(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyHardConstraintEventHandler IHCMaximumHoursEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyObjectWithDictionaryEventHandler IHCMaximumHoursEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyObjectWithIdEventHandler IHCMaximumHoursEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyObjectWithNameEventHandler IHCMaximumHoursEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyObjectWithTagsEventHandler IHCMaximumHoursEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IHCMaximumHoursEvents_AfterModifyObjectWithUserTextEventHandler IHCMaximumHoursEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateHCMaximumHourEventHandler IHCMaximumHoursEvents_Event.BeforeCreateHCMaximumHour
+        {
+            add { add_BeforeCreateHCMaximumHour(value); }
+            remove { remove_BeforeCreateHCMaximumHour(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateHCTimeConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeCreateHCTimeConstraint
+        {
+            add { add_BeforeCreateHCTimeConstraint(value); }
+            remove { remove_BeforeCreateHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateHCUserCreatableEventHandler IHCMaximumHoursEvents_Event.BeforeCreateHCUserCreatable
+        {
+            add { add_BeforeCreateHCUserCreatable(value); }
+            remove { remove_BeforeCreateHCUserCreatable(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateHardConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateObjectWithDictionaryEventHandler IHCMaximumHoursEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateObjectWithIdEventHandler IHCMaximumHoursEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateObjectWithNameEventHandler IHCMaximumHoursEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateObjectWithTagsEventHandler IHCMaximumHoursEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeCreateObjectWithUserTextEventHandler IHCMaximumHoursEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteHCMaximumHourEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteHCMaximumHour
+        {
+            add { add_BeforeDeleteHCMaximumHour(value); }
+            remove { remove_BeforeDeleteHCMaximumHour(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteHCTimeConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteHCTimeConstraint
+        {
+            add { add_BeforeDeleteHCTimeConstraint(value); }
+            remove { remove_BeforeDeleteHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteHCUserCreatableEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteHCUserCreatable
+        {
+            add { add_BeforeDeleteHCUserCreatable(value); }
+            remove { remove_BeforeDeleteHCUserCreatable(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteHardConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteObjectWithDictionaryEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteObjectWithIdEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteObjectWithNameEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteObjectWithTagsEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeDeleteObjectWithUserTextEventHandler IHCMaximumHoursEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyHCMaximumHourEventHandler IHCMaximumHoursEvents_Event.BeforeModifyHCMaximumHour
+        {
+            add { add_BeforeModifyHCMaximumHour(value); }
+            remove { remove_BeforeModifyHCMaximumHour(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyHCTimeConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeModifyHCTimeConstraint
+        {
+            add { add_BeforeModifyHCTimeConstraint(value); }
+            remove { remove_BeforeModifyHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyHCUserCreatableEventHandler IHCMaximumHoursEvents_Event.BeforeModifyHCUserCreatable
+        {
+            add { add_BeforeModifyHCUserCreatable(value); }
+            remove { remove_BeforeModifyHCUserCreatable(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyHardConstraintEventHandler IHCMaximumHoursEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyObjectWithDictionaryEventHandler IHCMaximumHoursEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyObjectWithIdEventHandler IHCMaximumHoursEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyObjectWithNameEventHandler IHCMaximumHoursEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyObjectWithTagsEventHandler IHCMaximumHoursEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IHCMaximumHoursEvents_BeforeModifyObjectWithUserTextEventHandler IHCMaximumHoursEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
 
         #region EVENT - AfterCreateConstraint

@@ -15,7 +15,7 @@ namespace JalraLor {
     //    Each remove_ method unadvises the event sink that carries the matching delegate and
     //       releases the connection point when the last sink is removed.
 
-    internal sealed partial class IHCMaximumWorkSpansEvents_EventProvider : System.IDisposable
+    internal sealed partial class IHCMaximumWorkSpansEvents_EventProvider : IHCMaximumWorkSpansEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -45,6 +45,366 @@ namespace JalraLor {
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         #endregion
+
+        event IHCMaximumWorkSpansEvents_AfterCreateConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateHCMaximumWorkSpanEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateHCMaximumWorkSpan
+        {
+            add { add_AfterCreateHCMaximumWorkSpan(value); }
+            remove { remove_AfterCreateHCMaximumWorkSpan(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateHCTimeConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateHCTimeConstraint
+        {
+            add { add_AfterCreateHCTimeConstraint(value); }
+            remove { remove_AfterCreateHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateHCUserCreatableEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateHCUserCreatable
+        {
+            add { add_AfterCreateHCUserCreatable(value); }
+            remove { remove_AfterCreateHCUserCreatable(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateHardConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateObjectWithDictionaryEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateObjectWithIdEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateObjectWithNameEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateObjectWithTagsEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterCreateObjectWithUserTextEventHandler IHCMaximumWorkSpansEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteHCMaximumWorkSpanEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteHCMaximumWorkSpan
+        {
+            add { add_AfterDeleteHCMaximumWorkSpan(value); }
+            remove { remove_AfterDeleteHCMaximumWorkSpan(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteHCTimeConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteHCTimeConstraint
+        {
+            add { add_AfterDeleteHCTimeConstraint(value); }
+            remove { remove_AfterDeleteHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteHCUserCreatableEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteHCUserCreatable
+        {
+            add { add_AfterDeleteHCUserCreatable(value); }
+            remove { remove_AfterDeleteHCUserCreatable(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteHardConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteObjectWithDictionaryEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteObjectWithIdEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteObjectWithNameEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteObjectWithTagsEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterDeleteObjectWithUserTextEventHandler IHCMaximumWorkSpansEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyHCMaximumWorkSpanEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyHCMaximumWorkSpan
+        {
+            add { add_AfterModifyHCMaximumWorkSpan(value); }
+            remove { remove_AfterModifyHCMaximumWorkSpan(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyHCTimeConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyHCTimeConstraint
+        {
+            add { add_AfterModifyHCTimeConstraint(value); }
+            remove { remove_AfterModifyHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyHCUserCreatableEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyHCUserCreatable
+        {
+            add { add_AfterModifyHCUserCreatable(value); }
+            remove { remove_AfterModifyHCUserCreatable(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyHardConstraintEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyObjectWithDictionaryEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyObjectWithIdEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyObjectWithNameEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyObjectWithTagsEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_AfterModifyObjectWithUserTextEventHandler IHCMaximumWorkSpansEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateHCMaximumWorkSpanEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateHCMaximumWorkSpan
+        {
+            add { add_BeforeCreateHCMaximumWorkSpan(value); }
+            remove { remove_BeforeCreateHCMaximumWorkSpan(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateHCTimeConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateHCTimeConstraint
+        {
+            add { add_BeforeCreateHCTimeConstraint(value); }
+            remove { remove_BeforeCreateHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateHCUserCreatableEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateHCUserCreatable
+        {
+            add { add_BeforeCreateHCUserCreatable(value); }
+            remove { remove_BeforeCreateHCUserCreatable(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateHardConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateObjectWithDictionaryEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateObjectWithIdEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateObjectWithNameEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateObjectWithTagsEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeCreateObjectWithUserTextEventHandler IHCMaximumWorkSpansEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteHCMaximumWorkSpanEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteHCMaximumWorkSpan
+        {
+            add { add_BeforeDeleteHCMaximumWorkSpan(value); }
+            remove { remove_BeforeDeleteHCMaximumWorkSpan(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteHCTimeConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteHCTimeConstraint
+        {
+            add { add_BeforeDeleteHCTimeConstraint(value); }
+            remove { remove_BeforeDeleteHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteHCUserCreatableEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteHCUserCreatable
+        {
+            add { add_BeforeDeleteHCUserCreatable(value); }
+            remove { remove_BeforeDeleteHCUserCreatable(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteHardConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithDictionaryEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithIdEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithNameEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithTagsEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeDeleteObjectWithUserTextEventHandler IHCMaximumWorkSpansEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyHCMaximumWorkSpanEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyHCMaximumWorkSpan
+        {
+            add { add_BeforeModifyHCMaximumWorkSpan(value); }
+            remove { remove_BeforeModifyHCMaximumWorkSpan(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyHCTimeConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyHCTimeConstraint
+        {
+            add { add_BeforeModifyHCTimeConstraint(value); }
+            remove { remove_BeforeModifyHCTimeConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyHCUserCreatableEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyHCUserCreatable
+        {
+            add { add_BeforeModifyHCUserCreatable(value); }
+            remove { remove_BeforeModifyHCUserCreatable(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyHardConstraintEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyObjectWithDictionaryEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyObjectWithIdEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyObjectWithNameEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyObjectWithTagsEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IHCMaximumWorkSpansEvents_BeforeModifyObjectWithUserTextEventHandler IHCMaximumWorkSpansEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
 
         #region Event implementation IHCMaximumWorkSpansEvents.AfterCreateConstraint
         /// <summary>

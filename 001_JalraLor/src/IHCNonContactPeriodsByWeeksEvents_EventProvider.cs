@@ -7,7 +7,7 @@ namespace JalraLor
 {
 	[CLSCompliant(false)]
 	internal sealed class IHCNonContactPeriodsByWeeksEvents_EventProvider : 
-		IDisposable
+		IHCNonContactPeriodsByWeeksEvents_Event, IDisposable
 	{
 		/// <summary>
 		/// Set once by the constructor and kept for the provider's lifetime. Init can reopen a

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices.ComTypes;
 namespace JalraLor
 {
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	internal sealed partial class IHCSameTimeActivitiesEvents_EventProvider : global::System.IDisposable
+	internal sealed partial class IHCSameTimeActivitiesEvents_EventProvider : IHCSameTimeActivitiesEvents_Event, global::System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -30,6 +30,115 @@ namespace JalraLor
 			// when it was advised.
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
+
+		event IHCSameTimeActivitiesEvents_AfterCreateConstraintEventHandler IHCSameTimeActivitiesEvents_Event.AfterCreateConstraint
+		{
+			add { add_AfterCreateConstraint(value); }
+			remove { remove_AfterCreateConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_AfterCreateHCSameTimeActivityEventHandler IHCSameTimeActivitiesEvents_Event.AfterCreateHCSameTimeActivity
+		{
+			add { add_AfterCreateHCSameTimeActivity(value); }
+			remove { remove_AfterCreateHCSameTimeActivity(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_AfterCreateHardConstraintEventHandler IHCSameTimeActivitiesEvents_Event.AfterCreateHardConstraint
+		{
+			add { add_AfterCreateHardConstraint(value); }
+			remove { remove_AfterCreateHardConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_AfterDeleteConstraintEventHandler IHCSameTimeActivitiesEvents_Event.AfterDeleteConstraint
+		{
+			add { add_AfterDeleteConstraint(value); }
+			remove { remove_AfterDeleteConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_AfterDeleteHCSameTimeActivityEventHandler IHCSameTimeActivitiesEvents_Event.AfterDeleteHCSameTimeActivity
+		{
+			add { add_AfterDeleteHCSameTimeActivity(value); }
+			remove { remove_AfterDeleteHCSameTimeActivity(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_AfterDeleteHardConstraintEventHandler IHCSameTimeActivitiesEvents_Event.AfterDeleteHardConstraint
+		{
+			add { add_AfterDeleteHardConstraint(value); }
+			remove { remove_AfterDeleteHardConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_AfterModifyConstraintEventHandler IHCSameTimeActivitiesEvents_Event.AfterModifyConstraint
+		{
+			add { add_AfterModifyConstraint(value); }
+			remove { remove_AfterModifyConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_AfterModifyHCSameTimeActivityEventHandler IHCSameTimeActivitiesEvents_Event.AfterModifyHCSameTimeActivity
+		{
+			add { add_AfterModifyHCSameTimeActivity(value); }
+			remove { remove_AfterModifyHCSameTimeActivity(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_AfterModifyHardConstraintEventHandler IHCSameTimeActivitiesEvents_Event.AfterModifyHardConstraint
+		{
+			add { add_AfterModifyHardConstraint(value); }
+			remove { remove_AfterModifyHardConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeCreateConstraintEventHandler IHCSameTimeActivitiesEvents_Event.BeforeCreateConstraint
+		{
+			add { add_BeforeCreateConstraint(value); }
+			remove { remove_BeforeCreateConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeCreateHCSameTimeActivityEventHandler IHCSameTimeActivitiesEvents_Event.BeforeCreateHCSameTimeActivity
+		{
+			add { add_BeforeCreateHCSameTimeActivity(value); }
+			remove { remove_BeforeCreateHCSameTimeActivity(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeCreateHardConstraintEventHandler IHCSameTimeActivitiesEvents_Event.BeforeCreateHardConstraint
+		{
+			add { add_BeforeCreateHardConstraint(value); }
+			remove { remove_BeforeCreateHardConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeDeleteConstraintEventHandler IHCSameTimeActivitiesEvents_Event.BeforeDeleteConstraint
+		{
+			add { add_BeforeDeleteConstraint(value); }
+			remove { remove_BeforeDeleteConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeDeleteHCSameTimeActivityEventHandler IHCSameTimeActivitiesEvents_Event.BeforeDeleteHCSameTimeActivity
+		{
+			add { add_BeforeDeleteHCSameTimeActivity(value); }
+			remove { remove_BeforeDeleteHCSameTimeActivity(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeDeleteHardConstraintEventHandler IHCSameTimeActivitiesEvents_Event.BeforeDeleteHardConstraint
+		{
+			add { add_BeforeDeleteHardConstraint(value); }
+			remove { remove_BeforeDeleteHardConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeModifyConstraintEventHandler IHCSameTimeActivitiesEvents_Event.BeforeModifyConstraint
+		{
+			add { add_BeforeModifyConstraint(value); }
+			remove { remove_BeforeModifyConstraint(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeModifyHCSameTimeActivityEventHandler IHCSameTimeActivitiesEvents_Event.BeforeModifyHCSameTimeActivity
+		{
+			add { add_BeforeModifyHCSameTimeActivity(value); }
+			remove { remove_BeforeModifyHCSameTimeActivity(value); }
+		}
+
+		event IHCSameTimeActivitiesEvents_BeforeModifyHardConstraintEventHandler IHCSameTimeActivitiesEvents_Event.BeforeModifyHardConstraint
+		{
+			add { add_BeforeModifyHardConstraint(value); }
+			remove { remove_BeforeModifyHardConstraint(value); }
+		}
+
 		/// <summary>
 		/// Every handler gets its own sink helper and its own Advise call, so the server sees one
 		/// connection per attached handler. Adding the same handler twice advises twice, and it is

@@ -7,7 +7,7 @@ using JalraLor;
 
 namespace JalraLor
 {
-internal sealed partial class IHCSameTimeActivityEvents_EventProvider : IDisposable
+internal sealed partial class IHCSameTimeActivityEvents_EventProvider : IHCSameTimeActivityEvents_Event, IDisposable
 {
 	private System.Collections.ArrayList m_aEventSinkHelpers;
 	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -26,6 +26,18 @@ internal sealed partial class IHCSameTimeActivityEvents_EventProvider : IDisposa
 		m_ConnectionPointContainer.FindConnectionPoint(ref IID_LOCAL, out cpLocal);
 		m_ConnectionPoint = (IConnectionPoint) cpLocal;
 		m_aEventSinkHelpers = new ArrayList();
+	}
+
+	event IHCSameTimeActivityEvents_AfterModifyEventHandler IHCSameTimeActivityEvents_Event.AfterModify
+	{
+		add { add_AfterModify(value); }
+		remove { remove_AfterModify(value); }
+	}
+
+	event IHCSameTimeActivityEvents_BeforeModifyEventHandler IHCSameTimeActivityEvents_Event.BeforeModify
+	{
+		add { add_BeforeModify(value); }
+		remove { remove_BeforeModify(value); }
 	}
 
 	public void add_AfterModify(IHCSameTimeActivityEvents_AfterModifyEventHandler handler)

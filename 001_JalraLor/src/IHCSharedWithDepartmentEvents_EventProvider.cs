@@ -1,7 +1,7 @@
 namespace JalraLor
 {
 	#region EventProvider source class implementation.
-	internal sealed partial class IHCSharedWithDepartmentEvents_EventProvider : System.IDisposable
+	internal sealed partial class IHCSharedWithDepartmentEvents_EventProvider : IHCSharedWithDepartmentEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -21,6 +21,18 @@ namespace JalraLor
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)cp;
 			// Remove methods treat a null list as "not connected".
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IHCSharedWithDepartmentEvents_AfterModifyEventHandler IHCSharedWithDepartmentEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IHCSharedWithDepartmentEvents_BeforeModifyEventHandler IHCSharedWithDepartmentEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>

@@ -3,7 +3,7 @@ namespace JalraLor
 {
 
 
-internal sealed partial class IHCSharedWithDepartmentsEvents_EventProvider : System.IDisposable
+internal sealed partial class IHCSharedWithDepartmentsEvents_EventProvider : IHCSharedWithDepartmentsEvents_Event, System.IDisposable
 {
 	private System.Collections.ArrayList m_aEventSinkHelpers;
 	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -26,6 +26,114 @@ internal sealed partial class IHCSharedWithDepartmentsEvents_EventProvider : Sys
 		// One list holds the helpers for every event kind. Its count therefore measures all
 		// listeners together, not the listeners of one event.
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterCreateConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.AfterCreateConstraint
+	{
+		add { add_AfterCreateConstraint(value); }
+		remove { remove_AfterCreateConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterCreateHCSharedWithDepartmentEventHandler IHCSharedWithDepartmentsEvents_Event.AfterCreateHCSharedWithDepartment
+	{
+		add { add_AfterCreateHCSharedWithDepartment(value); }
+		remove { remove_AfterCreateHCSharedWithDepartment(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterCreateHardConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.AfterCreateHardConstraint
+	{
+		add { add_AfterCreateHardConstraint(value); }
+		remove { remove_AfterCreateHardConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterDeleteConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.AfterDeleteConstraint
+	{
+		add { add_AfterDeleteConstraint(value); }
+		remove { remove_AfterDeleteConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterDeleteHCSharedWithDepartmentEventHandler IHCSharedWithDepartmentsEvents_Event.AfterDeleteHCSharedWithDepartment
+	{
+		add { add_AfterDeleteHCSharedWithDepartment(value); }
+		remove { remove_AfterDeleteHCSharedWithDepartment(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterDeleteHardConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.AfterDeleteHardConstraint
+	{
+		add { add_AfterDeleteHardConstraint(value); }
+		remove { remove_AfterDeleteHardConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterModifyConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.AfterModifyConstraint
+	{
+		add { add_AfterModifyConstraint(value); }
+		remove { remove_AfterModifyConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterModifyHCSharedWithDepartmentEventHandler IHCSharedWithDepartmentsEvents_Event.AfterModifyHCSharedWithDepartment
+	{
+		add { add_AfterModifyHCSharedWithDepartment(value); }
+		remove { remove_AfterModifyHCSharedWithDepartment(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_AfterModifyHardConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.AfterModifyHardConstraint
+	{
+		add { add_AfterModifyHardConstraint(value); }
+		remove { remove_AfterModifyHardConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeCreateConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeCreateConstraint
+	{
+		add { add_BeforeCreateConstraint(value); }
+		remove { remove_BeforeCreateConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeCreateHCSharedWithDepartmentEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeCreateHCSharedWithDepartment
+	{
+		add { add_BeforeCreateHCSharedWithDepartment(value); }
+		remove { remove_BeforeCreateHCSharedWithDepartment(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeCreateHardConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeCreateHardConstraint
+	{
+		add { add_BeforeCreateHardConstraint(value); }
+		remove { remove_BeforeCreateHardConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeDeleteConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeDeleteConstraint
+	{
+		add { add_BeforeDeleteConstraint(value); }
+		remove { remove_BeforeDeleteConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeDeleteHCSharedWithDepartmentEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeDeleteHCSharedWithDepartment
+	{
+		add { add_BeforeDeleteHCSharedWithDepartment(value); }
+		remove { remove_BeforeDeleteHCSharedWithDepartment(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeDeleteHardConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeDeleteHardConstraint
+	{
+		add { add_BeforeDeleteHardConstraint(value); }
+		remove { remove_BeforeDeleteHardConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeModifyConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeModifyConstraint
+	{
+		add { add_BeforeModifyConstraint(value); }
+		remove { remove_BeforeModifyConstraint(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeModifyHCSharedWithDepartmentEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeModifyHCSharedWithDepartment
+	{
+		add { add_BeforeModifyHCSharedWithDepartment(value); }
+		remove { remove_BeforeModifyHCSharedWithDepartment(value); }
+	}
+
+	event IHCSharedWithDepartmentsEvents_BeforeModifyHardConstraintEventHandler IHCSharedWithDepartmentsEvents_Event.BeforeModifyHardConstraint
+	{
+		add { add_BeforeModifyHardConstraint(value); }
+		remove { remove_BeforeModifyHardConstraint(value); }
 	}
 	
 	/// <summary>

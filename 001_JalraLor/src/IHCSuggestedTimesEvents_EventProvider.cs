@@ -1,6 +1,6 @@
 namespace JalraLor
 {
-    internal sealed partial class IHCSuggestedTimesEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IHCSuggestedTimesEvents_EventProvider : IHCSuggestedTimesEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -1187,6 +1187,114 @@ namespace JalraLor
 			// Created only after the connection point is stored, so both fields become non-null
 			// together.
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+		}
+
+		event IHCSuggestedTimesEvents_AfterCreateConstraintEventHandler IHCSuggestedTimesEvents_Event.AfterCreateConstraint
+		{
+			add { add_AfterCreateConstraint(value); }
+			remove { remove_AfterCreateConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_AfterCreateHCSuggestedTimeEventHandler IHCSuggestedTimesEvents_Event.AfterCreateHCSuggestedTime
+		{
+			add { add_AfterCreateHCSuggestedTime(value); }
+			remove { remove_AfterCreateHCSuggestedTime(value); }
+		}
+
+		event IHCSuggestedTimesEvents_AfterCreateHardConstraintEventHandler IHCSuggestedTimesEvents_Event.AfterCreateHardConstraint
+		{
+			add { add_AfterCreateHardConstraint(value); }
+			remove { remove_AfterCreateHardConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_AfterDeleteConstraintEventHandler IHCSuggestedTimesEvents_Event.AfterDeleteConstraint
+		{
+			add { add_AfterDeleteConstraint(value); }
+			remove { remove_AfterDeleteConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_AfterDeleteHCSuggestedTimeEventHandler IHCSuggestedTimesEvents_Event.AfterDeleteHCSuggestedTime
+		{
+			add { add_AfterDeleteHCSuggestedTime(value); }
+			remove { remove_AfterDeleteHCSuggestedTime(value); }
+		}
+
+		event IHCSuggestedTimesEvents_AfterDeleteHardConstraintEventHandler IHCSuggestedTimesEvents_Event.AfterDeleteHardConstraint
+		{
+			add { add_AfterDeleteHardConstraint(value); }
+			remove { remove_AfterDeleteHardConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_AfterModifyConstraintEventHandler IHCSuggestedTimesEvents_Event.AfterModifyConstraint
+		{
+			add { add_AfterModifyConstraint(value); }
+			remove { remove_AfterModifyConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_AfterModifyHCSuggestedTimeEventHandler IHCSuggestedTimesEvents_Event.AfterModifyHCSuggestedTime
+		{
+			add { add_AfterModifyHCSuggestedTime(value); }
+			remove { remove_AfterModifyHCSuggestedTime(value); }
+		}
+
+		event IHCSuggestedTimesEvents_AfterModifyHardConstraintEventHandler IHCSuggestedTimesEvents_Event.AfterModifyHardConstraint
+		{
+			add { add_AfterModifyHardConstraint(value); }
+			remove { remove_AfterModifyHardConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeCreateConstraintEventHandler IHCSuggestedTimesEvents_Event.BeforeCreateConstraint
+		{
+			add { add_BeforeCreateConstraint(value); }
+			remove { remove_BeforeCreateConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeCreateHCSuggestedTimeEventHandler IHCSuggestedTimesEvents_Event.BeforeCreateHCSuggestedTime
+		{
+			add { add_BeforeCreateHCSuggestedTime(value); }
+			remove { remove_BeforeCreateHCSuggestedTime(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeCreateHardConstraintEventHandler IHCSuggestedTimesEvents_Event.BeforeCreateHardConstraint
+		{
+			add { add_BeforeCreateHardConstraint(value); }
+			remove { remove_BeforeCreateHardConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeDeleteConstraintEventHandler IHCSuggestedTimesEvents_Event.BeforeDeleteConstraint
+		{
+			add { add_BeforeDeleteConstraint(value); }
+			remove { remove_BeforeDeleteConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeDeleteHCSuggestedTimeEventHandler IHCSuggestedTimesEvents_Event.BeforeDeleteHCSuggestedTime
+		{
+			add { add_BeforeDeleteHCSuggestedTime(value); }
+			remove { remove_BeforeDeleteHCSuggestedTime(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeDeleteHardConstraintEventHandler IHCSuggestedTimesEvents_Event.BeforeDeleteHardConstraint
+		{
+			add { add_BeforeDeleteHardConstraint(value); }
+			remove { remove_BeforeDeleteHardConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeModifyConstraintEventHandler IHCSuggestedTimesEvents_Event.BeforeModifyConstraint
+		{
+			add { add_BeforeModifyConstraint(value); }
+			remove { remove_BeforeModifyConstraint(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeModifyHCSuggestedTimeEventHandler IHCSuggestedTimesEvents_Event.BeforeModifyHCSuggestedTime
+		{
+			add { add_BeforeModifyHCSuggestedTime(value); }
+			remove { remove_BeforeModifyHCSuggestedTime(value); }
+		}
+
+		event IHCSuggestedTimesEvents_BeforeModifyHardConstraintEventHandler IHCSuggestedTimesEvents_Event.BeforeModifyHardConstraint
+		{
+			add { add_BeforeModifyHardConstraint(value); }
+			remove { remove_BeforeModifyHardConstraint(value); }
 		}
 
         public void Finalize()

@@ -1,5 +1,5 @@
 namespace JalraLor {
-    internal sealed partial class IHCTimeConstraintsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IHCTimeConstraintsEvents_EventProvider : IHCTimeConstraintsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -21,6 +21,330 @@ namespace JalraLor {
             // reached after RemoveSink has released the connection point and dropped the previous
             // list, or before any subscription exists.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateHCTimeConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterCreateHCTimeConstraint
+        {
+            add { add_AfterCreateHCTimeConstraint(value); }
+            remove { remove_AfterCreateHCTimeConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateHCUserCreatableEventHandler IHCTimeConstraintsEvents_Event.AfterCreateHCUserCreatable
+        {
+            add { add_AfterCreateHCUserCreatable(value); }
+            remove { remove_AfterCreateHCUserCreatable(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateHardConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateObjectWithDictionaryEventHandler IHCTimeConstraintsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateObjectWithIdEventHandler IHCTimeConstraintsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateObjectWithNameEventHandler IHCTimeConstraintsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateObjectWithTagsEventHandler IHCTimeConstraintsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterCreateObjectWithUserTextEventHandler IHCTimeConstraintsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteHCTimeConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteHCTimeConstraint
+        {
+            add { add_AfterDeleteHCTimeConstraint(value); }
+            remove { remove_AfterDeleteHCTimeConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteHCUserCreatableEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteHCUserCreatable
+        {
+            add { add_AfterDeleteHCUserCreatable(value); }
+            remove { remove_AfterDeleteHCUserCreatable(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteHardConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteObjectWithDictionaryEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteObjectWithIdEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteObjectWithNameEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteObjectWithTagsEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterDeleteObjectWithUserTextEventHandler IHCTimeConstraintsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyHCTimeConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterModifyHCTimeConstraint
+        {
+            add { add_AfterModifyHCTimeConstraint(value); }
+            remove { remove_AfterModifyHCTimeConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyHCUserCreatableEventHandler IHCTimeConstraintsEvents_Event.AfterModifyHCUserCreatable
+        {
+            add { add_AfterModifyHCUserCreatable(value); }
+            remove { remove_AfterModifyHCUserCreatable(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyHardConstraintEventHandler IHCTimeConstraintsEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyObjectWithDictionaryEventHandler IHCTimeConstraintsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyObjectWithIdEventHandler IHCTimeConstraintsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyObjectWithNameEventHandler IHCTimeConstraintsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyObjectWithTagsEventHandler IHCTimeConstraintsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IHCTimeConstraintsEvents_AfterModifyObjectWithUserTextEventHandler IHCTimeConstraintsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateHCTimeConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateHCTimeConstraint
+        {
+            add { add_BeforeCreateHCTimeConstraint(value); }
+            remove { remove_BeforeCreateHCTimeConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateHCUserCreatableEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateHCUserCreatable
+        {
+            add { add_BeforeCreateHCUserCreatable(value); }
+            remove { remove_BeforeCreateHCUserCreatable(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateHardConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateObjectWithDictionaryEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateObjectWithIdEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateObjectWithNameEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateObjectWithTagsEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeCreateObjectWithUserTextEventHandler IHCTimeConstraintsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteHCTimeConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteHCTimeConstraint
+        {
+            add { add_BeforeDeleteHCTimeConstraint(value); }
+            remove { remove_BeforeDeleteHCTimeConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteHCUserCreatableEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteHCUserCreatable
+        {
+            add { add_BeforeDeleteHCUserCreatable(value); }
+            remove { remove_BeforeDeleteHCUserCreatable(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteHardConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteObjectWithDictionaryEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteObjectWithIdEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteObjectWithNameEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteObjectWithTagsEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeDeleteObjectWithUserTextEventHandler IHCTimeConstraintsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyHCTimeConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyHCTimeConstraint
+        {
+            add { add_BeforeModifyHCTimeConstraint(value); }
+            remove { remove_BeforeModifyHCTimeConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyHCUserCreatableEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyHCUserCreatable
+        {
+            add { add_BeforeModifyHCUserCreatable(value); }
+            remove { remove_BeforeModifyHCUserCreatable(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyHardConstraintEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyObjectWithDictionaryEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyObjectWithIdEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyObjectWithNameEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyObjectWithTagsEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IHCTimeConstraintsEvents_BeforeModifyObjectWithUserTextEventHandler IHCTimeConstraintsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
 
         /// <summary>

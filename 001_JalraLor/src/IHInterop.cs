@@ -50,7 +50,7 @@ namespace JalraLor
         }
     }
     
-    internal sealed partial class IHCMaximumPeriodsPerWeekEvents_EventProvider : System.IDisposable
+    internal sealed partial class IHCMaximumPeriodsPerWeekEvents_EventProvider : IHCMaximumPeriodsPerWeekEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -87,6 +87,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHCMaximumPeriodsPerWeekEvents_AfterModifyEventHandler IHCMaximumPeriodsPerWeekEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeekEvents_BeforeModifyEventHandler IHCMaximumPeriodsPerWeekEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

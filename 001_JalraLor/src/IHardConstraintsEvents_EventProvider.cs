@@ -5,7 +5,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class IHardConstraintsEvents_EventProvider : IDisposable
+    internal sealed partial class IHardConstraintsEvents_EventProvider : IHardConstraintsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -29,6 +29,78 @@ namespace JalraLor
 
             // Create and init the ArrayList to hold the SinkHelpers for this CP
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHardConstraintsEvents_AfterCreateConstraintEventHandler IHardConstraintsEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_AfterCreateHardConstraintEventHandler IHardConstraintsEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_AfterDeleteConstraintEventHandler IHardConstraintsEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_AfterDeleteHardConstraintEventHandler IHardConstraintsEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_AfterModifyConstraintEventHandler IHardConstraintsEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_AfterModifyHardConstraintEventHandler IHardConstraintsEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_BeforeCreateConstraintEventHandler IHardConstraintsEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_BeforeCreateHardConstraintEventHandler IHardConstraintsEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_BeforeDeleteConstraintEventHandler IHardConstraintsEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_BeforeDeleteHardConstraintEventHandler IHardConstraintsEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_BeforeModifyConstraintEventHandler IHardConstraintsEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHardConstraintsEvents_BeforeModifyHardConstraintEventHandler IHardConstraintsEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
         }
 
         /// <summary>

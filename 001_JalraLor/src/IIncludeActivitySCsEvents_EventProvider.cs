@@ -6,7 +6,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class IIncludeActivitySCsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IIncludeActivitySCsEvents_EventProvider : IIncludeActivitySCsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -24,6 +24,42 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out cPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IIncludeActivitySCsEvents_AfterCreateIncludeActivitySCEventHandler IIncludeActivitySCsEvents_Event.AfterCreateIncludeActivitySC
+        {
+            add { add_AfterCreateIncludeActivitySC(value); }
+            remove { remove_AfterCreateIncludeActivitySC(value); }
+        }
+
+        event IIncludeActivitySCsEvents_AfterDeleteIncludeActivitySCEventHandler IIncludeActivitySCsEvents_Event.AfterDeleteIncludeActivitySC
+        {
+            add { add_AfterDeleteIncludeActivitySC(value); }
+            remove { remove_AfterDeleteIncludeActivitySC(value); }
+        }
+
+        event IIncludeActivitySCsEvents_AfterModifyIncludeActivitySCEventHandler IIncludeActivitySCsEvents_Event.AfterModifyIncludeActivitySC
+        {
+            add { add_AfterModifyIncludeActivitySC(value); }
+            remove { remove_AfterModifyIncludeActivitySC(value); }
+        }
+
+        event IIncludeActivitySCsEvents_BeforeCreateIncludeActivitySCEventHandler IIncludeActivitySCsEvents_Event.BeforeCreateIncludeActivitySC
+        {
+            add { add_BeforeCreateIncludeActivitySC(value); }
+            remove { remove_BeforeCreateIncludeActivitySC(value); }
+        }
+
+        event IIncludeActivitySCsEvents_BeforeDeleteIncludeActivitySCEventHandler IIncludeActivitySCsEvents_Event.BeforeDeleteIncludeActivitySC
+        {
+            add { add_BeforeDeleteIncludeActivitySC(value); }
+            remove { remove_BeforeDeleteIncludeActivitySC(value); }
+        }
+
+        event IIncludeActivitySCsEvents_BeforeModifyIncludeActivitySCEventHandler IIncludeActivitySCsEvents_Event.BeforeModifyIncludeActivitySC
+        {
+            add { add_BeforeModifyIncludeActivitySC(value); }
+            remove { remove_BeforeModifyIncludeActivitySC(value); }
         }
         
         public void add_AfterCreateIncludeActivitySC(IIncludeActivitySCsEvents_AfterCreateIncludeActivitySCEventHandler handler)

@@ -4,7 +4,7 @@ using System.Collections;
 using COMTypes = System.Runtime.InteropServices.ComTypes;
 
 namespace JalraLor { 
-internal sealed partial class IIncludeCollegeSCsEvents_EventProvider : global::System.IDisposable
+internal sealed partial class IIncludeCollegeSCsEvents_EventProvider : IIncludeCollegeSCsEvents_Event, global::System.IDisposable
 {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -40,6 +40,42 @@ internal sealed partial class IIncludeCollegeSCsEvents_EventProvider : global::S
         this.m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out tempConnectionPoint);
         this.m_ConnectionPoint =(( global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)( tempConnectionPoint));
         this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+    }
+
+    event IIncludeCollegeSCsEvents_AfterCreateIncludeCollegeSCEventHandler IIncludeCollegeSCsEvents_Event.AfterCreateIncludeCollegeSC
+    {
+        add { add_AfterCreateIncludeCollegeSC(value); }
+        remove { remove_AfterCreateIncludeCollegeSC(value); }
+    }
+
+    event IIncludeCollegeSCsEvents_AfterDeleteIncludeCollegeSCEventHandler IIncludeCollegeSCsEvents_Event.AfterDeleteIncludeCollegeSC
+    {
+        add { add_AfterDeleteIncludeCollegeSC(value); }
+        remove { remove_AfterDeleteIncludeCollegeSC(value); }
+    }
+
+    event IIncludeCollegeSCsEvents_AfterModifyIncludeCollegeSCEventHandler IIncludeCollegeSCsEvents_Event.AfterModifyIncludeCollegeSC
+    {
+        add { add_AfterModifyIncludeCollegeSC(value); }
+        remove { remove_AfterModifyIncludeCollegeSC(value); }
+    }
+
+    event IIncludeCollegeSCsEvents_BeforeCreateIncludeCollegeSCEventHandler IIncludeCollegeSCsEvents_Event.BeforeCreateIncludeCollegeSC
+    {
+        add { add_BeforeCreateIncludeCollegeSC(value); }
+        remove { remove_BeforeCreateIncludeCollegeSC(value); }
+    }
+
+    event IIncludeCollegeSCsEvents_BeforeDeleteIncludeCollegeSCEventHandler IIncludeCollegeSCsEvents_Event.BeforeDeleteIncludeCollegeSC
+    {
+        add { add_BeforeDeleteIncludeCollegeSC(value); }
+        remove { remove_BeforeDeleteIncludeCollegeSC(value); }
+    }
+
+    event IIncludeCollegeSCsEvents_BeforeModifyIncludeCollegeSCEventHandler IIncludeCollegeSCsEvents_Event.BeforeModifyIncludeCollegeSC
+    {
+        add { add_BeforeModifyIncludeCollegeSC(value); }
+        remove { remove_BeforeModifyIncludeCollegeSC(value); }
     }
 
     /// <summary>

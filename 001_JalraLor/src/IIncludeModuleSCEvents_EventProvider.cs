@@ -7,7 +7,7 @@ namespace JalraLor
 {
 	// IIncludeModuleSCEvents_EventProvider for sinking events thrown by the managed component.
 	// Uses the dynamic sink helper to achieve this
-	internal sealed class IIncludeModuleSCEvents_EventProvider : IDisposable
+	internal sealed class IIncludeModuleSCEvents_EventProvider : IIncludeModuleSCEvents_Event, IDisposable
 	{
 		// Local storage of the passed in connection point container.
 		private IConnectionPointContainer m_ConnectionPointContainer;

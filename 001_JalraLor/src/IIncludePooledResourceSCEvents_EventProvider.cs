@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace JalraLor
 {
-	internal sealed partial class IIncludePooledResourceSCEvents_EventProvider : System.IDisposable
+	internal sealed partial class IIncludePooledResourceSCEvents_EventProvider : IIncludePooledResourceSCEvents_Event, System.IDisposable
 	{
 		// pointer to the connection point interface.
 		private IConnectionPoint m_ConnectionPoint;
@@ -26,6 +26,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref IID_IIncludePooledResourceSCEvents, out tmpConnectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IIncludePooledResourceSCEvents_AfterModifyEventHandler IIncludePooledResourceSCEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IIncludePooledResourceSCEvents_BeforeModifyEventHandler IIncludePooledResourceSCEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(IIncludePooledResourceSCEvents_AfterModifyEventHandler handler)

@@ -45,7 +45,7 @@ namespace JalraLor {
 		}
 	}
 
-	internal sealed partial class IInsufficientFreetimeAvailableReasonEvents_EventProvider : IDisposable
+	internal sealed partial class IInsufficientFreetimeAvailableReasonEvents_EventProvider : IInsufficientFreetimeAvailableReasonEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -62,6 +62,18 @@ namespace JalraLor {
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IInsufficientFreetimeAvailableReasonEvents_AfterModifyEventHandler IInsufficientFreetimeAvailableReasonEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IInsufficientFreetimeAvailableReasonEvents_BeforeModifyEventHandler IInsufficientFreetimeAvailableReasonEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(IInsufficientFreetimeAvailableReasonEvents_AfterModifyEventHandler eventHandler)

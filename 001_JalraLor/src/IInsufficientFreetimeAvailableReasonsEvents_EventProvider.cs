@@ -2,7 +2,7 @@ namespace JalraLor
 {
     #pragma warning disable 1591
 
-    internal sealed partial class IInsufficientFreetimeAvailableReasonsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IInsufficientFreetimeAvailableReasonsEvents_EventProvider : IInsufficientFreetimeAvailableReasonsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -29,6 +29,150 @@ namespace JalraLor
             // connection point when the last sink goes, so the list never outlives the connection
             // it belongs to.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterCreateInsufficientFreetimeAvailableReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterCreateInsufficientFreetimeAvailableReason
+        {
+            add { add_AfterCreateInsufficientFreetimeAvailableReason(value); }
+            remove { remove_AfterCreateInsufficientFreetimeAvailableReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterCreateResourceReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterCreateResourceReason
+        {
+            add { add_AfterCreateResourceReason(value); }
+            remove { remove_AfterCreateResourceReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterCreateResourceUnavailabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterCreateResourceUnavailabilityReason
+        {
+            add { add_AfterCreateResourceUnavailabilityReason(value); }
+            remove { remove_AfterCreateResourceUnavailabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterDeleteInsufficientFreetimeAvailableReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterDeleteInsufficientFreetimeAvailableReason
+        {
+            add { add_AfterDeleteInsufficientFreetimeAvailableReason(value); }
+            remove { remove_AfterDeleteInsufficientFreetimeAvailableReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterDeleteResourceReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterDeleteResourceReason
+        {
+            add { add_AfterDeleteResourceReason(value); }
+            remove { remove_AfterDeleteResourceReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterDeleteResourceUnavailabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterDeleteResourceUnavailabilityReason
+        {
+            add { add_AfterDeleteResourceUnavailabilityReason(value); }
+            remove { remove_AfterDeleteResourceUnavailabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterModifyInsufficientFreetimeAvailableReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterModifyInsufficientFreetimeAvailableReason
+        {
+            add { add_AfterModifyInsufficientFreetimeAvailableReason(value); }
+            remove { remove_AfterModifyInsufficientFreetimeAvailableReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterModifyResourceReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterModifyResourceReason
+        {
+            add { add_AfterModifyResourceReason(value); }
+            remove { remove_AfterModifyResourceReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterModifyResourceUnavailabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterModifyResourceUnavailabilityReason
+        {
+            add { add_AfterModifyResourceUnavailabilityReason(value); }
+            remove { remove_AfterModifyResourceUnavailabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeCreateInsufficientFreetimeAvailableReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeCreateInsufficientFreetimeAvailableReason
+        {
+            add { add_BeforeCreateInsufficientFreetimeAvailableReason(value); }
+            remove { remove_BeforeCreateInsufficientFreetimeAvailableReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeCreateResourceReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeCreateResourceReason
+        {
+            add { add_BeforeCreateResourceReason(value); }
+            remove { remove_BeforeCreateResourceReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeCreateResourceUnavailabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeCreateResourceUnavailabilityReason
+        {
+            add { add_BeforeCreateResourceUnavailabilityReason(value); }
+            remove { remove_BeforeCreateResourceUnavailabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeDeleteInsufficientFreetimeAvailableReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeDeleteInsufficientFreetimeAvailableReason
+        {
+            add { add_BeforeDeleteInsufficientFreetimeAvailableReason(value); }
+            remove { remove_BeforeDeleteInsufficientFreetimeAvailableReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeDeleteResourceReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeDeleteResourceReason
+        {
+            add { add_BeforeDeleteResourceReason(value); }
+            remove { remove_BeforeDeleteResourceReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeDeleteResourceUnavailabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeDeleteResourceUnavailabilityReason
+        {
+            add { add_BeforeDeleteResourceUnavailabilityReason(value); }
+            remove { remove_BeforeDeleteResourceUnavailabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeModifyInsufficientFreetimeAvailableReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeModifyInsufficientFreetimeAvailableReason
+        {
+            add { add_BeforeModifyInsufficientFreetimeAvailableReason(value); }
+            remove { remove_BeforeModifyInsufficientFreetimeAvailableReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeModifyResourceReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeModifyResourceReason
+        {
+            add { add_BeforeModifyResourceReason(value); }
+            remove { remove_BeforeModifyResourceReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeModifyResourceUnavailabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeModifyResourceUnavailabilityReason
+        {
+            add { add_BeforeModifyResourceUnavailabilityReason(value); }
+            remove { remove_BeforeModifyResourceUnavailabilityReason(value); }
+        }
+
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IInsufficientFreetimeAvailableReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
         }
         
         

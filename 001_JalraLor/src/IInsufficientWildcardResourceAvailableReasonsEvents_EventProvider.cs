@@ -8,7 +8,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 
 [ComVisible(false)]
-internal sealed partial class IInsufficientWildcardResourceAvailableReasonsEvents_EventProvider : IDisposable
+internal sealed partial class IInsufficientWildcardResourceAvailableReasonsEvents_EventProvider : IInsufficientWildcardResourceAvailableReasonsEvents_Event, IDisposable
 {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -37,6 +37,114 @@ internal sealed partial class IInsufficientWildcardResourceAvailableReasonsEvent
         // A new list is needed because the last removal sets m_aEventSinkHelpers to null along
         // with the connection point.
         m_aEventSinkHelpers = new ArrayList();
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterCreateInsufficientWildcardResourceAvailableReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterCreateInsufficientWildcardResourceAvailableReason
+    {
+        add { add_AfterCreateInsufficientWildcardResourceAvailableReason(value); }
+        remove { remove_AfterCreateInsufficientWildcardResourceAvailableReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterCreateResourceReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterCreateResourceReason
+    {
+        add { add_AfterCreateResourceReason(value); }
+        remove { remove_AfterCreateResourceReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterCreateUnschedulabilityReason
+    {
+        add { add_AfterCreateUnschedulabilityReason(value); }
+        remove { remove_AfterCreateUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterDeleteInsufficientWildcardResourceAvailableReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterDeleteInsufficientWildcardResourceAvailableReason
+    {
+        add { add_AfterDeleteInsufficientWildcardResourceAvailableReason(value); }
+        remove { remove_AfterDeleteInsufficientWildcardResourceAvailableReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterDeleteResourceReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterDeleteResourceReason
+    {
+        add { add_AfterDeleteResourceReason(value); }
+        remove { remove_AfterDeleteResourceReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+    {
+        add { add_AfterDeleteUnschedulabilityReason(value); }
+        remove { remove_AfterDeleteUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterModifyInsufficientWildcardResourceAvailableReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterModifyInsufficientWildcardResourceAvailableReason
+    {
+        add { add_AfterModifyInsufficientWildcardResourceAvailableReason(value); }
+        remove { remove_AfterModifyInsufficientWildcardResourceAvailableReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterModifyResourceReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterModifyResourceReason
+    {
+        add { add_AfterModifyResourceReason(value); }
+        remove { remove_AfterModifyResourceReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.AfterModifyUnschedulabilityReason
+    {
+        add { add_AfterModifyUnschedulabilityReason(value); }
+        remove { remove_AfterModifyUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeCreateInsufficientWildcardResourceAvailableReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeCreateInsufficientWildcardResourceAvailableReason
+    {
+        add { add_BeforeCreateInsufficientWildcardResourceAvailableReason(value); }
+        remove { remove_BeforeCreateInsufficientWildcardResourceAvailableReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeCreateResourceReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeCreateResourceReason
+    {
+        add { add_BeforeCreateResourceReason(value); }
+        remove { remove_BeforeCreateResourceReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+    {
+        add { add_BeforeCreateUnschedulabilityReason(value); }
+        remove { remove_BeforeCreateUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeDeleteInsufficientWildcardResourceAvailableReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeDeleteInsufficientWildcardResourceAvailableReason
+    {
+        add { add_BeforeDeleteInsufficientWildcardResourceAvailableReason(value); }
+        remove { remove_BeforeDeleteInsufficientWildcardResourceAvailableReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeDeleteResourceReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeDeleteResourceReason
+    {
+        add { add_BeforeDeleteResourceReason(value); }
+        remove { remove_BeforeDeleteResourceReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+    {
+        add { add_BeforeDeleteUnschedulabilityReason(value); }
+        remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeModifyInsufficientWildcardResourceAvailableReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeModifyInsufficientWildcardResourceAvailableReason
+    {
+        add { add_BeforeModifyInsufficientWildcardResourceAvailableReason(value); }
+        remove { remove_BeforeModifyInsufficientWildcardResourceAvailableReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeModifyResourceReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeModifyResourceReason
+    {
+        add { add_BeforeModifyResourceReason(value); }
+        remove { remove_BeforeModifyResourceReason(value); }
+    }
+
+    event IInsufficientWildcardResourceAvailableReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IInsufficientWildcardResourceAvailableReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+    {
+        add { add_BeforeModifyUnschedulabilityReason(value); }
+        remove { remove_BeforeModifyUnschedulabilityReason(value); }
     }
 
     /// <summary>

@@ -18,7 +18,7 @@ namespace JalraLor
     ///handler. The ILeaveActivityUnderResourcedsEvents_EventProvider releases the connection point when the
     ///last event handler is removed.
     ///</summary>
-    internal sealed partial class ILeaveActivityUnderResourcedsEvents_EventProvider : System.IDisposable
+    internal sealed partial class ILeaveActivityUnderResourcedsEvents_EventProvider : ILeaveActivityUnderResourcedsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -61,6 +61,150 @@ namespace JalraLor
             // A fresh list is created on every Init. Any earlier list was already set to null when
             // its last helper was removed.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterCreateLeaveActivityUnderResourcedEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterCreateLeaveActivityUnderResourced
+        {
+            add { add_AfterCreateLeaveActivityUnderResourced(value); }
+            remove { remove_AfterCreateLeaveActivityUnderResourced(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterCreateOverBookingSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterCreateOverBookingSolution
+        {
+            add { add_AfterCreateOverBookingSolution(value); }
+            remove { remove_AfterCreateOverBookingSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterCreateOverBookingSolutionByActivityEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterCreateOverBookingSolutionByActivity
+        {
+            add { add_AfterCreateOverBookingSolutionByActivity(value); }
+            remove { remove_AfterCreateOverBookingSolutionByActivity(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterCreateProblemSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterDeleteLeaveActivityUnderResourcedEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterDeleteLeaveActivityUnderResourced
+        {
+            add { add_AfterDeleteLeaveActivityUnderResourced(value); }
+            remove { remove_AfterDeleteLeaveActivityUnderResourced(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterDeleteOverBookingSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterDeleteOverBookingSolution
+        {
+            add { add_AfterDeleteOverBookingSolution(value); }
+            remove { remove_AfterDeleteOverBookingSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterDeleteOverBookingSolutionByActivityEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterDeleteOverBookingSolutionByActivity
+        {
+            add { add_AfterDeleteOverBookingSolutionByActivity(value); }
+            remove { remove_AfterDeleteOverBookingSolutionByActivity(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterDeleteProblemSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterModifyLeaveActivityUnderResourcedEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterModifyLeaveActivityUnderResourced
+        {
+            add { add_AfterModifyLeaveActivityUnderResourced(value); }
+            remove { remove_AfterModifyLeaveActivityUnderResourced(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterModifyOverBookingSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterModifyOverBookingSolution
+        {
+            add { add_AfterModifyOverBookingSolution(value); }
+            remove { remove_AfterModifyOverBookingSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterModifyOverBookingSolutionByActivityEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterModifyOverBookingSolutionByActivity
+        {
+            add { add_AfterModifyOverBookingSolutionByActivity(value); }
+            remove { remove_AfterModifyOverBookingSolutionByActivity(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_AfterModifyProblemSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeCreateLeaveActivityUnderResourcedEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeCreateLeaveActivityUnderResourced
+        {
+            add { add_BeforeCreateLeaveActivityUnderResourced(value); }
+            remove { remove_BeforeCreateLeaveActivityUnderResourced(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeCreateOverBookingSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeCreateOverBookingSolution
+        {
+            add { add_BeforeCreateOverBookingSolution(value); }
+            remove { remove_BeforeCreateOverBookingSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeCreateOverBookingSolutionByActivityEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeCreateOverBookingSolutionByActivity
+        {
+            add { add_BeforeCreateOverBookingSolutionByActivity(value); }
+            remove { remove_BeforeCreateOverBookingSolutionByActivity(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeCreateProblemSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeDeleteLeaveActivityUnderResourcedEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeDeleteLeaveActivityUnderResourced
+        {
+            add { add_BeforeDeleteLeaveActivityUnderResourced(value); }
+            remove { remove_BeforeDeleteLeaveActivityUnderResourced(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeDeleteOverBookingSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeDeleteOverBookingSolution
+        {
+            add { add_BeforeDeleteOverBookingSolution(value); }
+            remove { remove_BeforeDeleteOverBookingSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeDeleteOverBookingSolutionByActivityEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeDeleteOverBookingSolutionByActivity
+        {
+            add { add_BeforeDeleteOverBookingSolutionByActivity(value); }
+            remove { remove_BeforeDeleteOverBookingSolutionByActivity(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeDeleteProblemSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeModifyLeaveActivityUnderResourcedEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeModifyLeaveActivityUnderResourced
+        {
+            add { add_BeforeModifyLeaveActivityUnderResourced(value); }
+            remove { remove_BeforeModifyLeaveActivityUnderResourced(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeModifyOverBookingSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeModifyOverBookingSolution
+        {
+            add { add_BeforeModifyOverBookingSolution(value); }
+            remove { remove_BeforeModifyOverBookingSolution(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeModifyOverBookingSolutionByActivityEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeModifyOverBookingSolutionByActivity
+        {
+            add { add_BeforeModifyOverBookingSolutionByActivity(value); }
+            remove { remove_BeforeModifyOverBookingSolutionByActivity(value); }
+        }
+
+        event ILeaveActivityUnderResourcedsEvents_BeforeModifyProblemSolutionEventHandler ILeaveActivityUnderResourcedsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
         }
         
         /// <summary>

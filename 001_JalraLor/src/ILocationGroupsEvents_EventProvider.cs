@@ -8,7 +8,7 @@ namespace JalraLor {
     using System.Collections;
 
     internal sealed partial class ILocationGroupsEvents_EventProvider : 
-            System.IDisposable {
+            ILocationGroupsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -33,6 +33,258 @@ namespace JalraLor {
             // with a live connection point; the remove methods rely on this when they test only
             // the list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ILocationGroupsEvents_AfterCreateGroupEventHandler ILocationGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event ILocationGroupsEvents_AfterCreateLocationGroupEventHandler ILocationGroupsEvents_Event.AfterCreateLocationGroup
+        {
+            add { add_AfterCreateLocationGroup(value); }
+            remove { remove_AfterCreateLocationGroup(value); }
+        }
+
+        event ILocationGroupsEvents_AfterCreateObjectWithDictionaryEventHandler ILocationGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event ILocationGroupsEvents_AfterCreateObjectWithIdEventHandler ILocationGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event ILocationGroupsEvents_AfterCreateObjectWithNameEventHandler ILocationGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event ILocationGroupsEvents_AfterCreateObjectWithTagsEventHandler ILocationGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event ILocationGroupsEvents_AfterCreateObjectWithUserTextEventHandler ILocationGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event ILocationGroupsEvents_AfterDeleteGroupEventHandler ILocationGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event ILocationGroupsEvents_AfterDeleteLocationGroupEventHandler ILocationGroupsEvents_Event.AfterDeleteLocationGroup
+        {
+            add { add_AfterDeleteLocationGroup(value); }
+            remove { remove_AfterDeleteLocationGroup(value); }
+        }
+
+        event ILocationGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler ILocationGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event ILocationGroupsEvents_AfterDeleteObjectWithIdEventHandler ILocationGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event ILocationGroupsEvents_AfterDeleteObjectWithNameEventHandler ILocationGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event ILocationGroupsEvents_AfterDeleteObjectWithTagsEventHandler ILocationGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event ILocationGroupsEvents_AfterDeleteObjectWithUserTextEventHandler ILocationGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event ILocationGroupsEvents_AfterModifyGroupEventHandler ILocationGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event ILocationGroupsEvents_AfterModifyLocationGroupEventHandler ILocationGroupsEvents_Event.AfterModifyLocationGroup
+        {
+            add { add_AfterModifyLocationGroup(value); }
+            remove { remove_AfterModifyLocationGroup(value); }
+        }
+
+        event ILocationGroupsEvents_AfterModifyObjectWithDictionaryEventHandler ILocationGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event ILocationGroupsEvents_AfterModifyObjectWithIdEventHandler ILocationGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event ILocationGroupsEvents_AfterModifyObjectWithNameEventHandler ILocationGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event ILocationGroupsEvents_AfterModifyObjectWithTagsEventHandler ILocationGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event ILocationGroupsEvents_AfterModifyObjectWithUserTextEventHandler ILocationGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeCreateGroupEventHandler ILocationGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeCreateLocationGroupEventHandler ILocationGroupsEvents_Event.BeforeCreateLocationGroup
+        {
+            add { add_BeforeCreateLocationGroup(value); }
+            remove { remove_BeforeCreateLocationGroup(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler ILocationGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeCreateObjectWithIdEventHandler ILocationGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeCreateObjectWithNameEventHandler ILocationGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeCreateObjectWithTagsEventHandler ILocationGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeCreateObjectWithUserTextEventHandler ILocationGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeDeleteGroupEventHandler ILocationGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeDeleteLocationGroupEventHandler ILocationGroupsEvents_Event.BeforeDeleteLocationGroup
+        {
+            add { add_BeforeDeleteLocationGroup(value); }
+            remove { remove_BeforeDeleteLocationGroup(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler ILocationGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeDeleteObjectWithIdEventHandler ILocationGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeDeleteObjectWithNameEventHandler ILocationGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeDeleteObjectWithTagsEventHandler ILocationGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler ILocationGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeModifyGroupEventHandler ILocationGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeModifyLocationGroupEventHandler ILocationGroupsEvents_Event.BeforeModifyLocationGroup
+        {
+            add { add_BeforeModifyLocationGroup(value); }
+            remove { remove_BeforeModifyLocationGroup(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler ILocationGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeModifyObjectWithIdEventHandler ILocationGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeModifyObjectWithNameEventHandler ILocationGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeModifyObjectWithTagsEventHandler ILocationGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event ILocationGroupsEvents_BeforeModifyObjectWithUserTextEventHandler ILocationGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
         
         /// <summary>

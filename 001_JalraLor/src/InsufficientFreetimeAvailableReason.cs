@@ -4,7 +4,7 @@ namespace JalraLor
 {
 	[ComImport]
 	[Guid("9A29DFB6-06D1-4906-BC23-DA046CB4CD95")]
-	public interface InsufficientFreetimeAvailableReason : IInsufficientFreetimeAvailableReason
+	public interface InsufficientFreetimeAvailableReason : IInsufficientFreetimeAvailableReason, IInsufficientFreetimeAvailableReasonEvents_Event
 	{
 	}
 }

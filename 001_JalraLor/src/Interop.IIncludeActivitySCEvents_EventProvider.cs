@@ -9,7 +9,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Runtime.CompilerServices;
     
-    internal sealed partial class IIncludeActivitySCEvents_EventProvider : IDisposable
+    internal sealed partial class IIncludeActivitySCEvents_EventProvider : IIncludeActivitySCEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -31,6 +31,18 @@ namespace JalraLor
             this.m_ConnectionPoint = pConnectionPoint;
             // A fresh list is created on each Init, replacing the one nulled by the last removal.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IIncludeActivitySCEvents_AfterModifyEventHandler IIncludeActivitySCEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IIncludeActivitySCEvents_BeforeModifyEventHandler IIncludeActivitySCEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         public void add_AfterModify(IIncludeActivitySCEvents_AfterModifyEventHandler eh)

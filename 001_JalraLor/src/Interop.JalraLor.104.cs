@@ -3,7 +3,7 @@
 namespace JalraLor {
     
     
-    internal sealed partial class IIncludeLocationSCsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IIncludeLocationSCsEvents_EventProvider : IIncludeLocationSCsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -38,6 +38,42 @@ namespace JalraLor {
             // The list is replaced here, so it is only valid while m_ConnectionPoint is set. The
             // two are created together and cleared together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IIncludeLocationSCsEvents_AfterCreateIncludeLocationSCEventHandler IIncludeLocationSCsEvents_Event.AfterCreateIncludeLocationSC
+        {
+            add { add_AfterCreateIncludeLocationSC(value); }
+            remove { remove_AfterCreateIncludeLocationSC(value); }
+        }
+
+        event IIncludeLocationSCsEvents_AfterDeleteIncludeLocationSCEventHandler IIncludeLocationSCsEvents_Event.AfterDeleteIncludeLocationSC
+        {
+            add { add_AfterDeleteIncludeLocationSC(value); }
+            remove { remove_AfterDeleteIncludeLocationSC(value); }
+        }
+
+        event IIncludeLocationSCsEvents_AfterModifyIncludeLocationSCEventHandler IIncludeLocationSCsEvents_Event.AfterModifyIncludeLocationSC
+        {
+            add { add_AfterModifyIncludeLocationSC(value); }
+            remove { remove_AfterModifyIncludeLocationSC(value); }
+        }
+
+        event IIncludeLocationSCsEvents_BeforeCreateIncludeLocationSCEventHandler IIncludeLocationSCsEvents_Event.BeforeCreateIncludeLocationSC
+        {
+            add { add_BeforeCreateIncludeLocationSC(value); }
+            remove { remove_BeforeCreateIncludeLocationSC(value); }
+        }
+
+        event IIncludeLocationSCsEvents_BeforeDeleteIncludeLocationSCEventHandler IIncludeLocationSCsEvents_Event.BeforeDeleteIncludeLocationSC
+        {
+            add { add_BeforeDeleteIncludeLocationSC(value); }
+            remove { remove_BeforeDeleteIncludeLocationSC(value); }
+        }
+
+        event IIncludeLocationSCsEvents_BeforeModifyIncludeLocationSCEventHandler IIncludeLocationSCsEvents_Event.BeforeModifyIncludeLocationSC
+        {
+            add { add_BeforeModifyIncludeLocationSC(value); }
+            remove { remove_BeforeModifyIncludeLocationSC(value); }
         }
         
         /// <summary>

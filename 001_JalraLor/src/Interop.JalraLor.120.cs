@@ -2,7 +2,7 @@ namespace JalraLor
 {
     
     
-    internal sealed partial class IHCMaximumPeriodsPerWeeksEvents_EventProvider : System.IDisposable
+    internal sealed partial class IHCMaximumPeriodsPerWeeksEvents_EventProvider : IHCMaximumPeriodsPerWeeksEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -47,6 +47,114 @@ namespace JalraLor
             // together, which is why one connection point serves all the add and remove pairs
             // below.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterCreateConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterCreateHCMaximumPeriodsPerWeekEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterCreateHCMaximumPeriodsPerWeek
+        {
+            add { add_AfterCreateHCMaximumPeriodsPerWeek(value); }
+            remove { remove_AfterCreateHCMaximumPeriodsPerWeek(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterCreateHardConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterDeleteConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterDeleteHCMaximumPeriodsPerWeekEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterDeleteHCMaximumPeriodsPerWeek
+        {
+            add { add_AfterDeleteHCMaximumPeriodsPerWeek(value); }
+            remove { remove_AfterDeleteHCMaximumPeriodsPerWeek(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterDeleteHardConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterModifyConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterModifyHCMaximumPeriodsPerWeekEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterModifyHCMaximumPeriodsPerWeek
+        {
+            add { add_AfterModifyHCMaximumPeriodsPerWeek(value); }
+            remove { remove_AfterModifyHCMaximumPeriodsPerWeek(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_AfterModifyHardConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeCreateConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeCreateHCMaximumPeriodsPerWeekEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeCreateHCMaximumPeriodsPerWeek
+        {
+            add { add_BeforeCreateHCMaximumPeriodsPerWeek(value); }
+            remove { remove_BeforeCreateHCMaximumPeriodsPerWeek(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeCreateHardConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeDeleteConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeDeleteHCMaximumPeriodsPerWeekEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeDeleteHCMaximumPeriodsPerWeek
+        {
+            add { add_BeforeDeleteHCMaximumPeriodsPerWeek(value); }
+            remove { remove_BeforeDeleteHCMaximumPeriodsPerWeek(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeDeleteHardConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeModifyConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeModifyHCMaximumPeriodsPerWeekEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeModifyHCMaximumPeriodsPerWeek
+        {
+            add { add_BeforeModifyHCMaximumPeriodsPerWeek(value); }
+            remove { remove_BeforeModifyHCMaximumPeriodsPerWeek(value); }
+        }
+
+        event IHCMaximumPeriodsPerWeeksEvents_BeforeModifyHardConstraintEventHandler IHCMaximumPeriodsPerWeeksEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
         }
         
         /// <summary>

@@ -46,7 +46,7 @@ namespace JalraLor
 		}
 	}
 
-	internal sealed partial class IIncludeCollegeSCEvents_EventProvider : global::System.IDisposable
+	internal sealed partial class IIncludeCollegeSCEvents_EventProvider : IIncludeCollegeSCEvents_Event, global::System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -92,6 +92,19 @@ namespace JalraLor
 			// null. A later add would otherwise call Add on a null reference.
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
+
+		event IIncludeCollegeSCEvents_AfterModifyEventHandler IIncludeCollegeSCEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IIncludeCollegeSCEvents_BeforeModifyEventHandler IIncludeCollegeSCEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
+		}
+
 		/// <summary>
 		/// Each subscription gets its own sink helper and its own Advise cookie, so one server
 		/// connection exists per handler. Adding the same handler twice creates two connections,

@@ -384,7 +384,7 @@ namespace JalraLor
     /// <summary>
     /// IIncludeModuleSCsEvents_EventProvider
     /// </summary>
-    internal sealed partial class IIncludeModuleSCsEvents_EventProvider : IDisposable {
+    internal sealed partial class IIncludeModuleSCsEvents_EventProvider : IIncludeModuleSCsEvents_Event, IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -420,6 +420,42 @@ namespace JalraLor
             this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
             // The list exists exactly while a connection point is held, and remove relies on that.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IIncludeModuleSCsEvents_AfterCreateIncludeModuleSCEventHandler IIncludeModuleSCsEvents_Event.AfterCreateIncludeModuleSC
+        {
+            add { add_AfterCreateIncludeModuleSC(value); }
+            remove { remove_AfterCreateIncludeModuleSC(value); }
+        }
+
+        event IIncludeModuleSCsEvents_AfterDeleteIncludeModuleSCEventHandler IIncludeModuleSCsEvents_Event.AfterDeleteIncludeModuleSC
+        {
+            add { add_AfterDeleteIncludeModuleSC(value); }
+            remove { remove_AfterDeleteIncludeModuleSC(value); }
+        }
+
+        event IIncludeModuleSCsEvents_AfterModifyIncludeModuleSCEventHandler IIncludeModuleSCsEvents_Event.AfterModifyIncludeModuleSC
+        {
+            add { add_AfterModifyIncludeModuleSC(value); }
+            remove { remove_AfterModifyIncludeModuleSC(value); }
+        }
+
+        event IIncludeModuleSCsEvents_BeforeCreateIncludeModuleSCEventHandler IIncludeModuleSCsEvents_Event.BeforeCreateIncludeModuleSC
+        {
+            add { add_BeforeCreateIncludeModuleSC(value); }
+            remove { remove_BeforeCreateIncludeModuleSC(value); }
+        }
+
+        event IIncludeModuleSCsEvents_BeforeDeleteIncludeModuleSCEventHandler IIncludeModuleSCsEvents_Event.BeforeDeleteIncludeModuleSC
+        {
+            add { add_BeforeDeleteIncludeModuleSC(value); }
+            remove { remove_BeforeDeleteIncludeModuleSC(value); }
+        }
+
+        event IIncludeModuleSCsEvents_BeforeModifyIncludeModuleSCEventHandler IIncludeModuleSCsEvents_Event.BeforeModifyIncludeModuleSC
+        {
+            add { add_BeforeModifyIncludeModuleSC(value); }
+            remove { remove_BeforeModifyIncludeModuleSC(value); }
         }
         
         /// <summary>

@@ -37,7 +37,7 @@ namespace JalraLor
             m_BeforeModifyDelegate = null;
         }
     }
-    internal sealed partial class IHCActivityLocationSizeEvents_EventProvider : global::System.IDisposable
+    internal sealed partial class IHCActivityLocationSizeEvents_EventProvider : IHCActivityLocationSizeEvents_Event, global::System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -56,6 +56,19 @@ namespace JalraLor
             m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
+
+        event IHCActivityLocationSizeEvents_AfterModifyEventHandler IHCActivityLocationSizeEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCActivityLocationSizeEvents_BeforeModifyEventHandler IHCActivityLocationSizeEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(global::JalraLor.IHCActivityLocationSizeEvents_AfterModifyEventHandler handler)
         {
             // Locks on the provider itself, so add and remove for every event on this provider run

@@ -1,5 +1,5 @@
 namespace JalraLor {
-    internal sealed partial class IHCEnsureAvailabilitiesEvents_EventProvider : global::System.IDisposable {
+    internal sealed partial class IHCEnsureAvailabilitiesEvents_EventProvider : IHCEnsureAvailabilitiesEvents_Event, global::System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -38,6 +38,114 @@ namespace JalraLor {
             // A fresh, empty list is created each time Init runs. It pairs with the nulling done
             // when the last helper is removed.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterCreateConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterCreateHCEnsureAvailabilityEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterCreateHCEnsureAvailability
+        {
+            add { add_AfterCreateHCEnsureAvailability(value); }
+            remove { remove_AfterCreateHCEnsureAvailability(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterCreateHardConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterDeleteConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterDeleteHCEnsureAvailabilityEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterDeleteHCEnsureAvailability
+        {
+            add { add_AfterDeleteHCEnsureAvailability(value); }
+            remove { remove_AfterDeleteHCEnsureAvailability(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterDeleteHardConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterModifyConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterModifyHCEnsureAvailabilityEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterModifyHCEnsureAvailability
+        {
+            add { add_AfterModifyHCEnsureAvailability(value); }
+            remove { remove_AfterModifyHCEnsureAvailability(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_AfterModifyHardConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeCreateConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeCreateHCEnsureAvailabilityEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeCreateHCEnsureAvailability
+        {
+            add { add_BeforeCreateHCEnsureAvailability(value); }
+            remove { remove_BeforeCreateHCEnsureAvailability(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeCreateHardConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeDeleteConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeDeleteHCEnsureAvailabilityEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeDeleteHCEnsureAvailability
+        {
+            add { add_BeforeDeleteHCEnsureAvailability(value); }
+            remove { remove_BeforeDeleteHCEnsureAvailability(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeDeleteHardConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeModifyConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeModifyHCEnsureAvailabilityEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeModifyHCEnsureAvailability
+        {
+            add { add_BeforeModifyHCEnsureAvailability(value); }
+            remove { remove_BeforeModifyHCEnsureAvailability(value); }
+        }
+
+        event IHCEnsureAvailabilitiesEvents_BeforeModifyHardConstraintEventHandler IHCEnsureAvailabilitiesEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
         }
         
         /// <summary>

@@ -454,7 +454,7 @@ namespace JalraLor
 	/// This provider exposes explicit add_ and remove_ methods rather than event members, but the
 	/// Advise and Unadvise rules are the same.
 	/// </summary>
-	internal sealed class IIncludePooledResourceSCsEvents_EventProvider : System.IDisposable
+	internal sealed class IIncludePooledResourceSCsEvents_EventProvider : IIncludePooledResourceSCsEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -467,6 +467,42 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tConnectionPoint);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IIncludePooledResourceSCsEvents_AfterCreateIncludePooledResourceSCEventHandler IIncludePooledResourceSCsEvents_Event.AfterCreateIncludePooledResourceSC
+		{
+			add { add_AfterCreateIncludePooledResourceSC(value); }
+			remove { remove_AfterCreateIncludePooledResourceSC(value); }
+		}
+
+		event IIncludePooledResourceSCsEvents_AfterDeleteIncludePooledResourceSCEventHandler IIncludePooledResourceSCsEvents_Event.AfterDeleteIncludePooledResourceSC
+		{
+			add { add_AfterDeleteIncludePooledResourceSC(value); }
+			remove { remove_AfterDeleteIncludePooledResourceSC(value); }
+		}
+
+		event IIncludePooledResourceSCsEvents_AfterModifyIncludePooledResourceSCEventHandler IIncludePooledResourceSCsEvents_Event.AfterModifyIncludePooledResourceSC
+		{
+			add { add_AfterModifyIncludePooledResourceSC(value); }
+			remove { remove_AfterModifyIncludePooledResourceSC(value); }
+		}
+
+		event IIncludePooledResourceSCsEvents_BeforeCreateIncludePooledResourceSCEventHandler IIncludePooledResourceSCsEvents_Event.BeforeCreateIncludePooledResourceSC
+		{
+			add { add_BeforeCreateIncludePooledResourceSC(value); }
+			remove { remove_BeforeCreateIncludePooledResourceSC(value); }
+		}
+
+		event IIncludePooledResourceSCsEvents_BeforeDeleteIncludePooledResourceSCEventHandler IIncludePooledResourceSCsEvents_Event.BeforeDeleteIncludePooledResourceSC
+		{
+			add { add_BeforeDeleteIncludePooledResourceSC(value); }
+			remove { remove_BeforeDeleteIncludePooledResourceSC(value); }
+		}
+
+		event IIncludePooledResourceSCsEvents_BeforeModifyIncludePooledResourceSCEventHandler IIncludePooledResourceSCsEvents_Event.BeforeModifyIncludePooledResourceSC
+		{
+			add { add_BeforeModifyIncludePooledResourceSC(value); }
+			remove { remove_BeforeModifyIncludePooledResourceSC(value); }
 		}
 
 		

@@ -8,7 +8,7 @@ namespace JalraLor
     /// <summary>
     /// IHCAvoidOverBookingEvents_EventProvider.
     /// </summary>
-    internal sealed partial class IHCAvoidOverBookingEvents_EventProvider : System.IDisposable
+    internal sealed partial class IHCAvoidOverBookingEvents_EventProvider : IHCAvoidOverBookingEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -34,6 +34,18 @@ namespace JalraLor
             // its cookie.
             m_aEventSinkHelpers = new System.Collections.ArrayList();                
             
+        }
+
+        event IHCAvoidOverBookingEvents_AfterModifyEventHandler IHCAvoidOverBookingEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IHCAvoidOverBookingEvents_BeforeModifyEventHandler IHCAvoidOverBookingEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

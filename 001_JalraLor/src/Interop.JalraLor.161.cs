@@ -94,7 +94,7 @@ namespace JalraLor
 		}
 	}
 
-	internal sealed partial class IIncludePostSCsEvents_EventProvider : IDisposable
+	internal sealed partial class IIncludePostSCsEvents_EventProvider : IIncludePostSCsEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -111,6 +111,42 @@ namespace JalraLor
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
 			// A new list is made every time Init runs, so a reconnect always starts with no sinks.
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IIncludePostSCsEvents_AfterCreateIncludePostSCEventHandler IIncludePostSCsEvents_Event.AfterCreateIncludePostSC
+		{
+			add { add_AfterCreateIncludePostSC(value); }
+			remove { remove_AfterCreateIncludePostSC(value); }
+		}
+
+		event IIncludePostSCsEvents_AfterDeleteIncludePostSCEventHandler IIncludePostSCsEvents_Event.AfterDeleteIncludePostSC
+		{
+			add { add_AfterDeleteIncludePostSC(value); }
+			remove { remove_AfterDeleteIncludePostSC(value); }
+		}
+
+		event IIncludePostSCsEvents_AfterModifyIncludePostSCEventHandler IIncludePostSCsEvents_Event.AfterModifyIncludePostSC
+		{
+			add { add_AfterModifyIncludePostSC(value); }
+			remove { remove_AfterModifyIncludePostSC(value); }
+		}
+
+		event IIncludePostSCsEvents_BeforeCreateIncludePostSCEventHandler IIncludePostSCsEvents_Event.BeforeCreateIncludePostSC
+		{
+			add { add_BeforeCreateIncludePostSC(value); }
+			remove { remove_BeforeCreateIncludePostSC(value); }
+		}
+
+		event IIncludePostSCsEvents_BeforeDeleteIncludePostSCEventHandler IIncludePostSCsEvents_Event.BeforeDeleteIncludePostSC
+		{
+			add { add_BeforeDeleteIncludePostSC(value); }
+			remove { remove_BeforeDeleteIncludePostSC(value); }
+		}
+
+		event IIncludePostSCsEvents_BeforeModifyIncludePostSCEventHandler IIncludePostSCsEvents_Event.BeforeModifyIncludePostSC
+		{
+			add { add_BeforeModifyIncludePostSC(value); }
+			remove { remove_BeforeModifyIncludePostSC(value); }
 		}
 
 		public void add_AfterCreateIncludePostSC(IIncludePostSCsEvents_AfterCreateIncludePostSCEventHandler handler)

@@ -45,7 +45,7 @@ namespace JalraLor
 		}
 	}
 
-	internal sealed partial class IHCEnsureSequencingEvents_EventProvider : IDisposable
+	internal sealed partial class IHCEnsureSequencingEvents_EventProvider : IHCEnsureSequencingEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -83,6 +83,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out iconnectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)iconnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IHCEnsureSequencingEvents_AfterModifyEventHandler IHCEnsureSequencingEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IHCEnsureSequencingEvents_BeforeModifyEventHandler IHCEnsureSequencingEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(IHCEnsureSequencingEvents_AfterModifyEventHandler eventSink)
@@ -740,7 +752,7 @@ namespace JalraLor
 		}
 	}
 
-	internal sealed partial class IIncludePostSCEvents_EventProvider : IDisposable
+	internal sealed partial class IIncludePostSCEvents_EventProvider : IIncludePostSCEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -771,6 +783,18 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out iconnectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)iconnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IIncludePostSCEvents_AfterModifyEventHandler IIncludePostSCEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IIncludePostSCEvents_BeforeModifyEventHandler IIncludePostSCEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(IIncludePostSCEvents_AfterModifyEventHandler eventSink)

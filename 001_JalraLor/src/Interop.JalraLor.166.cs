@@ -97,7 +97,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IIncludeEquipmentItemSCsEvents_EventProvider : IDisposable
+    internal sealed partial class IIncludeEquipmentItemSCsEvents_EventProvider : IIncludeEquipmentItemSCsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -117,6 +117,42 @@ namespace JalraLor
             // A fresh list is created together with the connection point, so a non-null connection
             // point always has a list to add helpers to.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IIncludeEquipmentItemSCsEvents_AfterCreateIncludeEquipmentItemSCEventHandler IIncludeEquipmentItemSCsEvents_Event.AfterCreateIncludeEquipmentItemSC
+        {
+            add { add_AfterCreateIncludeEquipmentItemSC(value); }
+            remove { remove_AfterCreateIncludeEquipmentItemSC(value); }
+        }
+
+        event IIncludeEquipmentItemSCsEvents_AfterDeleteIncludeEquipmentItemSCEventHandler IIncludeEquipmentItemSCsEvents_Event.AfterDeleteIncludeEquipmentItemSC
+        {
+            add { add_AfterDeleteIncludeEquipmentItemSC(value); }
+            remove { remove_AfterDeleteIncludeEquipmentItemSC(value); }
+        }
+
+        event IIncludeEquipmentItemSCsEvents_AfterModifyIncludeEquipmentItemSCEventHandler IIncludeEquipmentItemSCsEvents_Event.AfterModifyIncludeEquipmentItemSC
+        {
+            add { add_AfterModifyIncludeEquipmentItemSC(value); }
+            remove { remove_AfterModifyIncludeEquipmentItemSC(value); }
+        }
+
+        event IIncludeEquipmentItemSCsEvents_BeforeCreateIncludeEquipmentItemSCEventHandler IIncludeEquipmentItemSCsEvents_Event.BeforeCreateIncludeEquipmentItemSC
+        {
+            add { add_BeforeCreateIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeCreateIncludeEquipmentItemSC(value); }
+        }
+
+        event IIncludeEquipmentItemSCsEvents_BeforeDeleteIncludeEquipmentItemSCEventHandler IIncludeEquipmentItemSCsEvents_Event.BeforeDeleteIncludeEquipmentItemSC
+        {
+            add { add_BeforeDeleteIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeDeleteIncludeEquipmentItemSC(value); }
+        }
+
+        event IIncludeEquipmentItemSCsEvents_BeforeModifyIncludeEquipmentItemSCEventHandler IIncludeEquipmentItemSCsEvents_Event.BeforeModifyIncludeEquipmentItemSC
+        {
+            add { add_BeforeModifyIncludeEquipmentItemSC(value); }
+            remove { remove_BeforeModifyIncludeEquipmentItemSC(value); }
         }
 
         public void add_AfterCreateIncludeEquipmentItemSC(IIncludeEquipmentItemSCsEvents_AfterCreateIncludeEquipmentItemSCEventHandler d)

@@ -1,7 +1,7 @@
 namespace JalraLor {
     
     
-    internal sealed partial class IHCTravelTablesEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IHCTravelTablesEvents_EventProvider : IHCTravelTablesEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -46,6 +46,330 @@ namespace JalraLor {
             // which happens at first use or after the last helper was removed, so no live helper
             // is lost.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IHCTravelTablesEvents_AfterCreateConstraintEventHandler IHCTravelTablesEvents_Event.AfterCreateConstraint
+        {
+            add { add_AfterCreateConstraint(value); }
+            remove { remove_AfterCreateConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterCreateHCTravelTableEventHandler IHCTravelTablesEvents_Event.AfterCreateHCTravelTable
+        {
+            add { add_AfterCreateHCTravelTable(value); }
+            remove { remove_AfterCreateHCTravelTable(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterCreateHCUserCreatableEventHandler IHCTravelTablesEvents_Event.AfterCreateHCUserCreatable
+        {
+            add { add_AfterCreateHCUserCreatable(value); }
+            remove { remove_AfterCreateHCUserCreatable(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterCreateHardConstraintEventHandler IHCTravelTablesEvents_Event.AfterCreateHardConstraint
+        {
+            add { add_AfterCreateHardConstraint(value); }
+            remove { remove_AfterCreateHardConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterCreateObjectWithDictionaryEventHandler IHCTravelTablesEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterCreateObjectWithIdEventHandler IHCTravelTablesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterCreateObjectWithNameEventHandler IHCTravelTablesEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterCreateObjectWithTagsEventHandler IHCTravelTablesEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterCreateObjectWithUserTextEventHandler IHCTravelTablesEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteConstraintEventHandler IHCTravelTablesEvents_Event.AfterDeleteConstraint
+        {
+            add { add_AfterDeleteConstraint(value); }
+            remove { remove_AfterDeleteConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteHCTravelTableEventHandler IHCTravelTablesEvents_Event.AfterDeleteHCTravelTable
+        {
+            add { add_AfterDeleteHCTravelTable(value); }
+            remove { remove_AfterDeleteHCTravelTable(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteHCUserCreatableEventHandler IHCTravelTablesEvents_Event.AfterDeleteHCUserCreatable
+        {
+            add { add_AfterDeleteHCUserCreatable(value); }
+            remove { remove_AfterDeleteHCUserCreatable(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteHardConstraintEventHandler IHCTravelTablesEvents_Event.AfterDeleteHardConstraint
+        {
+            add { add_AfterDeleteHardConstraint(value); }
+            remove { remove_AfterDeleteHardConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteObjectWithDictionaryEventHandler IHCTravelTablesEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteObjectWithIdEventHandler IHCTravelTablesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteObjectWithNameEventHandler IHCTravelTablesEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteObjectWithTagsEventHandler IHCTravelTablesEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterDeleteObjectWithUserTextEventHandler IHCTravelTablesEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyConstraintEventHandler IHCTravelTablesEvents_Event.AfterModifyConstraint
+        {
+            add { add_AfterModifyConstraint(value); }
+            remove { remove_AfterModifyConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyHCTravelTableEventHandler IHCTravelTablesEvents_Event.AfterModifyHCTravelTable
+        {
+            add { add_AfterModifyHCTravelTable(value); }
+            remove { remove_AfterModifyHCTravelTable(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyHCUserCreatableEventHandler IHCTravelTablesEvents_Event.AfterModifyHCUserCreatable
+        {
+            add { add_AfterModifyHCUserCreatable(value); }
+            remove { remove_AfterModifyHCUserCreatable(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyHardConstraintEventHandler IHCTravelTablesEvents_Event.AfterModifyHardConstraint
+        {
+            add { add_AfterModifyHardConstraint(value); }
+            remove { remove_AfterModifyHardConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyObjectWithDictionaryEventHandler IHCTravelTablesEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyObjectWithIdEventHandler IHCTravelTablesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyObjectWithNameEventHandler IHCTravelTablesEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyObjectWithTagsEventHandler IHCTravelTablesEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IHCTravelTablesEvents_AfterModifyObjectWithUserTextEventHandler IHCTravelTablesEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateConstraintEventHandler IHCTravelTablesEvents_Event.BeforeCreateConstraint
+        {
+            add { add_BeforeCreateConstraint(value); }
+            remove { remove_BeforeCreateConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateHCTravelTableEventHandler IHCTravelTablesEvents_Event.BeforeCreateHCTravelTable
+        {
+            add { add_BeforeCreateHCTravelTable(value); }
+            remove { remove_BeforeCreateHCTravelTable(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateHCUserCreatableEventHandler IHCTravelTablesEvents_Event.BeforeCreateHCUserCreatable
+        {
+            add { add_BeforeCreateHCUserCreatable(value); }
+            remove { remove_BeforeCreateHCUserCreatable(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateHardConstraintEventHandler IHCTravelTablesEvents_Event.BeforeCreateHardConstraint
+        {
+            add { add_BeforeCreateHardConstraint(value); }
+            remove { remove_BeforeCreateHardConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateObjectWithDictionaryEventHandler IHCTravelTablesEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateObjectWithIdEventHandler IHCTravelTablesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateObjectWithNameEventHandler IHCTravelTablesEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateObjectWithTagsEventHandler IHCTravelTablesEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeCreateObjectWithUserTextEventHandler IHCTravelTablesEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteConstraintEventHandler IHCTravelTablesEvents_Event.BeforeDeleteConstraint
+        {
+            add { add_BeforeDeleteConstraint(value); }
+            remove { remove_BeforeDeleteConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteHCTravelTableEventHandler IHCTravelTablesEvents_Event.BeforeDeleteHCTravelTable
+        {
+            add { add_BeforeDeleteHCTravelTable(value); }
+            remove { remove_BeforeDeleteHCTravelTable(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteHCUserCreatableEventHandler IHCTravelTablesEvents_Event.BeforeDeleteHCUserCreatable
+        {
+            add { add_BeforeDeleteHCUserCreatable(value); }
+            remove { remove_BeforeDeleteHCUserCreatable(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteHardConstraintEventHandler IHCTravelTablesEvents_Event.BeforeDeleteHardConstraint
+        {
+            add { add_BeforeDeleteHardConstraint(value); }
+            remove { remove_BeforeDeleteHardConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteObjectWithDictionaryEventHandler IHCTravelTablesEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteObjectWithIdEventHandler IHCTravelTablesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteObjectWithNameEventHandler IHCTravelTablesEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteObjectWithTagsEventHandler IHCTravelTablesEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeDeleteObjectWithUserTextEventHandler IHCTravelTablesEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyConstraintEventHandler IHCTravelTablesEvents_Event.BeforeModifyConstraint
+        {
+            add { add_BeforeModifyConstraint(value); }
+            remove { remove_BeforeModifyConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyHCTravelTableEventHandler IHCTravelTablesEvents_Event.BeforeModifyHCTravelTable
+        {
+            add { add_BeforeModifyHCTravelTable(value); }
+            remove { remove_BeforeModifyHCTravelTable(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyHCUserCreatableEventHandler IHCTravelTablesEvents_Event.BeforeModifyHCUserCreatable
+        {
+            add { add_BeforeModifyHCUserCreatable(value); }
+            remove { remove_BeforeModifyHCUserCreatable(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyHardConstraintEventHandler IHCTravelTablesEvents_Event.BeforeModifyHardConstraint
+        {
+            add { add_BeforeModifyHardConstraint(value); }
+            remove { remove_BeforeModifyHardConstraint(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyObjectWithDictionaryEventHandler IHCTravelTablesEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyObjectWithIdEventHandler IHCTravelTablesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyObjectWithNameEventHandler IHCTravelTablesEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyObjectWithTagsEventHandler IHCTravelTablesEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IHCTravelTablesEvents_BeforeModifyObjectWithUserTextEventHandler IHCTravelTablesEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
         }
         
         /// <summary>

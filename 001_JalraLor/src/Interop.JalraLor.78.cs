@@ -3,7 +3,7 @@ namespace JalraLor
   /// <summary>
   /// IHCEnsureResourceMatchsEvents_EventProvider
   /// </summary>
-  internal sealed partial class IHCEnsureResourceMatchsEvents_EventProvider : System.IDisposable
+  internal sealed partial class IHCEnsureResourceMatchsEvents_EventProvider : IHCEnsureResourceMatchsEvents_Event, System.IDisposable
   {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -26,6 +26,114 @@ namespace JalraLor
       m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
       // A fresh list on every Init, so no stale helpers survive a release of the connection point.
       m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterCreateConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.AfterCreateConstraint
+    {
+      add { add_AfterCreateConstraint(value); }
+      remove { remove_AfterCreateConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterCreateHCEnsureResourceMatchEventHandler IHCEnsureResourceMatchsEvents_Event.AfterCreateHCEnsureResourceMatch
+    {
+      add { add_AfterCreateHCEnsureResourceMatch(value); }
+      remove { remove_AfterCreateHCEnsureResourceMatch(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterCreateHardConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.AfterCreateHardConstraint
+    {
+      add { add_AfterCreateHardConstraint(value); }
+      remove { remove_AfterCreateHardConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterDeleteConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.AfterDeleteConstraint
+    {
+      add { add_AfterDeleteConstraint(value); }
+      remove { remove_AfterDeleteConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterDeleteHCEnsureResourceMatchEventHandler IHCEnsureResourceMatchsEvents_Event.AfterDeleteHCEnsureResourceMatch
+    {
+      add { add_AfterDeleteHCEnsureResourceMatch(value); }
+      remove { remove_AfterDeleteHCEnsureResourceMatch(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterDeleteHardConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.AfterDeleteHardConstraint
+    {
+      add { add_AfterDeleteHardConstraint(value); }
+      remove { remove_AfterDeleteHardConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterModifyConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.AfterModifyConstraint
+    {
+      add { add_AfterModifyConstraint(value); }
+      remove { remove_AfterModifyConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterModifyHCEnsureResourceMatchEventHandler IHCEnsureResourceMatchsEvents_Event.AfterModifyHCEnsureResourceMatch
+    {
+      add { add_AfterModifyHCEnsureResourceMatch(value); }
+      remove { remove_AfterModifyHCEnsureResourceMatch(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_AfterModifyHardConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.AfterModifyHardConstraint
+    {
+      add { add_AfterModifyHardConstraint(value); }
+      remove { remove_AfterModifyHardConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeCreateConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeCreateConstraint
+    {
+      add { add_BeforeCreateConstraint(value); }
+      remove { remove_BeforeCreateConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeCreateHCEnsureResourceMatchEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeCreateHCEnsureResourceMatch
+    {
+      add { add_BeforeCreateHCEnsureResourceMatch(value); }
+      remove { remove_BeforeCreateHCEnsureResourceMatch(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeCreateHardConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeCreateHardConstraint
+    {
+      add { add_BeforeCreateHardConstraint(value); }
+      remove { remove_BeforeCreateHardConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeDeleteConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeDeleteConstraint
+    {
+      add { add_BeforeDeleteConstraint(value); }
+      remove { remove_BeforeDeleteConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeDeleteHCEnsureResourceMatchEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeDeleteHCEnsureResourceMatch
+    {
+      add { add_BeforeDeleteHCEnsureResourceMatch(value); }
+      remove { remove_BeforeDeleteHCEnsureResourceMatch(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeDeleteHardConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeDeleteHardConstraint
+    {
+      add { add_BeforeDeleteHardConstraint(value); }
+      remove { remove_BeforeDeleteHardConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeModifyConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeModifyConstraint
+    {
+      add { add_BeforeModifyConstraint(value); }
+      remove { remove_BeforeModifyConstraint(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeModifyHCEnsureResourceMatchEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeModifyHCEnsureResourceMatch
+    {
+      add { add_BeforeModifyHCEnsureResourceMatch(value); }
+      remove { remove_BeforeModifyHCEnsureResourceMatch(value); }
+    }
+
+    event IHCEnsureResourceMatchsEvents_BeforeModifyHardConstraintEventHandler IHCEnsureResourceMatchsEvents_Event.BeforeModifyHardConstraint
+    {
+      add { add_BeforeModifyHardConstraint(value); }
+      remove { remove_BeforeModifyHardConstraint(value); }
     }
 
     /// <summary>

@@ -500,7 +500,7 @@ public sealed partial class IIncludeEquipmentItemSCEvents_SinkHelper : IIncludeE
     }
 }
 #endregion
-internal sealed partial class IIncludeEquipmentItemSCEvents_EventProvider : System.IDisposable {
+internal sealed partial class IIncludeEquipmentItemSCEvents_EventProvider : IIncludeEquipmentItemSCEvents_Event, System.IDisposable {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
     private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -535,6 +535,18 @@ m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
 m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 m_aEventSinkHelpers = new ArrayList();
 }
+
+    event IIncludeEquipmentItemSCEvents_AfterModifyEventHandler IIncludeEquipmentItemSCEvents_Event.AfterModify
+    {
+        add { add_AfterModify(value); }
+        remove { remove_AfterModify(value); }
+    }
+
+    event IIncludeEquipmentItemSCEvents_BeforeModifyEventHandler IIncludeEquipmentItemSCEvents_Event.BeforeModify
+    {
+        add { add_BeforeModify(value); }
+        remove { remove_BeforeModify(value); }
+    }
 
 /// <summary>
 /// Subscribes a handler to AfterModify. The connection point is set up on first use.

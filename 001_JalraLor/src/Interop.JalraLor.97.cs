@@ -47,7 +47,7 @@ namespace JalraLor
 	}
 	
 	
-	internal sealed partial class IHCNonContactPeriodsByWeekEvents_EventProvider : global::System.IDisposable
+	internal sealed partial class IHCNonContactPeriodsByWeekEvents_EventProvider : IHCNonContactPeriodsByWeekEvents_Event, global::System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -82,6 +82,18 @@ namespace JalraLor
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp0, out tmp);
 			this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+		}
+
+		event IHCNonContactPeriodsByWeekEvents_AfterModifyEventHandler IHCNonContactPeriodsByWeekEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IHCNonContactPeriodsByWeekEvents_BeforeModifyEventHandler IHCNonContactPeriodsByWeekEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 		
 		public void add_AfterModify(global::JalraLor.IHCNonContactPeriodsByWeekEvents_AfterModifyEventHandler a)

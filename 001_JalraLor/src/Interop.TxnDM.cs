@@ -112,7 +112,7 @@ namespace JalraLor
   [GeneratedCodeAttribute("TlbImp", "8.0.50727.42")]
   [ClassInterfaceAttribute(ClassInterfaceType.None)]
   [SuppressUnmanagedCodeSecurityAttribute()]
-  internal sealed partial class IInsufficientItemsInPoolReasonsEvents_EventProvider : IDisposable
+  internal sealed partial class IInsufficientItemsInPoolReasonsEvents_EventProvider : IInsufficientItemsInPoolReasonsEvents_Event, IDisposable
   {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -136,6 +136,114 @@ namespace JalraLor
       m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionpoint;
       m_aEventSinkHelpers = new ArrayList();
       return;
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterCreateInsufficientItemsInPoolReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterCreateInsufficientItemsInPoolReason
+    {
+      add { add_AfterCreateInsufficientItemsInPoolReason(value); }
+      remove { remove_AfterCreateInsufficientItemsInPoolReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterCreateResourceReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterCreateResourceReason
+    {
+      add { add_AfterCreateResourceReason(value); }
+      remove { remove_AfterCreateResourceReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterCreateUnschedulabilityReason
+    {
+      add { add_AfterCreateUnschedulabilityReason(value); }
+      remove { remove_AfterCreateUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterDeleteInsufficientItemsInPoolReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterDeleteInsufficientItemsInPoolReason
+    {
+      add { add_AfterDeleteInsufficientItemsInPoolReason(value); }
+      remove { remove_AfterDeleteInsufficientItemsInPoolReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterDeleteResourceReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterDeleteResourceReason
+    {
+      add { add_AfterDeleteResourceReason(value); }
+      remove { remove_AfterDeleteResourceReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+    {
+      add { add_AfterDeleteUnschedulabilityReason(value); }
+      remove { remove_AfterDeleteUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterModifyInsufficientItemsInPoolReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterModifyInsufficientItemsInPoolReason
+    {
+      add { add_AfterModifyInsufficientItemsInPoolReason(value); }
+      remove { remove_AfterModifyInsufficientItemsInPoolReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterModifyResourceReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterModifyResourceReason
+    {
+      add { add_AfterModifyResourceReason(value); }
+      remove { remove_AfterModifyResourceReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.AfterModifyUnschedulabilityReason
+    {
+      add { add_AfterModifyUnschedulabilityReason(value); }
+      remove { remove_AfterModifyUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeCreateInsufficientItemsInPoolReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeCreateInsufficientItemsInPoolReason
+    {
+      add { add_BeforeCreateInsufficientItemsInPoolReason(value); }
+      remove { remove_BeforeCreateInsufficientItemsInPoolReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeCreateResourceReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeCreateResourceReason
+    {
+      add { add_BeforeCreateResourceReason(value); }
+      remove { remove_BeforeCreateResourceReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+    {
+      add { add_BeforeCreateUnschedulabilityReason(value); }
+      remove { remove_BeforeCreateUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeDeleteInsufficientItemsInPoolReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeDeleteInsufficientItemsInPoolReason
+    {
+      add { add_BeforeDeleteInsufficientItemsInPoolReason(value); }
+      remove { remove_BeforeDeleteInsufficientItemsInPoolReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeDeleteResourceReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeDeleteResourceReason
+    {
+      add { add_BeforeDeleteResourceReason(value); }
+      remove { remove_BeforeDeleteResourceReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+    {
+      add { add_BeforeDeleteUnschedulabilityReason(value); }
+      remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeModifyInsufficientItemsInPoolReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeModifyInsufficientItemsInPoolReason
+    {
+      add { add_BeforeModifyInsufficientItemsInPoolReason(value); }
+      remove { remove_BeforeModifyInsufficientItemsInPoolReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeModifyResourceReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeModifyResourceReason
+    {
+      add { add_BeforeModifyResourceReason(value); }
+      remove { remove_BeforeModifyResourceReason(value); }
+    }
+
+    event IInsufficientItemsInPoolReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IInsufficientItemsInPoolReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+    {
+      add { add_BeforeModifyUnschedulabilityReason(value); }
+      remove { remove_BeforeModifyUnschedulabilityReason(value); }
     }
 
     public void add_AfterCreateInsufficientItemsInPoolReason(IInsufficientItemsInPoolReasonsEvents_AfterCreateInsufficientItemsInPoolReasonEventHandler h)

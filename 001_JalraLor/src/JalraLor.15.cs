@@ -47,7 +47,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IIncludeStudentSetSCEvents_EventProvider : System.IDisposable
+    internal sealed partial class IIncludeStudentSetSCEvents_EventProvider : IIncludeStudentSetSCEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -68,6 +68,18 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IIncludeStudentSetSCEvents_AfterModifyEventHandler IIncludeStudentSetSCEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IIncludeStudentSetSCEvents_BeforeModifyEventHandler IIncludeStudentSetSCEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IIncludeStudentSetSCEvents_AfterModifyEventHandler handler)

@@ -41,7 +41,7 @@ namespace JalraLor
             m_BeforeModifyDelegate = null;
         }
     }
-    internal sealed partial class IInsufficientWildcardResourceAvailableReasonEvents_EventProvider : IDisposable
+    internal sealed partial class IInsufficientWildcardResourceAvailableReasonEvents_EventProvider : IInsufficientWildcardResourceAvailableReasonEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -61,6 +61,19 @@ namespace JalraLor
             // sinks from a released connection point are never mixed with new ones.
             m_aEventSinkHelpers=new ArrayList();
         }
+
+        event IInsufficientWildcardResourceAvailableReasonEvents_AfterModifyEventHandler IInsufficientWildcardResourceAvailableReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IInsufficientWildcardResourceAvailableReasonEvents_BeforeModifyEventHandler IInsufficientWildcardResourceAvailableReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify ( IInsufficientWildcardResourceAvailableReasonEvents_AfterModifyEventHandler a )
         {
             // Locking on this makes add and remove calls take turns. Exit sits in finally so that

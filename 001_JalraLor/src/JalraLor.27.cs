@@ -151,7 +151,7 @@ namespace JalraLor
 			m_BeforeModifyObjectWithIdDelegate = null;
 		}
 	}
-	internal sealed partial class IJourneysEvents_EventProvider : IDisposable
+	internal sealed partial class IJourneysEvents_EventProvider : IJourneysEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -189,6 +189,79 @@ namespace JalraLor
 			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
+
+		event IJourneysEvents_AfterCreateJourneyEventHandler IJourneysEvents_Event.AfterCreateJourney
+		{
+			add { add_AfterCreateJourney(value); }
+			remove { remove_AfterCreateJourney(value); }
+		}
+
+		event IJourneysEvents_AfterCreateObjectWithIdEventHandler IJourneysEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IJourneysEvents_AfterDeleteJourneyEventHandler IJourneysEvents_Event.AfterDeleteJourney
+		{
+			add { add_AfterDeleteJourney(value); }
+			remove { remove_AfterDeleteJourney(value); }
+		}
+
+		event IJourneysEvents_AfterDeleteObjectWithIdEventHandler IJourneysEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IJourneysEvents_AfterModifyJourneyEventHandler IJourneysEvents_Event.AfterModifyJourney
+		{
+			add { add_AfterModifyJourney(value); }
+			remove { remove_AfterModifyJourney(value); }
+		}
+
+		event IJourneysEvents_AfterModifyObjectWithIdEventHandler IJourneysEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IJourneysEvents_BeforeCreateJourneyEventHandler IJourneysEvents_Event.BeforeCreateJourney
+		{
+			add { add_BeforeCreateJourney(value); }
+			remove { remove_BeforeCreateJourney(value); }
+		}
+
+		event IJourneysEvents_BeforeCreateObjectWithIdEventHandler IJourneysEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IJourneysEvents_BeforeDeleteJourneyEventHandler IJourneysEvents_Event.BeforeDeleteJourney
+		{
+			add { add_BeforeDeleteJourney(value); }
+			remove { remove_BeforeDeleteJourney(value); }
+		}
+
+		event IJourneysEvents_BeforeDeleteObjectWithIdEventHandler IJourneysEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IJourneysEvents_BeforeModifyJourneyEventHandler IJourneysEvents_Event.BeforeModifyJourney
+		{
+			add { add_BeforeModifyJourney(value); }
+			remove { remove_BeforeModifyJourney(value); }
+		}
+
+		event IJourneysEvents_BeforeModifyObjectWithIdEventHandler IJourneysEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
 		public void add_AfterCreateJourney(IJourneysEvents_AfterCreateJourneyEventHandler handler)
 		{
 			// Every add_ and remove_ method locks on this instance. Init, Advise, Unadvise and

@@ -48,7 +48,7 @@ namespace JalraLor {
     }
     
     
-    internal sealed partial class ILeaveActivityUnderResourcedEvents_EventProvider : IDisposable
+    internal sealed partial class ILeaveActivityUnderResourcedEvents_EventProvider : ILeaveActivityUnderResourcedEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -67,6 +67,18 @@ namespace JalraLor {
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = (IConnectionPoint) tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event ILeaveActivityUnderResourcedEvents_AfterModifyEventHandler ILeaveActivityUnderResourcedEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event ILeaveActivityUnderResourcedEvents_BeforeModifyEventHandler ILeaveActivityUnderResourcedEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         

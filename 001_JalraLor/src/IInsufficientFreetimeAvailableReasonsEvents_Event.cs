@@ -1,0 +1,34 @@
+namespace JalraLor
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(IInsufficientFreetimeAvailableReasonsEvents), typeof(IInsufficientFreetimeAvailableReasonsEvents_EventProvider))]
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface IInsufficientFreetimeAvailableReasonsEvents_Event
+    {
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterCreateInsufficientFreetimeAvailableReasonEventHandler AfterCreateInsufficientFreetimeAvailableReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterCreateResourceReasonEventHandler AfterCreateResourceReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterCreateResourceUnavailabilityReasonEventHandler AfterCreateResourceUnavailabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler AfterCreateUnschedulabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterDeleteInsufficientFreetimeAvailableReasonEventHandler AfterDeleteInsufficientFreetimeAvailableReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterDeleteResourceReasonEventHandler AfterDeleteResourceReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterDeleteResourceUnavailabilityReasonEventHandler AfterDeleteResourceUnavailabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler AfterDeleteUnschedulabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterModifyInsufficientFreetimeAvailableReasonEventHandler AfterModifyInsufficientFreetimeAvailableReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterModifyResourceReasonEventHandler AfterModifyResourceReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterModifyResourceUnavailabilityReasonEventHandler AfterModifyResourceUnavailabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler AfterModifyUnschedulabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeCreateInsufficientFreetimeAvailableReasonEventHandler BeforeCreateInsufficientFreetimeAvailableReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeCreateResourceReasonEventHandler BeforeCreateResourceReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeCreateResourceUnavailabilityReasonEventHandler BeforeCreateResourceUnavailabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler BeforeCreateUnschedulabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeDeleteInsufficientFreetimeAvailableReasonEventHandler BeforeDeleteInsufficientFreetimeAvailableReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeDeleteResourceReasonEventHandler BeforeDeleteResourceReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeDeleteResourceUnavailabilityReasonEventHandler BeforeDeleteResourceUnavailabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler BeforeDeleteUnschedulabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeModifyInsufficientFreetimeAvailableReasonEventHandler BeforeModifyInsufficientFreetimeAvailableReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeModifyResourceReasonEventHandler BeforeModifyResourceReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeModifyResourceUnavailabilityReasonEventHandler BeforeModifyResourceUnavailabilityReason;
+        event IInsufficientFreetimeAvailableReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler BeforeModifyUnschedulabilityReason;
+    }
+}
