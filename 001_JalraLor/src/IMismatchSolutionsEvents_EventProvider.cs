@@ -1,7 +1,7 @@
 using System;
 
 namespace JalraLor {
-    internal sealed partial class IMismatchSolutionsEvents_EventProvider : System.IDisposable {
+    internal sealed partial class IMismatchSolutionsEvents_EventProvider : IMismatchSolutionsEvents_Event, System.IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -680,6 +680,78 @@ namespace JalraLor {
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out connectionPoint);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IMismatchSolutionsEvents_AfterCreateMismatchSolutionEventHandler IMismatchSolutionsEvents_Event.AfterCreateMismatchSolution
+        {
+            add { add_AfterCreateMismatchSolution(value); }
+            remove { remove_AfterCreateMismatchSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_AfterCreateProblemSolutionEventHandler IMismatchSolutionsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_AfterDeleteMismatchSolutionEventHandler IMismatchSolutionsEvents_Event.AfterDeleteMismatchSolution
+        {
+            add { add_AfterDeleteMismatchSolution(value); }
+            remove { remove_AfterDeleteMismatchSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_AfterDeleteProblemSolutionEventHandler IMismatchSolutionsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_AfterModifyMismatchSolutionEventHandler IMismatchSolutionsEvents_Event.AfterModifyMismatchSolution
+        {
+            add { add_AfterModifyMismatchSolution(value); }
+            remove { remove_AfterModifyMismatchSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_AfterModifyProblemSolutionEventHandler IMismatchSolutionsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_BeforeCreateMismatchSolutionEventHandler IMismatchSolutionsEvents_Event.BeforeCreateMismatchSolution
+        {
+            add { add_BeforeCreateMismatchSolution(value); }
+            remove { remove_BeforeCreateMismatchSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_BeforeCreateProblemSolutionEventHandler IMismatchSolutionsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler IMismatchSolutionsEvents_Event.BeforeDeleteMismatchSolution
+        {
+            add { add_BeforeDeleteMismatchSolution(value); }
+            remove { remove_BeforeDeleteMismatchSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IMismatchSolutionsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_BeforeModifyMismatchSolutionEventHandler IMismatchSolutionsEvents_Event.BeforeModifyMismatchSolution
+        {
+            add { add_BeforeModifyMismatchSolution(value); }
+            remove { remove_BeforeModifyMismatchSolution(value); }
+        }
+
+        event IMismatchSolutionsEvents_BeforeModifyProblemSolutionEventHandler IMismatchSolutionsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace JalraLor
 {
-internal sealed partial class IModuleGroupsEvents_EventProvider : IDisposable {
+internal sealed partial class IModuleGroupsEvents_EventProvider : IModuleGroupsEvents_Event, IDisposable {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
     private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -48,6 +48,259 @@ internal sealed partial class IModuleGroupsEvents_EventProvider : IDisposable {
         // shown code the list is then null too, so no live sinks are thrown away here.
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
+
+    event IModuleGroupsEvents_AfterCreateGroupEventHandler IModuleGroupsEvents_Event.AfterCreateGroup
+    {
+        add { add_AfterCreateGroup(value); }
+        remove { remove_AfterCreateGroup(value); }
+    }
+
+    event IModuleGroupsEvents_AfterCreateModuleGroupEventHandler IModuleGroupsEvents_Event.AfterCreateModuleGroup
+    {
+        add { add_AfterCreateModuleGroup(value); }
+        remove { remove_AfterCreateModuleGroup(value); }
+    }
+
+    event IModuleGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IModuleGroupsEvents_Event.AfterCreateObjectWithDictionary
+    {
+        add { add_AfterCreateObjectWithDictionary(value); }
+        remove { remove_AfterCreateObjectWithDictionary(value); }
+    }
+
+    event IModuleGroupsEvents_AfterCreateObjectWithIdEventHandler IModuleGroupsEvents_Event.AfterCreateObjectWithId
+    {
+        add { add_AfterCreateObjectWithId(value); }
+        remove { remove_AfterCreateObjectWithId(value); }
+    }
+
+    event IModuleGroupsEvents_AfterCreateObjectWithNameEventHandler IModuleGroupsEvents_Event.AfterCreateObjectWithName
+    {
+        add { add_AfterCreateObjectWithName(value); }
+        remove { remove_AfterCreateObjectWithName(value); }
+    }
+
+    event IModuleGroupsEvents_AfterCreateObjectWithTagsEventHandler IModuleGroupsEvents_Event.AfterCreateObjectWithTags
+    {
+        add { add_AfterCreateObjectWithTags(value); }
+        remove { remove_AfterCreateObjectWithTags(value); }
+    }
+
+    event IModuleGroupsEvents_AfterCreateObjectWithUserTextEventHandler IModuleGroupsEvents_Event.AfterCreateObjectWithUserText
+    {
+        add { add_AfterCreateObjectWithUserText(value); }
+        remove { remove_AfterCreateObjectWithUserText(value); }
+    }
+
+    event IModuleGroupsEvents_AfterDeleteGroupEventHandler IModuleGroupsEvents_Event.AfterDeleteGroup
+    {
+        add { add_AfterDeleteGroup(value); }
+        remove { remove_AfterDeleteGroup(value); }
+    }
+
+    event IModuleGroupsEvents_AfterDeleteModuleGroupEventHandler IModuleGroupsEvents_Event.AfterDeleteModuleGroup
+    {
+        add { add_AfterDeleteModuleGroup(value); }
+        remove { remove_AfterDeleteModuleGroup(value); }
+    }
+
+    event IModuleGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IModuleGroupsEvents_Event.AfterDeleteObjectWithDictionary
+    {
+        add { add_AfterDeleteObjectWithDictionary(value); }
+        remove { remove_AfterDeleteObjectWithDictionary(value); }
+    }
+
+    event IModuleGroupsEvents_AfterDeleteObjectWithIdEventHandler IModuleGroupsEvents_Event.AfterDeleteObjectWithId
+    {
+        add { add_AfterDeleteObjectWithId(value); }
+        remove { remove_AfterDeleteObjectWithId(value); }
+    }
+
+    event IModuleGroupsEvents_AfterDeleteObjectWithNameEventHandler IModuleGroupsEvents_Event.AfterDeleteObjectWithName
+    {
+        add { add_AfterDeleteObjectWithName(value); }
+        remove { remove_AfterDeleteObjectWithName(value); }
+    }
+
+    event IModuleGroupsEvents_AfterDeleteObjectWithTagsEventHandler IModuleGroupsEvents_Event.AfterDeleteObjectWithTags
+    {
+        add { add_AfterDeleteObjectWithTags(value); }
+        remove { remove_AfterDeleteObjectWithTags(value); }
+    }
+
+    event IModuleGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IModuleGroupsEvents_Event.AfterDeleteObjectWithUserText
+    {
+        add { add_AfterDeleteObjectWithUserText(value); }
+        remove { remove_AfterDeleteObjectWithUserText(value); }
+    }
+
+    event IModuleGroupsEvents_AfterModifyGroupEventHandler IModuleGroupsEvents_Event.AfterModifyGroup
+    {
+        add { add_AfterModifyGroup(value); }
+        remove { remove_AfterModifyGroup(value); }
+    }
+
+    event IModuleGroupsEvents_AfterModifyModuleGroupEventHandler IModuleGroupsEvents_Event.AfterModifyModuleGroup
+    {
+        add { add_AfterModifyModuleGroup(value); }
+        remove { remove_AfterModifyModuleGroup(value); }
+    }
+
+    event IModuleGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IModuleGroupsEvents_Event.AfterModifyObjectWithDictionary
+    {
+        add { add_AfterModifyObjectWithDictionary(value); }
+        remove { remove_AfterModifyObjectWithDictionary(value); }
+    }
+
+    event IModuleGroupsEvents_AfterModifyObjectWithIdEventHandler IModuleGroupsEvents_Event.AfterModifyObjectWithId
+    {
+        add { add_AfterModifyObjectWithId(value); }
+        remove { remove_AfterModifyObjectWithId(value); }
+    }
+
+    event IModuleGroupsEvents_AfterModifyObjectWithNameEventHandler IModuleGroupsEvents_Event.AfterModifyObjectWithName
+    {
+        add { add_AfterModifyObjectWithName(value); }
+        remove { remove_AfterModifyObjectWithName(value); }
+    }
+
+    event IModuleGroupsEvents_AfterModifyObjectWithTagsEventHandler IModuleGroupsEvents_Event.AfterModifyObjectWithTags
+    {
+        add { add_AfterModifyObjectWithTags(value); }
+        remove { remove_AfterModifyObjectWithTags(value); }
+    }
+
+    event IModuleGroupsEvents_AfterModifyObjectWithUserTextEventHandler IModuleGroupsEvents_Event.AfterModifyObjectWithUserText
+    {
+        add { add_AfterModifyObjectWithUserText(value); }
+        remove { remove_AfterModifyObjectWithUserText(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeCreateGroupEventHandler IModuleGroupsEvents_Event.BeforeCreateGroup
+    {
+        add { add_BeforeCreateGroup(value); }
+        remove { remove_BeforeCreateGroup(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeCreateModuleGroupEventHandler IModuleGroupsEvents_Event.BeforeCreateModuleGroup
+    {
+        add { add_BeforeCreateModuleGroup(value); }
+        remove { remove_BeforeCreateModuleGroup(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IModuleGroupsEvents_Event.BeforeCreateObjectWithDictionary
+    {
+        add { add_BeforeCreateObjectWithDictionary(value); }
+        remove { remove_BeforeCreateObjectWithDictionary(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeCreateObjectWithIdEventHandler IModuleGroupsEvents_Event.BeforeCreateObjectWithId
+    {
+        add { add_BeforeCreateObjectWithId(value); }
+        remove { remove_BeforeCreateObjectWithId(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeCreateObjectWithNameEventHandler IModuleGroupsEvents_Event.BeforeCreateObjectWithName
+    {
+        add { add_BeforeCreateObjectWithName(value); }
+        remove { remove_BeforeCreateObjectWithName(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeCreateObjectWithTagsEventHandler IModuleGroupsEvents_Event.BeforeCreateObjectWithTags
+    {
+        add { add_BeforeCreateObjectWithTags(value); }
+        remove { remove_BeforeCreateObjectWithTags(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IModuleGroupsEvents_Event.BeforeCreateObjectWithUserText
+    {
+        add { add_BeforeCreateObjectWithUserText(value); }
+        remove { remove_BeforeCreateObjectWithUserText(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeDeleteGroupEventHandler IModuleGroupsEvents_Event.BeforeDeleteGroup
+    {
+        add { add_BeforeDeleteGroup(value); }
+        remove { remove_BeforeDeleteGroup(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeDeleteModuleGroupEventHandler IModuleGroupsEvents_Event.BeforeDeleteModuleGroup
+    {
+        add { add_BeforeDeleteModuleGroup(value); }
+        remove { remove_BeforeDeleteModuleGroup(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IModuleGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+    {
+        add { add_BeforeDeleteObjectWithDictionary(value); }
+        remove { remove_BeforeDeleteObjectWithDictionary(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeDeleteObjectWithIdEventHandler IModuleGroupsEvents_Event.BeforeDeleteObjectWithId
+    {
+        add { add_BeforeDeleteObjectWithId(value); }
+        remove { remove_BeforeDeleteObjectWithId(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeDeleteObjectWithNameEventHandler IModuleGroupsEvents_Event.BeforeDeleteObjectWithName
+    {
+        add { add_BeforeDeleteObjectWithName(value); }
+        remove { remove_BeforeDeleteObjectWithName(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IModuleGroupsEvents_Event.BeforeDeleteObjectWithTags
+    {
+        add { add_BeforeDeleteObjectWithTags(value); }
+        remove { remove_BeforeDeleteObjectWithTags(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IModuleGroupsEvents_Event.BeforeDeleteObjectWithUserText
+    {
+        add { add_BeforeDeleteObjectWithUserText(value); }
+        remove { remove_BeforeDeleteObjectWithUserText(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeModifyGroupEventHandler IModuleGroupsEvents_Event.BeforeModifyGroup
+    {
+        add { add_BeforeModifyGroup(value); }
+        remove { remove_BeforeModifyGroup(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeModifyModuleGroupEventHandler IModuleGroupsEvents_Event.BeforeModifyModuleGroup
+    {
+        add { add_BeforeModifyModuleGroup(value); }
+        remove { remove_BeforeModifyModuleGroup(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IModuleGroupsEvents_Event.BeforeModifyObjectWithDictionary
+    {
+        add { add_BeforeModifyObjectWithDictionary(value); }
+        remove { remove_BeforeModifyObjectWithDictionary(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeModifyObjectWithIdEventHandler IModuleGroupsEvents_Event.BeforeModifyObjectWithId
+    {
+        add { add_BeforeModifyObjectWithId(value); }
+        remove { remove_BeforeModifyObjectWithId(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeModifyObjectWithNameEventHandler IModuleGroupsEvents_Event.BeforeModifyObjectWithName
+    {
+        add { add_BeforeModifyObjectWithName(value); }
+        remove { remove_BeforeModifyObjectWithName(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeModifyObjectWithTagsEventHandler IModuleGroupsEvents_Event.BeforeModifyObjectWithTags
+    {
+        add { add_BeforeModifyObjectWithTags(value); }
+        remove { remove_BeforeModifyObjectWithTags(value); }
+    }
+
+    event IModuleGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IModuleGroupsEvents_Event.BeforeModifyObjectWithUserText
+    {
+        add { add_BeforeModifyObjectWithUserText(value); }
+        remove { remove_BeforeModifyObjectWithUserText(value); }
+    }
+
     /// <summary>
     /// Subscribes the handler to AfterCreateGroup. Every call makes its own sink and its own
     /// Advise, so adding the same handler twice makes it run twice per event.

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 namespace JalraLor
 {
-	internal sealed partial class IModulesEvents_EventProvider : IDisposable
+	internal sealed partial class IModulesEvents_EventProvider : IModulesEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -31,6 +31,438 @@ namespace JalraLor
 			// A fresh list, so sinks from before a full release are never mixed with the new
 			// connection point.
 			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IModulesEvents_AfterCreateModuleEventHandler IModulesEvents_Event.AfterCreateModule
+		{
+			add { add_AfterCreateModule(value); }
+			remove { remove_AfterCreateModule(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithDictionaryEventHandler IModulesEvents_Event.AfterCreateObjectWithDictionary
+		{
+			add { add_AfterCreateObjectWithDictionary(value); }
+			remove { remove_AfterCreateObjectWithDictionary(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithIdEventHandler IModulesEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithNameEventHandler IModulesEvents_Event.AfterCreateObjectWithName
+		{
+			add { add_AfterCreateObjectWithName(value); }
+			remove { remove_AfterCreateObjectWithName(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithProblemsEventHandler IModulesEvents_Event.AfterCreateObjectWithProblems
+		{
+			add { add_AfterCreateObjectWithProblems(value); }
+			remove { remove_AfterCreateObjectWithProblems(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithSizeEventHandler IModulesEvents_Event.AfterCreateObjectWithSize
+		{
+			add { add_AfterCreateObjectWithSize(value); }
+			remove { remove_AfterCreateObjectWithSize(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithTagsEventHandler IModulesEvents_Event.AfterCreateObjectWithTags
+		{
+			add { add_AfterCreateObjectWithTags(value); }
+			remove { remove_AfterCreateObjectWithTags(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithTimePreferencesEventHandler IModulesEvents_Event.AfterCreateObjectWithTimePreferences
+		{
+			add { add_AfterCreateObjectWithTimePreferences(value); }
+			remove { remove_AfterCreateObjectWithTimePreferences(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithUserTextEventHandler IModulesEvents_Event.AfterCreateObjectWithUserText
+		{
+			add { add_AfterCreateObjectWithUserText(value); }
+			remove { remove_AfterCreateObjectWithUserText(value); }
+		}
+
+		event IModulesEvents_AfterCreateObjectWithWeekPatternEventHandler IModulesEvents_Event.AfterCreateObjectWithWeekPattern
+		{
+			add { add_AfterCreateObjectWithWeekPattern(value); }
+			remove { remove_AfterCreateObjectWithWeekPattern(value); }
+		}
+
+		event IModulesEvents_AfterCreateResourceEventHandler IModulesEvents_Event.AfterCreateResource
+		{
+			add { add_AfterCreateResource(value); }
+			remove { remove_AfterCreateResource(value); }
+		}
+
+		event IModulesEvents_AfterCreateSchedulableObjectEventHandler IModulesEvents_Event.AfterCreateSchedulableObject
+		{
+			add { add_AfterCreateSchedulableObject(value); }
+			remove { remove_AfterCreateSchedulableObject(value); }
+		}
+
+		event IModulesEvents_AfterDeleteModuleEventHandler IModulesEvents_Event.AfterDeleteModule
+		{
+			add { add_AfterDeleteModule(value); }
+			remove { remove_AfterDeleteModule(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithDictionaryEventHandler IModulesEvents_Event.AfterDeleteObjectWithDictionary
+		{
+			add { add_AfterDeleteObjectWithDictionary(value); }
+			remove { remove_AfterDeleteObjectWithDictionary(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithIdEventHandler IModulesEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithNameEventHandler IModulesEvents_Event.AfterDeleteObjectWithName
+		{
+			add { add_AfterDeleteObjectWithName(value); }
+			remove { remove_AfterDeleteObjectWithName(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithProblemsEventHandler IModulesEvents_Event.AfterDeleteObjectWithProblems
+		{
+			add { add_AfterDeleteObjectWithProblems(value); }
+			remove { remove_AfterDeleteObjectWithProblems(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithSizeEventHandler IModulesEvents_Event.AfterDeleteObjectWithSize
+		{
+			add { add_AfterDeleteObjectWithSize(value); }
+			remove { remove_AfterDeleteObjectWithSize(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithTagsEventHandler IModulesEvents_Event.AfterDeleteObjectWithTags
+		{
+			add { add_AfterDeleteObjectWithTags(value); }
+			remove { remove_AfterDeleteObjectWithTags(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithTimePreferencesEventHandler IModulesEvents_Event.AfterDeleteObjectWithTimePreferences
+		{
+			add { add_AfterDeleteObjectWithTimePreferences(value); }
+			remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithUserTextEventHandler IModulesEvents_Event.AfterDeleteObjectWithUserText
+		{
+			add { add_AfterDeleteObjectWithUserText(value); }
+			remove { remove_AfterDeleteObjectWithUserText(value); }
+		}
+
+		event IModulesEvents_AfterDeleteObjectWithWeekPatternEventHandler IModulesEvents_Event.AfterDeleteObjectWithWeekPattern
+		{
+			add { add_AfterDeleteObjectWithWeekPattern(value); }
+			remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IModulesEvents_AfterDeleteResourceEventHandler IModulesEvents_Event.AfterDeleteResource
+		{
+			add { add_AfterDeleteResource(value); }
+			remove { remove_AfterDeleteResource(value); }
+		}
+
+		event IModulesEvents_AfterDeleteSchedulableObjectEventHandler IModulesEvents_Event.AfterDeleteSchedulableObject
+		{
+			add { add_AfterDeleteSchedulableObject(value); }
+			remove { remove_AfterDeleteSchedulableObject(value); }
+		}
+
+		event IModulesEvents_AfterModifyModuleEventHandler IModulesEvents_Event.AfterModifyModule
+		{
+			add { add_AfterModifyModule(value); }
+			remove { remove_AfterModifyModule(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithDictionaryEventHandler IModulesEvents_Event.AfterModifyObjectWithDictionary
+		{
+			add { add_AfterModifyObjectWithDictionary(value); }
+			remove { remove_AfterModifyObjectWithDictionary(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithIdEventHandler IModulesEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithNameEventHandler IModulesEvents_Event.AfterModifyObjectWithName
+		{
+			add { add_AfterModifyObjectWithName(value); }
+			remove { remove_AfterModifyObjectWithName(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithProblemsEventHandler IModulesEvents_Event.AfterModifyObjectWithProblems
+		{
+			add { add_AfterModifyObjectWithProblems(value); }
+			remove { remove_AfterModifyObjectWithProblems(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithSizeEventHandler IModulesEvents_Event.AfterModifyObjectWithSize
+		{
+			add { add_AfterModifyObjectWithSize(value); }
+			remove { remove_AfterModifyObjectWithSize(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithTagsEventHandler IModulesEvents_Event.AfterModifyObjectWithTags
+		{
+			add { add_AfterModifyObjectWithTags(value); }
+			remove { remove_AfterModifyObjectWithTags(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithTimePreferencesEventHandler IModulesEvents_Event.AfterModifyObjectWithTimePreferences
+		{
+			add { add_AfterModifyObjectWithTimePreferences(value); }
+			remove { remove_AfterModifyObjectWithTimePreferences(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithUserTextEventHandler IModulesEvents_Event.AfterModifyObjectWithUserText
+		{
+			add { add_AfterModifyObjectWithUserText(value); }
+			remove { remove_AfterModifyObjectWithUserText(value); }
+		}
+
+		event IModulesEvents_AfterModifyObjectWithWeekPatternEventHandler IModulesEvents_Event.AfterModifyObjectWithWeekPattern
+		{
+			add { add_AfterModifyObjectWithWeekPattern(value); }
+			remove { remove_AfterModifyObjectWithWeekPattern(value); }
+		}
+
+		event IModulesEvents_AfterModifyResourceEventHandler IModulesEvents_Event.AfterModifyResource
+		{
+			add { add_AfterModifyResource(value); }
+			remove { remove_AfterModifyResource(value); }
+		}
+
+		event IModulesEvents_AfterModifySchedulableObjectEventHandler IModulesEvents_Event.AfterModifySchedulableObject
+		{
+			add { add_AfterModifySchedulableObject(value); }
+			remove { remove_AfterModifySchedulableObject(value); }
+		}
+
+		event IModulesEvents_BeforeCreateModuleEventHandler IModulesEvents_Event.BeforeCreateModule
+		{
+			add { add_BeforeCreateModule(value); }
+			remove { remove_BeforeCreateModule(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithDictionaryEventHandler IModulesEvents_Event.BeforeCreateObjectWithDictionary
+		{
+			add { add_BeforeCreateObjectWithDictionary(value); }
+			remove { remove_BeforeCreateObjectWithDictionary(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithIdEventHandler IModulesEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithNameEventHandler IModulesEvents_Event.BeforeCreateObjectWithName
+		{
+			add { add_BeforeCreateObjectWithName(value); }
+			remove { remove_BeforeCreateObjectWithName(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithProblemsEventHandler IModulesEvents_Event.BeforeCreateObjectWithProblems
+		{
+			add { add_BeforeCreateObjectWithProblems(value); }
+			remove { remove_BeforeCreateObjectWithProblems(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithSizeEventHandler IModulesEvents_Event.BeforeCreateObjectWithSize
+		{
+			add { add_BeforeCreateObjectWithSize(value); }
+			remove { remove_BeforeCreateObjectWithSize(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithTagsEventHandler IModulesEvents_Event.BeforeCreateObjectWithTags
+		{
+			add { add_BeforeCreateObjectWithTags(value); }
+			remove { remove_BeforeCreateObjectWithTags(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithTimePreferencesEventHandler IModulesEvents_Event.BeforeCreateObjectWithTimePreferences
+		{
+			add { add_BeforeCreateObjectWithTimePreferences(value); }
+			remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithUserTextEventHandler IModulesEvents_Event.BeforeCreateObjectWithUserText
+		{
+			add { add_BeforeCreateObjectWithUserText(value); }
+			remove { remove_BeforeCreateObjectWithUserText(value); }
+		}
+
+		event IModulesEvents_BeforeCreateObjectWithWeekPatternEventHandler IModulesEvents_Event.BeforeCreateObjectWithWeekPattern
+		{
+			add { add_BeforeCreateObjectWithWeekPattern(value); }
+			remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+		}
+
+		event IModulesEvents_BeforeCreateResourceEventHandler IModulesEvents_Event.BeforeCreateResource
+		{
+			add { add_BeforeCreateResource(value); }
+			remove { remove_BeforeCreateResource(value); }
+		}
+
+		event IModulesEvents_BeforeCreateSchedulableObjectEventHandler IModulesEvents_Event.BeforeCreateSchedulableObject
+		{
+			add { add_BeforeCreateSchedulableObject(value); }
+			remove { remove_BeforeCreateSchedulableObject(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteModuleEventHandler IModulesEvents_Event.BeforeDeleteModule
+		{
+			add { add_BeforeDeleteModule(value); }
+			remove { remove_BeforeDeleteModule(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithDictionaryEventHandler IModulesEvents_Event.BeforeDeleteObjectWithDictionary
+		{
+			add { add_BeforeDeleteObjectWithDictionary(value); }
+			remove { remove_BeforeDeleteObjectWithDictionary(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithIdEventHandler IModulesEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithNameEventHandler IModulesEvents_Event.BeforeDeleteObjectWithName
+		{
+			add { add_BeforeDeleteObjectWithName(value); }
+			remove { remove_BeforeDeleteObjectWithName(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithProblemsEventHandler IModulesEvents_Event.BeforeDeleteObjectWithProblems
+		{
+			add { add_BeforeDeleteObjectWithProblems(value); }
+			remove { remove_BeforeDeleteObjectWithProblems(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithSizeEventHandler IModulesEvents_Event.BeforeDeleteObjectWithSize
+		{
+			add { add_BeforeDeleteObjectWithSize(value); }
+			remove { remove_BeforeDeleteObjectWithSize(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithTagsEventHandler IModulesEvents_Event.BeforeDeleteObjectWithTags
+		{
+			add { add_BeforeDeleteObjectWithTags(value); }
+			remove { remove_BeforeDeleteObjectWithTags(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IModulesEvents_Event.BeforeDeleteObjectWithTimePreferences
+		{
+			add { add_BeforeDeleteObjectWithTimePreferences(value); }
+			remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithUserTextEventHandler IModulesEvents_Event.BeforeDeleteObjectWithUserText
+		{
+			add { add_BeforeDeleteObjectWithUserText(value); }
+			remove { remove_BeforeDeleteObjectWithUserText(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteObjectWithWeekPatternEventHandler IModulesEvents_Event.BeforeDeleteObjectWithWeekPattern
+		{
+			add { add_BeforeDeleteObjectWithWeekPattern(value); }
+			remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteResourceEventHandler IModulesEvents_Event.BeforeDeleteResource
+		{
+			add { add_BeforeDeleteResource(value); }
+			remove { remove_BeforeDeleteResource(value); }
+		}
+
+		event IModulesEvents_BeforeDeleteSchedulableObjectEventHandler IModulesEvents_Event.BeforeDeleteSchedulableObject
+		{
+			add { add_BeforeDeleteSchedulableObject(value); }
+			remove { remove_BeforeDeleteSchedulableObject(value); }
+		}
+
+		event IModulesEvents_BeforeModifyModuleEventHandler IModulesEvents_Event.BeforeModifyModule
+		{
+			add { add_BeforeModifyModule(value); }
+			remove { remove_BeforeModifyModule(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithDictionaryEventHandler IModulesEvents_Event.BeforeModifyObjectWithDictionary
+		{
+			add { add_BeforeModifyObjectWithDictionary(value); }
+			remove { remove_BeforeModifyObjectWithDictionary(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithIdEventHandler IModulesEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithNameEventHandler IModulesEvents_Event.BeforeModifyObjectWithName
+		{
+			add { add_BeforeModifyObjectWithName(value); }
+			remove { remove_BeforeModifyObjectWithName(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithProblemsEventHandler IModulesEvents_Event.BeforeModifyObjectWithProblems
+		{
+			add { add_BeforeModifyObjectWithProblems(value); }
+			remove { remove_BeforeModifyObjectWithProblems(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithSizeEventHandler IModulesEvents_Event.BeforeModifyObjectWithSize
+		{
+			add { add_BeforeModifyObjectWithSize(value); }
+			remove { remove_BeforeModifyObjectWithSize(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithTagsEventHandler IModulesEvents_Event.BeforeModifyObjectWithTags
+		{
+			add { add_BeforeModifyObjectWithTags(value); }
+			remove { remove_BeforeModifyObjectWithTags(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithTimePreferencesEventHandler IModulesEvents_Event.BeforeModifyObjectWithTimePreferences
+		{
+			add { add_BeforeModifyObjectWithTimePreferences(value); }
+			remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithUserTextEventHandler IModulesEvents_Event.BeforeModifyObjectWithUserText
+		{
+			add { add_BeforeModifyObjectWithUserText(value); }
+			remove { remove_BeforeModifyObjectWithUserText(value); }
+		}
+
+		event IModulesEvents_BeforeModifyObjectWithWeekPatternEventHandler IModulesEvents_Event.BeforeModifyObjectWithWeekPattern
+		{
+			add { add_BeforeModifyObjectWithWeekPattern(value); }
+			remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+		}
+
+		event IModulesEvents_BeforeModifyResourceEventHandler IModulesEvents_Event.BeforeModifyResource
+		{
+			add { add_BeforeModifyResource(value); }
+			remove { remove_BeforeModifyResource(value); }
+		}
+
+		event IModulesEvents_BeforeModifySchedulableObjectEventHandler IModulesEvents_Event.BeforeModifySchedulableObject
+		{
+			add { add_BeforeModifySchedulableObject(value); }
+			remove { remove_BeforeModifySchedulableObject(value); }
 		}
 		
 		/// <summary>

@@ -4,7 +4,7 @@ namespace JalraLor
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     
-    internal sealed partial class INoResourceAvailableReasonsEvents_EventProvider : IDisposable
+    internal sealed partial class INoResourceAvailableReasonsEvents_EventProvider : INoResourceAvailableReasonsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -30,6 +30,114 @@ namespace JalraLor
             // Each connection cycle starts with a new empty list. Helpers from an earlier cycle
             // were dropped when the connection was released.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterCreateNoResourceAvailableReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterCreateNoResourceAvailableReason
+        {
+            add { add_AfterCreateNoResourceAvailableReason(value); }
+            remove { remove_AfterCreateNoResourceAvailableReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterCreateResourceReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterCreateResourceReason
+        {
+            add { add_AfterCreateResourceReason(value); }
+            remove { remove_AfterCreateResourceReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterDeleteNoResourceAvailableReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterDeleteNoResourceAvailableReason
+        {
+            add { add_AfterDeleteNoResourceAvailableReason(value); }
+            remove { remove_AfterDeleteNoResourceAvailableReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterDeleteResourceReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterDeleteResourceReason
+        {
+            add { add_AfterDeleteResourceReason(value); }
+            remove { remove_AfterDeleteResourceReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterModifyNoResourceAvailableReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterModifyNoResourceAvailableReason
+        {
+            add { add_AfterModifyNoResourceAvailableReason(value); }
+            remove { remove_AfterModifyNoResourceAvailableReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterModifyResourceReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterModifyResourceReason
+        {
+            add { add_AfterModifyResourceReason(value); }
+            remove { remove_AfterModifyResourceReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler INoResourceAvailableReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeCreateNoResourceAvailableReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeCreateNoResourceAvailableReason
+        {
+            add { add_BeforeCreateNoResourceAvailableReason(value); }
+            remove { remove_BeforeCreateNoResourceAvailableReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeCreateResourceReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeCreateResourceReason
+        {
+            add { add_BeforeCreateResourceReason(value); }
+            remove { remove_BeforeCreateResourceReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeDeleteNoResourceAvailableReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeDeleteNoResourceAvailableReason
+        {
+            add { add_BeforeDeleteNoResourceAvailableReason(value); }
+            remove { remove_BeforeDeleteNoResourceAvailableReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeDeleteResourceReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeDeleteResourceReason
+        {
+            add { add_BeforeDeleteResourceReason(value); }
+            remove { remove_BeforeDeleteResourceReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeModifyNoResourceAvailableReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeModifyNoResourceAvailableReason
+        {
+            add { add_BeforeModifyNoResourceAvailableReason(value); }
+            remove { remove_BeforeModifyNoResourceAvailableReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeModifyResourceReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeModifyResourceReason
+        {
+            add { add_BeforeModifyResourceReason(value); }
+            remove { remove_BeforeModifyResourceReason(value); }
+        }
+
+        event INoResourceAvailableReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler INoResourceAvailableReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
         }
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
 
     // This is the class that manages the connection points
-    internal sealed partial class IOverBookingSolutionsEvents_EventProvider : IDisposable
+    internal sealed partial class IOverBookingSolutionsEvents_EventProvider : IOverBookingSolutionsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -41,6 +41,78 @@ namespace JalraLor
             // A fresh list is created each time Init runs, because the last removal sets the list
             // back to null along with the connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IOverBookingSolutionsEvents_AfterCreateOverBookingSolutionEventHandler IOverBookingSolutionsEvents_Event.AfterCreateOverBookingSolution
+        {
+            add { add_AfterCreateOverBookingSolution(value); }
+            remove { remove_AfterCreateOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_AfterCreateProblemSolutionEventHandler IOverBookingSolutionsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_AfterDeleteOverBookingSolutionEventHandler IOverBookingSolutionsEvents_Event.AfterDeleteOverBookingSolution
+        {
+            add { add_AfterDeleteOverBookingSolution(value); }
+            remove { remove_AfterDeleteOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_AfterDeleteProblemSolutionEventHandler IOverBookingSolutionsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_AfterModifyOverBookingSolutionEventHandler IOverBookingSolutionsEvents_Event.AfterModifyOverBookingSolution
+        {
+            add { add_AfterModifyOverBookingSolution(value); }
+            remove { remove_AfterModifyOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_AfterModifyProblemSolutionEventHandler IOverBookingSolutionsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_BeforeCreateOverBookingSolutionEventHandler IOverBookingSolutionsEvents_Event.BeforeCreateOverBookingSolution
+        {
+            add { add_BeforeCreateOverBookingSolution(value); }
+            remove { remove_BeforeCreateOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_BeforeCreateProblemSolutionEventHandler IOverBookingSolutionsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_BeforeDeleteOverBookingSolutionEventHandler IOverBookingSolutionsEvents_Event.BeforeDeleteOverBookingSolution
+        {
+            add { add_BeforeDeleteOverBookingSolution(value); }
+            remove { remove_BeforeDeleteOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IOverBookingSolutionsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_BeforeModifyOverBookingSolutionEventHandler IOverBookingSolutionsEvents_Event.BeforeModifyOverBookingSolution
+        {
+            add { add_BeforeModifyOverBookingSolution(value); }
+            remove { remove_BeforeModifyOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionsEvents_BeforeModifyProblemSolutionEventHandler IOverBookingSolutionsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
         }
 
         // Source interface Add and Remove methods

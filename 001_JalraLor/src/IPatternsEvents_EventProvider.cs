@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace JalraLor
 {
-	internal sealed partial class IPatternsEvents_EventProvider : IDisposable
+	internal sealed partial class IPatternsEvents_EventProvider : IPatternsEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -24,6 +24,43 @@ namespace JalraLor
 			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
+
+		event IPatternsEvents_AfterCreatePatternEventHandler IPatternsEvents_Event.AfterCreatePattern
+		{
+			add { add_AfterCreatePattern(value); }
+			remove { remove_AfterCreatePattern(value); }
+		}
+
+		event IPatternsEvents_AfterDeletePatternEventHandler IPatternsEvents_Event.AfterDeletePattern
+		{
+			add { add_AfterDeletePattern(value); }
+			remove { remove_AfterDeletePattern(value); }
+		}
+
+		event IPatternsEvents_AfterModifyPatternEventHandler IPatternsEvents_Event.AfterModifyPattern
+		{
+			add { add_AfterModifyPattern(value); }
+			remove { remove_AfterModifyPattern(value); }
+		}
+
+		event IPatternsEvents_BeforeCreatePatternEventHandler IPatternsEvents_Event.BeforeCreatePattern
+		{
+			add { add_BeforeCreatePattern(value); }
+			remove { remove_BeforeCreatePattern(value); }
+		}
+
+		event IPatternsEvents_BeforeDeletePatternEventHandler IPatternsEvents_Event.BeforeDeletePattern
+		{
+			add { add_BeforeDeletePattern(value); }
+			remove { remove_BeforeDeletePattern(value); }
+		}
+
+		event IPatternsEvents_BeforeModifyPatternEventHandler IPatternsEvents_Event.BeforeModifyPattern
+		{
+			add { add_BeforeModifyPattern(value); }
+			remove { remove_BeforeModifyPattern(value); }
+		}
+
 		public void add_AfterCreatePattern(IPatternsEvents_AfterCreatePatternEventHandler handler)
 		{
 			// All add, remove and Dispose calls lock the provider itself, so the connection point

@@ -1,7 +1,7 @@
 // Source file IPeriodInWeekPatternsEvents_EventProvider.cs
 namespace JalraLor
 {
-    internal sealed partial class IPeriodInWeekPatternsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IPeriodInWeekPatternsEvents_EventProvider : IPeriodInWeekPatternsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -24,6 +24,79 @@ namespace JalraLor
             // new subscription starts from an empty list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        event IPeriodInWeekPatternsEvents_AfterCreatePatternEventHandler IPeriodInWeekPatternsEvents_Event.AfterCreatePattern
+        {
+            add { add_AfterCreatePattern(value); }
+            remove { remove_AfterCreatePattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_AfterCreatePeriodInWeekPatternEventHandler IPeriodInWeekPatternsEvents_Event.AfterCreatePeriodInWeekPattern
+        {
+            add { add_AfterCreatePeriodInWeekPattern(value); }
+            remove { remove_AfterCreatePeriodInWeekPattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_AfterDeletePatternEventHandler IPeriodInWeekPatternsEvents_Event.AfterDeletePattern
+        {
+            add { add_AfterDeletePattern(value); }
+            remove { remove_AfterDeletePattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_AfterDeletePeriodInWeekPatternEventHandler IPeriodInWeekPatternsEvents_Event.AfterDeletePeriodInWeekPattern
+        {
+            add { add_AfterDeletePeriodInWeekPattern(value); }
+            remove { remove_AfterDeletePeriodInWeekPattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_AfterModifyPatternEventHandler IPeriodInWeekPatternsEvents_Event.AfterModifyPattern
+        {
+            add { add_AfterModifyPattern(value); }
+            remove { remove_AfterModifyPattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_AfterModifyPeriodInWeekPatternEventHandler IPeriodInWeekPatternsEvents_Event.AfterModifyPeriodInWeekPattern
+        {
+            add { add_AfterModifyPeriodInWeekPattern(value); }
+            remove { remove_AfterModifyPeriodInWeekPattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_BeforeCreatePatternEventHandler IPeriodInWeekPatternsEvents_Event.BeforeCreatePattern
+        {
+            add { add_BeforeCreatePattern(value); }
+            remove { remove_BeforeCreatePattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_BeforeCreatePeriodInWeekPatternEventHandler IPeriodInWeekPatternsEvents_Event.BeforeCreatePeriodInWeekPattern
+        {
+            add { add_BeforeCreatePeriodInWeekPattern(value); }
+            remove { remove_BeforeCreatePeriodInWeekPattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_BeforeDeletePatternEventHandler IPeriodInWeekPatternsEvents_Event.BeforeDeletePattern
+        {
+            add { add_BeforeDeletePattern(value); }
+            remove { remove_BeforeDeletePattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_BeforeDeletePeriodInWeekPatternEventHandler IPeriodInWeekPatternsEvents_Event.BeforeDeletePeriodInWeekPattern
+        {
+            add { add_BeforeDeletePeriodInWeekPattern(value); }
+            remove { remove_BeforeDeletePeriodInWeekPattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_BeforeModifyPatternEventHandler IPeriodInWeekPatternsEvents_Event.BeforeModifyPattern
+        {
+            add { add_BeforeModifyPattern(value); }
+            remove { remove_BeforeModifyPattern(value); }
+        }
+
+        event IPeriodInWeekPatternsEvents_BeforeModifyPeriodInWeekPatternEventHandler IPeriodInWeekPatternsEvents_Event.BeforeModifyPeriodInWeekPattern
+        {
+            add { add_BeforeModifyPeriodInWeekPattern(value); }
+            remove { remove_BeforeModifyPeriodInWeekPattern(value); }
+        }
+
         /// <summary>
         /// Each added handler gets its own sink and its own Advise cookie, so adding the same
         /// delegate twice registers two sinks and the server calls it twice per event.

@@ -45,7 +45,7 @@ namespace JalraLor {
 		}
 	}
 
-	internal sealed partial class IPeriodInYearPatternEvents_EventProvider : IDisposable
+	internal sealed partial class IPeriodInYearPatternEvents_EventProvider : IPeriodInYearPatternEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -62,6 +62,18 @@ namespace JalraLor {
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IPeriodInYearPatternEvents_AfterModifyEventHandler IPeriodInYearPatternEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IPeriodInYearPatternEvents_BeforeModifyEventHandler IPeriodInYearPatternEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(IPeriodInYearPatternEvents_AfterModifyEventHandler eventHandler)

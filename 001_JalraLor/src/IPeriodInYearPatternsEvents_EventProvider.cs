@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
 namespace JalraLor
 {
-    internal sealed partial class IPeriodInYearPatternsEvents_EventProvider : IDisposable
+    internal sealed partial class IPeriodInYearPatternsEvents_EventProvider : IPeriodInYearPatternsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -26,6 +26,79 @@ namespace JalraLor
             m_ConnectionPoint = (IConnectionPoint)ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
+
+        event IPeriodInYearPatternsEvents_AfterCreatePatternEventHandler IPeriodInYearPatternsEvents_Event.AfterCreatePattern
+        {
+            add { add_AfterCreatePattern(value); }
+            remove { remove_AfterCreatePattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_AfterCreatePeriodInYearPatternEventHandler IPeriodInYearPatternsEvents_Event.AfterCreatePeriodInYearPattern
+        {
+            add { add_AfterCreatePeriodInYearPattern(value); }
+            remove { remove_AfterCreatePeriodInYearPattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_AfterDeletePatternEventHandler IPeriodInYearPatternsEvents_Event.AfterDeletePattern
+        {
+            add { add_AfterDeletePattern(value); }
+            remove { remove_AfterDeletePattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_AfterDeletePeriodInYearPatternEventHandler IPeriodInYearPatternsEvents_Event.AfterDeletePeriodInYearPattern
+        {
+            add { add_AfterDeletePeriodInYearPattern(value); }
+            remove { remove_AfterDeletePeriodInYearPattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_AfterModifyPatternEventHandler IPeriodInYearPatternsEvents_Event.AfterModifyPattern
+        {
+            add { add_AfterModifyPattern(value); }
+            remove { remove_AfterModifyPattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_AfterModifyPeriodInYearPatternEventHandler IPeriodInYearPatternsEvents_Event.AfterModifyPeriodInYearPattern
+        {
+            add { add_AfterModifyPeriodInYearPattern(value); }
+            remove { remove_AfterModifyPeriodInYearPattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_BeforeCreatePatternEventHandler IPeriodInYearPatternsEvents_Event.BeforeCreatePattern
+        {
+            add { add_BeforeCreatePattern(value); }
+            remove { remove_BeforeCreatePattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_BeforeCreatePeriodInYearPatternEventHandler IPeriodInYearPatternsEvents_Event.BeforeCreatePeriodInYearPattern
+        {
+            add { add_BeforeCreatePeriodInYearPattern(value); }
+            remove { remove_BeforeCreatePeriodInYearPattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_BeforeDeletePatternEventHandler IPeriodInYearPatternsEvents_Event.BeforeDeletePattern
+        {
+            add { add_BeforeDeletePattern(value); }
+            remove { remove_BeforeDeletePattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_BeforeDeletePeriodInYearPatternEventHandler IPeriodInYearPatternsEvents_Event.BeforeDeletePeriodInYearPattern
+        {
+            add { add_BeforeDeletePeriodInYearPattern(value); }
+            remove { remove_BeforeDeletePeriodInYearPattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_BeforeModifyPatternEventHandler IPeriodInYearPatternsEvents_Event.BeforeModifyPattern
+        {
+            add { add_BeforeModifyPattern(value); }
+            remove { remove_BeforeModifyPattern(value); }
+        }
+
+        event IPeriodInYearPatternsEvents_BeforeModifyPeriodInYearPatternEventHandler IPeriodInYearPatternsEvents_Event.BeforeModifyPeriodInYearPattern
+        {
+            add { add_BeforeModifyPeriodInYearPattern(value); }
+            remove { remove_BeforeModifyPeriodInYearPattern(value); }
+        }
+
         /// <summary>
         /// Every add registers a separate sink with its own cookie, even for a handler already
         /// added, so adding the same handler twice gives two callbacks per event and needs two

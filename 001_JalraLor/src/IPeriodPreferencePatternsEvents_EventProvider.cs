@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace JalraLor
 {
-	internal sealed partial class IPeriodPreferencePatternsEvents_EventProvider : IDisposable
+	internal sealed partial class IPeriodPreferencePatternsEvents_EventProvider : IPeriodPreferencePatternsEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -26,6 +26,78 @@ namespace JalraLor
 			m_ConnectionPointContainer.FindConnectionPoint(ref iidInterface, out pConnectionPoint);
 			m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		event IPeriodPreferencePatternsEvents_AfterCreatePeriodPreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.AfterCreatePeriodPreferencePattern
+		{
+			add { add_AfterCreatePeriodPreferencePattern(value); }
+			remove { remove_AfterCreatePeriodPreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_AfterCreatePreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.AfterCreatePreferencePattern
+		{
+			add { add_AfterCreatePreferencePattern(value); }
+			remove { remove_AfterCreatePreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_AfterDeletePeriodPreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.AfterDeletePeriodPreferencePattern
+		{
+			add { add_AfterDeletePeriodPreferencePattern(value); }
+			remove { remove_AfterDeletePeriodPreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_AfterDeletePreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.AfterDeletePreferencePattern
+		{
+			add { add_AfterDeletePreferencePattern(value); }
+			remove { remove_AfterDeletePreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_AfterModifyPeriodPreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.AfterModifyPeriodPreferencePattern
+		{
+			add { add_AfterModifyPeriodPreferencePattern(value); }
+			remove { remove_AfterModifyPeriodPreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_AfterModifyPreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.AfterModifyPreferencePattern
+		{
+			add { add_AfterModifyPreferencePattern(value); }
+			remove { remove_AfterModifyPreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_BeforeCreatePeriodPreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.BeforeCreatePeriodPreferencePattern
+		{
+			add { add_BeforeCreatePeriodPreferencePattern(value); }
+			remove { remove_BeforeCreatePeriodPreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_BeforeCreatePreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.BeforeCreatePreferencePattern
+		{
+			add { add_BeforeCreatePreferencePattern(value); }
+			remove { remove_BeforeCreatePreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_BeforeDeletePeriodPreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.BeforeDeletePeriodPreferencePattern
+		{
+			add { add_BeforeDeletePeriodPreferencePattern(value); }
+			remove { remove_BeforeDeletePeriodPreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_BeforeDeletePreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.BeforeDeletePreferencePattern
+		{
+			add { add_BeforeDeletePreferencePattern(value); }
+			remove { remove_BeforeDeletePreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_BeforeModifyPeriodPreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.BeforeModifyPeriodPreferencePattern
+		{
+			add { add_BeforeModifyPeriodPreferencePattern(value); }
+			remove { remove_BeforeModifyPeriodPreferencePattern(value); }
+		}
+
+		event IPeriodPreferencePatternsEvents_BeforeModifyPreferencePatternEventHandler IPeriodPreferencePatternsEvents_Event.BeforeModifyPreferencePattern
+		{
+			add { add_BeforeModifyPreferencePattern(value); }
+			remove { remove_BeforeModifyPreferencePattern(value); }
 		}
 
 		/// <summary>

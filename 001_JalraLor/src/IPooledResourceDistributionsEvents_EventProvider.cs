@@ -8,7 +8,7 @@ namespace JalraLor
     using System.Security.Permissions;
     using System.Threading;
 
-    internal sealed partial class IPooledResourceDistributionsEvents_EventProvider : IDisposable
+    internal sealed partial class IPooledResourceDistributionsEvents_EventProvider : IPooledResourceDistributionsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -28,6 +28,42 @@ namespace JalraLor
             // Holds every live sink, one per added handler, so that removal can find the sink and
             // its cookie.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IPooledResourceDistributionsEvents_AfterCreatePooledResourceDistributionEventHandler IPooledResourceDistributionsEvents_Event.AfterCreatePooledResourceDistribution
+        {
+            add { add_AfterCreatePooledResourceDistribution(value); }
+            remove { remove_AfterCreatePooledResourceDistribution(value); }
+        }
+
+        event IPooledResourceDistributionsEvents_AfterDeletePooledResourceDistributionEventHandler IPooledResourceDistributionsEvents_Event.AfterDeletePooledResourceDistribution
+        {
+            add { add_AfterDeletePooledResourceDistribution(value); }
+            remove { remove_AfterDeletePooledResourceDistribution(value); }
+        }
+
+        event IPooledResourceDistributionsEvents_AfterModifyPooledResourceDistributionEventHandler IPooledResourceDistributionsEvents_Event.AfterModifyPooledResourceDistribution
+        {
+            add { add_AfterModifyPooledResourceDistribution(value); }
+            remove { remove_AfterModifyPooledResourceDistribution(value); }
+        }
+
+        event IPooledResourceDistributionsEvents_BeforeCreatePooledResourceDistributionEventHandler IPooledResourceDistributionsEvents_Event.BeforeCreatePooledResourceDistribution
+        {
+            add { add_BeforeCreatePooledResourceDistribution(value); }
+            remove { remove_BeforeCreatePooledResourceDistribution(value); }
+        }
+
+        event IPooledResourceDistributionsEvents_BeforeDeletePooledResourceDistributionEventHandler IPooledResourceDistributionsEvents_Event.BeforeDeletePooledResourceDistribution
+        {
+            add { add_BeforeDeletePooledResourceDistribution(value); }
+            remove { remove_BeforeDeletePooledResourceDistribution(value); }
+        }
+
+        event IPooledResourceDistributionsEvents_BeforeModifyPooledResourceDistributionEventHandler IPooledResourceDistributionsEvents_Event.BeforeModifyPooledResourceDistribution
+        {
+            add { add_BeforeModifyPooledResourceDistribution(value); }
+            remove { remove_BeforeModifyPooledResourceDistribution(value); }
         }
 
         public void add_AfterCreatePooledResourceDistribution(IPooledResourceDistributionsEvents_AfterCreatePooledResourceDistributionEventHandler value)

@@ -2,7 +2,7 @@
 
 namespace JalraLor
 {
-    internal sealed partial class IPooledResourceGroupsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IPooledResourceGroupsEvents_EventProvider : IPooledResourceGroupsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -29,6 +29,259 @@ namespace JalraLor
             // search it in order.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        event IPooledResourceGroupsEvents_AfterCreateGroupEventHandler IPooledResourceGroupsEvents_Event.AfterCreateGroup
+        {
+            add { add_AfterCreateGroup(value); }
+            remove { remove_AfterCreateGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IPooledResourceGroupsEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterCreateObjectWithIdEventHandler IPooledResourceGroupsEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterCreateObjectWithNameEventHandler IPooledResourceGroupsEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterCreateObjectWithTagsEventHandler IPooledResourceGroupsEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterCreateObjectWithUserTextEventHandler IPooledResourceGroupsEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterCreatePooledResourceGroupEventHandler IPooledResourceGroupsEvents_Event.AfterCreatePooledResourceGroup
+        {
+            add { add_AfterCreatePooledResourceGroup(value); }
+            remove { remove_AfterCreatePooledResourceGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterDeleteGroupEventHandler IPooledResourceGroupsEvents_Event.AfterDeleteGroup
+        {
+            add { add_AfterDeleteGroup(value); }
+            remove { remove_AfterDeleteGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IPooledResourceGroupsEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterDeleteObjectWithIdEventHandler IPooledResourceGroupsEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterDeleteObjectWithNameEventHandler IPooledResourceGroupsEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterDeleteObjectWithTagsEventHandler IPooledResourceGroupsEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IPooledResourceGroupsEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterDeletePooledResourceGroupEventHandler IPooledResourceGroupsEvents_Event.AfterDeletePooledResourceGroup
+        {
+            add { add_AfterDeletePooledResourceGroup(value); }
+            remove { remove_AfterDeletePooledResourceGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterModifyGroupEventHandler IPooledResourceGroupsEvents_Event.AfterModifyGroup
+        {
+            add { add_AfterModifyGroup(value); }
+            remove { remove_AfterModifyGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IPooledResourceGroupsEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterModifyObjectWithIdEventHandler IPooledResourceGroupsEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterModifyObjectWithNameEventHandler IPooledResourceGroupsEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterModifyObjectWithTagsEventHandler IPooledResourceGroupsEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterModifyObjectWithUserTextEventHandler IPooledResourceGroupsEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IPooledResourceGroupsEvents_AfterModifyPooledResourceGroupEventHandler IPooledResourceGroupsEvents_Event.AfterModifyPooledResourceGroup
+        {
+            add { add_AfterModifyPooledResourceGroup(value); }
+            remove { remove_AfterModifyPooledResourceGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeCreateGroupEventHandler IPooledResourceGroupsEvents_Event.BeforeCreateGroup
+        {
+            add { add_BeforeCreateGroup(value); }
+            remove { remove_BeforeCreateGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IPooledResourceGroupsEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeCreateObjectWithIdEventHandler IPooledResourceGroupsEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeCreateObjectWithNameEventHandler IPooledResourceGroupsEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeCreateObjectWithTagsEventHandler IPooledResourceGroupsEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IPooledResourceGroupsEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeCreatePooledResourceGroupEventHandler IPooledResourceGroupsEvents_Event.BeforeCreatePooledResourceGroup
+        {
+            add { add_BeforeCreatePooledResourceGroup(value); }
+            remove { remove_BeforeCreatePooledResourceGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeDeleteGroupEventHandler IPooledResourceGroupsEvents_Event.BeforeDeleteGroup
+        {
+            add { add_BeforeDeleteGroup(value); }
+            remove { remove_BeforeDeleteGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IPooledResourceGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeDeleteObjectWithIdEventHandler IPooledResourceGroupsEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeDeleteObjectWithNameEventHandler IPooledResourceGroupsEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IPooledResourceGroupsEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IPooledResourceGroupsEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeDeletePooledResourceGroupEventHandler IPooledResourceGroupsEvents_Event.BeforeDeletePooledResourceGroup
+        {
+            add { add_BeforeDeletePooledResourceGroup(value); }
+            remove { remove_BeforeDeletePooledResourceGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeModifyGroupEventHandler IPooledResourceGroupsEvents_Event.BeforeModifyGroup
+        {
+            add { add_BeforeModifyGroup(value); }
+            remove { remove_BeforeModifyGroup(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IPooledResourceGroupsEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeModifyObjectWithIdEventHandler IPooledResourceGroupsEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeModifyObjectWithNameEventHandler IPooledResourceGroupsEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeModifyObjectWithTagsEventHandler IPooledResourceGroupsEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IPooledResourceGroupsEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IPooledResourceGroupsEvents_BeforeModifyPooledResourceGroupEventHandler IPooledResourceGroupsEvents_Event.BeforeModifyPooledResourceGroup
+        {
+            add { add_BeforeModifyPooledResourceGroup(value); }
+            remove { remove_BeforeModifyPooledResourceGroup(value); }
+        }
+
         /// <summary>
         /// Subscribes NewSink to AfterCreateGroup. Each call advises a fresh sink helper with its
         /// own cookie, so adding the same delegate twice makes it run twice per event and needs two

@@ -3,7 +3,7 @@ using System.Threading;
 using System;
 
 namespace JalraLor {
-    internal sealed partial class IPooledResourcesEvents_EventProvider : IDisposable {
+    internal sealed partial class IPooledResourcesEvents_EventProvider : IPooledResourcesEvents_Event, IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -24,6 +24,511 @@ namespace JalraLor {
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithDictionaryEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithIdEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithNameEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithProblemsEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithProblems
+        {
+            add { add_AfterCreateObjectWithProblems(value); }
+            remove { remove_AfterCreateObjectWithProblems(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithTagsEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithTimePreferencesEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithTimePreferences
+        {
+            add { add_AfterCreateObjectWithTimePreferences(value); }
+            remove { remove_AfterCreateObjectWithTimePreferences(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithUserTextEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithWeekPatternEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithWeekPattern
+        {
+            add { add_AfterCreateObjectWithWeekPattern(value); }
+            remove { remove_AfterCreateObjectWithWeekPattern(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateObjectWithZoneEventHandler IPooledResourcesEvents_Event.AfterCreateObjectWithZone
+        {
+            add { add_AfterCreateObjectWithZone(value); }
+            remove { remove_AfterCreateObjectWithZone(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreatePooledResourceEventHandler IPooledResourcesEvents_Event.AfterCreatePooledResource
+        {
+            add { add_AfterCreatePooledResource(value); }
+            remove { remove_AfterCreatePooledResource(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateResourceEventHandler IPooledResourcesEvents_Event.AfterCreateResource
+        {
+            add { add_AfterCreateResource(value); }
+            remove { remove_AfterCreateResource(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateResourceWithConcurrencyAvoidanceEventHandler IPooledResourcesEvents_Event.AfterCreateResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterCreateResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterCreateResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateResourceWithSharingEventHandler IPooledResourcesEvents_Event.AfterCreateResourceWithSharing
+        {
+            add { add_AfterCreateResourceWithSharing(value); }
+            remove { remove_AfterCreateResourceWithSharing(value); }
+        }
+
+        event IPooledResourcesEvents_AfterCreateSchedulableObjectEventHandler IPooledResourcesEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithDictionaryEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithIdEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithNameEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithProblemsEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithProblems
+        {
+            add { add_AfterDeleteObjectWithProblems(value); }
+            remove { remove_AfterDeleteObjectWithProblems(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithTagsEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithTimePreferencesEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithTimePreferences
+        {
+            add { add_AfterDeleteObjectWithTimePreferences(value); }
+            remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithUserTextEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithWeekPatternEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithWeekPattern
+        {
+            add { add_AfterDeleteObjectWithWeekPattern(value); }
+            remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteObjectWithZoneEventHandler IPooledResourcesEvents_Event.AfterDeleteObjectWithZone
+        {
+            add { add_AfterDeleteObjectWithZone(value); }
+            remove { remove_AfterDeleteObjectWithZone(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeletePooledResourceEventHandler IPooledResourcesEvents_Event.AfterDeletePooledResource
+        {
+            add { add_AfterDeletePooledResource(value); }
+            remove { remove_AfterDeletePooledResource(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteResourceEventHandler IPooledResourcesEvents_Event.AfterDeleteResource
+        {
+            add { add_AfterDeleteResource(value); }
+            remove { remove_AfterDeleteResource(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteResourceWithConcurrencyAvoidanceEventHandler IPooledResourcesEvents_Event.AfterDeleteResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterDeleteResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterDeleteResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteResourceWithSharingEventHandler IPooledResourcesEvents_Event.AfterDeleteResourceWithSharing
+        {
+            add { add_AfterDeleteResourceWithSharing(value); }
+            remove { remove_AfterDeleteResourceWithSharing(value); }
+        }
+
+        event IPooledResourcesEvents_AfterDeleteSchedulableObjectEventHandler IPooledResourcesEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithDictionaryEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithIdEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithNameEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithProblemsEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithProblems
+        {
+            add { add_AfterModifyObjectWithProblems(value); }
+            remove { remove_AfterModifyObjectWithProblems(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithTagsEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithTimePreferencesEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithTimePreferences
+        {
+            add { add_AfterModifyObjectWithTimePreferences(value); }
+            remove { remove_AfterModifyObjectWithTimePreferences(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithUserTextEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithWeekPatternEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithWeekPattern
+        {
+            add { add_AfterModifyObjectWithWeekPattern(value); }
+            remove { remove_AfterModifyObjectWithWeekPattern(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyObjectWithZoneEventHandler IPooledResourcesEvents_Event.AfterModifyObjectWithZone
+        {
+            add { add_AfterModifyObjectWithZone(value); }
+            remove { remove_AfterModifyObjectWithZone(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyPooledResourceEventHandler IPooledResourcesEvents_Event.AfterModifyPooledResource
+        {
+            add { add_AfterModifyPooledResource(value); }
+            remove { remove_AfterModifyPooledResource(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyResourceEventHandler IPooledResourcesEvents_Event.AfterModifyResource
+        {
+            add { add_AfterModifyResource(value); }
+            remove { remove_AfterModifyResource(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyResourceWithConcurrencyAvoidanceEventHandler IPooledResourcesEvents_Event.AfterModifyResourceWithConcurrencyAvoidance
+        {
+            add { add_AfterModifyResourceWithConcurrencyAvoidance(value); }
+            remove { remove_AfterModifyResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifyResourceWithSharingEventHandler IPooledResourcesEvents_Event.AfterModifyResourceWithSharing
+        {
+            add { add_AfterModifyResourceWithSharing(value); }
+            remove { remove_AfterModifyResourceWithSharing(value); }
+        }
+
+        event IPooledResourcesEvents_AfterModifySchedulableObjectEventHandler IPooledResourcesEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithDictionaryEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithIdEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithNameEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithProblemsEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithProblems
+        {
+            add { add_BeforeCreateObjectWithProblems(value); }
+            remove { remove_BeforeCreateObjectWithProblems(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithTagsEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithTimePreferencesEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithTimePreferences
+        {
+            add { add_BeforeCreateObjectWithTimePreferences(value); }
+            remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithUserTextEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithWeekPatternEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithWeekPattern
+        {
+            add { add_BeforeCreateObjectWithWeekPattern(value); }
+            remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateObjectWithZoneEventHandler IPooledResourcesEvents_Event.BeforeCreateObjectWithZone
+        {
+            add { add_BeforeCreateObjectWithZone(value); }
+            remove { remove_BeforeCreateObjectWithZone(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreatePooledResourceEventHandler IPooledResourcesEvents_Event.BeforeCreatePooledResource
+        {
+            add { add_BeforeCreatePooledResource(value); }
+            remove { remove_BeforeCreatePooledResource(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateResourceEventHandler IPooledResourcesEvents_Event.BeforeCreateResource
+        {
+            add { add_BeforeCreateResource(value); }
+            remove { remove_BeforeCreateResource(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateResourceWithConcurrencyAvoidanceEventHandler IPooledResourcesEvents_Event.BeforeCreateResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeCreateResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeCreateResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateResourceWithSharingEventHandler IPooledResourcesEvents_Event.BeforeCreateResourceWithSharing
+        {
+            add { add_BeforeCreateResourceWithSharing(value); }
+            remove { remove_BeforeCreateResourceWithSharing(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeCreateSchedulableObjectEventHandler IPooledResourcesEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithDictionaryEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithIdEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithNameEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithProblemsEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithProblems
+        {
+            add { add_BeforeDeleteObjectWithProblems(value); }
+            remove { remove_BeforeDeleteObjectWithProblems(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithTagsEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithTimePreferences
+        {
+            add { add_BeforeDeleteObjectWithTimePreferences(value); }
+            remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithUserTextEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithWeekPatternEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithWeekPattern
+        {
+            add { add_BeforeDeleteObjectWithWeekPattern(value); }
+            remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteObjectWithZoneEventHandler IPooledResourcesEvents_Event.BeforeDeleteObjectWithZone
+        {
+            add { add_BeforeDeleteObjectWithZone(value); }
+            remove { remove_BeforeDeleteObjectWithZone(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeletePooledResourceEventHandler IPooledResourcesEvents_Event.BeforeDeletePooledResource
+        {
+            add { add_BeforeDeletePooledResource(value); }
+            remove { remove_BeforeDeletePooledResource(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteResourceEventHandler IPooledResourcesEvents_Event.BeforeDeleteResource
+        {
+            add { add_BeforeDeleteResource(value); }
+            remove { remove_BeforeDeleteResource(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteResourceWithConcurrencyAvoidanceEventHandler IPooledResourcesEvents_Event.BeforeDeleteResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeDeleteResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeDeleteResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteResourceWithSharingEventHandler IPooledResourcesEvents_Event.BeforeDeleteResourceWithSharing
+        {
+            add { add_BeforeDeleteResourceWithSharing(value); }
+            remove { remove_BeforeDeleteResourceWithSharing(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeDeleteSchedulableObjectEventHandler IPooledResourcesEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithDictionaryEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithIdEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithNameEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithProblemsEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithProblems
+        {
+            add { add_BeforeModifyObjectWithProblems(value); }
+            remove { remove_BeforeModifyObjectWithProblems(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithTagsEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithTimePreferencesEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithTimePreferences
+        {
+            add { add_BeforeModifyObjectWithTimePreferences(value); }
+            remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithUserTextEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithWeekPatternEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithWeekPattern
+        {
+            add { add_BeforeModifyObjectWithWeekPattern(value); }
+            remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyObjectWithZoneEventHandler IPooledResourcesEvents_Event.BeforeModifyObjectWithZone
+        {
+            add { add_BeforeModifyObjectWithZone(value); }
+            remove { remove_BeforeModifyObjectWithZone(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyPooledResourceEventHandler IPooledResourcesEvents_Event.BeforeModifyPooledResource
+        {
+            add { add_BeforeModifyPooledResource(value); }
+            remove { remove_BeforeModifyPooledResource(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyResourceEventHandler IPooledResourcesEvents_Event.BeforeModifyResource
+        {
+            add { add_BeforeModifyResource(value); }
+            remove { remove_BeforeModifyResource(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyResourceWithConcurrencyAvoidanceEventHandler IPooledResourcesEvents_Event.BeforeModifyResourceWithConcurrencyAvoidance
+        {
+            add { add_BeforeModifyResourceWithConcurrencyAvoidance(value); }
+            remove { remove_BeforeModifyResourceWithConcurrencyAvoidance(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifyResourceWithSharingEventHandler IPooledResourcesEvents_Event.BeforeModifyResourceWithSharing
+        {
+            add { add_BeforeModifyResourceWithSharing(value); }
+            remove { remove_BeforeModifyResourceWithSharing(value); }
+        }
+
+        event IPooledResourcesEvents_BeforeModifySchedulableObjectEventHandler IPooledResourcesEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
+        }
+
         /// <summary>
         /// Subscribes handler to BeforeDeleteObjectWithWeekPattern notices. Each call advises a
         /// separate sink helper, so adding the same handler twice gives two server registrations,

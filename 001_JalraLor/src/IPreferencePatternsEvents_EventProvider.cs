@@ -2,7 +2,7 @@ using System;
 
 namespace JalraLor
 {
-    internal sealed partial class IPreferencePatternsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IPreferencePatternsEvents_EventProvider : IPreferencePatternsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -25,6 +25,42 @@ namespace JalraLor
             // A fresh list is created each time, so helpers from a released connection point are
             // never mixed with ones from a new connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IPreferencePatternsEvents_AfterCreatePreferencePatternEventHandler IPreferencePatternsEvents_Event.AfterCreatePreferencePattern
+        {
+            add { add_AfterCreatePreferencePattern(value); }
+            remove { remove_AfterCreatePreferencePattern(value); }
+        }
+
+        event IPreferencePatternsEvents_AfterDeletePreferencePatternEventHandler IPreferencePatternsEvents_Event.AfterDeletePreferencePattern
+        {
+            add { add_AfterDeletePreferencePattern(value); }
+            remove { remove_AfterDeletePreferencePattern(value); }
+        }
+
+        event IPreferencePatternsEvents_AfterModifyPreferencePatternEventHandler IPreferencePatternsEvents_Event.AfterModifyPreferencePattern
+        {
+            add { add_AfterModifyPreferencePattern(value); }
+            remove { remove_AfterModifyPreferencePattern(value); }
+        }
+
+        event IPreferencePatternsEvents_BeforeCreatePreferencePatternEventHandler IPreferencePatternsEvents_Event.BeforeCreatePreferencePattern
+        {
+            add { add_BeforeCreatePreferencePattern(value); }
+            remove { remove_BeforeCreatePreferencePattern(value); }
+        }
+
+        event IPreferencePatternsEvents_BeforeDeletePreferencePatternEventHandler IPreferencePatternsEvents_Event.BeforeDeletePreferencePattern
+        {
+            add { add_BeforeDeletePreferencePattern(value); }
+            remove { remove_BeforeDeletePreferencePattern(value); }
+        }
+
+        event IPreferencePatternsEvents_BeforeModifyPreferencePatternEventHandler IPreferencePatternsEvents_Event.BeforeModifyPreferencePattern
+        {
+            add { add_BeforeModifyPreferencePattern(value); }
+            remove { remove_BeforeModifyPreferencePattern(value); }
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class IProblemSolutionEvents_EventProvider : System.IDisposable
+    internal sealed partial class IProblemSolutionEvents_EventProvider : IProblemSolutionEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -24,6 +24,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out cPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IProblemSolutionEvents_AfterModifyEventHandler IProblemSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IProblemSolutionEvents_BeforeModifyEventHandler IProblemSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
         
         public void add_AfterModify(IProblemSolutionEvents_AfterModifyEventHandler handler)

@@ -1,5 +1,5 @@
 namespace JalraLor {
-internal sealed partial class IProgrammeOfStudyGroupsEvents_EventProvider : System.IDisposable
+internal sealed partial class IProgrammeOfStudyGroupsEvents_EventProvider : IProgrammeOfStudyGroupsEvents_Event, System.IDisposable
 {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -24,6 +24,259 @@ private void Init()
         // remove that released the previous connection point.
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 }
+
+event IProgrammeOfStudyGroupsEvents_AfterCreateGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterCreateGroup
+{
+        add { add_AfterCreateGroup(value); }
+        remove { remove_AfterCreateGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithDictionaryEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterCreateObjectWithDictionary
+{
+        add { add_AfterCreateObjectWithDictionary(value); }
+        remove { remove_AfterCreateObjectWithDictionary(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithIdEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterCreateObjectWithId
+{
+        add { add_AfterCreateObjectWithId(value); }
+        remove { remove_AfterCreateObjectWithId(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithNameEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterCreateObjectWithName
+{
+        add { add_AfterCreateObjectWithName(value); }
+        remove { remove_AfterCreateObjectWithName(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithTagsEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterCreateObjectWithTags
+{
+        add { add_AfterCreateObjectWithTags(value); }
+        remove { remove_AfterCreateObjectWithTags(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterCreateObjectWithUserTextEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterCreateObjectWithUserText
+{
+        add { add_AfterCreateObjectWithUserText(value); }
+        remove { remove_AfterCreateObjectWithUserText(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterCreateProgrammeOfStudyGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterCreateProgrammeOfStudyGroup
+{
+        add { add_AfterCreateProgrammeOfStudyGroup(value); }
+        remove { remove_AfterCreateProgrammeOfStudyGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterDeleteGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterDeleteGroup
+{
+        add { add_AfterDeleteGroup(value); }
+        remove { remove_AfterDeleteGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithDictionaryEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterDeleteObjectWithDictionary
+{
+        add { add_AfterDeleteObjectWithDictionary(value); }
+        remove { remove_AfterDeleteObjectWithDictionary(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithIdEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterDeleteObjectWithId
+{
+        add { add_AfterDeleteObjectWithId(value); }
+        remove { remove_AfterDeleteObjectWithId(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithNameEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterDeleteObjectWithName
+{
+        add { add_AfterDeleteObjectWithName(value); }
+        remove { remove_AfterDeleteObjectWithName(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithTagsEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterDeleteObjectWithTags
+{
+        add { add_AfterDeleteObjectWithTags(value); }
+        remove { remove_AfterDeleteObjectWithTags(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterDeleteObjectWithUserTextEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterDeleteObjectWithUserText
+{
+        add { add_AfterDeleteObjectWithUserText(value); }
+        remove { remove_AfterDeleteObjectWithUserText(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterDeleteProgrammeOfStudyGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterDeleteProgrammeOfStudyGroup
+{
+        add { add_AfterDeleteProgrammeOfStudyGroup(value); }
+        remove { remove_AfterDeleteProgrammeOfStudyGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterModifyGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterModifyGroup
+{
+        add { add_AfterModifyGroup(value); }
+        remove { remove_AfterModifyGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithDictionaryEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterModifyObjectWithDictionary
+{
+        add { add_AfterModifyObjectWithDictionary(value); }
+        remove { remove_AfterModifyObjectWithDictionary(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithIdEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterModifyObjectWithId
+{
+        add { add_AfterModifyObjectWithId(value); }
+        remove { remove_AfterModifyObjectWithId(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithNameEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterModifyObjectWithName
+{
+        add { add_AfterModifyObjectWithName(value); }
+        remove { remove_AfterModifyObjectWithName(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithTagsEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterModifyObjectWithTags
+{
+        add { add_AfterModifyObjectWithTags(value); }
+        remove { remove_AfterModifyObjectWithTags(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterModifyObjectWithUserTextEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterModifyObjectWithUserText
+{
+        add { add_AfterModifyObjectWithUserText(value); }
+        remove { remove_AfterModifyObjectWithUserText(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_AfterModifyProgrammeOfStudyGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.AfterModifyProgrammeOfStudyGroup
+{
+        add { add_AfterModifyProgrammeOfStudyGroup(value); }
+        remove { remove_AfterModifyProgrammeOfStudyGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeCreateGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeCreateGroup
+{
+        add { add_BeforeCreateGroup(value); }
+        remove { remove_BeforeCreateGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithDictionaryEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeCreateObjectWithDictionary
+{
+        add { add_BeforeCreateObjectWithDictionary(value); }
+        remove { remove_BeforeCreateObjectWithDictionary(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithIdEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeCreateObjectWithId
+{
+        add { add_BeforeCreateObjectWithId(value); }
+        remove { remove_BeforeCreateObjectWithId(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithNameEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeCreateObjectWithName
+{
+        add { add_BeforeCreateObjectWithName(value); }
+        remove { remove_BeforeCreateObjectWithName(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithTagsEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeCreateObjectWithTags
+{
+        add { add_BeforeCreateObjectWithTags(value); }
+        remove { remove_BeforeCreateObjectWithTags(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeCreateObjectWithUserTextEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeCreateObjectWithUserText
+{
+        add { add_BeforeCreateObjectWithUserText(value); }
+        remove { remove_BeforeCreateObjectWithUserText(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeCreateProgrammeOfStudyGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeCreateProgrammeOfStudyGroup
+{
+        add { add_BeforeCreateProgrammeOfStudyGroup(value); }
+        remove { remove_BeforeCreateProgrammeOfStudyGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeDeleteGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeDeleteGroup
+{
+        add { add_BeforeDeleteGroup(value); }
+        remove { remove_BeforeDeleteGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithDictionaryEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeDeleteObjectWithDictionary
+{
+        add { add_BeforeDeleteObjectWithDictionary(value); }
+        remove { remove_BeforeDeleteObjectWithDictionary(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithIdEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeDeleteObjectWithId
+{
+        add { add_BeforeDeleteObjectWithId(value); }
+        remove { remove_BeforeDeleteObjectWithId(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithNameEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeDeleteObjectWithName
+{
+        add { add_BeforeDeleteObjectWithName(value); }
+        remove { remove_BeforeDeleteObjectWithName(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithTagsEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeDeleteObjectWithTags
+{
+        add { add_BeforeDeleteObjectWithTags(value); }
+        remove { remove_BeforeDeleteObjectWithTags(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeDeleteObjectWithUserTextEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeDeleteObjectWithUserText
+{
+        add { add_BeforeDeleteObjectWithUserText(value); }
+        remove { remove_BeforeDeleteObjectWithUserText(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeDeleteProgrammeOfStudyGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeDeleteProgrammeOfStudyGroup
+{
+        add { add_BeforeDeleteProgrammeOfStudyGroup(value); }
+        remove { remove_BeforeDeleteProgrammeOfStudyGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeModifyGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeModifyGroup
+{
+        add { add_BeforeModifyGroup(value); }
+        remove { remove_BeforeModifyGroup(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithDictionaryEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeModifyObjectWithDictionary
+{
+        add { add_BeforeModifyObjectWithDictionary(value); }
+        remove { remove_BeforeModifyObjectWithDictionary(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithIdEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeModifyObjectWithId
+{
+        add { add_BeforeModifyObjectWithId(value); }
+        remove { remove_BeforeModifyObjectWithId(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithNameEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeModifyObjectWithName
+{
+        add { add_BeforeModifyObjectWithName(value); }
+        remove { remove_BeforeModifyObjectWithName(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithTagsEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeModifyObjectWithTags
+{
+        add { add_BeforeModifyObjectWithTags(value); }
+        remove { remove_BeforeModifyObjectWithTags(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeModifyObjectWithUserTextEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeModifyObjectWithUserText
+{
+        add { add_BeforeModifyObjectWithUserText(value); }
+        remove { remove_BeforeModifyObjectWithUserText(value); }
+}
+
+event IProgrammeOfStudyGroupsEvents_BeforeModifyProgrammeOfStudyGroupEventHandler IProgrammeOfStudyGroupsEvents_Event.BeforeModifyProgrammeOfStudyGroup
+{
+        add { add_BeforeModifyProgrammeOfStudyGroup(value); }
+        remove { remove_BeforeModifyProgrammeOfStudyGroup(value); }
+}
+
 /// <summary>
 /// Subscribes handler to AfterCreateGroup. Each call adds a separate sink and advise, so adding the
 /// same handler twice makes it run twice per event.

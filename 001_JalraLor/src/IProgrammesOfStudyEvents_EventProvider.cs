@@ -5,7 +5,7 @@ namespace JalraLor
     using System.Runtime.InteropServices;
     
     
-    internal sealed partial class IProgrammesOfStudyEvents_EventProvider : System.IDisposable
+    internal sealed partial class IProgrammesOfStudyEvents_EventProvider : IProgrammesOfStudyEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -32,6 +32,294 @@ namespace JalraLor
             // A new list is made each time because the last remove sets the old one to null
             // together with m_ConnectionPoint.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IProgrammesOfStudyEvents_AfterCreateObjectWithDictionaryEventHandler IProgrammesOfStudyEvents_Event.AfterCreateObjectWithDictionary
+        {
+            add { add_AfterCreateObjectWithDictionary(value); }
+            remove { remove_AfterCreateObjectWithDictionary(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterCreateObjectWithIdEventHandler IProgrammesOfStudyEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterCreateObjectWithNameEventHandler IProgrammesOfStudyEvents_Event.AfterCreateObjectWithName
+        {
+            add { add_AfterCreateObjectWithName(value); }
+            remove { remove_AfterCreateObjectWithName(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterCreateObjectWithSizeEventHandler IProgrammesOfStudyEvents_Event.AfterCreateObjectWithSize
+        {
+            add { add_AfterCreateObjectWithSize(value); }
+            remove { remove_AfterCreateObjectWithSize(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterCreateObjectWithTagsEventHandler IProgrammesOfStudyEvents_Event.AfterCreateObjectWithTags
+        {
+            add { add_AfterCreateObjectWithTags(value); }
+            remove { remove_AfterCreateObjectWithTags(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterCreateObjectWithUserTextEventHandler IProgrammesOfStudyEvents_Event.AfterCreateObjectWithUserText
+        {
+            add { add_AfterCreateObjectWithUserText(value); }
+            remove { remove_AfterCreateObjectWithUserText(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterCreateProgrammeOfStudyEventHandler IProgrammesOfStudyEvents_Event.AfterCreateProgrammeOfStudy
+        {
+            add { add_AfterCreateProgrammeOfStudy(value); }
+            remove { remove_AfterCreateProgrammeOfStudy(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterCreateSchedulableObjectEventHandler IProgrammesOfStudyEvents_Event.AfterCreateSchedulableObject
+        {
+            add { add_AfterCreateSchedulableObject(value); }
+            remove { remove_AfterCreateSchedulableObject(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterDeleteObjectWithDictionaryEventHandler IProgrammesOfStudyEvents_Event.AfterDeleteObjectWithDictionary
+        {
+            add { add_AfterDeleteObjectWithDictionary(value); }
+            remove { remove_AfterDeleteObjectWithDictionary(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterDeleteObjectWithIdEventHandler IProgrammesOfStudyEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterDeleteObjectWithNameEventHandler IProgrammesOfStudyEvents_Event.AfterDeleteObjectWithName
+        {
+            add { add_AfterDeleteObjectWithName(value); }
+            remove { remove_AfterDeleteObjectWithName(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterDeleteObjectWithSizeEventHandler IProgrammesOfStudyEvents_Event.AfterDeleteObjectWithSize
+        {
+            add { add_AfterDeleteObjectWithSize(value); }
+            remove { remove_AfterDeleteObjectWithSize(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterDeleteObjectWithTagsEventHandler IProgrammesOfStudyEvents_Event.AfterDeleteObjectWithTags
+        {
+            add { add_AfterDeleteObjectWithTags(value); }
+            remove { remove_AfterDeleteObjectWithTags(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterDeleteObjectWithUserTextEventHandler IProgrammesOfStudyEvents_Event.AfterDeleteObjectWithUserText
+        {
+            add { add_AfterDeleteObjectWithUserText(value); }
+            remove { remove_AfterDeleteObjectWithUserText(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterDeleteProgrammeOfStudyEventHandler IProgrammesOfStudyEvents_Event.AfterDeleteProgrammeOfStudy
+        {
+            add { add_AfterDeleteProgrammeOfStudy(value); }
+            remove { remove_AfterDeleteProgrammeOfStudy(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterDeleteSchedulableObjectEventHandler IProgrammesOfStudyEvents_Event.AfterDeleteSchedulableObject
+        {
+            add { add_AfterDeleteSchedulableObject(value); }
+            remove { remove_AfterDeleteSchedulableObject(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterModifyObjectWithDictionaryEventHandler IProgrammesOfStudyEvents_Event.AfterModifyObjectWithDictionary
+        {
+            add { add_AfterModifyObjectWithDictionary(value); }
+            remove { remove_AfterModifyObjectWithDictionary(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterModifyObjectWithIdEventHandler IProgrammesOfStudyEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterModifyObjectWithNameEventHandler IProgrammesOfStudyEvents_Event.AfterModifyObjectWithName
+        {
+            add { add_AfterModifyObjectWithName(value); }
+            remove { remove_AfterModifyObjectWithName(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterModifyObjectWithSizeEventHandler IProgrammesOfStudyEvents_Event.AfterModifyObjectWithSize
+        {
+            add { add_AfterModifyObjectWithSize(value); }
+            remove { remove_AfterModifyObjectWithSize(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterModifyObjectWithTagsEventHandler IProgrammesOfStudyEvents_Event.AfterModifyObjectWithTags
+        {
+            add { add_AfterModifyObjectWithTags(value); }
+            remove { remove_AfterModifyObjectWithTags(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterModifyObjectWithUserTextEventHandler IProgrammesOfStudyEvents_Event.AfterModifyObjectWithUserText
+        {
+            add { add_AfterModifyObjectWithUserText(value); }
+            remove { remove_AfterModifyObjectWithUserText(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterModifyProgrammeOfStudyEventHandler IProgrammesOfStudyEvents_Event.AfterModifyProgrammeOfStudy
+        {
+            add { add_AfterModifyProgrammeOfStudy(value); }
+            remove { remove_AfterModifyProgrammeOfStudy(value); }
+        }
+
+        event IProgrammesOfStudyEvents_AfterModifySchedulableObjectEventHandler IProgrammesOfStudyEvents_Event.AfterModifySchedulableObject
+        {
+            add { add_AfterModifySchedulableObject(value); }
+            remove { remove_AfterModifySchedulableObject(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeCreateObjectWithDictionaryEventHandler IProgrammesOfStudyEvents_Event.BeforeCreateObjectWithDictionary
+        {
+            add { add_BeforeCreateObjectWithDictionary(value); }
+            remove { remove_BeforeCreateObjectWithDictionary(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeCreateObjectWithIdEventHandler IProgrammesOfStudyEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeCreateObjectWithNameEventHandler IProgrammesOfStudyEvents_Event.BeforeCreateObjectWithName
+        {
+            add { add_BeforeCreateObjectWithName(value); }
+            remove { remove_BeforeCreateObjectWithName(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeCreateObjectWithSizeEventHandler IProgrammesOfStudyEvents_Event.BeforeCreateObjectWithSize
+        {
+            add { add_BeforeCreateObjectWithSize(value); }
+            remove { remove_BeforeCreateObjectWithSize(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeCreateObjectWithTagsEventHandler IProgrammesOfStudyEvents_Event.BeforeCreateObjectWithTags
+        {
+            add { add_BeforeCreateObjectWithTags(value); }
+            remove { remove_BeforeCreateObjectWithTags(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeCreateObjectWithUserTextEventHandler IProgrammesOfStudyEvents_Event.BeforeCreateObjectWithUserText
+        {
+            add { add_BeforeCreateObjectWithUserText(value); }
+            remove { remove_BeforeCreateObjectWithUserText(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeCreateProgrammeOfStudyEventHandler IProgrammesOfStudyEvents_Event.BeforeCreateProgrammeOfStudy
+        {
+            add { add_BeforeCreateProgrammeOfStudy(value); }
+            remove { remove_BeforeCreateProgrammeOfStudy(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeCreateSchedulableObjectEventHandler IProgrammesOfStudyEvents_Event.BeforeCreateSchedulableObject
+        {
+            add { add_BeforeCreateSchedulableObject(value); }
+            remove { remove_BeforeCreateSchedulableObject(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeDeleteObjectWithDictionaryEventHandler IProgrammesOfStudyEvents_Event.BeforeDeleteObjectWithDictionary
+        {
+            add { add_BeforeDeleteObjectWithDictionary(value); }
+            remove { remove_BeforeDeleteObjectWithDictionary(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeDeleteObjectWithIdEventHandler IProgrammesOfStudyEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeDeleteObjectWithNameEventHandler IProgrammesOfStudyEvents_Event.BeforeDeleteObjectWithName
+        {
+            add { add_BeforeDeleteObjectWithName(value); }
+            remove { remove_BeforeDeleteObjectWithName(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeDeleteObjectWithSizeEventHandler IProgrammesOfStudyEvents_Event.BeforeDeleteObjectWithSize
+        {
+            add { add_BeforeDeleteObjectWithSize(value); }
+            remove { remove_BeforeDeleteObjectWithSize(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeDeleteObjectWithTagsEventHandler IProgrammesOfStudyEvents_Event.BeforeDeleteObjectWithTags
+        {
+            add { add_BeforeDeleteObjectWithTags(value); }
+            remove { remove_BeforeDeleteObjectWithTags(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeDeleteObjectWithUserTextEventHandler IProgrammesOfStudyEvents_Event.BeforeDeleteObjectWithUserText
+        {
+            add { add_BeforeDeleteObjectWithUserText(value); }
+            remove { remove_BeforeDeleteObjectWithUserText(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeDeleteProgrammeOfStudyEventHandler IProgrammesOfStudyEvents_Event.BeforeDeleteProgrammeOfStudy
+        {
+            add { add_BeforeDeleteProgrammeOfStudy(value); }
+            remove { remove_BeforeDeleteProgrammeOfStudy(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeDeleteSchedulableObjectEventHandler IProgrammesOfStudyEvents_Event.BeforeDeleteSchedulableObject
+        {
+            add { add_BeforeDeleteSchedulableObject(value); }
+            remove { remove_BeforeDeleteSchedulableObject(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeModifyObjectWithDictionaryEventHandler IProgrammesOfStudyEvents_Event.BeforeModifyObjectWithDictionary
+        {
+            add { add_BeforeModifyObjectWithDictionary(value); }
+            remove { remove_BeforeModifyObjectWithDictionary(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeModifyObjectWithIdEventHandler IProgrammesOfStudyEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeModifyObjectWithNameEventHandler IProgrammesOfStudyEvents_Event.BeforeModifyObjectWithName
+        {
+            add { add_BeforeModifyObjectWithName(value); }
+            remove { remove_BeforeModifyObjectWithName(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeModifyObjectWithSizeEventHandler IProgrammesOfStudyEvents_Event.BeforeModifyObjectWithSize
+        {
+            add { add_BeforeModifyObjectWithSize(value); }
+            remove { remove_BeforeModifyObjectWithSize(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeModifyObjectWithTagsEventHandler IProgrammesOfStudyEvents_Event.BeforeModifyObjectWithTags
+        {
+            add { add_BeforeModifyObjectWithTags(value); }
+            remove { remove_BeforeModifyObjectWithTags(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeModifyObjectWithUserTextEventHandler IProgrammesOfStudyEvents_Event.BeforeModifyObjectWithUserText
+        {
+            add { add_BeforeModifyObjectWithUserText(value); }
+            remove { remove_BeforeModifyObjectWithUserText(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeModifyProgrammeOfStudyEventHandler IProgrammesOfStudyEvents_Event.BeforeModifyProgrammeOfStudy
+        {
+            add { add_BeforeModifyProgrammeOfStudy(value); }
+            remove { remove_BeforeModifyProgrammeOfStudy(value); }
+        }
+
+        event IProgrammesOfStudyEvents_BeforeModifySchedulableObjectEventHandler IProgrammesOfStudyEvents_Event.BeforeModifySchedulableObject
+        {
+            add { add_BeforeModifySchedulableObject(value); }
+            remove { remove_BeforeModifySchedulableObject(value); }
         }
         
         // Wrapper method for AfterCreateObjectWithDictionary

@@ -7,7 +7,7 @@ namespace JalraLor
     using System.Threading;
     
     
-    internal sealed partial class IReallocateDeferedResourcesSolutionsEvents_EventProvider : IDisposable
+    internal sealed partial class IReallocateDeferedResourcesSolutionsEvents_EventProvider : IReallocateDeferedResourcesSolutionsEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -33,6 +33,150 @@ namespace JalraLor
             // together. So a non-null list means there is a connection point for remove to call
             // Unadvise on.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterCreateChangeResourcesSolution
+        {
+            add { add_AfterCreateChangeResourcesSolution(value); }
+            remove { remove_AfterCreateChangeResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterCreateMismatchSolution
+        {
+            add { add_AfterCreateMismatchSolution(value); }
+            remove { remove_AfterCreateMismatchSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterCreateReallocateDeferedResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterCreateReallocateDeferedResourcesSolution
+        {
+            add { add_AfterCreateReallocateDeferedResourcesSolution(value); }
+            remove { remove_AfterCreateReallocateDeferedResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterDeleteChangeResourcesSolution
+        {
+            add { add_AfterDeleteChangeResourcesSolution(value); }
+            remove { remove_AfterDeleteChangeResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterDeleteMismatchSolution
+        {
+            add { add_AfterDeleteMismatchSolution(value); }
+            remove { remove_AfterDeleteMismatchSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterDeleteReallocateDeferedResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterDeleteReallocateDeferedResourcesSolution
+        {
+            add { add_AfterDeleteReallocateDeferedResourcesSolution(value); }
+            remove { remove_AfterDeleteReallocateDeferedResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterModifyChangeResourcesSolution
+        {
+            add { add_AfterModifyChangeResourcesSolution(value); }
+            remove { remove_AfterModifyChangeResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterModifyMismatchSolution
+        {
+            add { add_AfterModifyMismatchSolution(value); }
+            remove { remove_AfterModifyMismatchSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_AfterModifyReallocateDeferedResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.AfterModifyReallocateDeferedResourcesSolution
+        {
+            add { add_AfterModifyReallocateDeferedResourcesSolution(value); }
+            remove { remove_AfterModifyReallocateDeferedResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeCreateChangeResourcesSolution
+        {
+            add { add_BeforeCreateChangeResourcesSolution(value); }
+            remove { remove_BeforeCreateChangeResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeCreateMismatchSolution
+        {
+            add { add_BeforeCreateMismatchSolution(value); }
+            remove { remove_BeforeCreateMismatchSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeCreateReallocateDeferedResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeCreateReallocateDeferedResourcesSolution
+        {
+            add { add_BeforeCreateReallocateDeferedResourcesSolution(value); }
+            remove { remove_BeforeCreateReallocateDeferedResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeDeleteChangeResourcesSolution
+        {
+            add { add_BeforeDeleteChangeResourcesSolution(value); }
+            remove { remove_BeforeDeleteChangeResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeDeleteMismatchSolution
+        {
+            add { add_BeforeDeleteMismatchSolution(value); }
+            remove { remove_BeforeDeleteMismatchSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeDeleteReallocateDeferedResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeDeleteReallocateDeferedResourcesSolution
+        {
+            add { add_BeforeDeleteReallocateDeferedResourcesSolution(value); }
+            remove { remove_BeforeDeleteReallocateDeferedResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeModifyChangeResourcesSolution
+        {
+            add { add_BeforeModifyChangeResourcesSolution(value); }
+            remove { remove_BeforeModifyChangeResourcesSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeModifyMismatchSolution
+        {
+            add { add_BeforeModifyMismatchSolution(value); }
+            remove { remove_BeforeModifyMismatchSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
+        }
+
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeModifyReallocateDeferedResourcesSolutionEventHandler IReallocateDeferedResourcesSolutionsEvents_Event.BeforeModifyReallocateDeferedResourcesSolution
+        {
+            add { add_BeforeModifyReallocateDeferedResourcesSolution(value); }
+            remove { remove_BeforeModifyReallocateDeferedResourcesSolution(value); }
         }
         
         /// <summary>

@@ -6,7 +6,7 @@ namespace JalraLor
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class IRemoveSuggestedTimeSolutionEvents_EventProvider : IDisposable
+    internal sealed partial class IRemoveSuggestedTimeSolutionEvents_EventProvider : IRemoveSuggestedTimeSolutionEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -25,6 +25,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pPoint);
             this.m_ConnectionPoint = (IConnectionPoint)pPoint;
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IRemoveSuggestedTimeSolutionEvents_AfterModifyEventHandler IRemoveSuggestedTimeSolutionEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IRemoveSuggestedTimeSolutionEvents_BeforeModifyEventHandler IRemoveSuggestedTimeSolutionEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

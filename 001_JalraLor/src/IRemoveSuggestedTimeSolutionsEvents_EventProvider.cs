@@ -10,7 +10,7 @@ namespace JalraLor
 	/// </summary>
 	/// <preliminary/>
 	[ComVisible(false)]
-	internal sealed partial class IRemoveSuggestedTimeSolutionsEvents_EventProvider : System.IDisposable
+	internal sealed partial class IRemoveSuggestedTimeSolutionsEvents_EventProvider : IRemoveSuggestedTimeSolutionsEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -66,6 +66,115 @@ namespace JalraLor
 			// unadvised and dropped when the last one was removed.
 			m_aEventSinkHelpers = new ArrayList() ;
 		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterCreateProblemSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterCreateProblemSolution
+		{
+			add { add_AfterCreateProblemSolution(value); }
+			remove { remove_AfterCreateProblemSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterCreateRemoveSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterCreateRemoveSuggestedTimeSolution
+		{
+			add { add_AfterCreateRemoveSuggestedTimeSolution(value); }
+			remove { remove_AfterCreateRemoveSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterCreateSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterCreateSuggestedTimeSolution
+		{
+			add { add_AfterCreateSuggestedTimeSolution(value); }
+			remove { remove_AfterCreateSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterDeleteProblemSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterDeleteProblemSolution
+		{
+			add { add_AfterDeleteProblemSolution(value); }
+			remove { remove_AfterDeleteProblemSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterDeleteRemoveSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterDeleteRemoveSuggestedTimeSolution
+		{
+			add { add_AfterDeleteRemoveSuggestedTimeSolution(value); }
+			remove { remove_AfterDeleteRemoveSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterDeleteSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterDeleteSuggestedTimeSolution
+		{
+			add { add_AfterDeleteSuggestedTimeSolution(value); }
+			remove { remove_AfterDeleteSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterModifyProblemSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterModifyProblemSolution
+		{
+			add { add_AfterModifyProblemSolution(value); }
+			remove { remove_AfterModifyProblemSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterModifyRemoveSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterModifyRemoveSuggestedTimeSolution
+		{
+			add { add_AfterModifyRemoveSuggestedTimeSolution(value); }
+			remove { remove_AfterModifyRemoveSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_AfterModifySuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.AfterModifySuggestedTimeSolution
+		{
+			add { add_AfterModifySuggestedTimeSolution(value); }
+			remove { remove_AfterModifySuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeCreateProblemSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeCreateProblemSolution
+		{
+			add { add_BeforeCreateProblemSolution(value); }
+			remove { remove_BeforeCreateProblemSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeCreateRemoveSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeCreateRemoveSuggestedTimeSolution
+		{
+			add { add_BeforeCreateRemoveSuggestedTimeSolution(value); }
+			remove { remove_BeforeCreateRemoveSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeCreateSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeCreateSuggestedTimeSolution
+		{
+			add { add_BeforeCreateSuggestedTimeSolution(value); }
+			remove { remove_BeforeCreateSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeDeleteProblemSolution
+		{
+			add { add_BeforeDeleteProblemSolution(value); }
+			remove { remove_BeforeDeleteProblemSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeDeleteRemoveSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeDeleteRemoveSuggestedTimeSolution
+		{
+			add { add_BeforeDeleteRemoveSuggestedTimeSolution(value); }
+			remove { remove_BeforeDeleteRemoveSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeDeleteSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeDeleteSuggestedTimeSolution
+		{
+			add { add_BeforeDeleteSuggestedTimeSolution(value); }
+			remove { remove_BeforeDeleteSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeModifyProblemSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeModifyProblemSolution
+		{
+			add { add_BeforeModifyProblemSolution(value); }
+			remove { remove_BeforeModifyProblemSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeModifyRemoveSuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeModifyRemoveSuggestedTimeSolution
+		{
+			add { add_BeforeModifyRemoveSuggestedTimeSolution(value); }
+			remove { remove_BeforeModifyRemoveSuggestedTimeSolution(value); }
+		}
+
+		event IRemoveSuggestedTimeSolutionsEvents_BeforeModifySuggestedTimeSolutionEventHandler IRemoveSuggestedTimeSolutionsEvents_Event.BeforeModifySuggestedTimeSolution
+		{
+			add { add_BeforeModifySuggestedTimeSolution(value); }
+			remove { remove_BeforeModifySuggestedTimeSolution(value); }
+		}
+
 		#endregion
 
 #region event AfterCreateProblemSolutionEventHandler

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace JalraLor
 {
-	internal sealed partial class IRescheduleAtSuggestedTimeSolutionEvents_EventProvider : System.IDisposable
+	internal sealed partial class IRescheduleAtSuggestedTimeSolutionEvents_EventProvider : IRescheduleAtSuggestedTimeSolutionEvents_Event, System.IDisposable
 	{
 		// pointer to the connection point interface.
 		private IConnectionPoint m_ConnectionPoint;
@@ -28,6 +28,18 @@ namespace JalraLor
 			// A fresh list is created each time the connection point is reacquired, because the
 			// last removal sets the list to null.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionEvents_AfterModifyEventHandler IRescheduleAtSuggestedTimeSolutionEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionEvents_BeforeModifyEventHandler IRescheduleAtSuggestedTimeSolutionEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		/// <summary>

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices.ComTypes;
 namespace JalraLor
 {
 	#region Event Provider class for connectable object having event interface IRescheduleAtSuggestedTimeSolutionsEvents
-	internal sealed partial class IRescheduleAtSuggestedTimeSolutionsEvents_EventProvider : System.IDisposable
+	internal sealed partial class IRescheduleAtSuggestedTimeSolutionsEvents_EventProvider : IRescheduleAtSuggestedTimeSolutionsEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -32,6 +32,114 @@ namespace JalraLor
 			// A new list is made each time Init runs. The remove methods null it together with
 			// m_ConnectionPoint, so the two are set and cleared as a pair.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterCreateProblemSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterCreateProblemSolution
+		{
+			add { add_AfterCreateProblemSolution(value); }
+			remove { remove_AfterCreateProblemSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterCreateRescheduleAtSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterCreateRescheduleAtSuggestedTimeSolution
+		{
+			add { add_AfterCreateRescheduleAtSuggestedTimeSolution(value); }
+			remove { remove_AfterCreateRescheduleAtSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterCreateSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterCreateSuggestedTimeSolution
+		{
+			add { add_AfterCreateSuggestedTimeSolution(value); }
+			remove { remove_AfterCreateSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterDeleteProblemSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterDeleteProblemSolution
+		{
+			add { add_AfterDeleteProblemSolution(value); }
+			remove { remove_AfterDeleteProblemSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterDeleteRescheduleAtSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterDeleteRescheduleAtSuggestedTimeSolution
+		{
+			add { add_AfterDeleteRescheduleAtSuggestedTimeSolution(value); }
+			remove { remove_AfterDeleteRescheduleAtSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterDeleteSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterDeleteSuggestedTimeSolution
+		{
+			add { add_AfterDeleteSuggestedTimeSolution(value); }
+			remove { remove_AfterDeleteSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterModifyProblemSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterModifyProblemSolution
+		{
+			add { add_AfterModifyProblemSolution(value); }
+			remove { remove_AfterModifyProblemSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterModifyRescheduleAtSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterModifyRescheduleAtSuggestedTimeSolution
+		{
+			add { add_AfterModifyRescheduleAtSuggestedTimeSolution(value); }
+			remove { remove_AfterModifyRescheduleAtSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_AfterModifySuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.AfterModifySuggestedTimeSolution
+		{
+			add { add_AfterModifySuggestedTimeSolution(value); }
+			remove { remove_AfterModifySuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeCreateProblemSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeCreateProblemSolution
+		{
+			add { add_BeforeCreateProblemSolution(value); }
+			remove { remove_BeforeCreateProblemSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeCreateRescheduleAtSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeCreateRescheduleAtSuggestedTimeSolution
+		{
+			add { add_BeforeCreateRescheduleAtSuggestedTimeSolution(value); }
+			remove { remove_BeforeCreateRescheduleAtSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeCreateSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeCreateSuggestedTimeSolution
+		{
+			add { add_BeforeCreateSuggestedTimeSolution(value); }
+			remove { remove_BeforeCreateSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeDeleteProblemSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeDeleteProblemSolution
+		{
+			add { add_BeforeDeleteProblemSolution(value); }
+			remove { remove_BeforeDeleteProblemSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeDeleteRescheduleAtSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeDeleteRescheduleAtSuggestedTimeSolution
+		{
+			add { add_BeforeDeleteRescheduleAtSuggestedTimeSolution(value); }
+			remove { remove_BeforeDeleteRescheduleAtSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeDeleteSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeDeleteSuggestedTimeSolution
+		{
+			add { add_BeforeDeleteSuggestedTimeSolution(value); }
+			remove { remove_BeforeDeleteSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeModifyProblemSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeModifyProblemSolution
+		{
+			add { add_BeforeModifyProblemSolution(value); }
+			remove { remove_BeforeModifyProblemSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeModifyRescheduleAtSuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeModifyRescheduleAtSuggestedTimeSolution
+		{
+			add { add_BeforeModifyRescheduleAtSuggestedTimeSolution(value); }
+			remove { remove_BeforeModifyRescheduleAtSuggestedTimeSolution(value); }
+		}
+
+		event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeModifySuggestedTimeSolutionEventHandler IRescheduleAtSuggestedTimeSolutionsEvents_Event.BeforeModifySuggestedTimeSolution
+		{
+			add { add_BeforeModifySuggestedTimeSolution(value); }
+			remove { remove_BeforeModifySuggestedTimeSolution(value); }
 		}
 
 		/// <summary>

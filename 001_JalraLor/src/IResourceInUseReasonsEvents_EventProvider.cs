@@ -3,7 +3,7 @@ namespace JalraLor
     using System;
     using System.Collections;
     
-    internal sealed partial class IResourceInUseReasonsEvents_EventProvider : IDisposable {
+    internal sealed partial class IResourceInUseReasonsEvents_EventProvider : IResourceInUseReasonsEvents_Event, IDisposable {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -40,6 +40,114 @@ namespace JalraLor
             // The list is created only here. It stays non-null from Init until the last subscriber
             // leaves, and remove uses that to tell whether anything is subscribed.
             m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IResourceInUseReasonsEvents_AfterCreateResourceInUseReasonEventHandler IResourceInUseReasonsEvents_Event.AfterCreateResourceInUseReason
+        {
+            add { add_AfterCreateResourceInUseReason(value); }
+            remove { remove_AfterCreateResourceInUseReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_AfterCreateResourceReasonEventHandler IResourceInUseReasonsEvents_Event.AfterCreateResourceReason
+        {
+            add { add_AfterCreateResourceReason(value); }
+            remove { remove_AfterCreateResourceReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IResourceInUseReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_AfterDeleteResourceInUseReasonEventHandler IResourceInUseReasonsEvents_Event.AfterDeleteResourceInUseReason
+        {
+            add { add_AfterDeleteResourceInUseReason(value); }
+            remove { remove_AfterDeleteResourceInUseReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_AfterDeleteResourceReasonEventHandler IResourceInUseReasonsEvents_Event.AfterDeleteResourceReason
+        {
+            add { add_AfterDeleteResourceReason(value); }
+            remove { remove_AfterDeleteResourceReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IResourceInUseReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_AfterModifyResourceInUseReasonEventHandler IResourceInUseReasonsEvents_Event.AfterModifyResourceInUseReason
+        {
+            add { add_AfterModifyResourceInUseReason(value); }
+            remove { remove_AfterModifyResourceInUseReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_AfterModifyResourceReasonEventHandler IResourceInUseReasonsEvents_Event.AfterModifyResourceReason
+        {
+            add { add_AfterModifyResourceReason(value); }
+            remove { remove_AfterModifyResourceReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IResourceInUseReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeCreateResourceInUseReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeCreateResourceInUseReason
+        {
+            add { add_BeforeCreateResourceInUseReason(value); }
+            remove { remove_BeforeCreateResourceInUseReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeCreateResourceReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeCreateResourceReason
+        {
+            add { add_BeforeCreateResourceReason(value); }
+            remove { remove_BeforeCreateResourceReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeDeleteResourceInUseReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeDeleteResourceInUseReason
+        {
+            add { add_BeforeDeleteResourceInUseReason(value); }
+            remove { remove_BeforeDeleteResourceInUseReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeDeleteResourceReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeDeleteResourceReason
+        {
+            add { add_BeforeDeleteResourceReason(value); }
+            remove { remove_BeforeDeleteResourceReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeModifyResourceInUseReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeModifyResourceInUseReason
+        {
+            add { add_BeforeModifyResourceInUseReason(value); }
+            remove { remove_BeforeModifyResourceInUseReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeModifyResourceReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeModifyResourceReason
+        {
+            add { add_BeforeModifyResourceReason(value); }
+            remove { remove_BeforeModifyResourceReason(value); }
+        }
+
+        event IResourceInUseReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IResourceInUseReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
         }
         
         /// <summary>

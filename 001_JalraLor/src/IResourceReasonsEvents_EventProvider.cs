@@ -1,7 +1,7 @@
 namespace JalraLor
 {
 	#region EventProvider source class implementation.
-	internal sealed partial class IResourceReasonsEvents_EventProvider : System.IDisposable
+	internal sealed partial class IResourceReasonsEvents_EventProvider : IResourceReasonsEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -25,6 +25,78 @@ namespace JalraLor
 			// A null list means no connection exists. Every remove checks it before touching the
 			// connection point.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IResourceReasonsEvents_AfterCreateResourceReasonEventHandler IResourceReasonsEvents_Event.AfterCreateResourceReason
+		{
+			add { add_AfterCreateResourceReason(value); }
+			remove { remove_AfterCreateResourceReason(value); }
+		}
+
+		event IResourceReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IResourceReasonsEvents_Event.AfterCreateUnschedulabilityReason
+		{
+			add { add_AfterCreateUnschedulabilityReason(value); }
+			remove { remove_AfterCreateUnschedulabilityReason(value); }
+		}
+
+		event IResourceReasonsEvents_AfterDeleteResourceReasonEventHandler IResourceReasonsEvents_Event.AfterDeleteResourceReason
+		{
+			add { add_AfterDeleteResourceReason(value); }
+			remove { remove_AfterDeleteResourceReason(value); }
+		}
+
+		event IResourceReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IResourceReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+		{
+			add { add_AfterDeleteUnschedulabilityReason(value); }
+			remove { remove_AfterDeleteUnschedulabilityReason(value); }
+		}
+
+		event IResourceReasonsEvents_AfterModifyResourceReasonEventHandler IResourceReasonsEvents_Event.AfterModifyResourceReason
+		{
+			add { add_AfterModifyResourceReason(value); }
+			remove { remove_AfterModifyResourceReason(value); }
+		}
+
+		event IResourceReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IResourceReasonsEvents_Event.AfterModifyUnschedulabilityReason
+		{
+			add { add_AfterModifyUnschedulabilityReason(value); }
+			remove { remove_AfterModifyUnschedulabilityReason(value); }
+		}
+
+		event IResourceReasonsEvents_BeforeCreateResourceReasonEventHandler IResourceReasonsEvents_Event.BeforeCreateResourceReason
+		{
+			add { add_BeforeCreateResourceReason(value); }
+			remove { remove_BeforeCreateResourceReason(value); }
+		}
+
+		event IResourceReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IResourceReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+		{
+			add { add_BeforeCreateUnschedulabilityReason(value); }
+			remove { remove_BeforeCreateUnschedulabilityReason(value); }
+		}
+
+		event IResourceReasonsEvents_BeforeDeleteResourceReasonEventHandler IResourceReasonsEvents_Event.BeforeDeleteResourceReason
+		{
+			add { add_BeforeDeleteResourceReason(value); }
+			remove { remove_BeforeDeleteResourceReason(value); }
+		}
+
+		event IResourceReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IResourceReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+		{
+			add { add_BeforeDeleteUnschedulabilityReason(value); }
+			remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+		}
+
+		event IResourceReasonsEvents_BeforeModifyResourceReasonEventHandler IResourceReasonsEvents_Event.BeforeModifyResourceReason
+		{
+			add { add_BeforeModifyResourceReason(value); }
+			remove { remove_BeforeModifyResourceReason(value); }
+		}
+
+		event IResourceReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IResourceReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+		{
+			add { add_BeforeModifyUnschedulabilityReason(value); }
+			remove { remove_BeforeModifyUnschedulabilityReason(value); }
 		}
 
 		/// <summary>

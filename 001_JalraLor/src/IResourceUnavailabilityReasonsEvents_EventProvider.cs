@@ -2,7 +2,7 @@
 
 namespace JalraLor
 {
-    internal sealed partial class IResourceUnavailabilityReasonsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IResourceUnavailabilityReasonsEvents_EventProvider : IResourceUnavailabilityReasonsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -26,6 +26,114 @@ namespace JalraLor
             m_ConnectionPointContainer.FindConnectionPoint(ref localIId, out pLocalPoint);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pLocalPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterCreateResourceReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterCreateResourceReason
+        {
+            add { add_AfterCreateResourceReason(value); }
+            remove { remove_AfterCreateResourceReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterCreateResourceUnavailabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterCreateResourceUnavailabilityReason
+        {
+            add { add_AfterCreateResourceUnavailabilityReason(value); }
+            remove { remove_AfterCreateResourceUnavailabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterCreateUnschedulabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterCreateUnschedulabilityReason
+        {
+            add { add_AfterCreateUnschedulabilityReason(value); }
+            remove { remove_AfterCreateUnschedulabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterDeleteResourceReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterDeleteResourceReason
+        {
+            add { add_AfterDeleteResourceReason(value); }
+            remove { remove_AfterDeleteResourceReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterDeleteResourceUnavailabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterDeleteResourceUnavailabilityReason
+        {
+            add { add_AfterDeleteResourceUnavailabilityReason(value); }
+            remove { remove_AfterDeleteResourceUnavailabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterDeleteUnschedulabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterDeleteUnschedulabilityReason
+        {
+            add { add_AfterDeleteUnschedulabilityReason(value); }
+            remove { remove_AfterDeleteUnschedulabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterModifyResourceReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterModifyResourceReason
+        {
+            add { add_AfterModifyResourceReason(value); }
+            remove { remove_AfterModifyResourceReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterModifyResourceUnavailabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterModifyResourceUnavailabilityReason
+        {
+            add { add_AfterModifyResourceUnavailabilityReason(value); }
+            remove { remove_AfterModifyResourceUnavailabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_AfterModifyUnschedulabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.AfterModifyUnschedulabilityReason
+        {
+            add { add_AfterModifyUnschedulabilityReason(value); }
+            remove { remove_AfterModifyUnschedulabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeCreateResourceReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeCreateResourceReason
+        {
+            add { add_BeforeCreateResourceReason(value); }
+            remove { remove_BeforeCreateResourceReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeCreateResourceUnavailabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeCreateResourceUnavailabilityReason
+        {
+            add { add_BeforeCreateResourceUnavailabilityReason(value); }
+            remove { remove_BeforeCreateResourceUnavailabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeCreateUnschedulabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeCreateUnschedulabilityReason
+        {
+            add { add_BeforeCreateUnschedulabilityReason(value); }
+            remove { remove_BeforeCreateUnschedulabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeDeleteResourceReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeDeleteResourceReason
+        {
+            add { add_BeforeDeleteResourceReason(value); }
+            remove { remove_BeforeDeleteResourceReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeDeleteResourceUnavailabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeDeleteResourceUnavailabilityReason
+        {
+            add { add_BeforeDeleteResourceUnavailabilityReason(value); }
+            remove { remove_BeforeDeleteResourceUnavailabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeDeleteUnschedulabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeDeleteUnschedulabilityReason
+        {
+            add { add_BeforeDeleteUnschedulabilityReason(value); }
+            remove { remove_BeforeDeleteUnschedulabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeModifyResourceReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeModifyResourceReason
+        {
+            add { add_BeforeModifyResourceReason(value); }
+            remove { remove_BeforeModifyResourceReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeModifyResourceUnavailabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeModifyResourceUnavailabilityReason
+        {
+            add { add_BeforeModifyResourceUnavailabilityReason(value); }
+            remove { remove_BeforeModifyResourceUnavailabilityReason(value); }
+        }
+
+        event IResourceUnavailabilityReasonsEvents_BeforeModifyUnschedulabilityReasonEventHandler IResourceUnavailabilityReasonsEvents_Event.BeforeModifyUnschedulabilityReason
+        {
+            add { add_BeforeModifyUnschedulabilityReason(value); }
+            remove { remove_BeforeModifyUnschedulabilityReason(value); }
         }
     
         /// <summary>

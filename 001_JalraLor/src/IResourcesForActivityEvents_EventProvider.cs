@@ -8,7 +8,7 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace JalraLor
 {
-    internal sealed partial class IResourcesForActivityEvents_EventProvider : IDisposable
+    internal sealed partial class IResourcesForActivityEvents_EventProvider : IResourcesForActivityEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -48,6 +48,18 @@ namespace JalraLor
             // Replaces the helper list, which the last remove sets to null together with the
             // connection point.
             this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event IResourcesForActivityEvents_AfterModifyEventHandler IResourcesForActivityEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IResourcesForActivityEvents_BeforeModifyEventHandler IResourcesForActivityEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using System.Collections;
 namespace JalraLor
 {
 	[ComVisible(false)]
-	internal sealed partial class IResourcesWithSuitabilitiesEvents_EventProvider : System.IDisposable
+	internal sealed partial class IResourcesWithSuitabilitiesEvents_EventProvider : IResourcesWithSuitabilitiesEvents_Event, System.IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -31,6 +31,367 @@ namespace JalraLor
 			// together with it. A non-null list therefore always means a live connection point.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithDictionaryEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateObjectWithDictionary
+		{
+			add { add_AfterCreateObjectWithDictionary(value); }
+			remove { remove_AfterCreateObjectWithDictionary(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithIdEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateObjectWithId
+		{
+			add { add_AfterCreateObjectWithId(value); }
+			remove { remove_AfterCreateObjectWithId(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithNameEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateObjectWithName
+		{
+			add { add_AfterCreateObjectWithName(value); }
+			remove { remove_AfterCreateObjectWithName(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithTagsEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateObjectWithTags
+		{
+			add { add_AfterCreateObjectWithTags(value); }
+			remove { remove_AfterCreateObjectWithTags(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithTimePreferencesEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateObjectWithTimePreferences
+		{
+			add { add_AfterCreateObjectWithTimePreferences(value); }
+			remove { remove_AfterCreateObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithUserTextEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateObjectWithUserText
+		{
+			add { add_AfterCreateObjectWithUserText(value); }
+			remove { remove_AfterCreateObjectWithUserText(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateObjectWithWeekPatternEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateObjectWithWeekPattern
+		{
+			add { add_AfterCreateObjectWithWeekPattern(value); }
+			remove { remove_AfterCreateObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateResourceEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateResource
+		{
+			add { add_AfterCreateResource(value); }
+			remove { remove_AfterCreateResource(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateResourceWithSuitabilitiesEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateResourceWithSuitabilities
+		{
+			add { add_AfterCreateResourceWithSuitabilities(value); }
+			remove { remove_AfterCreateResourceWithSuitabilities(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterCreateSchedulableObjectEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterCreateSchedulableObject
+		{
+			add { add_AfterCreateSchedulableObject(value); }
+			remove { remove_AfterCreateSchedulableObject(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithDictionaryEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteObjectWithDictionary
+		{
+			add { add_AfterDeleteObjectWithDictionary(value); }
+			remove { remove_AfterDeleteObjectWithDictionary(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithIdEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteObjectWithId
+		{
+			add { add_AfterDeleteObjectWithId(value); }
+			remove { remove_AfterDeleteObjectWithId(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithNameEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteObjectWithName
+		{
+			add { add_AfterDeleteObjectWithName(value); }
+			remove { remove_AfterDeleteObjectWithName(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithTagsEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteObjectWithTags
+		{
+			add { add_AfterDeleteObjectWithTags(value); }
+			remove { remove_AfterDeleteObjectWithTags(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithTimePreferencesEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteObjectWithTimePreferences
+		{
+			add { add_AfterDeleteObjectWithTimePreferences(value); }
+			remove { remove_AfterDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithUserTextEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteObjectWithUserText
+		{
+			add { add_AfterDeleteObjectWithUserText(value); }
+			remove { remove_AfterDeleteObjectWithUserText(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteObjectWithWeekPatternEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteObjectWithWeekPattern
+		{
+			add { add_AfterDeleteObjectWithWeekPattern(value); }
+			remove { remove_AfterDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteResourceEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteResource
+		{
+			add { add_AfterDeleteResource(value); }
+			remove { remove_AfterDeleteResource(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteResourceWithSuitabilitiesEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteResourceWithSuitabilities
+		{
+			add { add_AfterDeleteResourceWithSuitabilities(value); }
+			remove { remove_AfterDeleteResourceWithSuitabilities(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterDeleteSchedulableObjectEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterDeleteSchedulableObject
+		{
+			add { add_AfterDeleteSchedulableObject(value); }
+			remove { remove_AfterDeleteSchedulableObject(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithDictionaryEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyObjectWithDictionary
+		{
+			add { add_AfterModifyObjectWithDictionary(value); }
+			remove { remove_AfterModifyObjectWithDictionary(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithIdEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyObjectWithId
+		{
+			add { add_AfterModifyObjectWithId(value); }
+			remove { remove_AfterModifyObjectWithId(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithNameEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyObjectWithName
+		{
+			add { add_AfterModifyObjectWithName(value); }
+			remove { remove_AfterModifyObjectWithName(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithTagsEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyObjectWithTags
+		{
+			add { add_AfterModifyObjectWithTags(value); }
+			remove { remove_AfterModifyObjectWithTags(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithTimePreferencesEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyObjectWithTimePreferences
+		{
+			add { add_AfterModifyObjectWithTimePreferences(value); }
+			remove { remove_AfterModifyObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithUserTextEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyObjectWithUserText
+		{
+			add { add_AfterModifyObjectWithUserText(value); }
+			remove { remove_AfterModifyObjectWithUserText(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyObjectWithWeekPatternEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyObjectWithWeekPattern
+		{
+			add { add_AfterModifyObjectWithWeekPattern(value); }
+			remove { remove_AfterModifyObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyResourceEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyResource
+		{
+			add { add_AfterModifyResource(value); }
+			remove { remove_AfterModifyResource(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifyResourceWithSuitabilitiesEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifyResourceWithSuitabilities
+		{
+			add { add_AfterModifyResourceWithSuitabilities(value); }
+			remove { remove_AfterModifyResourceWithSuitabilities(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_AfterModifySchedulableObjectEventHandler IResourcesWithSuitabilitiesEvents_Event.AfterModifySchedulableObject
+		{
+			add { add_AfterModifySchedulableObject(value); }
+			remove { remove_AfterModifySchedulableObject(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithDictionaryEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateObjectWithDictionary
+		{
+			add { add_BeforeCreateObjectWithDictionary(value); }
+			remove { remove_BeforeCreateObjectWithDictionary(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithIdEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateObjectWithId
+		{
+			add { add_BeforeCreateObjectWithId(value); }
+			remove { remove_BeforeCreateObjectWithId(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithNameEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateObjectWithName
+		{
+			add { add_BeforeCreateObjectWithName(value); }
+			remove { remove_BeforeCreateObjectWithName(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithTagsEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateObjectWithTags
+		{
+			add { add_BeforeCreateObjectWithTags(value); }
+			remove { remove_BeforeCreateObjectWithTags(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithTimePreferencesEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateObjectWithTimePreferences
+		{
+			add { add_BeforeCreateObjectWithTimePreferences(value); }
+			remove { remove_BeforeCreateObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithUserTextEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateObjectWithUserText
+		{
+			add { add_BeforeCreateObjectWithUserText(value); }
+			remove { remove_BeforeCreateObjectWithUserText(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateObjectWithWeekPatternEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateObjectWithWeekPattern
+		{
+			add { add_BeforeCreateObjectWithWeekPattern(value); }
+			remove { remove_BeforeCreateObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateResourceEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateResource
+		{
+			add { add_BeforeCreateResource(value); }
+			remove { remove_BeforeCreateResource(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateResourceWithSuitabilitiesEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateResourceWithSuitabilities
+		{
+			add { add_BeforeCreateResourceWithSuitabilities(value); }
+			remove { remove_BeforeCreateResourceWithSuitabilities(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeCreateSchedulableObjectEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeCreateSchedulableObject
+		{
+			add { add_BeforeCreateSchedulableObject(value); }
+			remove { remove_BeforeCreateSchedulableObject(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithDictionaryEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteObjectWithDictionary
+		{
+			add { add_BeforeDeleteObjectWithDictionary(value); }
+			remove { remove_BeforeDeleteObjectWithDictionary(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithIdEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteObjectWithId
+		{
+			add { add_BeforeDeleteObjectWithId(value); }
+			remove { remove_BeforeDeleteObjectWithId(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithNameEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteObjectWithName
+		{
+			add { add_BeforeDeleteObjectWithName(value); }
+			remove { remove_BeforeDeleteObjectWithName(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithTagsEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteObjectWithTags
+		{
+			add { add_BeforeDeleteObjectWithTags(value); }
+			remove { remove_BeforeDeleteObjectWithTags(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithTimePreferencesEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteObjectWithTimePreferences
+		{
+			add { add_BeforeDeleteObjectWithTimePreferences(value); }
+			remove { remove_BeforeDeleteObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithUserTextEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteObjectWithUserText
+		{
+			add { add_BeforeDeleteObjectWithUserText(value); }
+			remove { remove_BeforeDeleteObjectWithUserText(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteObjectWithWeekPatternEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteObjectWithWeekPattern
+		{
+			add { add_BeforeDeleteObjectWithWeekPattern(value); }
+			remove { remove_BeforeDeleteObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteResourceEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteResource
+		{
+			add { add_BeforeDeleteResource(value); }
+			remove { remove_BeforeDeleteResource(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteResourceWithSuitabilitiesEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteResourceWithSuitabilities
+		{
+			add { add_BeforeDeleteResourceWithSuitabilities(value); }
+			remove { remove_BeforeDeleteResourceWithSuitabilities(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeDeleteSchedulableObjectEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeDeleteSchedulableObject
+		{
+			add { add_BeforeDeleteSchedulableObject(value); }
+			remove { remove_BeforeDeleteSchedulableObject(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithDictionaryEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyObjectWithDictionary
+		{
+			add { add_BeforeModifyObjectWithDictionary(value); }
+			remove { remove_BeforeModifyObjectWithDictionary(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithIdEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyObjectWithId
+		{
+			add { add_BeforeModifyObjectWithId(value); }
+			remove { remove_BeforeModifyObjectWithId(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithNameEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyObjectWithName
+		{
+			add { add_BeforeModifyObjectWithName(value); }
+			remove { remove_BeforeModifyObjectWithName(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithTagsEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyObjectWithTags
+		{
+			add { add_BeforeModifyObjectWithTags(value); }
+			remove { remove_BeforeModifyObjectWithTags(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithTimePreferencesEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyObjectWithTimePreferences
+		{
+			add { add_BeforeModifyObjectWithTimePreferences(value); }
+			remove { remove_BeforeModifyObjectWithTimePreferences(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithUserTextEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyObjectWithUserText
+		{
+			add { add_BeforeModifyObjectWithUserText(value); }
+			remove { remove_BeforeModifyObjectWithUserText(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyObjectWithWeekPatternEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyObjectWithWeekPattern
+		{
+			add { add_BeforeModifyObjectWithWeekPattern(value); }
+			remove { remove_BeforeModifyObjectWithWeekPattern(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyResourceEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyResource
+		{
+			add { add_BeforeModifyResource(value); }
+			remove { remove_BeforeModifyResource(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifyResourceWithSuitabilitiesEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifyResourceWithSuitabilities
+		{
+			add { add_BeforeModifyResourceWithSuitabilities(value); }
+			remove { remove_BeforeModifyResourceWithSuitabilities(value); }
+		}
+
+		event IResourcesWithSuitabilitiesEvents_BeforeModifySchedulableObjectEventHandler IResourcesWithSuitabilitiesEvents_Event.BeforeModifySchedulableObject
+		{
+			add { add_BeforeModifySchedulableObject(value); }
+			remove { remove_BeforeModifySchedulableObject(value); }
+		}
+
 		/// <summary>
 		/// Subscribes pDelegate to AfterCreateObjectWithDictionary. Every call advises a separate
 		/// sink, so one delegate added twice gets two sinks, two cookies and two calls per event.

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace JalraLor
 {
-    internal sealed partial class IOverBookingSolutionByActivitiesEvents_EventProvider : System.IDisposable
+    internal sealed partial class IOverBookingSolutionByActivitiesEvents_EventProvider : IOverBookingSolutionByActivitiesEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -46,6 +46,114 @@ namespace JalraLor
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
             // A fresh list is safe here only because Init runs when no sinks are advised.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterCreateOverBookingSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterCreateOverBookingSolution
+        {
+            add { add_AfterCreateOverBookingSolution(value); }
+            remove { remove_AfterCreateOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterCreateOverBookingSolutionByActivityEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterCreateOverBookingSolutionByActivity
+        {
+            add { add_AfterCreateOverBookingSolutionByActivity(value); }
+            remove { remove_AfterCreateOverBookingSolutionByActivity(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterCreateProblemSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterCreateProblemSolution
+        {
+            add { add_AfterCreateProblemSolution(value); }
+            remove { remove_AfterCreateProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterDeleteOverBookingSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterDeleteOverBookingSolution
+        {
+            add { add_AfterDeleteOverBookingSolution(value); }
+            remove { remove_AfterDeleteOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterDeleteOverBookingSolutionByActivityEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterDeleteOverBookingSolutionByActivity
+        {
+            add { add_AfterDeleteOverBookingSolutionByActivity(value); }
+            remove { remove_AfterDeleteOverBookingSolutionByActivity(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterDeleteProblemSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterDeleteProblemSolution
+        {
+            add { add_AfterDeleteProblemSolution(value); }
+            remove { remove_AfterDeleteProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterModifyOverBookingSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterModifyOverBookingSolution
+        {
+            add { add_AfterModifyOverBookingSolution(value); }
+            remove { remove_AfterModifyOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterModifyOverBookingSolutionByActivityEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterModifyOverBookingSolutionByActivity
+        {
+            add { add_AfterModifyOverBookingSolutionByActivity(value); }
+            remove { remove_AfterModifyOverBookingSolutionByActivity(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_AfterModifyProblemSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.AfterModifyProblemSolution
+        {
+            add { add_AfterModifyProblemSolution(value); }
+            remove { remove_AfterModifyProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeCreateOverBookingSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeCreateOverBookingSolution
+        {
+            add { add_BeforeCreateOverBookingSolution(value); }
+            remove { remove_BeforeCreateOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeCreateOverBookingSolutionByActivityEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeCreateOverBookingSolutionByActivity
+        {
+            add { add_BeforeCreateOverBookingSolutionByActivity(value); }
+            remove { remove_BeforeCreateOverBookingSolutionByActivity(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeCreateProblemSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeCreateProblemSolution
+        {
+            add { add_BeforeCreateProblemSolution(value); }
+            remove { remove_BeforeCreateProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeDeleteOverBookingSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeDeleteOverBookingSolution
+        {
+            add { add_BeforeDeleteOverBookingSolution(value); }
+            remove { remove_BeforeDeleteOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeDeleteOverBookingSolutionByActivityEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeDeleteOverBookingSolutionByActivity
+        {
+            add { add_BeforeDeleteOverBookingSolutionByActivity(value); }
+            remove { remove_BeforeDeleteOverBookingSolutionByActivity(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeDeleteProblemSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeDeleteProblemSolution
+        {
+            add { add_BeforeDeleteProblemSolution(value); }
+            remove { remove_BeforeDeleteProblemSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeModifyOverBookingSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeModifyOverBookingSolution
+        {
+            add { add_BeforeModifyOverBookingSolution(value); }
+            remove { remove_BeforeModifyOverBookingSolution(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeModifyOverBookingSolutionByActivityEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeModifyOverBookingSolutionByActivity
+        {
+            add { add_BeforeModifyOverBookingSolutionByActivity(value); }
+            remove { remove_BeforeModifyOverBookingSolutionByActivity(value); }
+        }
+
+        event IOverBookingSolutionByActivitiesEvents_BeforeModifyProblemSolutionEventHandler IOverBookingSolutionByActivitiesEvents_Event.BeforeModifyProblemSolution
+        {
+            add { add_BeforeModifyProblemSolution(value); }
+            remove { remove_BeforeModifyProblemSolution(value); }
         }
 
         /// <summary>

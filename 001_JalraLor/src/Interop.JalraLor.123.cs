@@ -53,7 +53,7 @@ namespace JalraLor
     /// <summary>
     /// Event provider wrapper for IResourceInUseReasonEvents
     /// </summary>
-    internal sealed partial class IResourceInUseReasonEvents_EventProvider : System.IDisposable
+    internal sealed partial class IResourceInUseReasonEvents_EventProvider : IResourceInUseReasonEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -90,6 +90,18 @@ namespace JalraLor
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IResourceInUseReasonEvents_AfterModifyEventHandler IResourceInUseReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IResourceInUseReasonEvents_BeforeModifyEventHandler IResourceInUseReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace JalraLor
         internal JalraLor.IResourceReasonEvents_BeforeModifyEventHandler m_BeforeModifyDelegate;
     }
 
-    sealed internal partial class IResourceReasonEvents_EventProvider : System.IDisposable
+    sealed internal partial class IResourceReasonEvents_EventProvider : IResourceReasonEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -68,6 +68,19 @@ namespace JalraLor
             // over.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
+
+        event IResourceReasonEvents_AfterModifyEventHandler IResourceReasonEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IResourceReasonEvents_BeforeModifyEventHandler IResourceReasonEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(JalraLor.IResourceReasonEvents_AfterModifyEventHandler handler)
         {
             // Add and remove lock on this instance, so Init, the list and the connection point

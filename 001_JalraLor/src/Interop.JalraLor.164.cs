@@ -41,7 +41,7 @@ namespace JalraLor
             this.m_BeforeModifyDelegate = null;
         }
     }
-    internal sealed partial class IOverBookingSolutionByActivityEvents_EventProvider : System.IDisposable
+    internal sealed partial class IOverBookingSolutionByActivityEvents_EventProvider : IOverBookingSolutionByActivityEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -80,6 +80,19 @@ namespace JalraLor
             this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+
+        event IOverBookingSolutionByActivityEvents_AfterModifyEventHandler IOverBookingSolutionByActivityEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IOverBookingSolutionByActivityEvents_BeforeModifyEventHandler IOverBookingSolutionByActivityEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
+        }
+
         public void add_AfterModify(IOverBookingSolutionByActivityEvents_AfterModifyEventHandler handler)
         {
             // Every add_ and remove_ locks on this provider object. Advise, Unadvise, the sink

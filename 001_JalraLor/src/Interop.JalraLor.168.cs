@@ -8,7 +8,7 @@ namespace JalraLor
     ///Class that handles the connections for the IObjectsWithEmailEvents outbound interface.
     ///
     ///</summary>
-    internal sealed partial class IObjectsWithEmailEvents_EventProvider : System.IDisposable
+    internal sealed partial class IObjectsWithEmailEvents_EventProvider : IObjectsWithEmailEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -47,6 +47,78 @@ namespace JalraLor
             // The list is created only here. A full release in a remove sets it to null again, so
             // the next add reruns Init and gets a fresh connection point and an empty list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IObjectsWithEmailEvents_AfterCreateObjectWithEmailEventHandler IObjectsWithEmailEvents_Event.AfterCreateObjectWithEmail
+        {
+            add { add_AfterCreateObjectWithEmail(value); }
+            remove { remove_AfterCreateObjectWithEmail(value); }
+        }
+
+        event IObjectsWithEmailEvents_AfterCreateObjectWithIdEventHandler IObjectsWithEmailEvents_Event.AfterCreateObjectWithId
+        {
+            add { add_AfterCreateObjectWithId(value); }
+            remove { remove_AfterCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithEmailEvents_AfterDeleteObjectWithEmailEventHandler IObjectsWithEmailEvents_Event.AfterDeleteObjectWithEmail
+        {
+            add { add_AfterDeleteObjectWithEmail(value); }
+            remove { remove_AfterDeleteObjectWithEmail(value); }
+        }
+
+        event IObjectsWithEmailEvents_AfterDeleteObjectWithIdEventHandler IObjectsWithEmailEvents_Event.AfterDeleteObjectWithId
+        {
+            add { add_AfterDeleteObjectWithId(value); }
+            remove { remove_AfterDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithEmailEvents_AfterModifyObjectWithEmailEventHandler IObjectsWithEmailEvents_Event.AfterModifyObjectWithEmail
+        {
+            add { add_AfterModifyObjectWithEmail(value); }
+            remove { remove_AfterModifyObjectWithEmail(value); }
+        }
+
+        event IObjectsWithEmailEvents_AfterModifyObjectWithIdEventHandler IObjectsWithEmailEvents_Event.AfterModifyObjectWithId
+        {
+            add { add_AfterModifyObjectWithId(value); }
+            remove { remove_AfterModifyObjectWithId(value); }
+        }
+
+        event IObjectsWithEmailEvents_BeforeCreateObjectWithEmailEventHandler IObjectsWithEmailEvents_Event.BeforeCreateObjectWithEmail
+        {
+            add { add_BeforeCreateObjectWithEmail(value); }
+            remove { remove_BeforeCreateObjectWithEmail(value); }
+        }
+
+        event IObjectsWithEmailEvents_BeforeCreateObjectWithIdEventHandler IObjectsWithEmailEvents_Event.BeforeCreateObjectWithId
+        {
+            add { add_BeforeCreateObjectWithId(value); }
+            remove { remove_BeforeCreateObjectWithId(value); }
+        }
+
+        event IObjectsWithEmailEvents_BeforeDeleteObjectWithEmailEventHandler IObjectsWithEmailEvents_Event.BeforeDeleteObjectWithEmail
+        {
+            add { add_BeforeDeleteObjectWithEmail(value); }
+            remove { remove_BeforeDeleteObjectWithEmail(value); }
+        }
+
+        event IObjectsWithEmailEvents_BeforeDeleteObjectWithIdEventHandler IObjectsWithEmailEvents_Event.BeforeDeleteObjectWithId
+        {
+            add { add_BeforeDeleteObjectWithId(value); }
+            remove { remove_BeforeDeleteObjectWithId(value); }
+        }
+
+        event IObjectsWithEmailEvents_BeforeModifyObjectWithEmailEventHandler IObjectsWithEmailEvents_Event.BeforeModifyObjectWithEmail
+        {
+            add { add_BeforeModifyObjectWithEmail(value); }
+            remove { remove_BeforeModifyObjectWithEmail(value); }
+        }
+
+        event IObjectsWithEmailEvents_BeforeModifyObjectWithIdEventHandler IObjectsWithEmailEvents_Event.BeforeModifyObjectWithId
+        {
+            add { add_BeforeModifyObjectWithId(value); }
+            remove { remove_BeforeModifyObjectWithId(value); }
         }
         
         /// <summary>

@@ -287,7 +287,7 @@ m_BeforeModifyDelegate;
     }
   }
 
-  internal sealed partial class IMoreThanMaximumReasonEvents_EventProvider : IDisposable
+  internal sealed partial class IMoreThanMaximumReasonEvents_EventProvider : IMoreThanMaximumReasonEvents_Event, IDisposable
   {
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -310,6 +310,18 @@ m_BeforeModifyDelegate;
       m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out tempConnectionPoint);
       m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+    event IMoreThanMaximumReasonEvents_AfterModifyEventHandler IMoreThanMaximumReasonEvents_Event.AfterModify
+    {
+      add { add_AfterModify(value); }
+      remove { remove_AfterModify(value); }
+    }
+
+    event IMoreThanMaximumReasonEvents_BeforeModifyEventHandler IMoreThanMaximumReasonEvents_Event.BeforeModify
+    {
+      add { add_BeforeModify(value); }
+      remove { remove_BeforeModify(value); }
     }
 
     public void add_AfterModify(IMoreThanMaximumReasonEvents_AfterModifyEventHandler newDelegate)

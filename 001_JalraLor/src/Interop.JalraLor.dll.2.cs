@@ -42,7 +42,7 @@ namespace JalraLor
         }
     }
 
-    internal sealed partial class IPeriodInWeekPatternEvents_EventProvider : System.IDisposable
+    internal sealed partial class IPeriodInWeekPatternEvents_EventProvider : IPeriodInWeekPatternEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -81,6 +81,18 @@ namespace JalraLor
             // A fresh list is created every time Init runs, so sinks from an earlier connection
             // are never carried over.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IPeriodInWeekPatternEvents_AfterModifyEventHandler IPeriodInWeekPatternEvents_Event.AfterModify
+        {
+            add { add_AfterModify(value); }
+            remove { remove_AfterModify(value); }
+        }
+
+        event IPeriodInWeekPatternEvents_BeforeModifyEventHandler IPeriodInWeekPatternEvents_Event.BeforeModify
+        {
+            add { add_BeforeModify(value); }
+            remove { remove_BeforeModify(value); }
         }
 
         public void add_AfterModify(IPeriodInWeekPatternEvents_AfterModifyEventHandler e)

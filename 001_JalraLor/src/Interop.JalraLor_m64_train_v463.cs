@@ -3,7 +3,7 @@ namespace JalraLor
 
     #pragma warning disable 1591
 
-    internal sealed partial class IMoreThanMaximumReasonsEvents_EventProvider : System.IDisposable
+    internal sealed partial class IMoreThanMaximumReasonsEvents_EventProvider : IMoreThanMaximumReasonsEvents_Event, System.IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;

@@ -43,7 +43,7 @@ namespace JalraLor
 		}
 	}
 
-	internal sealed partial class IRequirementsReschedulingOptionsEvents_EventProvider : IDisposable
+	internal sealed partial class IRequirementsReschedulingOptionsEvents_EventProvider : IRequirementsReschedulingOptionsEvents_Event, IDisposable
 	{
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -78,6 +78,18 @@ namespace JalraLor
 			// A fresh list is created on every Init, which follows the release of the previous
 			// connection point.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		event IRequirementsReschedulingOptionsEvents_AfterModifyEventHandler IRequirementsReschedulingOptionsEvents_Event.AfterModify
+		{
+			add { add_AfterModify(value); }
+			remove { remove_AfterModify(value); }
+		}
+
+		event IRequirementsReschedulingOptionsEvents_BeforeModifyEventHandler IRequirementsReschedulingOptionsEvents_Event.BeforeModify
+		{
+			add { add_BeforeModify(value); }
+			remove { remove_BeforeModify(value); }
 		}
 
 		public void add_AfterModify(IRequirementsReschedulingOptionsEvents_AfterModifyEventHandler RequirementsReschedulingOptionsEvents_AfterModifyEvent)

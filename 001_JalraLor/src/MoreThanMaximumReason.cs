@@ -4,7 +4,7 @@ namespace JalraLor
 {
 	[ComImport]
 	[Guid("7B074DA5-12E7-422E-8E4C-75D6CD431DB7")]
-	public interface MoreThanMaximumReason : IMoreThanMaximumReason
+	public interface MoreThanMaximumReason : IMoreThanMaximumReason, IMoreThanMaximumReasonEvents_Event
 	{
 	}
 }

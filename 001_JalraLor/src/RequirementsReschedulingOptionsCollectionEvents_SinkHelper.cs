@@ -94,7 +94,7 @@ namespace JalraLor
         }
     };
 
-    internal sealed partial class IRequirementsReschedulingOptionsCollectionEvents_EventProvider : IDisposable
+    internal sealed partial class IRequirementsReschedulingOptionsCollectionEvents_EventProvider : IRequirementsReschedulingOptionsCollectionEvents_Event, IDisposable
     {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -117,6 +117,42 @@ namespace JalraLor
             // One helper per subscribed handler; each helper carries its own cookie and exactly
             // one non-null delegate.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        event IRequirementsReschedulingOptionsCollectionEvents_AfterCreateRequirementsReschedulingOptionsEventHandler IRequirementsReschedulingOptionsCollectionEvents_Event.AfterCreateRequirementsReschedulingOptions
+        {
+            add { add_AfterCreateRequirementsReschedulingOptions(value); }
+            remove { remove_AfterCreateRequirementsReschedulingOptions(value); }
+        }
+
+        event IRequirementsReschedulingOptionsCollectionEvents_AfterDeleteRequirementsReschedulingOptionsEventHandler IRequirementsReschedulingOptionsCollectionEvents_Event.AfterDeleteRequirementsReschedulingOptions
+        {
+            add { add_AfterDeleteRequirementsReschedulingOptions(value); }
+            remove { remove_AfterDeleteRequirementsReschedulingOptions(value); }
+        }
+
+        event IRequirementsReschedulingOptionsCollectionEvents_AfterModifyRequirementsReschedulingOptionsEventHandler IRequirementsReschedulingOptionsCollectionEvents_Event.AfterModifyRequirementsReschedulingOptions
+        {
+            add { add_AfterModifyRequirementsReschedulingOptions(value); }
+            remove { remove_AfterModifyRequirementsReschedulingOptions(value); }
+        }
+
+        event IRequirementsReschedulingOptionsCollectionEvents_BeforeCreateRequirementsReschedulingOptionsEventHandler IRequirementsReschedulingOptionsCollectionEvents_Event.BeforeCreateRequirementsReschedulingOptions
+        {
+            add { add_BeforeCreateRequirementsReschedulingOptions(value); }
+            remove { remove_BeforeCreateRequirementsReschedulingOptions(value); }
+        }
+
+        event IRequirementsReschedulingOptionsCollectionEvents_BeforeDeleteRequirementsReschedulingOptionsEventHandler IRequirementsReschedulingOptionsCollectionEvents_Event.BeforeDeleteRequirementsReschedulingOptions
+        {
+            add { add_BeforeDeleteRequirementsReschedulingOptions(value); }
+            remove { remove_BeforeDeleteRequirementsReschedulingOptions(value); }
+        }
+
+        event IRequirementsReschedulingOptionsCollectionEvents_BeforeModifyRequirementsReschedulingOptionsEventHandler IRequirementsReschedulingOptionsCollectionEvents_Event.BeforeModifyRequirementsReschedulingOptions
+        {
+            add { add_BeforeModifyRequirementsReschedulingOptions(value); }
+            remove { remove_BeforeModifyRequirementsReschedulingOptions(value); }
         }
 
         /// <summary>

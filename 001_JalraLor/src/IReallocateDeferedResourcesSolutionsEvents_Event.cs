@@ -1,0 +1,34 @@
+namespace JalraLor
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(IReallocateDeferedResourcesSolutionsEvents), typeof(IReallocateDeferedResourcesSolutionsEvents_EventProvider))]
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface IReallocateDeferedResourcesSolutionsEvents_Event
+    {
+        event IReallocateDeferedResourcesSolutionsEvents_AfterCreateChangeResourcesSolutionEventHandler AfterCreateChangeResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterCreateMismatchSolutionEventHandler AfterCreateMismatchSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterCreateProblemSolutionEventHandler AfterCreateProblemSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterCreateReallocateDeferedResourcesSolutionEventHandler AfterCreateReallocateDeferedResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterDeleteChangeResourcesSolutionEventHandler AfterDeleteChangeResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterDeleteMismatchSolutionEventHandler AfterDeleteMismatchSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterDeleteProblemSolutionEventHandler AfterDeleteProblemSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterDeleteReallocateDeferedResourcesSolutionEventHandler AfterDeleteReallocateDeferedResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterModifyChangeResourcesSolutionEventHandler AfterModifyChangeResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterModifyMismatchSolutionEventHandler AfterModifyMismatchSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterModifyProblemSolutionEventHandler AfterModifyProblemSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_AfterModifyReallocateDeferedResourcesSolutionEventHandler AfterModifyReallocateDeferedResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeCreateChangeResourcesSolutionEventHandler BeforeCreateChangeResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeCreateMismatchSolutionEventHandler BeforeCreateMismatchSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeCreateProblemSolutionEventHandler BeforeCreateProblemSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeCreateReallocateDeferedResourcesSolutionEventHandler BeforeCreateReallocateDeferedResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeDeleteChangeResourcesSolutionEventHandler BeforeDeleteChangeResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeDeleteMismatchSolutionEventHandler BeforeDeleteMismatchSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeDeleteProblemSolutionEventHandler BeforeDeleteProblemSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeDeleteReallocateDeferedResourcesSolutionEventHandler BeforeDeleteReallocateDeferedResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeModifyChangeResourcesSolutionEventHandler BeforeModifyChangeResourcesSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeModifyMismatchSolutionEventHandler BeforeModifyMismatchSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeModifyProblemSolutionEventHandler BeforeModifyProblemSolution;
+        event IReallocateDeferedResourcesSolutionsEvents_BeforeModifyReallocateDeferedResourcesSolutionEventHandler BeforeModifyReallocateDeferedResourcesSolution;
+    }
+}

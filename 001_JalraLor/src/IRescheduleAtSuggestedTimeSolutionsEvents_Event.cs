@@ -1,0 +1,28 @@
+namespace JalraLor
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(IRescheduleAtSuggestedTimeSolutionsEvents), typeof(IRescheduleAtSuggestedTimeSolutionsEvents_EventProvider))]
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface IRescheduleAtSuggestedTimeSolutionsEvents_Event
+    {
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterCreateProblemSolutionEventHandler AfterCreateProblemSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterCreateRescheduleAtSuggestedTimeSolutionEventHandler AfterCreateRescheduleAtSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterCreateSuggestedTimeSolutionEventHandler AfterCreateSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterDeleteProblemSolutionEventHandler AfterDeleteProblemSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterDeleteRescheduleAtSuggestedTimeSolutionEventHandler AfterDeleteRescheduleAtSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterDeleteSuggestedTimeSolutionEventHandler AfterDeleteSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterModifyProblemSolutionEventHandler AfterModifyProblemSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterModifyRescheduleAtSuggestedTimeSolutionEventHandler AfterModifyRescheduleAtSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_AfterModifySuggestedTimeSolutionEventHandler AfterModifySuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeCreateProblemSolutionEventHandler BeforeCreateProblemSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeCreateRescheduleAtSuggestedTimeSolutionEventHandler BeforeCreateRescheduleAtSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeCreateSuggestedTimeSolutionEventHandler BeforeCreateSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeDeleteProblemSolutionEventHandler BeforeDeleteProblemSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeDeleteRescheduleAtSuggestedTimeSolutionEventHandler BeforeDeleteRescheduleAtSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeDeleteSuggestedTimeSolutionEventHandler BeforeDeleteSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeModifyProblemSolutionEventHandler BeforeModifyProblemSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeModifyRescheduleAtSuggestedTimeSolutionEventHandler BeforeModifyRescheduleAtSuggestedTimeSolution;
+        event IRescheduleAtSuggestedTimeSolutionsEvents_BeforeModifySuggestedTimeSolutionEventHandler BeforeModifySuggestedTimeSolution;
+    }
+}
