@@ -4886,33 +4886,32 @@ namespace JalraLor {
         /// </summary>
         public IActivityOrTemplatesEvents_EventProvider(object RCWToWrap) => this.m_ConnectionPointContainer = (IConnectionPointContainer)RCWToWrap;
 
-        public void Finalize()
-        {
-            lock (this)
-            {
-                try
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index)
-                        {
-                            IActivityOrTemplatesEvents_SinkHelper helper = (IActivityOrTemplatesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception)
-                {
-                }
-            }
-        }
-
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             GC.SuppressFinalize((object)this);
+        }
+
+        private void ReleaseEventSinks()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                    return;
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    foreach (IActivityOrTemplatesEvents_SinkHelper eventSinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                this.m_ConnectionPoint = (IConnectionPoint)null;
+                this.m_aEventSinkHelpers = (ArrayList)null;
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
     }
 }
