@@ -136,36 +136,33 @@ namespace JalraLor
 		{
 		    this.m_ConnectionPointContainer = (IConnectionPointContainer)obj;
 		}
-		public void Finalize()
-		{
-			lock (this)
-			{
-				try
-				{
-					if (m_ConnectionPoint != null)
-					{
-						int count = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < count; ++index)
-						{
-							IActivitySchedulabilityEvents_SinkHelper helper = (IActivitySchedulabilityEvents_SinkHelper)m_aEventSinkHelpers[index];
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						}
-						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-					}
-				}
-				catch (System.Exception)
-				{
-				}
-			}
-		}
 
 		/// <summary>
-		/// Calls Finalize directly, then suppresses it, so the cleanup runs only once.
+		/// Runs the cleanup directly, then suppresses finalization, so the cleanup runs only once.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.ReleaseConnections();
 			GC.SuppressFinalize(this);
+		}
+		private void ReleaseConnections()
+		{
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						foreach (IActivitySchedulabilityEvents_SinkHelper helper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						m_aEventSinkHelpers = null;
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
 		}
 	}
 }
