@@ -196,33 +196,32 @@ namespace JalraLor
       m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
     }
 
-    public void Finalize()
-    {
-      lock (this)
-      {
-        try
-        {
-          if (m_ConnectionPoint != null)
-          {
-            int count = m_aEventSinkHelpers.Count;
-            for (int index = 0; index < count; ++index)
-            {
-              IECPPathwayEvents_SinkHelper helper = (IECPPathwayEvents_SinkHelper)m_aEventSinkHelpers[index];
-              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-            }
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-          }
-        }
-        catch (System.Exception)
-        {
-        }
-      }
-    }
-
     public void Dispose()
     {
-      Finalize();
+      ReleaseAllSinks();
       global::System.GC.SuppressFinalize((object) this);
+    }
+
+    private void ReleaseAllSinks()
+    {
+      global::System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (m_ConnectionPoint == null)
+          return;
+        if (m_aEventSinkHelpers != null)
+        {
+          foreach (IECPPathwayEvents_SinkHelper eventSinkHelper in m_aEventSinkHelpers)
+            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          m_aEventSinkHelpers = (global::System.Collections.ArrayList) null;
+        }
+        global::System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+        m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+      }
+      finally
+      {
+        global::System.Threading.Monitor.Exit((object) this);
+      }
     }
   }
 }
