@@ -748,12 +748,23 @@ namespace JalraLor
 		#region IDisposable Members
 
 		/// <summary>
-		/// Dispose only suppresses finalization. It neither unadvises helpers nor releases the
-		/// connection point, so subscriptions stay connected until each is removed through its
-		/// event.
+		/// Dispose unadvises every remaining helper and releases the connection point, returning
+		/// the provider to its initial state, then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this) {
+				if (m_ConnectionPoint != null) {
+					Int32 count = m_aEventSinkHelpers.Count;
+					for (Int32 index = 0; index < count; ++index) {
+						IHCNonContactPeriodsByWeeksEvents_SinkHelper helper = ((IHCNonContactPeriodsByWeeksEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 
