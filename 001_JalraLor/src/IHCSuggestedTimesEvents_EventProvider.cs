@@ -1297,37 +1297,33 @@ namespace JalraLor
 			remove { remove_BeforeModifyHardConstraint(value); }
 		}
 
-        public void Finalize()
-        {
-            lock (this)
-            {
-                try
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index)
-                        {
-                            IHCSuggestedTimesEvents_SinkHelper helper = (IHCSuggestedTimesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception)
-                {
-                }
-            }
-        }
-
         /// <summary>
         /// Dispose()
         /// </summary>
         public void Dispose()
         {
-            // Finalize is called directly here. SuppressFinalize afterwards keeps the garbage
-            // collector from running it a second time.
-            this.Finalize();
+            // Every advised helper is unadvised and the connection point is released here.
+            // SuppressFinalize afterwards keeps the garbage collector from running the finalizer.
+            global::System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        IHCSuggestedTimesEvents_SinkHelper sinkHelper = (IHCSuggestedTimesEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+                    this.m_aEventSinkHelpers = (global::System.Collections.ArrayList) null;
+                }
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
