@@ -175,6 +175,22 @@ namespace JalraLor
 		// Implement the dispose method.
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					// Unadvise every remaining sink helper before releasing the connection point.
+					int nHelpers = m_aEventSinkHelpers.Count;
+					for (int nCntr = 0; nCntr < nHelpers; nCntr++)
+					{
+						IIncludeModuleSCEvents_SinkHelper SinkHelper = (IIncludeModuleSCEvents_SinkHelper)m_aEventSinkHelpers[nCntr];
+						m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+					}
+					m_aEventSinkHelpers = null;
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
 			// Suppress further finalizations.
 			GC.SuppressFinalize(this);
 		}
