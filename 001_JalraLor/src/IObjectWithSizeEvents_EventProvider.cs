@@ -140,32 +140,22 @@ namespace JalraLor
 		{
 		    this.m_ConnectionPointContainer = (IConnectionPointContainer)obj;
 		}
-		public void Finalize()
-		{
-			lock (this)
-			{
-				try
-				{
-					if (m_ConnectionPoint != null)
-					{
-						int count = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < count; ++index)
-						{
-							IObjectWithSizeEvents_SinkHelper helper = (IObjectWithSizeEvents_SinkHelper)m_aEventSinkHelpers[index];
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						}
-						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-					}
-				}
-				catch (System.Exception)
-				{
-				}
-			}
-		}
 
 		public void Dispose()
 		{
-			this.Finalize();
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (IObjectWithSizeEvents_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
