@@ -2092,37 +2092,37 @@ namespace JalraLor
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWToWrap;
         }
-        public void Finalize()
-        {
-            lock (this)
-            {
-                try
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index)
-                        {
-                            IObjectsWithZoneEvents_SinkHelper helper = (IObjectsWithZoneEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception)
-                {
-                }
-            }
-        }
 
         /// <summary>
-        /// Runs Finalize now, then tells the runtime not to call it again.
+        /// Unadvises every sink and releases the connection point now, then tells the runtime not
+        /// to call the finalizer.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
-            // Without this the finalizer would run a second time after Dispose has already run it.
+            this.ReleaseSinks();
+            // Without this the finalizer would still run after Dispose has already released the sinks.
             GC.SuppressFinalize(this);
+        }
+        private void ReleaseSinks()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    if (this.m_aEventSinkHelpers != null)
+                    {
+                        int helperCount = this.m_aEventSinkHelpers.Count;
+                        for (int helperIndex = 0; helperIndex < helperCount; helperIndex++)
+                        {
+                            IObjectsWithZoneEvents_SinkHelper tempSinkHelper = (IObjectsWithZoneEvents_SinkHelper)this.m_aEventSinkHelpers[helperIndex];
+                            this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                        }
+                        this.m_aEventSinkHelpers = null;
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                }
+            }
         }
     }
 }
