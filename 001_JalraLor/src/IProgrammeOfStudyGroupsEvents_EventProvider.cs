@@ -2867,34 +2867,32 @@ public IProgrammeOfStudyGroupsEvents_EventProvider(object container)
         this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 }
 
-public void Finalize()
+private void ReleaseConnectionPoint()
 {
-        lock (this)
-        {
-                try
-                {
-                        if (m_ConnectionPoint != null)
-                        {
-                                int count = m_aEventSinkHelpers.Count;
-                                for (int index = 0; index < count; ++index)
-                                {
-                                        IProgrammeOfStudyGroupsEvents_SinkHelper helper = (IProgrammeOfStudyGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
-                                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        System.Threading.Monitor.Enter(this);
+        try {
+                if (this.m_ConnectionPoint != null) {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < count; i++) {
+                                JalraLor.IProgrammeOfStudyGroupsEvents_SinkHelper sinkHelper = (JalraLor.IProgrammeOfStudyGroupsEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         }
+
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
                 }
-                catch (System.Exception)
-                {
-                }
+        } finally {
+                System.Threading.Monitor.Exit(this);
         }
 }
 
 public void Dispose()
 {
-        // The finalizer logic runs directly here. If it throws, SuppressFinalize below is not
-        // reached, and the collector can still run the finalizer later.
-        this.Finalize();
+        // The sinks are unadvised and the connection point released directly here. If this
+        // throws, SuppressFinalize below is not reached, and the collector can still run the
+        // finalizer later.
+        this.ReleaseConnectionPoint();
         // SuppressFinalize comes after the call above, so the collector does not run the same
         // logic a second time once Dispose has completed.
         System.GC.SuppressFinalize(this);
