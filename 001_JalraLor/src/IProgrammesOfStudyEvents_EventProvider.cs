@@ -3827,37 +3827,42 @@ namespace JalraLor
             // all subscriptions are removed.
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        
-        public void Finalize()
+
+        // Cancels every remaining registration and releases the connection point, leaving both
+        // fields null as the last remove does.
+        private void ReleaseEventSinks()
         {
-            lock (this)
+            System.Threading.Monitor.Enter(this);
+            try
             {
-                try
+                if ((this.m_ConnectionPoint != null))
                 {
-                    if (m_ConnectionPoint != null)
+                    if ((this.m_aEventSinkHelpers != null))
                     {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index)
+                        for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i = (i + 1))
                         {
-                            IProgrammesOfStudyEvents_SinkHelper helper = (IProgrammesOfStudyEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            JalraLor.IProgrammesOfStudyEvents_SinkHelper sinkHelper = ((JalraLor.IProgrammesOfStudyEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     }
-                }
-                catch (System.Exception)
-                {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
                 }
             }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
-
+        
         /// <summary>
         /// Runs the finalizer's cleanup now, then tells the garbage collector not to run it again.
         /// </summary>
         public void Dispose()
         {
             // This comes before SuppressFinalize, so if it throws, the finalizer stays registered.
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Without this call, the finalizer would later run the same cleanup a second time.
             System.GC.SuppressFinalize(this);
         }
