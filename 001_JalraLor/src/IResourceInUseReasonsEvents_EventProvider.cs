@@ -1201,30 +1201,29 @@ namespace JalraLor
         public IResourceInUseReasonsEvents_EventProvider(object container) {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        
-        public void Finalize() {
-            lock (this) {
-                try {
-                    if (m_ConnectionPoint != null) {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index) {
-                            IResourceInUseReasonsEvents_SinkHelper helper = (IResourceInUseReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception) {
-                }
-            }
-        }
 
         /// <summary>
-        /// Runs this class's finalization logic immediately, then tells the GC not to run it a
-        /// second time.
+        /// Unadvises every remaining subscription and releases the connection point immediately,
+        /// then tells the GC not to run the finalizer.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int n;
+                    n = 0;
+                    while ((n < m_aEventSinkHelpers.Count)) {
+                        m_ConnectionPoint.Unadvise(((IResourceInUseReasonsEvents_SinkHelper)(m_aEventSinkHelpers[n])).m_dwCookie);
+                        n = (n + 1);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
