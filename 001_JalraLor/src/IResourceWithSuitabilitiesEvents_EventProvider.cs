@@ -32,11 +32,31 @@ namespace JalraLor
 
     #region Implementation of IDisposable
         /// <summary>
-        /// Does not unadvise remaining sinks. Each handler must still be removed to detach it from
-        /// the server.
+        /// Unadvises any remaining sinks and releases the connection point.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if(m_ConnectionPoint != null)
+                {
+                    for (int i = 0; i < m_aEventSinkHelpers.Count; i++)
+                    {
+                        IResourceWithSuitabilitiesEvents_SinkHelper aSinkHelper = 
+                            (IResourceWithSuitabilitiesEvents_SinkHelper)
+                            m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise((int)aSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     #endregion
