@@ -3141,32 +3141,38 @@ namespace JalraLor {
             // container.
             m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
         }
-        public void Finalize() {
-            lock (this) {
-                try {
-                    if (m_ConnectionPoint != null) {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index) {
-                            ISectionGroupsEvents_SinkHelper helper = (ISectionGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception) {
-                }
-            }
-        }
 
         /// <summary>
         /// Dispose runs the finalization logic at once rather than leaving it to the garbage
         /// collector.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
-            // After Finalize has already run, this stops the runtime from calling it a second time
-            // for this instance.
+            ReleaseSinks();
+            // After the sinks have been released, this stops the runtime from also finalizing
+            // this instance.
             global::System.GC.SuppressFinalize(this);
+        }
+        /// <summary>
+        /// Unadvises every listed sink and releases the shared connection point, leaving the
+        /// provider in its unsubscribed state.
+        /// </summary>
+        private void ReleaseSinks() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((((global::System.Object)(m_ConnectionPoint)) != null)) {
+                    if ((((global::System.Object)(m_aEventSinkHelpers)) != null)) {
+                        foreach (@JalraLor.ISectionGroupsEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(((System.Int32)(sinkHelper.m_dwCookie)));
+                        }
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(((global::System.Object)(m_ConnectionPoint)));
+                    m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(null));
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
