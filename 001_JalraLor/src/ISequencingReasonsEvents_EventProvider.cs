@@ -1031,10 +1031,29 @@ namespace JalraLor {
         }
         
         /// <summary>
-        /// This only suppresses finalization. Sinks that are still advised stay advised, and the
-        /// connection point stays referenced, until their handlers are removed.
+        /// This unadvises every sink that is still advised, releases the connection point and
+        /// suppresses finalization.
         /// </summary>
         public void Dispose() {
+            Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    for (
+                    ; (index < count); 
+                    index = (index + 1)) {
+                        ISequencingReasonsEvents_SinkHelper eventSinkHelper = ((ISequencingReasonsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
