@@ -1550,37 +1550,31 @@ namespace JalraLor
         {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        
-        public void Finalize()
-        {
-            lock (this)
-            {
-                try
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index)
-                        {
-                            ISetSuggestedTimeSolutionsEvents_SinkHelper helper = (ISetSuggestedTimeSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception)
-                {
-                }
-            }
-        }
 
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize, so the runtime does not run the
-        /// finalizer for this object a second time.
+        /// Unadvises every live helper and releases the connection point, then calls
+        /// SuppressFinalize, so the runtime does not run the finalizer for this object as well.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            global::System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    for (int counter = 0; (counter < m_aEventSinkHelpers.Count); counter = (counter + 1))
+                    {
+                        this.m_ConnectionPoint.Unadvise(((ISetSuggestedTimeSolutionsEvents_SinkHelper)(m_aEventSinkHelpers[counter])).m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
