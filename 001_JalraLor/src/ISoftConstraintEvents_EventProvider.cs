@@ -138,36 +138,28 @@ namespace JalraLor
 		{
 		    this.m_ConnectionPointContainer = (IConnectionPointContainer)obj;
 		}
-		public void Finalize()
-		{
-			lock (this)
-			{
-				try
-				{
-					if (m_ConnectionPoint != null)
-					{
-						int count = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < count; ++index)
-						{
-							ISoftConstraintEvents_SinkHelper helper = (ISoftConstraintEvents_SinkHelper)m_aEventSinkHelpers[index];
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-						}
-						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-					}
-				}
-				catch (System.Exception)
-				{
-				}
-			}
-		}
 
 		/// <summary>
-		/// Runs the finalizer's cleanup right away, then stops the collector from running it a
-		/// second time.
+		/// Unadvises every helper and releases the connection point right away, then stops the
+		/// collector from running the finalizer.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int cnt = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < cnt; i++)
+					{
+						ISoftConstraintEvents_SinkHelper helper = (ISoftConstraintEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
