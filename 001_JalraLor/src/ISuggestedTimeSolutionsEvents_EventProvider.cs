@@ -791,6 +791,25 @@ namespace JalraLor
 		// Implement the dispose method.
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					// Unadvise every sink helper that is still held.
+					int nHelpers = m_aEventSinkHelpers.Count;
+					for (int nCntr = 0; nCntr < nHelpers; nCntr++)
+					{
+						ISuggestedTimeSolutionsEvents_SinkHelper SinkHelper = (ISuggestedTimeSolutionsEvents_SinkHelper)m_aEventSinkHelpers[nCntr];
+						m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+					}
+
+					// Release the connection point.
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+
 			// Suppress further finalizations.
 			GC.SuppressFinalize(this);
 		}
