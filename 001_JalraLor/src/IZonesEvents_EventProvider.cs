@@ -3683,39 +3683,42 @@ namespace JalraLor
             // IConnectionPointContainer. No error is raised until Init uses the field.
             this.m_ConnectionPointContainer = (container as IConnectionPointContainer);
         }
-        public void Finalize()
-        {
-            lock (this)
-            {
-                try
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index)
-                        {
-                            IZonesEvents_SinkHelper helper = (IZonesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception)
-                {
-                }
-            }
-        }
 
         /// <summary>
-        /// Runs this object's finalizer directly, then tells the garbage collector not to run it
-        /// again for the same object.
+        /// Unadvises every listed sink and releases the connection point, then tells the garbage
+        /// collector not to run the finalizer for the same object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
-            // This is skipped if Finalize throws, and the object then stays on the finalization
+            this.ReleaseSinks();
+            // This is skipped if ReleaseSinks throws, and the object then stays on the finalization
             // queue.
             GC.SuppressFinalize(this);
+        }
+        private void ReleaseSinks()
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    for (int i = 0; i < this.m_aEventSinkHelpers.Count; i++)
+                    {
+                        this.m_ConnectionPoint.Unadvise(((IZonesEvents_SinkHelper)this.m_aEventSinkHelpers[i]).m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
         }
     }
 }
