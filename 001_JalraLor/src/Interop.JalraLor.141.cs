@@ -598,11 +598,26 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// This only suppresses finalization. It does not unadvise anything, and sinks stay
-        /// connected until each handler has been removed through its event.
+        /// This unadvises every sink still connected, releases the connection point and then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        IPostGroupsEvents_SinkHelper sink = (IPostGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
