@@ -1667,28 +1667,26 @@ namespace JalraLor
         public ISCLeastSpecializedsEvents_EventProvider(object container) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        
-        public void Finalize() {
-            lock (this) {
-                try {
-                    if (m_ConnectionPoint != null) {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index) {
-                            ISCLeastSpecializedsEvents_SinkHelper helper = (ISCLeastSpecializedsEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception) {
-                }
-            }
-        }
 
         public void Dispose() {
-            // This runs the finalization cleanup directly. SuppressFinalize then stops the garbage
-            // collector from running it again for this object.
-            this.Finalize();
+            // This unadvises every sink and releases the connection point directly. SuppressFinalize
+            // then stops the garbage collector from running the finalizer for this object.
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int tempCount = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < tempCount); i = (i + 1)) {
+                        ISCLeastSpecializedsEvents_SinkHelper tempSink = ((ISCLeastSpecializedsEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(tempSink.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
