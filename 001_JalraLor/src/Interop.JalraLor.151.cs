@@ -1169,29 +1169,37 @@ namespace JalraLor {
         public IHCEnsureAvailabilitiesEvents_EventProvider(object CPC) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(CPC));
         }
-        
-        public void Finalize() {
-            lock (this) {
-                try {
-                    if (m_ConnectionPoint != null) {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index) {
-                            IHCEnsureAvailabilitiesEvents_SinkHelper helper = (IHCEnsureAvailabilitiesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception) {
-                }
-            }
-        }
 
         public void Dispose() {
-            // Runs the finalization cleanup directly. SuppressFinalize then stops the garbage
-            // collector from running it a second time for this instance.
-            this.Finalize();
+            // Runs the cleanup directly. SuppressFinalize then stops the garbage collector from
+            // finalizing this instance.
+            this.ReleaseConnections();
             global::System.GC.SuppressFinalize(this);
+        }
+        
+        /// <summary>
+        /// Unadvises every remaining helper and releases the connection point, returning the
+        /// provider to its unsubscribed state.
+        /// </summary>
+        private void ReleaseConnections() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    if ((this.m_aEventSinkHelpers != null)) {
+                        int aEventSinkHelpersCount = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < aEventSinkHelpersCount); i++) {
+                            global::JalraLor.IHCEnsureAvailabilitiesEvents_SinkHelper helper = ((global::JalraLor.IHCEnsureAvailabilitiesEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        this.m_aEventSinkHelpers = null;
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
