@@ -234,37 +234,36 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
-        public void Finalize()
-        {
-            lock (this)
-            {
-                try
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        int count = m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; ++index)
-                        {
-                            IPeriodInWeekPatternEvents_SinkHelper helper = (IPeriodInWeekPatternEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (System.Exception)
-                {
-                }
-            }
-        }
-
         /// <summary>
-        /// Cleanup is routed through the finalizer logic and then suppressed, so cleanup does not
-        /// run a second time during garbage collection.
+        /// Cleanup unadvises every sink and releases the connection point, and finalization is then
+        /// suppressed, so cleanup does not run a second time during garbage collection.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
+        }
+
+        private void ReleaseConnection()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    for (int i = 0; i < this.m_aEventSinkHelpers.Count; i++)
+                    {
+                        this.m_ConnectionPoint.Unadvise(((IPeriodInWeekPatternEvents_SinkHelper)this.m_aEventSinkHelpers[i]).m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
