@@ -35,7 +35,7 @@ namespace RUIS_Privovik_DTI_v2_3
             // missing-controller error, or the default DateTime if none occurred.
             DateTime errorTime = default;
             // Set to 1 when any room lacks a department, so the org structure file gets the
-            // placeholder "No Department" row that such rooms point at.
+            // placeholder "No Room Controller" row that such rooms point at.
             int missingControllerFlag = 0;
 
             string progId = TextBox1.Text;
@@ -329,7 +329,7 @@ namespace RUIS_Privovik_DTI_v2_3
             if (missingControllerFlag == 1)
             {
                 // Placeholder hierarchy for rooms written with "No Room Controller".
-                orgWriter.WriteLine("NRCF001\tNo Faculty\tNRCS001\tNo School\tNRCD001\tNo Department");
+                orgWriter.WriteLine("NRCF001\tNo Faculty\tNRCS001\tNo School\tNRCD001\tNo Room Controller");
             }
             for (int index = 0; index < departments.Count; index++)
             {
@@ -671,9 +671,10 @@ namespace RUIS_Privovik_DTI_v2_3
 
         private static DateTime CurrentErrorTime()
         {
-            // Formatting to minutes and parsing back drops the seconds. Parsing depends on the
-            // current culture reading dd/MM/yy.
-            return Conversions.ToDate(Strings.Format(DateTime.Now, "dd/MM/yy HH:mm"));
+            // Building the time to the minute drops the seconds, independent of the current
+            // culture.
+            DateTime now = DateTime.Now;
+            return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0);
         }
 
         private static string JoinColumns(object[] row, int columnCount)

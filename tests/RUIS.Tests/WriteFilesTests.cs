@@ -108,10 +108,30 @@ namespace RUIS.Tests
                 "RUIS Rooms", "RUIS Org Structure", "RUIS DTI Error Log");
 
             Assert.Contains("R9\tRoom Nine\tNo Room Controller\tNo Campus\tNo Precinct\tNo Building\tLecture\tNo Benchmark Type\t10\t20\tY", files[0]);
-            Assert.Contains("NRCF001\tNo Faculty\tNRCS001\tNo School\tNRCD001\tNo Department", files[1]);
+            Assert.Contains("NRCF001\tNo Faculty\tNRCS001\tNo School\tNRCD001\tNo Room Controller", files[1]);
             foreach (string missing in new[] { "a Department", "a Campus", "a Precinct", "a Building", "a Benchmark Type" })
             {
                 Assert.Contains("Room: Room Nine is not assigned to " + missing, files[2]);
+            }
+        }
+
+        [Fact]
+        public void ErrorLogTimesCarryTodaysDateUnderAMonthFirstCulture()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                string log = WriteFiles(Departments +
+                    "<Location HostKey='R9' Name='Room Nine' Capacity='10' Area='20' />" +
+                    "<LocationGroup Name='RUISTYPE:Lecture' Members='R9' />",
+                    "RUIS DTI Error Log")[0];
+
+                Assert.Contains(DateTime.Today.ToString("d") + " ", log);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
