@@ -32,11 +32,24 @@ namespace JalraLor
 
 		#region IDisposable
 		/// <summary>
-		/// This only suppresses finalization. Registered sinks stay advised until each one is
-		/// removed through its remove method.
+		/// Unadvises every registered sink, releases the connection point and suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (IRemoveSuggestedTimeSolutionsEvents_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this) ;
 		}
 	    #endregion

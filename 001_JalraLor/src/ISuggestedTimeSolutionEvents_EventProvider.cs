@@ -33,11 +33,24 @@ namespace JalraLor
 
         #region Implementation of IDisposable
         /// <summary>
-        /// Only suppresses finalization. Live advisories stay connected until each handler is
-        /// removed.
+        /// Unadvises every live advisory, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (ISuggestedTimeSolutionEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
         #endregion

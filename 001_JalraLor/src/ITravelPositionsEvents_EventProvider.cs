@@ -875,11 +875,23 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Only suppresses finalization. It does not unadvise sinks or release the connection
-        /// point.
+        /// Unadvises every sink, releases the connection point and suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (ITravelPositionsEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
