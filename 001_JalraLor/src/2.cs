@@ -187,6 +187,31 @@ namespace JalraLor
 		{
 			this.m_ConnectionPointContainer =(global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
 		}
+		~ISuitabilityEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ISuitabilityEvents_SinkHelper helper = (ISuitabilityEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Runs this object's finalizer body through reflection now, then suppresses finalization
 		/// so the GC does not run it a second time.

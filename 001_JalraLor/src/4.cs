@@ -224,6 +224,31 @@ namespace JalraLor
 		{
 			this.m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
 		}
+		~IJourneyEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IJourneyEvents_SinkHelper helper = (IJourneyEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Invokes the finalizer body through reflection, then suppresses finalization so it is not
 		/// repeated.

@@ -816,6 +816,31 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
         }
 
+        ~IPostsEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IPostsEvents_SinkHelper helper = (IPostsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Dispose runs the class's own Finalize method through reflection. It then suppresses
         /// finalization so that the same cleanup does not run a second time when the object is

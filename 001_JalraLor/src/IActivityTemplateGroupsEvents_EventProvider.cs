@@ -2059,6 +2059,24 @@ namespace JalraLor {
         public IActivityTemplateGroupsEvents_EventProvider(object connectionPointContainer) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
         }
+        ~IActivityTemplateGroupsEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IActivityTemplateGroupsEvents_SinkHelper helper = (IActivityTemplateGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                } catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             // C# does not allow calling Finalize directly, so reflection is used to run it now.
             typeof(IActivityTemplateGroupsEvents_EventProvider)

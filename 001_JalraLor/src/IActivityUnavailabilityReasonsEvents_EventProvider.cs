@@ -865,6 +865,31 @@ namespace JalraLor
 		{
 			this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) a);
 		}
+		~IActivityUnavailabilityReasonsEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IActivityUnavailabilityReasonsEvents_SinkHelper helper = (IActivityUnavailabilityReasonsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			// MethodInfo.Invoke dispatches virtually, so any Finalize override this class defines

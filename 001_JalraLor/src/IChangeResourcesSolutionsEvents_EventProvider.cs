@@ -1130,6 +1130,24 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
         }
         
+        ~IChangeResourcesSolutionsEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IChangeResourcesSolutionsEvents_SinkHelper helper = (IChangeResourcesSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                } catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Invokes this type's non-public instance method named Finalize through reflection. It
         /// then suppresses finalization so the garbage collector does not run that method a second

@@ -2241,6 +2241,24 @@ namespace JalraLor {
         public ICostBandsEvents_EventProvider(object cp) {
             m_ConnectionPointContainer = (IConnectionPointContainer) cp;
         }
+        ~ICostBandsEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            ICostBandsEvents_SinkHelper helper = (ICostBandsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                } catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             // Dispose calls the Finalize method through reflection on this instance.
             GetType().GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);

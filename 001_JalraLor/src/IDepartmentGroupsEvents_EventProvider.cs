@@ -2944,6 +2944,31 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)objectWithConnectionPoints;
         }
 
+        ~IDepartmentGroupsEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IDepartmentGroupsEvents_SinkHelper helper = (IDepartmentGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs finalization work now instead of waiting for the garbage collector.
         /// </summary>

@@ -2512,6 +2512,31 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) pointContainer;
         }
 
+        ~IGroupsEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IGroupsEvents_SinkHelper helper = (IGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Invokes the instance's Finalize through reflection. The MethodInfo comes from Object,
         /// but invoking it dispatches to the most derived Finalize of this instance.

@@ -3747,6 +3747,31 @@ namespace JalraLor {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
         }
 
+        ~IHCMaximumWorkSpansEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IHCMaximumWorkSpansEvents_SinkHelper helper = (IHCMaximumWorkSpansEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Invokes the instance's Finalize method through reflection, because C# does not allow
         /// calling Finalize directly. SuppressFinalize then keeps the garbage collector from

@@ -139,6 +139,31 @@ internal sealed partial class IHCSameTimeActivityEvents_EventProvider : IHCSameT
 		m_ConnectionPointContainer = (IConnectionPointContainer) cpc;
 	}
 
+	~IHCSameTimeActivityEvents_EventProvider()
+	{
+		lock (this)
+		{
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						IHCSameTimeActivityEvents_SinkHelper helper = (IHCSameTimeActivityEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+	}
+
 	public void Dispose()
 	{
 		// Invokes the finalizer by reflection, then suppresses it so it does not run a second

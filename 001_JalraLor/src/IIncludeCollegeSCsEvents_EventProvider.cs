@@ -518,6 +518,31 @@ internal sealed partial class IIncludeCollegeSCsEvents_EventProvider : IIncludeC
         m_ConnectionPointContainer = (COMTypes.IConnectionPointContainer)objectWithConnectionPoints;
     }
 
+    ~IIncludeCollegeSCsEvents_EventProvider()
+    {
+        lock (this)
+        {
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        IIncludeCollegeSCsEvents_SinkHelper helper = (IIncludeCollegeSCsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+    }
+
     /// <summary>
     /// Runs finalization through reflection and then suppresses the GC finalizer, so that cleanup
     /// runs once, here, and not again on collection.

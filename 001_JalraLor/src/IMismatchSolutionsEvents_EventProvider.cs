@@ -754,6 +754,24 @@ namespace JalraLor {
             remove { remove_BeforeModifyProblemSolution(value); }
         }
 
+        ~IMismatchSolutionsEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IMismatchSolutionsEvents_SinkHelper helper = (IMismatchSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                } catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer through reflection and then stops the runtime from running it a
         /// second time.

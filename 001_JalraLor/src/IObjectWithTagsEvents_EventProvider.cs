@@ -201,6 +201,31 @@ internal sealed partial class IObjectWithTagsEvents_EventProvider : global::Jalr
         m_ConnectionPointContainer = (COMTypes.IConnectionPointContainer)objectWithConnectionPoints;
     }
 
+    ~IObjectWithTagsEvents_EventProvider()
+    {
+        lock (this)
+        {
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        IObjectWithTagsEvents_SinkHelper helper = (IObjectWithTagsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+    }
+
     /// <summary>
     /// Runs finalization through reflection and then suppresses the GC finalizer, so the cleanup is
     /// not repeated at collection.

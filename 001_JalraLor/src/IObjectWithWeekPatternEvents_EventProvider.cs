@@ -174,6 +174,31 @@ namespace JalraLor
 		{
 			this.m_ConnectionPointContainer =(global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
 		}
+		~IObjectWithWeekPatternEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							IObjectWithWeekPatternEvents_SinkHelper helper = (IObjectWithWeekPatternEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Calls the finalizer body directly through reflection, then suppresses it so it does not
 		/// run twice.

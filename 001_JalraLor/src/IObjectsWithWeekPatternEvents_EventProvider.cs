@@ -2608,6 +2608,31 @@ namespace JalraLor
     } 
  
  
+    ~IObjectsWithWeekPatternEvents_EventProvider()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IObjectsWithWeekPatternEvents_SinkHelper helper = (IObjectsWithWeekPatternEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
+    }
+
     public void Dispose() 
     { 
       // C# code cannot call Finalize by name, so it is looked up on object and invoked on this

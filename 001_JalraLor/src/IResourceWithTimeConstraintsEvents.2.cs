@@ -213,6 +213,31 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)aBase;
         }
+        ~IResourceWithTimeConstraintsEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IResourceWithTimeConstraintsEvents_SinkHelper helper = (IResourceWithTimeConstraintsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // This runs the class's finalization logic right away through reflection.

@@ -169,6 +169,31 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer)objConnectionPointContainer;
         }
 
+        ~IResourcesForActivityEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IResourcesForActivityEvents_SinkHelper helper = (IResourcesForActivityEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Runs this object's Finalize through reflection so the cleanup happens now, then

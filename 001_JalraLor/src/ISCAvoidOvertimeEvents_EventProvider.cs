@@ -133,6 +133,31 @@ internal sealed partial class ISCAvoidOvertimeEvents_EventProvider : ISCAvoidOve
 		m_ConnectionPointContainer = (IConnectionPointContainer) cpc;
 	}
 
+	~ISCAvoidOvertimeEvents_EventProvider()
+	{
+		lock (this)
+		{
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						ISCAvoidOvertimeEvents_SinkHelper helper = (ISCAvoidOvertimeEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+	}
+
 	public void Dispose()
 	{
 		typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);

@@ -4526,6 +4526,31 @@ namespace JalraLor
 			remove { remove_BeforeModifySCPreferredStarts(value); }
 		}
 
+		~ISCPreferredStartsCollectionEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ISCPreferredStartsCollectionEvents_SinkHelper helper = (ISCPreferredStartsCollectionEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		/// <summary>
 		/// Runs the Finalize method of this type through reflection, because C# code cannot call
 		/// Finalize by name. It takes no lock of its own.

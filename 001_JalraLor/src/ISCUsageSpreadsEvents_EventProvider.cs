@@ -2072,6 +2072,24 @@ internal sealed partial class ISCUsageSpreadsEvents_EventProvider : ISCUsageSpre
     public ISCUsageSpreadsEvents_EventProvider(Object container) {
         m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
     }
+    ~ISCUsageSpreadsEvents_EventProvider() {
+        lock (this) {
+            try {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index) {
+                        ISCUsageSpreadsEvents_SinkHelper helper = (ISCUsageSpreadsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            } catch (System.Exception) {
+            }
+        }
+    }
+
     public void Dispose() {
         // Invoking a virtual method through reflection dispatches to the most derived override, so
         // this runs the finalizer the class itself declares, if any, rather than Object's empty

@@ -2491,6 +2491,24 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pUnk));
         }
         
+        ~IStudentGroupsEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IStudentGroupsEvents_SinkHelper helper = (IStudentGroupsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                } catch (System.Exception) {
+                }
+            }
+        }
+
         // called when the wrapper object is being disposed
         public void Dispose() {
             // GetMethod looks up Object.Finalize, but MethodInfo.Invoke dispatches virtually. Any

@@ -146,6 +146,31 @@ internal sealed partial class IUnscheduleActivityWithDoubleBookingSolutionEvents
 		m_ConnectionPointContainer = (IConnectionPointContainer) cpc;
 	}
 
+	~IUnscheduleActivityWithDoubleBookingSolutionEvents_EventProvider()
+	{
+		lock (this)
+		{
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						IUnscheduleActivityWithDoubleBookingSolutionEvents_SinkHelper helper = (IUnscheduleActivityWithDoubleBookingSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+	}
+
 	/// <summary>
 	/// Does not unadvise the remaining sinks itself; what happens to them depends on the finalizer.
 	/// </summary>

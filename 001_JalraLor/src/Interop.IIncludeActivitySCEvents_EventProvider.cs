@@ -185,6 +185,31 @@ namespace JalraLor
             m_ConnectionPointContainer = ((IConnectionPointContainer)(RCW));
         }
         
+        ~IIncludeActivitySCEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IIncludeActivitySCEvents_SinkHelper helper = (IIncludeActivitySCEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // The finalizer is run through reflection, and SuppressFinalize then stops the garbage

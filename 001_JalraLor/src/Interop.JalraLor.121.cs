@@ -136,6 +136,31 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
 
+        ~ISoftConstraintWithClumpedEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            ISoftConstraintWithClumpedEvents_SinkHelper helper = (ISoftConstraintWithClumpedEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Calls the Finalize inherited from object through reflection, so this class's own

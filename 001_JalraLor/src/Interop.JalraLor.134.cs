@@ -271,6 +271,24 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(source));
         }
         
+        ~IAvailabilityPatternEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IAvailabilityPatternEvents_SinkHelper helper = (IAvailabilityPatternEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                } catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             // The reflection call is a virtual dispatch, so it reaches this type's own Finalize
             // override when one is declared, and otherwise Object.Finalize.
@@ -795,6 +813,24 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(source));
         }
         
+        ~IIncludeModuleSCsEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IIncludeModuleSCsEvents_SinkHelper helper = (IIncludeModuleSCsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                } catch (System.Exception) {
+                }
+            }
+        }
+
         public void Dispose() {
             // The virtual Finalize is invoked through reflection, so an override declared for this
             // type runs here.

@@ -972,6 +972,31 @@ namespace JalraLor
 			// container. No connection point is obtained here; that waits for the first add.
 			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
+		~ILocationsEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; ++index)
+						{
+							ILocationsEvents_SinkHelper helper = (ILocationsEvents_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			// Cleanup goes through the same Finalize path the finalizer uses. Suppressing

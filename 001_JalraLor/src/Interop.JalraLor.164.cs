@@ -249,6 +249,31 @@ namespace JalraLor
         {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objIConnectionPointContainer));
         }
+        ~IOverBookingSolutionByActivityEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IOverBookingSolutionByActivityEvents_SinkHelper helper = (IOverBookingSolutionByActivityEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         /// <summary>
         /// Calling object.Finalize through reflection is a virtual call. It runs this class's
         /// finalizer, if the other part of this partial class declares one. SuppressFinalize then

@@ -457,6 +457,24 @@ public IStudentSetsEvents_EventProvider(object connectionPointContainer) {
 this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 }
 
+~IStudentSetsEvents_EventProvider() {
+	lock (this) {
+		try {
+			if (m_ConnectionPoint != null) {
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; ++index) {
+					IStudentSetsEvents_SinkHelper helper = (IStudentSetsEvents_SinkHelper)m_aEventSinkHelpers[index];
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				}
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		} catch (System.Exception) {
+		}
+	}
+}
+
 public void Dispose() {
 typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 // Once SuppressFinalize is called, the garbage collector will not run the finalizer for this

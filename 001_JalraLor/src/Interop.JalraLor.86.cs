@@ -825,6 +825,31 @@ namespace JalraLor
       }
     }
 
+    ~IStaffMembersEvents_EventProvider()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IStaffMembersEvents_SinkHelper helper = (IStaffMembersEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
+    }
+
     /// <summary>
     /// Cleans up now and prevents a second run by the finalizer.
     /// </summary>

@@ -242,6 +242,31 @@ m_BeforeModifyDelegate;
       m_ConnectionPointContainer = (IConnectionPointContainer)container;
     }
 
+    ~ISchedulableObjectEvents_EventProvider()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              ISchedulableObjectEvents_SinkHelper helper = (ISchedulableObjectEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
+    }
+
     public void Dispose()
     {
       // Invoke dispatches virtually, so any finalizer declared on this type runs here.
@@ -460,6 +485,31 @@ m_BeforeModifyDelegate;
       m_ConnectionPointContainer = (IConnectionPointContainer)container;
     }
 
+    ~IMoreThanMaximumReasonEvents_EventProvider()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IMoreThanMaximumReasonEvents_SinkHelper helper = (IMoreThanMaximumReasonEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
+    }
+
     public void Dispose()
     {
       // Runs any finalizer on this type through virtual dispatch, then suppresses a second run by
@@ -669,6 +719,31 @@ m_BeforeModifyDelegate;
     public IHCResourceBreakEvents_EventProvider(Object container)
     {
       m_ConnectionPointContainer = (IConnectionPointContainer)container;
+    }
+
+    ~IHCResourceBreakEvents_EventProvider()
+    {
+      lock (this)
+      {
+        try
+        {
+          if (m_ConnectionPoint != null)
+          {
+            int count = m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; ++index)
+            {
+              IHCResourceBreakEvents_SinkHelper helper = (IHCResourceBreakEvents_SinkHelper)m_aEventSinkHelpers[index];
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+          }
+        }
+        catch (System.Exception)
+        {
+        }
+      }
     }
 
     public void Dispose()

@@ -674,6 +674,31 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer));
         }
         
+        ~IProblemSolutionsEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IProblemSolutionsEvents_SinkHelper helper = (IProblemSolutionsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Runs the instance's Finalize through reflection, because it is protected and can't
@@ -1348,6 +1373,31 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer));
         }
         
+        ~IDisabledHardConstraintsObjectsEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            IDisabledHardConstraintsObjectsEvents_SinkHelper helper = (IDisabledHardConstraintsObjectsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Runs the instance's Finalize through reflection, because it is protected and can't

@@ -474,6 +474,24 @@ namespace JalraLor {
         public IEquipmentItemsEvents_EventProvider(object objSource) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(objSource));
         }
+        ~IEquipmentItemsEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index) {
+                            IEquipmentItemsEvents_SinkHelper helper = (IEquipmentItemsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                } catch (System.Exception) {
+                }
+            }
+        }
+
         /// <summary>
         /// Runs Finalize directly and then suppresses the finalizer, so that cleanup does not run a
         /// second time during collection.

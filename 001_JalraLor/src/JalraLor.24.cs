@@ -245,6 +245,31 @@ internal sealed partial class ISCLoadBalancingEvents_EventProvider: ISCLoadBalan
 
     #region IDisposable Members
 
+    ~ISCLoadBalancingEvents_EventProvider()
+    {
+        lock (this)
+        {
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        ISCLoadBalancingEvents_SinkHelper helper = (ISCLoadBalancingEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+    }
+
     public void Dispose()
     {
         // The finalizer is called through reflection, then finalization is suppressed so the
@@ -453,6 +478,31 @@ internal sealed partial class IActivityTypeEvents_EventProvider : IActivityTypeE
 
     #region IDisposable Members
 
+    ~IActivityTypeEvents_EventProvider()
+    {
+        lock (this)
+        {
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        IActivityTypeEvents_SinkHelper helper = (IActivityTypeEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+    }
+
     public void Dispose()
     {
         // The finalizer is called through reflection, then finalization is suppressed so the
@@ -658,6 +708,31 @@ internal sealed partial class IAllocateFurtherResourcesSolutionEvents_EventProvi
     }
 
     #region IDisposable Members
+
+    ~IAllocateFurtherResourcesSolutionEvents_EventProvider()
+    {
+        lock (this)
+        {
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        IAllocateFurtherResourcesSolutionEvents_SinkHelper helper = (IAllocateFurtherResourcesSolutionEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+    }
 
     public void Dispose()
     {
