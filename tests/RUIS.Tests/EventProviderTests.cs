@@ -81,5 +81,27 @@ namespace RUIS.Tests
             Assert.Equal(new[] { "Name" }, heardByFirst);
             Assert.Equal(new[] { "Name", "Size" }, heardBySecond);
         }
+
+        private static T Provider<T>(StandInConnectionPointContainer server)
+        {
+            return (T)Activator.CreateInstance(typeof(T).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider, server);
+        }
+
+        [Fact]
+        public void DisposeUnadvisesTheSinksStillAdvised()
+        {
+            var applicationServer = new StandInConnectionPointContainer();
+            var application = Provider<IApplicationEvents_Event>(applicationServer);
+            application.AfterModify += name => { };
+            ((IDisposable)application).Dispose();
+            Assert.Equal(new[] { 1 }, applicationServer.Unadvised);
+
+            var postGroupsServer = new StandInConnectionPointContainer();
+            var postGroups = Provider<IPostGroupsEvents_Event>(postGroupsServer);
+            postGroups.AfterCreateGroup += group => { };
+            // Releasing the connection point throws for this managed stand-in, after the sinks are unadvised.
+            Assert.Throws<ArgumentException>(() => ((IDisposable)postGroups).Dispose());
+            Assert.Equal(new[] { 1 }, postGroupsServer.Unadvised);
+        }
     }
 }
