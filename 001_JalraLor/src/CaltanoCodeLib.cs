@@ -287,7 +287,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) aConnectionPointContainer;
 		}
 
-		public void Finalize() {
+		private void ReleaseEventSinks() {
 			lock (this) {
 				try {
 					if (m_ConnectionPoint != null) {
@@ -309,7 +309,7 @@ namespace JalraLor
 		/// time.
 		/// </summary>
 		public void Dispose() {
-			Finalize();
+			ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -6087,7 +6087,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -6116,7 +6116,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose ()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			// SuppressFinalize follows Finalize, so if Finalize throws, the object is still left
 			// for the finalizer.
 			System.GC.SuppressFinalize(this);

@@ -182,7 +182,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) pUnk;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -209,7 +209,7 @@ namespace JalraLor
         {
             // Delegates cleanup to the finalizer logic, then suppresses finalization so it does
             // not run a second time.
-            this.Finalize();
+            this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

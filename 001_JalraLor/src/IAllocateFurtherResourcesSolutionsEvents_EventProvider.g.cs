@@ -1289,7 +1289,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainerObject));
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1314,7 +1314,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }

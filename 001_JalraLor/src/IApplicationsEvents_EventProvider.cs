@@ -677,7 +677,7 @@ namespace JalraLor
   }
 
 
-  public void Finalize()
+  private void ReleaseEventSinks()
   {
    lock (this)
    {
@@ -706,7 +706,7 @@ namespace JalraLor
   /// </summary>
   public void Dispose() 
   {
-   Finalize();
+   ReleaseEventSinks();
    GC.SuppressFinalize(this);
   }
 

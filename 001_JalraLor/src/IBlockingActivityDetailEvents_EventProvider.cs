@@ -191,7 +191,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -219,7 +219,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

@@ -152,7 +152,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -179,7 +179,7 @@ namespace JalraLor
         {
             // Releases connections through Finalize and then suppresses the finalizer, so cleanup
             // runs only once.
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

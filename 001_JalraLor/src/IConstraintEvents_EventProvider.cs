@@ -189,7 +189,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer)o;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -216,7 +216,7 @@ namespace JalraLor
         {
             // Cleanup is shared with the finalizer. SuppressFinalize runs afterwards so the
             // cleanup does not run a second time.
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

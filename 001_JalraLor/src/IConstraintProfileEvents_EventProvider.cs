@@ -144,7 +144,7 @@ namespace JalraLor
   }
 
 
-  public void Finalize()
+  private void ReleaseEventSinks()
   {
    lock (this)
    {
@@ -173,7 +173,7 @@ namespace JalraLor
   /// </summary>
   public void Dispose() 
   {
-   Finalize();
+   ReleaseEventSinks();
    GC.SuppressFinalize(this);
   }
 

@@ -1244,7 +1244,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1273,7 +1273,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             // Suppression comes after Finalize. If Finalize throws, the finalizer stays registered
             // and the runtime may still run it later.
             System.GC.SuppressFinalize(this);

@@ -3134,7 +3134,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -3163,7 +3163,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

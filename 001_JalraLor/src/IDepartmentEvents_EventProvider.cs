@@ -177,7 +177,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -206,7 +206,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			GC.SuppressFinalize((object)this);
 		}
 	}

@@ -2834,7 +2834,7 @@ namespace JalraLor {
       // add.
       m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
     }
-    public void Finalize() {
+    private void ReleaseEventSinks() {
       lock (this) {
         try {
           if (m_ConnectionPoint != null) {
@@ -2855,7 +2855,7 @@ namespace JalraLor {
     /// Runs the finalization work at once rather than leaving it to the garbage collector.
     /// </summary>
     public void Dispose () {
-      Finalize();
+      ReleaseEventSinks();
       // Without this call, the garbage collector would run Finalize a second time for an object
       // that has already been disposed.
       System.GC.SuppressFinalize(this);

@@ -181,7 +181,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -210,7 +210,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			GC.SuppressFinalize((object)this);
 		}
 	}

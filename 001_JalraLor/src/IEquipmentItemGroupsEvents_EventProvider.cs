@@ -2551,7 +2551,7 @@ namespace JalraLor
 			// this cast throws InvalidCastException.
 			m_ConnectionPointContainer = (IConnectionPointContainer) RCWInstance;
 		}
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -2578,7 +2578,7 @@ namespace JalraLor
 		{
 			// Runs the finalizer's cleanup directly, then suppresses finalization so the garbage
 			// collector does not run it a second time.
-			this.Finalize() ;
+			this.ReleaseEventSinks();
 			GC.SuppressFinalize(this) ;
 		}
     }

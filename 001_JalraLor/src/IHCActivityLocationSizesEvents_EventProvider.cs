@@ -1026,7 +1026,7 @@ namespace JalraLor
             remove { remove_BeforeModifyHardConstraint(value); }
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1055,7 +1055,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             // SuppressFinalize comes after Finalize returns. If Finalize throws, the object stays
             // registered for finalization.
             GC.SuppressFinalize(this);

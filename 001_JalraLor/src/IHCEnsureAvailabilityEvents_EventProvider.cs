@@ -181,7 +181,7 @@ namespace JalraLor
         
         #region IDisposable Members
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -208,7 +208,7 @@ namespace JalraLor
         {
             // Dispose routes through Finalize, then suppresses finalization so cleanup does not
             // run twice.
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
 

@@ -1094,7 +1094,7 @@ namespace JalraLor
 
         #region IDisposable Members
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1120,7 +1120,7 @@ namespace JalraLor
         public void Dispose()
         {
             // Runs the cleanup explicitly.
-            Finalize();
+            ReleaseEventSinks();
             // Suppressing finalization after the explicit cleanup keeps the garbage collector from
             // calling this object's finalizer later.
             GC.SuppressFinalize(this);

@@ -3600,7 +3600,7 @@ namespace JalraLor
 			remove { remove_BeforeModifyObjectWithUserText(value); }
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -3629,7 +3629,7 @@ namespace JalraLor
 		public void Dispose()
 		{
 			// Runs the same teardown the finalizer would run, but at the moment Dispose is called.
-			Finalize();
+			ReleaseEventSinks();
 			// Suppressing finalization after the teardown keeps the garbage collector from running
 			// it a second time on this object.
 			GC.SuppressFinalize(this);

@@ -4657,7 +4657,7 @@ namespace JalraLor
 
         #endregion
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -4682,7 +4682,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             // Finalize has just been called directly, so SuppressFinalize keeps the garbage
             // collector from calling it a second time.
             GC.SuppressFinalize(this);

@@ -1210,7 +1210,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoint;
 		}
 		
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -1239,7 +1239,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	}

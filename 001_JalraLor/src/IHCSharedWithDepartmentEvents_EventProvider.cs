@@ -159,7 +159,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) RCW;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -187,7 +187,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	#endregion

@@ -1122,7 +1122,7 @@ internal sealed partial class IHCSharedWithDepartmentsEvents_EventProvider : IHC
 		m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPC;
 	}
 	
-	public void Finalize()
+	private void ReleaseEventSinks()
 	{
 		lock (this)
 		{
@@ -1149,7 +1149,7 @@ internal sealed partial class IHCSharedWithDepartmentsEvents_EventProvider : IHC
 	{
 		// Cleanup runs explicitly here. Suppressing finalization afterwards keeps it from running
 		// a second time on the finalizer thread.
-		Finalize();
+		ReleaseEventSinks();
 		System.GC.SuppressFinalize(this);
 	}
 }

@@ -224,7 +224,7 @@ namespace JalraLor
 		}
 
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -252,7 +252,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose ()
 		{
-			this.Finalize ();
+			this.ReleaseEventSinks();
 			System.GC.SuppressFinalize (this);
 			return ;
 		}

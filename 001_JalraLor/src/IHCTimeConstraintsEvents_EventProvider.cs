@@ -765,7 +765,7 @@ namespace JalraLor {
         public IHCTimeConstraintsEvents_EventProvider(object eventSource) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)eventSource;
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -787,7 +787,7 @@ namespace JalraLor {
         /// cleanup does not run a second time when the object is collected.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

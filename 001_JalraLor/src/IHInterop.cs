@@ -247,7 +247,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(TheContainer));
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -276,7 +276,7 @@ namespace JalraLor
 
             // Shares its teardown with finalization. Suppressing afterwards stops the finalizer
             // from running a second time.
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
 
         }
@@ -503,7 +503,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(TheContainer));
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -532,7 +532,7 @@ namespace JalraLor
 
             // The teardown runs here, and suppression prevents the finalizer from repeating it
             // later.
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
 
         }

@@ -220,7 +220,7 @@ namespace JalraLor
 		}
 
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -249,7 +249,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose ()
 		{
-			this.Finalize ();
+			this.ReleaseEventSinks();
 			System.GC.SuppressFinalize (this);
 			return ;
 		}

@@ -975,7 +975,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1004,7 +1004,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

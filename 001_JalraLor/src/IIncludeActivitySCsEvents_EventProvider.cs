@@ -467,7 +467,7 @@ namespace JalraLor
         
         #region IDisposable Members
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -495,7 +495,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
 

@@ -170,7 +170,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -196,7 +196,7 @@ namespace JalraLor
 		// Implement IDisposable.
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	};

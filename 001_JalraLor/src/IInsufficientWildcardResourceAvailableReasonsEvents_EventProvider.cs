@@ -1214,7 +1214,7 @@ internal sealed partial class IInsufficientWildcardResourceAvailableReasonsEvent
            // IConnectionPointContainer.
            m_ConnectionPointContainer = (IConnectionPointContainer) a_Container;
     }
-	public void Finalize()
+	private void ReleaseEventSinks()
 	{
 		lock (this)
 		{
@@ -1241,7 +1241,7 @@ internal sealed partial class IInsufficientWildcardResourceAvailableReasonsEvent
 	{
 		// Finalize is run directly, and SuppressFinalize then keeps the runtime from running it a
 		// second time for this instance.
-		Finalize();
+		ReleaseEventSinks();
 		GC.SuppressFinalize(this);
 	}
 

@@ -2124,7 +2124,7 @@ namespace JalraLor
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(TypedObjectToProcessEventsFor));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -2149,7 +2149,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -2855,7 +2855,7 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pContainer));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -2884,7 +2884,7 @@ namespace JalraLor {
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Without this, the finaliser would run a second time when the object is collected.
             System.GC.SuppressFinalize(this);
         }

@@ -2634,7 +2634,7 @@ internal sealed partial class IModuleGroupsEvents_EventProvider : IModuleGroupsE
         // InvalidCastException. A null container passes the cast and fails only when Init uses it.
         m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container);
     }
-    public void Finalize() {
+    private void ReleaseEventSinks() {
         lock (this) {
             try {
                 if (m_ConnectionPoint != null) {
@@ -2652,7 +2652,7 @@ internal sealed partial class IModuleGroupsEvents_EventProvider : IModuleGroupsE
     }
 
     public void Dispose() {
-        Finalize();
+        ReleaseEventSinks();
         // SuppressFinalize comes after the cleanup call, so if that call throws, the object stays
         // registered for finalization.
         GC.SuppressFinalize(this);

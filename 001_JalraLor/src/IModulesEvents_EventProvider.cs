@@ -4336,7 +4336,7 @@ namespace JalraLor
 		}
 
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -4365,7 +4365,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}
 

@@ -1026,7 +1026,7 @@ namespace JalraLor
             }
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1055,7 +1055,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
 

@@ -1133,7 +1133,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1162,7 +1162,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

@@ -136,7 +136,7 @@ namespace JalraLor
 		{
 		    this.m_ConnectionPointContainer = (IConnectionPointContainer)obj;
 		}
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -161,7 +161,7 @@ namespace JalraLor
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -174,7 +174,7 @@ namespace JalraLor
       m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
     }
 
-    public void Finalize()
+    private void ReleaseEventSinks()
     {
       lock (this)
       {
@@ -199,7 +199,7 @@ namespace JalraLor
 
     public void Dispose ()
     {
-      Finalize ();
+      ReleaseEventSinks();
       GC.SuppressFinalize (this);
     }
   }

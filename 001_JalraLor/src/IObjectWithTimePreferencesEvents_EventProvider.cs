@@ -152,7 +152,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pConnectionPointContainer;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -181,7 +181,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}
 	}

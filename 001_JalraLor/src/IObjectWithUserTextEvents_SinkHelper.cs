@@ -213,7 +213,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -238,7 +238,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

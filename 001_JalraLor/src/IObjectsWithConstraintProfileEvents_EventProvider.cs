@@ -902,7 +902,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pcpc;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -929,7 +929,7 @@ namespace JalraLor
 		{
 			// Runs the same cleanup that finalization would, then suppresses the finalizer so the
 			// cleanup does not run a second time.
-			Finalize();
+			ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -992,7 +992,7 @@ namespace JalraLor
             }
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1021,7 +1021,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
 

@@ -2497,7 +2497,7 @@ namespace JalraLor
 				(IConnectionPointContainer)container;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -2525,7 +2525,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			// Keeps the runtime from running the finalizer again for this object once Dispose has
 			// done so.
 			GC.SuppressFinalize(this);

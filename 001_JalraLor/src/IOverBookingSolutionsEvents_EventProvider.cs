@@ -1076,7 +1076,7 @@ namespace JalraLor
             }
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1104,7 +1104,7 @@ namespace JalraLor
         {
             // Cleanup runs here directly, and SuppressFinalize then stops the collector from
             // running it a second time.
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

@@ -637,7 +637,7 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objRCW;
         }
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -666,7 +666,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

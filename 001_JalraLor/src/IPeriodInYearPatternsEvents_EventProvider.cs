@@ -952,7 +952,7 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -981,7 +981,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

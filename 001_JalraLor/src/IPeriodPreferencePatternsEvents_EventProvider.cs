@@ -793,7 +793,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pConnectionPointContainer;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -822,7 +822,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -218,7 +218,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -245,7 +245,7 @@ namespace JalraLor
         {
             // Teardown of any remaining connections runs through Finalize. Suppressing afterwards
             // keeps it from running a second time on collection.
-            this.Finalize();
+            this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
 

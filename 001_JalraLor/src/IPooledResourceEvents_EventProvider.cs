@@ -175,7 +175,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -201,7 +201,7 @@ namespace JalraLor
 		// Implement IDisposable.
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	};

@@ -216,7 +216,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -241,7 +241,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

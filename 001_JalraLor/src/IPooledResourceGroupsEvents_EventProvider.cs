@@ -3187,7 +3187,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ContainerObj;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -3215,7 +3215,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             // Called after Finalize, so the object leaves the finalization queue only once cleanup
             // has completed; if Finalize throws, the GC still finalizes it later.
             System.GC.SuppressFinalize(this);

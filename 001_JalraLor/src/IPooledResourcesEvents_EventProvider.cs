@@ -4845,7 +4845,7 @@ namespace JalraLor {
         public IPooledResourcesEvents_EventProvider(object pCPC) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPC;
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -4867,7 +4867,7 @@ namespace JalraLor {
         /// second time.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -365,7 +365,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -392,7 +392,7 @@ namespace JalraLor
         {
             // Cleanup runs here explicitly. SuppressFinalize comes after it, so the finalizer will
             // not run the same cleanup again for this instance.
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

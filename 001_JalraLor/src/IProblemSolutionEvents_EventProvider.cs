@@ -178,7 +178,7 @@ namespace JalraLor
         
         #region IDisposable Members
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -206,7 +206,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
 

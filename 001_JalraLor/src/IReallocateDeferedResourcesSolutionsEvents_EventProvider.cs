@@ -1911,7 +1911,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(con));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1939,7 +1939,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Suppressing finalization keeps the same cleanup from running a second time later.
             GC.SuppressFinalize(this);
         }

@@ -186,7 +186,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer)o;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -213,7 +213,7 @@ namespace JalraLor
         {
             // Shares its cleanup with the finalizer; SuppressFinalize then stops that cleanup from
             // running twice.
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

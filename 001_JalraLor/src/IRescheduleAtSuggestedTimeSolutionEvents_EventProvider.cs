@@ -180,7 +180,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -208,7 +208,7 @@ namespace JalraLor
 		{
 			// Finalize is not shown here. SuppressFinalize keeps the finalizer from running a
 			// second time after disposal.
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	};

@@ -1486,7 +1486,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)referenceObject;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -1513,7 +1513,7 @@ namespace JalraLor
 		{
 			// After Finalize has run here, SuppressFinalize keeps the garbage collector from
 			// running it again for this object.
-			Finalize();
+			ReleaseEventSinks();
 			//	suppress finalizer
 			System.GC.SuppressFinalize(this);
 		}

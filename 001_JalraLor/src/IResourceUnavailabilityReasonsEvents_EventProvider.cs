@@ -1317,7 +1317,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
     
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1344,7 +1344,7 @@ namespace JalraLor
         {
             // Runs the Finalize cleanup directly. SuppressFinalize then keeps the garbage
             // collector from finalizing this object again later.
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -4068,7 +4068,7 @@ namespace JalraLor
       // throws InvalidCastException here.
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pUnk;
     }
-    public void Finalize()
+    private void ReleaseEventSinks()
     {
       lock (this)
       {
@@ -4095,7 +4095,7 @@ namespace JalraLor
     {
       // Dispose hands teardown to this class's Finalize method. It then calls SuppressFinalize so
       // the garbage collector does not run the finalizer for this instance afterwards.
-      Finalize();
+      ReleaseEventSinks();
       // After the explicit call, this removes the instance from finalization, so the finalizer is
       // not invoked a second time by the runtime.
       GC.SuppressFinalize(this);

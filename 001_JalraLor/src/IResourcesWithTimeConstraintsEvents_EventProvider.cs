@@ -5338,7 +5338,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer) RCW;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -5368,7 +5368,7 @@ namespace JalraLor
         public void Dispose ()
         {
             // This runs the finalizer's work now, on the caller's thread.
-            Finalize ();
+            ReleaseEventSinks();
             // Suppressing finalization after the explicit call keeps the runtime from running the
             // finalizer for this object later. The same work is therefore not done a second time.
             GC.SuppressFinalize (this);

@@ -1219,7 +1219,7 @@ namespace JalraLor
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objSource;
     }
 
-    public void Finalize()
+    private void ReleaseEventSinks()
     {
       lock (this)
       {
@@ -1247,7 +1247,7 @@ namespace JalraLor
     {
       // Finalization is suppressed only after Finalize returns. If Finalize throws, the object
       // stays registered for finalization.
-      Finalize();
+      ReleaseEventSinks();
       // Without this call, the garbage collector would later run the finalizer on an object whose
       // Finalize has already been called above.
       System.GC.SuppressFinalize(this);

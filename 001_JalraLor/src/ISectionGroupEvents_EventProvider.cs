@@ -137,7 +137,7 @@ namespace JalraLor {
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -166,7 +166,7 @@ namespace JalraLor {
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}
 	}

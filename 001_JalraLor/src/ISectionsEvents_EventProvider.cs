@@ -2521,7 +2521,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -2547,7 +2547,7 @@ namespace JalraLor
         public void Dispose()
         {
             // Runs the finalizer's cleanup now instead of waiting for the garbage collector.
-            this.Finalize();
+            this.ReleaseEventSinks();
             // The cleanup has just run, so the finalizer is taken off the queue and will not run
             // it a second time.
             GC.SuppressFinalize(this);

@@ -1497,7 +1497,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(source);
 		}
 		
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -1524,7 +1524,7 @@ namespace JalraLor
 		{
 			// Runs the finalizer's cleanup now. The finalizer is then suppressed so the garbage
 			// collector does not run it a second time.
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	}

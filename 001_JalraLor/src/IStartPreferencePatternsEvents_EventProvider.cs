@@ -3242,7 +3242,7 @@ namespace JalraLor {
             // until the first add.
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -3265,7 +3265,7 @@ namespace JalraLor {
         /// lock.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Comes after the Finalize call. If Finalize throws, this line is not reached and the
             // finalizer stays registered.
             System.GC.SuppressFinalize(this);

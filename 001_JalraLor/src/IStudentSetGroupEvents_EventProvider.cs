@@ -245,7 +245,7 @@ namespace JalraLor
             }
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -272,7 +272,7 @@ namespace JalraLor
         public void Dispose()
         {
             // SuppressFinalize stops the finalizer from repeating the cleanup after Dispose.
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

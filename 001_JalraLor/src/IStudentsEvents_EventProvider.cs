@@ -1342,7 +1342,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1371,7 +1371,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
 

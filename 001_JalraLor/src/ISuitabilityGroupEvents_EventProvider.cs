@@ -197,7 +197,7 @@ internal sealed partial class ISuitabilityGroupEvents_EventProvider : ISuitabili
         this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(param0));
     }
     
-    public void Finalize()
+    private void ReleaseEventSinks()
     {
         lock (this)
         {
@@ -224,7 +224,7 @@ internal sealed partial class ISuitabilityGroupEvents_EventProvider : ISuitabili
     {
         // Runs the finalizer logic at once, then stops the collector from running it a second
         // time.
-        this.Finalize();
+        this.ReleaseEventSinks();
         System.GC.SuppressFinalize(this);
     }
 }

@@ -1331,7 +1331,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) containerObject;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1360,7 +1360,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

@@ -1384,7 +1384,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1413,7 +1413,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
 

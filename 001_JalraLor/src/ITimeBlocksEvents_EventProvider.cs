@@ -2880,7 +2880,7 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)computedConnectionPointContainer;
         }
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -2909,7 +2909,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
 

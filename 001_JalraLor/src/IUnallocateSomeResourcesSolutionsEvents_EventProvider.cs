@@ -1509,7 +1509,7 @@ namespace JalraLor
 				(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pObj;
 		}
 		
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -1538,7 +1538,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			// Must follow the Finalize call, so finalization is only suppressed once that call has
 			// returned without throwing.
 			GC.SuppressFinalize(this);

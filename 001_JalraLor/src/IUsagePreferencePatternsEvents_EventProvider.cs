@@ -2319,7 +2319,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)obj0;
         }
 
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -2341,7 +2341,7 @@ namespace JalraLor
         /// later.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

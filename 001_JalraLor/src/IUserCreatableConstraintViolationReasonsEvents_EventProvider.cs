@@ -1493,7 +1493,7 @@ namespace JalraLor
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1520,7 +1520,7 @@ namespace JalraLor
         {
             // Finalize is called directly here. SuppressFinalize afterwards keeps the runtime from
             // calling the finalizer again for this object.
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -870,7 +870,7 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
         }
         
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -888,7 +888,7 @@ namespace JalraLor {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -3171,7 +3171,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pObject;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -3200,7 +3200,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	}

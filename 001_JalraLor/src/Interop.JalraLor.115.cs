@@ -55,7 +55,7 @@ namespace JalraLor
 
         #region IDispose
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -82,7 +82,7 @@ namespace JalraLor
         {
             // Dispose relies on the Finalize cleanup and then suppresses finalization, so that
             // cleanup runs once and not again on the finalizer thread.
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
         #endregion

@@ -512,7 +512,7 @@ namespace JalraLor {
         // The IConnectionPoint object that we're Advised on.
         private IConnectionPoint m_ConnectionPoint;
         
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -534,7 +534,7 @@ namespace JalraLor {
         /// collector does not run it a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1013,7 +1013,7 @@ namespace JalraLor {
         // The IConnectionPoint object that we're Advised on.
         private IConnectionPoint m_ConnectionPoint;
         
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -1035,7 +1035,7 @@ namespace JalraLor {
         /// a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

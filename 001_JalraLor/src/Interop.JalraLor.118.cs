@@ -217,7 +217,7 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -240,7 +240,7 @@ namespace JalraLor {
         public void Dispose() {
             // Dispose runs the finalizer logic directly and then suppresses finalization so it
             // does not run a second time.
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
 	}

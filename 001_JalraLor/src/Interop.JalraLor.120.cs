@@ -1524,7 +1524,7 @@ namespace JalraLor
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1551,7 +1551,7 @@ namespace JalraLor
         {
             // Dispose calls Finalize directly. The SuppressFinalize that follows keeps the garbage
             // collector from calling it a second time for this object.
-            Finalize();
+            ReleaseEventSinks();
             // Must come after Finalize, so the finalizer is suppressed only once the direct call
             // has returned without throwing.
             System.GC.SuppressFinalize(this);

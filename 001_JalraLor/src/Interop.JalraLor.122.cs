@@ -2110,7 +2110,7 @@ namespace JalraLor {
             remove { remove_BeforeModifyTag(value); }
         }
 
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -2128,7 +2128,7 @@ namespace JalraLor {
         }
 
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             // Once the teardown has run explicitly, suppressing finalization stops the runtime
             // from running it a second time for this object.
             System.GC.SuppressFinalize(this);

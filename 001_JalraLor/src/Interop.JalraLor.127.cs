@@ -1093,7 +1093,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPC;
         }//IWrongTimeReasonsEvents_EventProvider
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1120,7 +1120,7 @@ namespace JalraLor
         {
             // Disposing runs the same teardown as finalization, and suppressing the finalizer
             // afterwards keeps it from running a second time.
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
 

@@ -291,7 +291,7 @@ namespace JalraLor
 			this.m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 
 		}
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -320,7 +320,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.ReleaseEventSinks();
 			global::System.GC.SuppressFinalize(this);
 		}
 	}

@@ -525,7 +525,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -554,7 +554,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose ()
         {                        
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -792,7 +792,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -820,7 +820,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose ()
         {                        
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -556,7 +556,7 @@ namespace JalraLor {
         public IResourcesWithNonContactPeriodsEvents_EventProvider(object container) {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -578,7 +578,7 @@ namespace JalraLor {
         /// cleanup does not run again.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -796,7 +796,7 @@ namespace JalraLor {
         public ICostBandEvents_EventProvider(object container) {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -817,7 +817,7 @@ namespace JalraLor {
         /// Runs the finalization cleanup now and prevents it from running a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1035,7 +1035,7 @@ namespace JalraLor {
         public IUnschedulabilityReasonEvents_EventProvider(object container) {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -1056,7 +1056,7 @@ namespace JalraLor {
         /// Runs the finalization cleanup directly, then suppresses the finalizer.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

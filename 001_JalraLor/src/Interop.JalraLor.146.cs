@@ -180,7 +180,7 @@ namespace JalraLor
         {
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -209,7 +209,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }

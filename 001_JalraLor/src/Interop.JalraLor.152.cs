@@ -762,7 +762,7 @@ namespace JalraLor {
             // full unsubscribe, so it has to look up the connection point anew each time.
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source;
         }
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -791,7 +791,7 @@ namespace JalraLor {
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             // Called after the cleanup so the finalizer only stays suppressed once Finalize has
             // returned without throwing.
             GC.SuppressFinalize(this);

@@ -227,7 +227,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)pUnk;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -254,7 +254,7 @@ namespace JalraLor
         {
             // Cleanup runs through Finalize. The finalizer is then suppressed so that the same
             // cleanup does not run a second time.
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

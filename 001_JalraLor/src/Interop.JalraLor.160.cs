@@ -208,7 +208,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)RCW;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -238,7 +238,7 @@ namespace JalraLor
         {
             // The finalizer is run here and then suppressed, so the same cleanup does not run
             // again when the object is collected.
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     } //End of Class IHCAvoidOverBookingEvents_EventProvider.

@@ -238,7 +238,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnkCP;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -267,7 +267,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -468,7 +468,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnkCP;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -493,7 +493,7 @@ namespace JalraLor
 
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -691,7 +691,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnkCP;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -716,7 +716,7 @@ namespace JalraLor
 
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -914,7 +914,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnkCP;
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -939,7 +939,7 @@ namespace JalraLor
 
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}
 	}

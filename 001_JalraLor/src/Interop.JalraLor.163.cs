@@ -1604,7 +1604,7 @@ namespace JalraLor {
             return;
         }
 
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -1622,7 +1622,7 @@ namespace JalraLor {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Suppressing finalization after the explicit cleanup call keeps the finalizer from
             // running the same cleanup again.
             System.GC.SuppressFinalize(this);

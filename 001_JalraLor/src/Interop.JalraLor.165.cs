@@ -262,7 +262,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -292,7 +292,7 @@ namespace JalraLor
         {
             // Runs this object's Finalize teardown right away and then keeps the garbage collector
             // from running it again, so teardown happens once through these two paths.
-            this.Finalize();
+            this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -518,7 +518,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -548,7 +548,7 @@ namespace JalraLor
         {
             // Runs the Finalize teardown now and suppresses the later run by the garbage
             // collector.
-            this.Finalize();
+            this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -771,7 +771,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -799,7 +799,7 @@ namespace JalraLor
         ///</summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -1019,7 +1019,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1048,7 +1048,7 @@ namespace JalraLor
         public void Dispose()
         {
             // Runs the Finalize teardown once and keeps the garbage collector from repeating it.
-            this.Finalize();
+            this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -1266,7 +1266,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObject));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1296,7 +1296,7 @@ namespace JalraLor
         {
             // Runs the Finalize teardown now and stops it from running again through the garbage
             // collector.
-            this.Finalize();
+            this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }

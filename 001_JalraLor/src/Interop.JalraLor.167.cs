@@ -181,7 +181,7 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(southBoundObject));
         }
         
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -203,7 +203,7 @@ namespace JalraLor {
         /// suppressed so that this cleanup does not run a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -402,7 +402,7 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(southBoundObject));
         }
         
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -423,7 +423,7 @@ namespace JalraLor {
         /// This has the same disposal pattern as the resource provider.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -621,7 +621,7 @@ namespace JalraLor {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(southBoundObject));
         }
         
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -642,7 +642,7 @@ namespace JalraLor {
         /// The cleanup runs through the finalizer path once, and then the finalizer is suppressed.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

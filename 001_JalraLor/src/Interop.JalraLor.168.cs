@@ -1061,7 +1061,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1089,7 +1089,7 @@ namespace JalraLor
         {
             // Dispose delegates cleanup to the finalizer logic, then suppresses finalization so
             // the same cleanup does not run a second time.
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1350,7 +1350,7 @@ namespace JalraLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -1377,7 +1377,7 @@ namespace JalraLor
         public void Dispose()
         {
             // Runs the finalizer cleanup now and prevents a second run by the GC.
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

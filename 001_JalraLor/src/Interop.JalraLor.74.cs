@@ -3276,7 +3276,7 @@ namespace JalraLor {
             // server object must support connection points for this event interface.
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -3308,7 +3308,7 @@ namespace JalraLor {
         {
             // Finalize runs first, so any exception from it reaches the caller before finalization
             // is suppressed.
-            Finalize();
+            ReleaseEventSinks();
             // This runs only after Finalize returns normally. If Finalize throws, the object stays
             // registered for finalization.
             System.GC.SuppressFinalize(this);

@@ -45,7 +45,7 @@ namespace JalraLor
         }
 
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -73,7 +73,7 @@ namespace JalraLor
         {
             // Dispose runs the finalizer logic directly. SuppressFinalize then keeps the garbage
             // collector from running it a second time.
-            Finalize();
+            ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
 

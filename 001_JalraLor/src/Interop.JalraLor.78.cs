@@ -1221,7 +1221,7 @@ namespace JalraLor
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
     }
 
-    public void Finalize()
+    private void ReleaseEventSinks()
     {
       lock (this)
       {
@@ -1249,7 +1249,7 @@ namespace JalraLor
     {
       // Runs the cleanup now. Suppressing finalization afterwards keeps the garbage collector from
       // running it a second time.
-      Finalize();
+      ReleaseEventSinks();
       System.GC.SuppressFinalize(this);
     }
   }

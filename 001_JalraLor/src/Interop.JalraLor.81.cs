@@ -701,7 +701,7 @@ public IIncludeEquipmentItemSCEvents_EventProvider(object connectionPointContain
 this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 }
 
-public void Finalize() {
+private void ReleaseEventSinks() {
 lock (this) {
 try {
 if (m_ConnectionPoint != null) {
@@ -719,7 +719,7 @@ catch (System.Exception) {
 }
 
 public void Dispose() {
-this.Finalize();
+this.ReleaseEventSinks();
 System.GC.SuppressFinalize(this);
 }
 }

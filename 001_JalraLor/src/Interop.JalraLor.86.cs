@@ -227,7 +227,7 @@ namespace JalraLor
       this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
 
-    public void Finalize()
+    private void ReleaseEventSinks()
     {
       lock (this)
       {
@@ -256,7 +256,7 @@ namespace JalraLor
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      this.ReleaseEventSinks();
       GC.SuppressFinalize((object) this);
     }
   }
@@ -1054,7 +1054,7 @@ namespace JalraLor
       this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
 
-    public void Finalize()
+    private void ReleaseEventSinks()
     {
       lock (this)
       {
@@ -1082,7 +1082,7 @@ namespace JalraLor
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      this.ReleaseEventSinks();
       GC.SuppressFinalize((object) this);
     }
   }

@@ -171,7 +171,7 @@ namespace JalraLor
 			m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
 		}
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -200,7 +200,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
 		{
-			Finalize ();
+			ReleaseEventSinks();
 			GC.SuppressFinalize (this);
 		}
 	}
@@ -375,7 +375,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -400,7 +400,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }
@@ -565,7 +565,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -590,7 +590,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }
@@ -754,7 +754,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -779,7 +779,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

@@ -230,7 +230,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -257,7 +257,7 @@ namespace JalraLor
         {
             // Dispose runs the finalizer logic at once, then suppresses finalization so the
             // cleanup does not run a second time.
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
 

@@ -702,7 +702,7 @@ namespace JalraLor {
         public IWeekInYearPatternEvents_EventProvider(object objSource) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(objSource));
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -720,7 +720,7 @@ namespace JalraLor {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -922,7 +922,7 @@ namespace JalraLor {
         public IPostGroupEvents_EventProvider(object objSource) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(objSource));
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -940,7 +940,7 @@ namespace JalraLor {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1139,7 +1139,7 @@ namespace JalraLor {
         public ISwapDoubleBookedResourceSolutionEvents_EventProvider(object objSource) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(objSource));
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -1157,7 +1157,7 @@ namespace JalraLor {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1254,7 +1254,7 @@ namespace JalraLor
       return;
     }
 
-    public void Finalize()
+    private void ReleaseEventSinks()
     {
       lock (this)
       {
@@ -1279,7 +1279,7 @@ namespace JalraLor
 
     public void Dispose()
     {
-      Finalize();
+      ReleaseEventSinks();
       GC.SuppressFinalize(this);
       return;
     }

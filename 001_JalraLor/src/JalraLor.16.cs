@@ -227,7 +227,7 @@ namespace JalraLor
         {
             m_ConnectionPointContainer=(IConnectionPointContainer) a;
         }
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -256,7 +256,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }

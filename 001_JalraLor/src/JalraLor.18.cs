@@ -2175,7 +2175,7 @@ namespace JalraLor
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -2204,7 +2204,7 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             // This must follow Finalize so the object isn't left queued for finalization after its
             // cleanup has already run.
             System.GC.SuppressFinalize(this);

@@ -725,7 +725,7 @@ namespace JalraLor
         public ISCSuggestedTimesEvents_EventProvider(object container) {
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container);
         }
-        public void Finalize() {
+        private void ReleaseEventSinks() {
             lock (this) {
                 try {
                     if (m_ConnectionPoint != null) {
@@ -747,7 +747,7 @@ namespace JalraLor
         /// cleanup happens once whether Dispose is called or not.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }

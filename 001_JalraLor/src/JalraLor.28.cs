@@ -679,7 +679,7 @@ namespace JalraLor
 			remove { remove_BeforeModifySCBestFit(value); }
 		}
 
-		public void Finalize()
+		private void ReleaseEventSinks()
 		{
 			lock (this)
 			{
@@ -708,7 +708,7 @@ namespace JalraLor
 		/// </summary>
 		public void Dispose ()
 		{
-			Finalize ();
+			ReleaseEventSinks();
 			System.GC.SuppressFinalize (this);
 		}
 	}

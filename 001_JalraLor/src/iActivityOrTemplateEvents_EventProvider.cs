@@ -220,7 +220,7 @@ namespace JalraLor {
         }
         
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -245,7 +245,7 @@ namespace JalraLor {
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
         #endregion IDisposable Members

@@ -219,7 +219,7 @@ namespace JalraLor {
         }
         
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -244,7 +244,7 @@ namespace JalraLor {
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
         #endregion IDisposable Members

@@ -227,7 +227,7 @@ namespace JalraLor {
         }
         
         
-        public void Finalize()
+        private void ReleaseEventSinks()
         {
             lock (this)
             {
@@ -252,7 +252,7 @@ namespace JalraLor {
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
 
