@@ -305,8 +305,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Runs the finalizer's cleanup now and then stops the runtime from running it a second
-		/// time.
+		/// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose() {
 			ReleaseEventSinks();

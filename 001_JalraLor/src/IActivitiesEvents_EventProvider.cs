@@ -6111,14 +6111,14 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Runs the Finalize cleanup now, then tells the garbage collector not to finalize this
-		/// object again.
+		/// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose ()
 		{
 			ReleaseEventSinks();
-			// SuppressFinalize follows Finalize, so if Finalize throws, the object is still left
-			// for the finalizer.
+			// SuppressFinalize follows ReleaseEventSinks, so if ReleaseEventSinks throws,
+			// SuppressFinalize is skipped.
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -207,8 +207,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Delegates cleanup to the finalizer logic, then suppresses finalization so it does
-            // not run a second time.
+            // Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+            // suppresses finalization.
             this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

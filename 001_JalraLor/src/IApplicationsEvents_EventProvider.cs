@@ -701,8 +701,8 @@ namespace JalraLor
   }
 
   /// <summary>
-  /// Runs the finalizer logic now, then suppresses the finalizer so that the cleanup does not run a
-  /// second time during garbage collection.
+  /// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+  /// suppresses finalization.
   /// </summary>
   public void Dispose() 
   {

@@ -215,7 +215,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Finalize does the cleanup; SuppressFinalize keeps the GC from running it again.
+        /// Calls ReleaseEventSinks (unadvises every sink, releases the connection point), then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {

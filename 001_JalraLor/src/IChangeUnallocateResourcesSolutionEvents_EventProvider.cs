@@ -177,8 +177,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Releases connections through Finalize and then suppresses the finalizer, so cleanup
-            // runs only once.
+            // Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+            // suppresses finalization.
             ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

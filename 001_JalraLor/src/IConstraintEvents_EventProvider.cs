@@ -214,8 +214,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Cleanup is shared with the finalizer. SuppressFinalize runs afterwards so the
-            // cleanup does not run a second time.
+            // Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+            // suppresses finalization.
             ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

@@ -168,8 +168,8 @@ namespace JalraLor
   }
 
   /// <summary>
-  /// Runs the finalizer cleanup directly and suppresses the finalizer so that it does not run
-  /// twice.
+  /// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+  /// suppresses finalization.
   /// </summary>
   public void Dispose() 
   {

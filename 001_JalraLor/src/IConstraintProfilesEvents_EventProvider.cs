@@ -1268,14 +1268,14 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize so the runtime does not run the finalizer
-        /// a second time for this object.
+        /// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
             ReleaseEventSinks();
-            // Suppression comes after Finalize. If Finalize throws, the finalizer stays registered
-            // and the runtime may still run it later.
+            // Suppression comes after ReleaseEventSinks. If ReleaseEventSinks throws,
+            // SuppressFinalize is never called.
             System.GC.SuppressFinalize(this);
         }
 

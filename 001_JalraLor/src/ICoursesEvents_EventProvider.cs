@@ -3158,8 +3158,9 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs Finalize directly, then tells the runtime not to run this object's finalizer again.
-        /// Subscriptions made after Dispose would go through Init once more.
+        /// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+        /// suppresses finalization. Subscriptions made after Dispose would go through Init once
+        /// more.
         /// </summary>
         public void Dispose()
         {

@@ -201,8 +201,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Dispose calls the finalizer logic directly and then suppresses it, so cleanup runs only
-		/// once.
+		/// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

@@ -2852,12 +2852,13 @@ namespace JalraLor {
     }
 
     /// <summary>
-    /// Runs the finalization work at once rather than leaving it to the garbage collector.
+    /// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+    /// suppresses finalization.
     /// </summary>
     public void Dispose () {
       ReleaseEventSinks();
-      // Without this call, the garbage collector would run Finalize a second time for an object
-      // that has already been disposed.
+      // Finalization is suppressed only after the sinks and the connection point have been
+      // released.
       System.GC.SuppressFinalize(this);
     }
   }

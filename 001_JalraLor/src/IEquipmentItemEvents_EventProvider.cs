@@ -205,8 +205,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Routes through Finalize and then suppresses the finalizer, so the runtime does not run
-		/// the same cleanup a second time.
+		/// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

@@ -2576,8 +2576,8 @@ namespace JalraLor
 
 		public void Dispose() 
 		{
-			// Runs the finalizer's cleanup directly, then suppresses finalization so the garbage
-			// collector does not run it a second time.
+			// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+			// suppresses finalization.
 			this.ReleaseEventSinks();
 			GC.SuppressFinalize(this) ;
 		}

@@ -1050,14 +1050,14 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the class's Finalize method directly, then tells the runtime not to call the
-        /// finalizer for this instance, so that cleanup path does not run a second time.
+        /// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
             ReleaseEventSinks();
-            // SuppressFinalize comes after Finalize returns. If Finalize throws, the object stays
-            // registered for finalization.
+            // SuppressFinalize comes after ReleaseEventSinks returns. If ReleaseEventSinks throws,
+            // SuppressFinalize is not called.
             GC.SuppressFinalize(this);
         }
     }

@@ -206,8 +206,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Dispose routes through Finalize, then suppresses finalization so cleanup does not
-            // run twice.
+            // Calls ReleaseEventSinks (unadvises every sink, releases the connection point), then
+            // suppresses finalization.
             this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

@@ -1121,8 +1121,8 @@ namespace JalraLor
         {
             // Runs the cleanup explicitly.
             ReleaseEventSinks();
-            // Suppressing finalization after the explicit cleanup keeps the garbage collector from
-            // calling this object's finalizer later.
+            // Finalization is suppressed after ReleaseEventSinks has unadvised every sink and
+            // released the connection point.
             GC.SuppressFinalize(this);
         }
 

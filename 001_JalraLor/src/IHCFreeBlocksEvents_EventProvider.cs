@@ -3624,14 +3624,13 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Releases what the provider holds on the server without waiting for the finalizer.
+		/// Unadvises every sink on the server and releases the connection point.
 		/// </summary>
 		public void Dispose()
 		{
-			// Runs the same teardown the finalizer would run, but at the moment Dispose is called.
+			// ReleaseEventSinks unadvises every sink and releases the connection point.
 			ReleaseEventSinks();
-			// Suppressing finalization after the teardown keeps the garbage collector from running
-			// it a second time on this object.
+			// Finalization is suppressed only after the teardown has finished.
 			GC.SuppressFinalize(this);
 		}
 	}

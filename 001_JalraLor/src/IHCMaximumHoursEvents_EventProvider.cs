@@ -4683,8 +4683,8 @@ namespace JalraLor
         public void Dispose()
         {
             ReleaseEventSinks();
-            // Finalize has just been called directly, so SuppressFinalize keeps the garbage
-            // collector from calling it a second time.
+            // ReleaseEventSinks has just unadvised every sink and released the connection point;
+            // now suppress finalization.
             GC.SuppressFinalize(this);
         }
 

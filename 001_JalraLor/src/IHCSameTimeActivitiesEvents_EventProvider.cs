@@ -1234,8 +1234,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Runs the finalizer's cleanup now, then suppresses finalization so the same cleanup does
-		/// not run a second time.
+		/// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

@@ -183,7 +183,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Suppresses finalization after the direct call, so cleanup runs only once.
+		/// Calls ReleaseEventSinks (unadvises sinks, releases connection point), then suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{

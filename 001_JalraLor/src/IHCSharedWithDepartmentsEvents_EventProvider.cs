@@ -1147,8 +1147,8 @@ internal sealed partial class IHCSharedWithDepartmentsEvents_EventProvider : IHC
 
 	public void Dispose()
 	{
-		// Cleanup runs explicitly here. Suppressing finalization afterwards keeps it from running
-		// a second time on the finalizer thread.
+		// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		// suppresses finalization.
 		ReleaseEventSinks();
 		System.GC.SuppressFinalize(this);
 	}

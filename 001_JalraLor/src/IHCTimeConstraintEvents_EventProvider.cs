@@ -248,7 +248,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// SuppressFinalize follows the Finalize call, so the finalizer does not run a second time.
+		/// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose ()
 		{

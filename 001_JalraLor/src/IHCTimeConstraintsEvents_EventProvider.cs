@@ -783,8 +783,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Dispose runs the same cleanup as finalization and then suppresses the finalizer, so that
-        /// cleanup does not run a second time when the object is collected.
+        /// Dispose calls ReleaseEventSinks to unadvise every sink and release the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose() {
             ReleaseEventSinks();

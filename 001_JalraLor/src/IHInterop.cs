@@ -274,8 +274,8 @@ namespace JalraLor
         public void Dispose()
         {
 
-            // Shares its teardown with finalization. Suppressing afterwards stops the finalizer
-            // from running a second time.
+            // Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+            // suppresses finalization.
             this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
 
@@ -530,8 +530,8 @@ namespace JalraLor
         public void Dispose()
         {
 
-            // The teardown runs here, and suppression prevents the finalizer from repeating it
-            // later.
+            // Calls ReleaseEventSinks (unadvises every sink, releases the connection point), then
+            // suppresses finalization.
             this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
 

@@ -244,8 +244,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Finalize runs first, and then the finalizer is suppressed so the same cleanup is not
-		/// repeated.
+		/// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose ()
 		{

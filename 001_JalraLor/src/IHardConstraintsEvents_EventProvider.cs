@@ -999,8 +999,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Dispose routes through Finalize, then suppresses finalization so that cleanup does not
-        /// run a second time.
+        /// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {

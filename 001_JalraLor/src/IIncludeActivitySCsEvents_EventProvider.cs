@@ -491,7 +491,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Finalize performs cleanup, and suppression stops the GC running it a second time.
+        /// Calls ReleaseEventSinks (unadvises every sink, releases the connection point), then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {

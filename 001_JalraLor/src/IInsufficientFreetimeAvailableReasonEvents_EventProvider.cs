@@ -201,8 +201,8 @@ namespace JalraLor {
 		}
 
 		/// <summary>
-		/// Runs the finalizer logic directly, then suppresses finalization so it does not run
-		/// twice.
+		/// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

@@ -1239,8 +1239,8 @@ internal sealed partial class IInsufficientWildcardResourceAvailableReasonsEvent
 
 	public void Dispose()
 	{
-		// Finalize is run directly, and SuppressFinalize then keeps the runtime from running it a
-		// second time for this instance.
+		// ReleaseEventSinks unadvises every sink and releases the connection point; finalization is
+		// then suppressed.
 		ReleaseEventSinks();
 		GC.SuppressFinalize(this);
 	}

@@ -2879,13 +2879,13 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Runs the finaliser's work at once, then tells the GC not to run it again for this
-        /// object.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalisation.
         /// </summary>
         public void Dispose()
         {
             this.ReleaseEventSinks();
-            // Without this, the finaliser would run a second time when the object is collected.
+            // Suppress finalisation once the sinks and connection point have been released.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -2653,8 +2653,8 @@ internal sealed partial class IModuleGroupsEvents_EventProvider : IModuleGroupsE
 
     public void Dispose() {
         ReleaseEventSinks();
-        // SuppressFinalize comes after the cleanup call, so if that call throws, the object stays
-        // registered for finalization.
+        // SuppressFinalize comes after ReleaseEventSinks, so if that call throws, finalization is
+        // not suppressed.
         GC.SuppressFinalize(this);
     }
 }

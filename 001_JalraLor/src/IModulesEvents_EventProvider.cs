@@ -4360,8 +4360,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Runs the finalization cleanup now, then suppresses the finalizer so the garbage
-		/// collector does not run that cleanup a second time.
+		/// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+		/// then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

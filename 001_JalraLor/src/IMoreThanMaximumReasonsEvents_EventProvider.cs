@@ -1050,8 +1050,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the class's Finalize step here. SuppressFinalize then keeps the runtime from
-        /// running the finalizer a second time on this object.
+        /// Runs ReleaseEventSinks here, which unadvises every sink and releases the connection
+        /// point, then calls SuppressFinalize.
         /// </summary>
         public void Dispose()
         {

@@ -1157,8 +1157,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Leaves the teardown to Finalize, then suppresses the finalizer so the collector does not
-        /// run it a second time.
+        /// Leaves the teardown to ReleaseEventSinks, which unadvises every sink and releases the
+        /// connection point, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -176,8 +176,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Finalize runs the cleanup now; SuppressFinalize keeps it from running again at
-		/// collection.
+		/// ReleaseEventSinks unadvises every sink and releases the connection point;
+		/// SuppressFinalize follows.
 		/// </summary>
 		public void Dispose()
 		{

@@ -927,8 +927,8 @@ namespace JalraLor
 
 		public void Dispose()
 		{
-			// Runs the same cleanup that finalization would, then suppresses the finalizer so the
-			// cleanup does not run a second time.
+			// Runs ReleaseEventSinks, which unadvises every sink and releases the connection point,
+			// then suppresses finalization.
 			ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}

@@ -1016,8 +1016,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup directly. It then suppresses finalization, so the garbage
-        /// collector does not run that cleanup a second time for this object.
+        /// Runs ReleaseEventSinks, which unadvises every sink and releases the connection point. It
+        /// then suppresses finalization for this object.
         /// </summary>
         public void Dispose()
         {

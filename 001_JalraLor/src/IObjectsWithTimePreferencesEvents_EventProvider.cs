@@ -2526,8 +2526,8 @@ namespace JalraLor
 		public void Dispose()
 		{
 			ReleaseEventSinks();
-			// Keeps the runtime from running the finalizer again for this object once Dispose has
-			// done so.
+			// Suppresses finalization once ReleaseEventSinks has unadvised every sink and released
+			// the connection point.
 			GC.SuppressFinalize(this);
 		}
 	}

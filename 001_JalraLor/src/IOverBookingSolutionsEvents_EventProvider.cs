@@ -1102,8 +1102,8 @@ namespace JalraLor
         // IDisposable::Dispose()
         public void Dispose()
         {
-            // Cleanup runs here directly, and SuppressFinalize then stops the collector from
-            // running it a second time.
+            // ReleaseEventSinks unadvises every sink and releases the connection point, then
+            // finalization is suppressed.
             ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

@@ -661,8 +661,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer logic directly, then suppresses finalization so the cleanup does not
-        /// run a second time on the finalizer thread.
+        /// Runs ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -201,8 +201,8 @@ namespace JalraLor {
 		}
 
 		/// <summary>
-		/// Performs finalizer cleanup now and then suppresses finalization to avoid running it
-		/// twice.
+		/// Unadvises every sink and releases the connection point via ReleaseEventSinks, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

@@ -976,8 +976,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Delegates cleanup to Finalize and then suppresses finalization so that cleanup does not
-        /// run a second time from the finalizer thread.
+        /// Delegates cleanup to ReleaseEventSinks, which unadvises every sink and releases the
+        /// connection point, and then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -817,8 +817,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Runs Finalize's cleanup now, then suppresses finalization so it does not run a second
-		/// time at collection.
+		/// Runs ReleaseEventSinks, which unadvises every sink and releases the connection point,
+		/// then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

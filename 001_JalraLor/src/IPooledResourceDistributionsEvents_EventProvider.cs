@@ -243,8 +243,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Teardown of any remaining connections runs through Finalize. Suppressing afterwards
-            // keeps it from running a second time on collection.
+            // Teardown runs through ReleaseEventSinks, which unadvises every sink and releases the
+            // connection point. Finalization is suppressed afterwards.
             this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

@@ -3211,13 +3211,13 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup now instead of waiting for the garbage collector.
+        /// Runs ReleaseEventSinks, which unadvises every sink and releases the connection point.
         /// </summary>
         public void Dispose()
         {
             ReleaseEventSinks();
-            // Called after Finalize, so the object leaves the finalization queue only once cleanup
-            // has completed; if Finalize throws, the GC still finalizes it later.
+            // Called after ReleaseEventSinks, so finalization is suppressed only once cleanup has
+            // completed; if ReleaseEventSinks throws, it is not suppressed.
             System.GC.SuppressFinalize(this);
         }
     }

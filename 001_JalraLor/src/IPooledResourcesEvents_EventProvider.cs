@@ -4863,8 +4863,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Calls Finalize directly, then suppresses finalization so the finalizer does not run it a
-        /// second time.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose() {
             ReleaseEventSinks();

@@ -390,8 +390,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Cleanup runs here explicitly. SuppressFinalize comes after it, so the finalizer will
-            // not run the same cleanup again for this instance.
+            // ReleaseEventSinks unadvises every sink and releases the connection point.
+            // SuppressFinalize comes after it.
             ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

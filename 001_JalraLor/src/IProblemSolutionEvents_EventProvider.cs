@@ -202,7 +202,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Cleanup runs through Finalize; suppression prevents a second run by the GC.
+        /// Unadvises all sinks, releases the connection point via ReleaseEventSinks, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -991,8 +991,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Suppressing finalization after the explicit call keeps the cleanup from running a second
-        /// time on collection.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

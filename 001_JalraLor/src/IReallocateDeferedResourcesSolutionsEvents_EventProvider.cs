@@ -1935,12 +1935,12 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalization cleanup at once instead of waiting for the garbage collector.
+        /// Runs ReleaseEventSinks, which unadvises every sink and releases the connection point.
         /// </summary>
         public void Dispose()
         {
             this.ReleaseEventSinks();
-            // Suppressing finalization keeps the same cleanup from running a second time later.
+            // Finalization is suppressed once the sinks and connection point are released.
             GC.SuppressFinalize(this);
         }
     }

@@ -211,8 +211,7 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Shares its cleanup with the finalizer; SuppressFinalize then stops that cleanup from
-            // running twice.
+            // Unadvises every sink and releases the connection point, then suppresses finalization.
             ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

@@ -206,8 +206,8 @@ namespace JalraLor
 		// Implement IDisposable.
 		public void Dispose()
 		{
-			// Finalize is not shown here. SuppressFinalize keeps the finalizer from running a
-			// second time after disposal.
+			// ReleaseEventSinks unadvises every sink and releases the connection point; then
+			// finalization is suppressed.
 			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}

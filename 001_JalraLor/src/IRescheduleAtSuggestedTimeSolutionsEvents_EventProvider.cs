@@ -1511,8 +1511,8 @@ namespace JalraLor
 
 		public void Dispose()
 		{
-			// After Finalize has run here, SuppressFinalize keeps the garbage collector from
-			// running it again for this object.
+			// ReleaseEventSinks unadvises every sink and releases the connection point before
+			// finalization is suppressed.
 			ReleaseEventSinks();
 			//	suppress finalizer
 			System.GC.SuppressFinalize(this);

@@ -826,8 +826,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Suppresses finalization after running it directly, so cleanup does not run a second time
-		/// from the finalizer.
+		/// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+		/// then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

@@ -1342,8 +1342,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Runs the Finalize cleanup directly. SuppressFinalize then keeps the garbage
-            // collector from finalizing this object again later.
+            // ReleaseEventSinks unadvises every sink and releases the connection point.
+            // Finalization is then suppressed for this object.
             ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

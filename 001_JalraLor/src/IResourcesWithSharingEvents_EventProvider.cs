@@ -4093,11 +4093,10 @@ namespace JalraLor
 
     public void Dispose()
     {
-      // Dispose hands teardown to this class's Finalize method. It then calls SuppressFinalize so
-      // the garbage collector does not run the finalizer for this instance afterwards.
+      // Dispose hands teardown to ReleaseEventSinks, which unadvises every sink and releases the
+      // connection point. It then calls SuppressFinalize for this instance.
       ReleaseEventSinks();
-      // After the explicit call, this removes the instance from finalization, so the finalizer is
-      // not invoked a second time by the runtime.
+      // After the ReleaseEventSinks call returns, this suppresses finalization for the instance.
       GC.SuppressFinalize(this);
     }
     /// <summary>

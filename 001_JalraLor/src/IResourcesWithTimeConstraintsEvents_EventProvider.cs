@@ -5367,10 +5367,9 @@ namespace JalraLor
         /// </summary>
         public void Dispose ()
         {
-            // This runs the finalizer's work now, on the caller's thread.
+            // This unadvises every sink and releases the connection point, on the caller's thread.
             ReleaseEventSinks();
-            // Suppressing finalization after the explicit call keeps the runtime from running the
-            // finalizer for this object later. The same work is therefore not done a second time.
+            // Finalization is then suppressed for this object.
             GC.SuppressFinalize (this);
         }
     }

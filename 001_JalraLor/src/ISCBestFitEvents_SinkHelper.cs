@@ -233,8 +233,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Cleanup is routed through the finalizer path, and SuppressFinalize keeps it from running
-		/// a second time.
+		/// Cleanup is routed through ReleaseEventSinks, which unadvises every sink and releases the
+		/// connection point; then finalization is suppressed.
 		/// </summary>
 		public void Dispose()
 		{

@@ -202,8 +202,8 @@ namespace JalraLor {
 		}
 
 		/// <summary>
-		/// Invokes finalizer cleanup immediately, then suppresses finalization so it is not
-		/// repeated.
+		/// Invokes ReleaseEventSinks to unadvise every sink and release the connection point, then
+		/// suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

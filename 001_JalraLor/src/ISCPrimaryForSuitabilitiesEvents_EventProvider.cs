@@ -1245,11 +1245,10 @@ namespace JalraLor
     /// IDisposable implementation
     public void Dispose()
     {
-      // Finalization is suppressed only after Finalize returns. If Finalize throws, the object
-      // stays registered for finalization.
+      // Finalization is suppressed only after ReleaseEventSinks returns. If it throws,
+      // finalization is not suppressed.
       ReleaseEventSinks();
-      // Without this call, the garbage collector would later run the finalizer on an object whose
-      // Finalize has already been called above.
+      // Reached once ReleaseEventSinks has unadvised every sink and released the connection point.
       System.GC.SuppressFinalize(this);
     }
   }

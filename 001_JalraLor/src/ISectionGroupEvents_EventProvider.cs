@@ -161,8 +161,8 @@ namespace JalraLor {
 		}
 
 		/// <summary>
-		/// Runs the finalizer logic at once, then suppresses finalization so the cleanup does not
-		/// run a second time.
+		/// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+		/// then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{

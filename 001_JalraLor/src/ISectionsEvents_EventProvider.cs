@@ -2546,10 +2546,9 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Runs the finalizer's cleanup now instead of waiting for the garbage collector.
+            // Unadvises every sink and releases the connection point now.
             this.ReleaseEventSinks();
-            // The cleanup has just run, so the finalizer is taken off the queue and will not run
-            // it a second time.
+            // The cleanup has just run; finalization is now suppressed.
             GC.SuppressFinalize(this);
         }
     }

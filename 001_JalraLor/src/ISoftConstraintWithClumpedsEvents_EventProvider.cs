@@ -1522,8 +1522,8 @@ namespace JalraLor
 
 		public void Dispose()
 		{
-			// Runs the finalizer's cleanup now. The finalizer is then suppressed so the garbage
-			// collector does not run it a second time.
+			// Unadvises every sink and releases the connection point now. Finalization is then
+			// suppressed.
 			ReleaseEventSinks();
 			System.GC.SuppressFinalize(this);
 		}

@@ -155,7 +155,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer cleanup now and prevents it from running again later.
+        /// Unadvises every sink, releases the connection point, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

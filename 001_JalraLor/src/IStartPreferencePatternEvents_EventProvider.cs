@@ -232,7 +232,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Finalization is suppressed after the explicit call so the cleanup does not repeat.
+        /// Unadvises every sink, releases the connection point, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -3260,14 +3260,13 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Calls Finalize directly on the calling thread, then tells the collector not to run the
-        /// finalizer for this object again, so that cleanup runs once. This method itself takes no
-        /// lock.
+        /// Calls ReleaseEventSinks on the calling thread, which unadvises every sink and releases
+        /// the connection point, then suppresses finalization. This method itself takes no lock.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();
-            // Comes after the Finalize call. If Finalize throws, this line is not reached and the
-            // finalizer stays registered.
+            // Comes after the ReleaseEventSinks call. If it throws, this line is not reached and
+            // finalization is not suppressed.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -271,7 +271,7 @@ namespace JalraLor
         // IDisposable::Dispose()
         public void Dispose()
         {
-            // SuppressFinalize stops the finalizer from repeating the cleanup after Dispose.
+            // Unadvises every sink, releases the connection point, then suppresses finalization.
             ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

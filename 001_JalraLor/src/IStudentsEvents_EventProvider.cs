@@ -1366,8 +1366,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalization step directly and then tells the runtime not to call the finalizer
-        /// as well, so the cleanup is not done twice.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// and then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

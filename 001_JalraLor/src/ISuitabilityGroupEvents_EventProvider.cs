@@ -222,8 +222,7 @@ internal sealed partial class ISuitabilityGroupEvents_EventProvider : ISuitabili
 
     public void Dispose()
     {
-        // Runs the finalizer logic at once, then stops the collector from running it a second
-        // time.
+        // Unadvises every sink and releases the connection point, then suppresses finalization.
         this.ReleaseEventSinks();
         System.GC.SuppressFinalize(this);
     }

@@ -1355,8 +1355,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Calls Finalize directly, then tells the garbage collector not to call it again for this
-        /// object.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization for this object.
         /// </summary>
         public void Dispose()
         {

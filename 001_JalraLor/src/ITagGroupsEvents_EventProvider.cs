@@ -1408,8 +1408,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Calls Finalize directly, then suppresses the finalizer so the GC does not run it a
-        /// second time for this instance.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization for this instance.
         /// </summary>
         public void Dispose()
         {

@@ -3574,8 +3574,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs Finalize directly, then SuppressFinalize so the garbage collector does not also run
-        /// this object's finalizer later.
+        /// Runs ReleaseEventSinks to unadvise every sink and release the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -2904,8 +2904,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize so that the garbage collector does not
-        /// run the finalizer a second time for this object.
+        /// Calls ReleaseEventSinks to unadvise every sink and release the connection point, then
+        /// suppresses finalization for this object.
         /// </summary>
         public void Dispose()
         {

@@ -1533,14 +1533,14 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Calls Finalize directly, then suppresses finalization so the garbage collector does not
-		/// run it a second time for this object.
+		/// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+		/// then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
 			ReleaseEventSinks();
-			// Must follow the Finalize call, so finalization is only suppressed once that call has
-			// returned without throwing.
+			// Must follow the ReleaseEventSinks call, so finalization is only suppressed once that
+			// call has returned without throwing.
 			GC.SuppressFinalize(this);
 		}
 	}

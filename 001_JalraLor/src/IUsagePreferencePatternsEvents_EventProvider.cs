@@ -2337,8 +2337,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Calls Finalize directly, then tells the GC not to call the finalizer for this object
-        /// later.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose() {
             ReleaseEventSinks();

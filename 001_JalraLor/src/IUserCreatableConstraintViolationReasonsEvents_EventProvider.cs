@@ -1518,8 +1518,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Finalize is called directly here. SuppressFinalize afterwards keeps the runtime from
-            // calling the finalizer again for this object.
+            // ReleaseEventSinks unadvises every sink and releases the connection point.
+            // Finalization is then suppressed.
             ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

@@ -2959,8 +2959,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalization cleanup now. SuppressFinalize then stops the garbage collector
-        /// from running it a second time for this object.
+        /// Runs ReleaseEventSinks now, which unadvises every sink and releases the connection
+        /// point, then suppresses finalization for this object.
         /// </summary>
         public void Dispose()
         {

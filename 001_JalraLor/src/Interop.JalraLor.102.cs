@@ -2041,8 +2041,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Runs the class's Finalize logic at once. SuppressFinalize then stops the garbage
-        /// collector from calling it again later.
+        /// Runs ReleaseEventSinks at once, unadvising every sink and releasing the connection
+        /// point, then suppresses finalization.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();

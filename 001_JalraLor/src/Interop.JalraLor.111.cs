@@ -3195,8 +3195,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Calls Finalize directly, then GC.SuppressFinalize so the runtime does not finalize this
-		/// object a second time.
+		/// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+		/// then GC.SuppressFinalize.
 		/// </summary>
 		public void Dispose()
 		{

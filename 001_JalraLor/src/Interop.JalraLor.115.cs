@@ -80,8 +80,8 @@ namespace JalraLor
 
         public void Dispose ()
         {
-            // Dispose relies on the Finalize cleanup and then suppresses finalization, so that
-            // cleanup runs once and not again on the finalizer thread.
+            // Dispose relies on ReleaseEventSinks to unadvise every sink and release the connection
+            // point, and then suppresses finalization.
             this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

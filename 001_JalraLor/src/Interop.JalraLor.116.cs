@@ -530,8 +530,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Runs the same teardown as the finalizer, then suppresses finalization so the garbage
-        /// collector does not run it a second time.
+        /// Runs ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();
@@ -1031,8 +1031,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Runs the finalizer's teardown directly, then suppresses finalization so it does not run
-        /// a second time.
+        /// Runs ReleaseEventSinks directly to unadvise every sink and release the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();

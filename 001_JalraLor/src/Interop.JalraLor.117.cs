@@ -1351,8 +1351,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalization logic explicitly, then tells the garbage collector not to run the
-        /// finalizer again for this instance.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization for this instance.
         /// </summary>
         public void Dispose()
         {

@@ -238,8 +238,8 @@ namespace JalraLor {
         ///Disposes the object
         ///</summary>
         public void Dispose() {
-            // Dispose runs the finalizer logic directly and then suppresses finalization so it
-            // does not run a second time.
+            // Dispose calls ReleaseEventSinks to unadvise every sink and release the connection
+            // point, then suppresses finalization.
             this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

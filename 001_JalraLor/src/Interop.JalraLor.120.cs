@@ -1549,10 +1549,10 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Dispose calls Finalize directly. The SuppressFinalize that follows keeps the garbage
-            // collector from calling it a second time for this object.
+            // Dispose calls ReleaseEventSinks, which unadvises every sink and releases the
+            // connection point. SuppressFinalize follows.
             ReleaseEventSinks();
-            // Must come after Finalize, so the finalizer is suppressed only once the direct call
+            // Must come after ReleaseEventSinks, so finalization is suppressed only once that call
             // has returned without throwing.
             System.GC.SuppressFinalize(this);
         }

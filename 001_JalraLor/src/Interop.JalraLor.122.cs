@@ -2129,8 +2129,8 @@ namespace JalraLor {
 
         public void Dispose() {
             ReleaseEventSinks();
-            // Once the teardown has run explicitly, suppressing finalization stops the runtime
-            // from running it a second time for this object.
+            // ReleaseEventSinks has unadvised every sink and released the connection point; now
+            // suppress finalization.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1118,8 +1118,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Disposing runs the same teardown as finalization, and suppressing the finalizer
-            // afterwards keeps it from running a second time.
+            // Disposing calls ReleaseEventSinks, which unadvises every sink and releases the
+            // connection point, then suppresses finalization.
             ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

@@ -249,8 +249,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Runs the finalizer's cleanup now, then suppresses finalization so that cleanup does not
-		/// run a second time on the collector's thread.
+		/// Runs ReleaseEventSinks now, unadvising every sink and releasing the connection point,
+		/// then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
@@ -1042,7 +1042,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Performs the finalizer's cleanup once and stops it from running again later.
+		/// ReleaseEventSinks unadvises sinks and releases the connection point; finalization
+		/// is then suppressed.
 		/// </summary>
 		public void Dispose()
 		{

@@ -315,8 +315,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Finalization is suppressed after the cleanup has run, so the finalizer does not run a
-		/// second time when the object is collected.
+		/// Finalization is suppressed after ReleaseEventSinks has unadvised every sink and released
+		/// the connection point.
 		/// </summary>
 		public void Dispose()
 		{

@@ -549,8 +549,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup now, then suppresses finalization so that cleanup does not
-        /// run a second time.
+        /// Runs ReleaseEventSinks now, unadvising every sink and releasing the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose ()
         {                        
@@ -816,7 +816,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup once and stops the garbage collector from running it again.
+        /// Runs ReleaseEventSinks to unadvise every sink and release the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose ()
         {                        

@@ -146,9 +146,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Finalize is defined in another part of this partial class and is expected to unadvise
-        /// and release whatever is still held. SuppressFinalize comes after it so that cleanup runs
-        /// exactly once.
+        /// ReleaseEventSinks unadvises every sink and releases the connection point.
+        /// Finalization is suppressed afterwards.
         /// </summary>
         public void Dispose()
         {

@@ -254,8 +254,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Dispose runs the same cleanup as finalization and then suppresses the finalizer, so that
-        /// cleanup does not run a second time.
+        /// Dispose calls ReleaseEventSinks, which unadvises every sink and releases the connection
+        /// point, and then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
@@ -471,7 +471,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Suppresses the finalizer after running it directly, so cleanup happens once.
+        /// Suppresses finalization after ReleaseEventSinks unadvises sinks and releases the
+        /// connection point.
         /// </summary>
         public void Dispose()
         {

@@ -574,8 +574,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Runs the same cleanup as finalization directly, then suppresses the finalizer so that
-        /// cleanup does not run again.
+        /// Runs ReleaseEventSinks directly to unadvise every sink and release the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();
@@ -814,7 +814,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Runs the finalization cleanup now and prevents it from running a second time.
+        /// Runs ReleaseEventSinks to unadvise sinks and release the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();
@@ -1053,7 +1054,7 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Runs the finalization cleanup directly, then suppresses the finalizer.
+        /// Runs ReleaseEventSinks directly, then suppresses finalization.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();

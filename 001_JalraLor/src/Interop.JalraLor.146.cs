@@ -204,8 +204,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup now and then stops it running a second time during garbage
-        /// collection.
+        /// Runs ReleaseEventSinks now to unadvise every sink and release the connection point, and
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -786,14 +786,14 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Releases the provider's resources and then tells the garbage collector not to run the
-        /// finalizer a second time.
+        /// Calls ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
             ReleaseEventSinks();
-            // Called after the cleanup so the finalizer only stays suppressed once Finalize has
-            // returned without throwing.
+            // Called after the cleanup so finalization is suppressed only once ReleaseEventSinks
+            // has returned without throwing.
             GC.SuppressFinalize(this);
         }
     }

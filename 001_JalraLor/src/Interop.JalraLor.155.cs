@@ -252,8 +252,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Cleanup runs through Finalize. The finalizer is then suppressed so that the same
-            // cleanup does not run a second time.
+            // Cleanup runs through ReleaseEventSinks, which unadvises every sink and releases the
+            // connection point. Finalization is then suppressed.
             ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

@@ -236,8 +236,8 @@ namespace JalraLor
         /// </summary>
         public void Dispose()
         {
-            // The finalizer is run here and then suppressed, so the same cleanup does not run
-            // again when the object is collected.
+            // ReleaseEventSinks unadvises every sink and releases the connection point here, and
+            // then finalization is suppressed.
             ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }

@@ -262,8 +262,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// SuppressFinalize follows the explicit cleanup so the same teardown does not run a second
-		/// time from the finalizer.
+		/// SuppressFinalize follows ReleaseEventSinks, which unadvises every sink and releases the
+		/// connection point.
 		/// </summary>
 		public void Dispose()
 		{

@@ -1623,8 +1623,8 @@ namespace JalraLor {
 
         public void Dispose() {
             this.ReleaseEventSinks();
-            // Suppressing finalization after the explicit cleanup call keeps the finalizer from
-            // running the same cleanup again.
+            // Finalization is suppressed after ReleaseEventSinks has unadvised every sink and
+            // released the connection point.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -290,8 +290,8 @@ namespace JalraLor
         ///</summary>
         public void Dispose()
         {
-            // Runs this object's Finalize teardown right away and then keeps the garbage collector
-            // from running it again, so teardown happens once through these two paths.
+            // Runs ReleaseEventSinks right away, unadvising every sink and releasing the connection
+            // point, and then suppresses finalization.
             this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
@@ -546,8 +546,8 @@ namespace JalraLor
         ///</summary>
         public void Dispose()
         {
-            // Runs the Finalize teardown now and suppresses the later run by the garbage
-            // collector.
+            // Runs ReleaseEventSinks now, unadvising every sink and releasing the connection
+            // point, and suppresses finalization.
             this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
@@ -1047,7 +1047,8 @@ namespace JalraLor
         ///</summary>
         public void Dispose()
         {
-            // Runs the Finalize teardown once and keeps the garbage collector from repeating it.
+            // Runs ReleaseEventSinks to unadvise sinks and release the connection point, then
+            // suppresses finalization.
             this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
@@ -1294,8 +1295,8 @@ namespace JalraLor
         ///</summary>
         public void Dispose()
         {
-            // Runs the Finalize teardown now and stops it from running again through the garbage
-            // collector.
+            // Runs ReleaseEventSinks now to unadvise every sink and release the connection point,
+            // then suppresses finalization.
             this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }

@@ -327,13 +327,12 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Dispose runs the same cleanup as finalization and then suppresses the finalizer, so the
-        /// cleanup does not run a second time.
+        /// Dispose calls ReleaseEventSinks, which unadvises every sink and releases the connection
+        /// point, and then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            // Calls the finalizer logic directly so that cleanup on Dispose matches cleanup at
-            // collection.
+            // ReleaseEventSinks unadvises every sink and releases the connection point.
             this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
@@ -776,7 +775,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalization cleanup eagerly, then stops the finalizer from repeating it.
+        /// ReleaseEventSinks unadvises sinks and releases the connection point; finalization
+        /// is then suppressed.
         /// </summary>
         public void Dispose()
         {

@@ -199,8 +199,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Disposal goes through the finalizer's cleanup path, and afterwards the finalizer is
-        /// suppressed so that this cleanup does not run a second time.
+        /// Disposal goes through ReleaseEventSinks, which unadvises every sink and releases the
+        /// connection point, and afterwards finalization is suppressed.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();
@@ -639,7 +639,8 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// The cleanup runs through the finalizer path once, and then the finalizer is suppressed.
+        /// ReleaseEventSinks unadvises every sink and releases the connection point, and then
+        /// finalization is suppressed.
         /// </summary>
         public void Dispose() {
             this.ReleaseEventSinks();

@@ -1087,8 +1087,8 @@ namespace JalraLor
         // Dispose connection point
         public void Dispose()
         {
-            // Dispose delegates cleanup to the finalizer logic, then suppresses finalization so
-            // the same cleanup does not run a second time.
+            // Dispose delegates cleanup to ReleaseEventSinks, which unadvises every sink and
+            // releases the connection point, then suppresses finalization.
             this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
@@ -1376,7 +1376,8 @@ namespace JalraLor
         // Dispose connection point
         public void Dispose()
         {
-            // Runs the finalizer cleanup now and prevents a second run by the GC.
+            // Runs ReleaseEventSinks to unadvise sinks and release the connection point, then
+            // suppresses finalization.
             this.ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

@@ -3300,17 +3300,17 @@ namespace JalraLor {
         }
 
         /// <summary>
-        /// Dispose does not take the instance lock that the add_ and remove_ methods use. It runs
-        /// Finalize directly, then stops the garbage collector from running the finalizer a second
-        /// time.
+        /// Dispose does not take the instance lock that the add_ and remove_ methods use. It calls
+        /// ReleaseEventSinks, which unadvises every sink and releases the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            // Finalize runs first, so any exception from it reaches the caller before finalization
-            // is suppressed.
+            // ReleaseEventSinks runs first, so any exception from it reaches the caller before
+            // finalization is suppressed.
             ReleaseEventSinks();
-            // This runs only after Finalize returns normally. If Finalize throws, the object stays
-            // registered for finalization.
+            // This runs only after ReleaseEventSinks returns normally. If it throws,
+            // SuppressFinalize is never called.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -71,8 +71,8 @@ namespace JalraLor
         // Dispose
         public void Dispose()
         {
-            // Dispose runs the finalizer logic directly. SuppressFinalize then keeps the garbage
-            // collector from running it a second time.
+            // Dispose calls ReleaseEventSinks, which unadvises every sink and releases the
+            // connection point. SuppressFinalize follows.
             ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }

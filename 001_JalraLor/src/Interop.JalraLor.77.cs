@@ -2499,9 +2499,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup now, then tells the collector not to run the finalizer a
-        /// second time. The order matters: suppressing first and then failing in Finalize would
-        /// leave nothing to retry the cleanup.
+        /// Runs ReleaseEventSinks now, unadvising every sink and releasing the connection point,
+        /// then suppresses finalization. If ReleaseEventSinks throws, that step is skipped.
         /// </summary>
         public void Dispose()
         {

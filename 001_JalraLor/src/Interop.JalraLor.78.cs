@@ -1247,8 +1247,8 @@ namespace JalraLor
     // tidy up
     public void Dispose()
     {
-      // Runs the cleanup now. Suppressing finalization afterwards keeps the garbage collector from
-      // running it a second time.
+      // Runs ReleaseEventSinks now, which unadvises every sink and releases the connection point,
+      // then suppresses finalization.
       ReleaseEventSinks();
       System.GC.SuppressFinalize(this);
     }

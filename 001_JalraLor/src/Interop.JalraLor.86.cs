@@ -251,8 +251,8 @@ namespace JalraLor
     }
 
     /// <summary>
-    /// Runs the provider's cleanup now. SuppressFinalize then stops the garbage collector from
-    /// running it a second time.
+    /// Runs ReleaseEventSinks now, which unadvises every sink and releases the connection point,
+    /// then suppresses finalization.
     /// </summary>
     public void Dispose()
     {
@@ -1078,7 +1078,7 @@ namespace JalraLor
     }
 
     /// <summary>
-    /// Runs the cleanup at once and suppresses the later finalizer run.
+    /// Runs ReleaseEventSinks at once, then suppresses finalization.
     /// </summary>
     public void Dispose()
     {

@@ -195,8 +195,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer logic immediately, then stops the garbage collector from running it a
-        /// second time.
+        /// Runs ReleaseEventSinks immediately to unadvise every sink and release the connection
+        /// point, then suppresses finalization.
         /// </summary>
         public void Dispose()
 		{

@@ -255,8 +255,8 @@ namespace JalraLor
 
         public void Dispose()
         {
-            // Dispose runs the finalizer logic at once, then suppresses finalization so the
-            // cleanup does not run a second time.
+            // Dispose runs ReleaseEventSinks at once to unadvise every sink and release the
+            // connection point, then suppresses finalization.
             ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }

@@ -251,8 +251,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Dispose runs the finalization logic directly and then suppresses the finalizer, so that
-        /// logic does not run a second time on collection.
+        /// Dispose runs ReleaseEventSinks directly, which unadvises every sink and releases the
+        /// connection point, and then suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -2199,14 +2199,13 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the same cleanup as the finalizer, then stops the garbage collector from running it
-        /// a second time.
+        /// Runs ReleaseEventSinks, which unadvises every sink and releases the connection point,
+        /// then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
             ReleaseEventSinks();
-            // This must follow Finalize so the object isn't left queued for finalization after its
-            // cleanup has already run.
+            // This follows ReleaseEventSinks, so it is reached only if that call returns normally.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -228,8 +228,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup now and then suppresses finalization, so that cleanup does
-        /// not run a second time on the finalizer thread.
+        /// Runs ReleaseEventSinks now, which unadvises every sink and releases the connection
+        /// point, and then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
@@ -434,7 +434,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Cleanup runs once here; the finalizer is then suppressed.
+        /// ReleaseEventSinks runs once here; finalization is then suppressed.
         /// </summary>
         public void Dispose()
         {
@@ -642,7 +642,7 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Cleanup runs once here, and the finalizer will not repeat it.
+        /// ReleaseEventSinks runs once here, and then finalization is suppressed.
         /// </summary>
         public void Dispose()
         {

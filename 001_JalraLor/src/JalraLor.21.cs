@@ -743,8 +743,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer logic directly and then tells the GC not to run it again, so the
-        /// cleanup happens once whether Dispose is called or not.
+        /// Runs ReleaseEventSinks directly, which unadvises every sink and releases the connection
+        /// point, and then tells the GC to suppress finalization.
         /// </summary>
         public void Dispose() {
             ReleaseEventSinks();

@@ -1005,8 +1005,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// Suppressing finalization after the explicit cleanup stops the cleanup from running a
-		/// second time on the finalizer thread.
+		/// Finalization is suppressed after ReleaseEventSinks has unadvised every sink and released
+		/// the connection point.
 		/// </summary>
 		public void Dispose()
 		{

@@ -703,8 +703,8 @@ namespace JalraLor
 		}
 
 		/// <summary>
-		/// The finalizer is suppressed after the explicit cleanup so the same cleanup does not run
-		/// again on the finalizer thread.
+		/// Finalization is suppressed after the explicit ReleaseEventSinks call, which unadvises
+		/// every sink and releases the connection point.
 		/// </summary>
 		public void Dispose ()
 		{

@@ -985,8 +985,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the class's Finalize cleanup directly, then suppresses the finalizer so that
-        /// cleanup does not run a second time on collection.
+        /// Runs the class's ReleaseEventSinks directly, which unadvises every sink and releases the
+        /// connection point, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
@@ -1196,7 +1196,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs Finalize's cleanup now and suppresses the finalizer so it is not repeated.
+        /// Runs ReleaseEventSinks to unadvise sinks and release the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {

@@ -535,7 +535,8 @@ namespace JalraLor
         }
 
         /// <summary>
-        /// Runs the finalizer logic now and stops the runtime from running it again later.
+        /// Runs ReleaseEventSinks now to unadvise sinks and release the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
