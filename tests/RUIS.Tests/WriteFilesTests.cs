@@ -99,12 +99,14 @@ namespace RUIS.Tests
             Assert.False(File.Exists(Path.Combine(folder, "P_RUIS DTI Error Log.txt")));
         }
 
+        private const string RoomWithoutDepartmentOrGroups = Departments +
+            "<Location HostKey='R9' Name='Room Nine' Capacity='10' Area='20' />" +
+            "<LocationGroup Name='RUISTYPE:Lecture' Members='R9' />";
+
         [Fact]
         public void RoomWithoutDepartmentOrGroupsGetsPlaceholdersAndIsLogged()
         {
-            string[] files = WriteFiles(Departments +
-                "<Location HostKey='R9' Name='Room Nine' Capacity='10' Area='20' />" +
-                "<LocationGroup Name='RUISTYPE:Lecture' Members='R9' />",
+            string[] files = WriteFiles(RoomWithoutDepartmentOrGroups,
                 "RUIS Rooms", "RUIS Org Structure", "RUIS DTI Error Log");
 
             Assert.Contains("R9\tRoom Nine\tNo Room Controller\tNo Campus\tNo Precinct\tNo Building\tLecture\tNo Benchmark Type\t10\t20\tY", files[0]);
@@ -122,9 +124,7 @@ namespace RUIS.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
             try
             {
-                string log = WriteFiles(Departments +
-                    "<Location HostKey='R9' Name='Room Nine' Capacity='10' Area='20' />" +
-                    "<LocationGroup Name='RUISTYPE:Lecture' Members='R9' />",
+                string log = WriteFiles(RoomWithoutDepartmentOrGroups,
                     "RUIS DTI Error Log")[0];
 
                 Assert.Contains(DateTime.Today.ToString("d") + " ", log);
